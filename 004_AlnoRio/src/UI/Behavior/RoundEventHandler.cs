@@ -1,0 +1,23 @@
+using System;
+
+namespace AlnoRio.UI.Behavior
+{
+	public delegate void RoundEventHandler(object sender, RoundEventArgs e);
+
+	/// <summary>
+	/// Holds one int, readable only through ToString as text.
+	/// </summary>
+	public class RoundEventArgs : EventArgs
+	{
+		private int _round;
+		public RoundEventArgs(int r)
+		{
+			_round = r;
+		}
+
+		public override string ToString()
+		{
+			return _round.ToString();
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace LHAbstractLogic
+{
+	/// <summary>
+	/// Adds no behaviour of its own; everything comes from LHDeviceCtrlLn1 and the raw-data
+	/// constructor.
+	/// </summary>
+	public class LHDeviceCtrlLn1Es : LHDeviceCtrlLn1
+	{
+		public LHDeviceCtrlLn1Es ()
+		{
+		}
+
+		public LHDeviceCtrlLn1Es(Dictionary<string,object> rawData):base(rawData)
+		{
+		}
+	}
+}

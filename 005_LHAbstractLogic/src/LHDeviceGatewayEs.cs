@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using LorlaRia;
+
+namespace LHAbstractLogic
+{
+	/// <summary>
+	/// Adds no behaviour of its own; everything comes from LHDeviceGateway and the raw-data
+	/// constructor.
+	/// </summary>
+	public class LHDeviceGatewayEs : LHDeviceGateway
+	{
+		public LHDeviceGatewayEs ()
+		{
+			
+		}
+
+		public LHDeviceGatewayEs(Dictionary<string,object> rawData) : base(rawData)
+		{
+
+		}
+	}
+}

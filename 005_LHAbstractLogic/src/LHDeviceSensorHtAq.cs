@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace LHAbstractLogic
+{
+	/// <summary>
+	/// Adds no behaviour of its own; everything comes from LHDeviceSensorHt and the raw-data
+	/// constructor.
+	/// </summary>
+	public class LHDeviceSensorHtAq:LHDeviceSensorHt
+	{
+		public LHDeviceSensorHtAq ()
+		{
+		}
+
+		public LHDeviceSensorHtAq(Dictionary<string,object> rawData):base(rawData)
+		{
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace LHAbstractLogic
+{
+	/// <summary>
+	/// Adds no behaviour of its own; everything comes from LHDeviceSensorSwitch and the raw-data
+	/// constructor.
+	/// </summary>
+	public class LHDeviceSensorSwitchEs: LHDeviceSensorSwitch
+	{
+		public LHDeviceSensorSwitchEs ()
+		{
+		}
+
+		public LHDeviceSensorSwitchEs(Dictionary<string,object> rawData) : base(rawData)
+		{
+			
+		}
+	}
+}

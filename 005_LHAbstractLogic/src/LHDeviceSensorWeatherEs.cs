@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace LHAbstractLogic
+{
+	/// <summary>
+	/// Adds no behaviour of its own; everything comes from LHDeviceSensorWeather and the raw-data
+	/// constructor.
+	/// </summary>
+	public class LHDeviceSensorWeatherEs: LHDeviceSensorWeather
+	{
+		public LHDeviceSensorWeatherEs ()
+		{
+		}
+
+		public LHDeviceSensorWeatherEs(Dictionary<string,object> rawData) : base(rawData)
+		{
+
+
+		}
+	}
+}

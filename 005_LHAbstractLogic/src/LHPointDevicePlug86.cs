@@ -1,0 +1,109 @@
+using System;
+
+using WP_LHAbstractLogic;
+namespace LHAbstractLogic {
+
+	/// <summary>
+	/// Uses the same instance numbers and setting codes as LHPointDevicePlug, so both classes
+	/// produce identical point strings.
+	/// </summary>
+	public class LHPointDevicePlug86 : LHPointDeviceBase {
+
+		public LHPointDevicePlug86()
+		{
+
+		}
+		public static readonly System.Type deviceType = typeof(LHDevicePlug86);
+		public static readonly string plug86 = "0";
+		public static readonly string status = "1";
+		public static readonly string load_voltage = "2";
+		public static readonly string load_power = "12";
+		public static readonly string energy = "13";
+
+		/// <summary>
+		/// These are used as property ids under the device object at instance "0".
+		/// </summary>
+		public static readonly string power_off_memory = "2030";
+		public static readonly string charge_protect = "2031";
+		public static readonly string night_tip_light = "2032";
+
+		public static readonly string OBJECT_BINARY_OUTPUT_STATUS_PROP_PRESENT_VALUE = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Binaryoutput) + "."  + status + "." + Convert.ToString((int)LHDevice.ApplicationDataUnitType.PrivateValueU);
+		/// <summary>
+		/// The relinquish-default and priority-array points are not mapped in either lookup.
+		/// </summary>
+		public static readonly string OBJECT_BINARY_OUTPUT_STATUS_PROP_RELINQUISH_DEFAULT = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Binaryoutput) + "."  + status + "." + Convert.ToString((int)LHDevice.ApplicationDataUnitType.RelinquishDefaultU);
+		public static readonly string OBJECT_BINARY_OUTPUT_STATUS_PROP_PRIORITY_ARRAY = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Binaryoutput) + "."  + status + "." + Convert.ToString((int)LHDevice.ApplicationDataUnitType.PrioritryArrayU);
+
+		// 负载电压 V
+		public static readonly string OBJECT_ANALOG_INPUT_LOAD_VOLTAGE_PROP_PRESENT_VALUE = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Analoginput) + "."  + load_voltage + "." + Convert.ToString((int)LHDevice.ApplicationDataUnitType.PrivateValueU);
+		// 负载功率 W
+		public static readonly string OBJECT_ANALOG_INPUT_LOAD_POWER_PROP_PRESENT_VALUE =  Convert.ToString((int)LHDevice.ApplicationDataUnitType.Analoginput) + "."  + load_power + "." + Convert.ToString((int)LHDevice.ApplicationDataUnitType.PrivateValueU);
+		// 日消耗电量 kWh
+		public static readonly string OBJECT_ANALOG_INPUT_ENERGY_PROP_PRESENT_VALUE = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Analoginput) + "."  + energy + "." + Convert.ToString((int)LHDevice.ApplicationDataUnitType.PrivateValueU);
+
+		public static readonly string OBJECT_DEVICE_plug_power_off_memory = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Device) + "." + plug86 + "." + power_off_memory;
+		public static readonly string OBJECT_DEVICE_plug_charge_protect = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Device) + "." + plug86 + "." + charge_protect;
+		public static readonly string OBJECT_DEVICE_plug_night_tip_light = Convert.ToString((int)LHDevice.ApplicationDataUnitType.Device) + "." + plug86 + "." + night_tip_light;
+
+		/// <summary>
+		/// A null attr throws on the first Equals call. Names not handled here fall through to the
+		/// base class.
+		/// </summary>
+		public static string FetchPointByAttributeName(string attr)
+		{
+			if (attr.Equals("isOpened")) {
+				return OBJECT_BINARY_OUTPUT_STATUS_PROP_PRESENT_VALUE;	
+			}
+			if (attr.Equals("voltage")) {
+				return OBJECT_ANALOG_INPUT_LOAD_VOLTAGE_PROP_PRESENT_VALUE;	
+			}
+			if (attr.Equals("power")) {
+				return OBJECT_ANALOG_INPUT_LOAD_POWER_PROP_PRESENT_VALUE;	
+			}
+			if (attr.Equals("energy")) {
+				return OBJECT_ANALOG_INPUT_ENERGY_PROP_PRESENT_VALUE;	
+			}
+			if (attr.Equals("power_off_memory")) {
+				return OBJECT_DEVICE_plug_power_off_memory;	
+			}
+			if (attr.Equals("charge_protect")) {
+				return OBJECT_DEVICE_plug_charge_protect;	
+			}
+			if (attr.Equals("night_tip_light")) {
+				return OBJECT_DEVICE_plug_night_tip_light;	
+			}
+			return LHPointDeviceBase.FetchPointByAttributeName(attr);
+		}
+
+		/// <summary>
+		/// Reverse lookup. The power-off-memory point returns "power_off_momory", just as the plain
+		/// plug class does.
+		/// </summary>
+		public static string FetchAttributeNameByPoint(string point){
+			if (point.Equals(OBJECT_BINARY_OUTPUT_STATUS_PROP_PRESENT_VALUE)) {
+				return "isOpened";	
+			}
+			if (point.Equals(OBJECT_ANALOG_INPUT_LOAD_VOLTAGE_PROP_PRESENT_VALUE)) {
+				return "voltage";	
+			}
+			if (point.Equals(OBJECT_ANALOG_INPUT_LOAD_POWER_PROP_PRESENT_VALUE)) {
+				return "power";	
+			}
+			if (point.Equals(OBJECT_ANALOG_INPUT_ENERGY_PROP_PRESENT_VALUE)) {
+				return "energy";	
+			}
+			if (point.Equals(OBJECT_DEVICE_plug_power_off_memory)) {
+				// This name is not accepted by this class's FetchPointByAttributeName, which
+				// expects "power_off_memory".
+				return "power_off_momory";	
+			}
+			if (point.Equals(OBJECT_DEVICE_plug_charge_protect)) {
+				return "charge_protect";	
+			}
+			if (point.Equals(OBJECT_DEVICE_plug_night_tip_light)) {
+				return "night_tip_light";	
+			}
+			return LHPointDeviceBase.FetchAttributeNameByPoint(point);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+
+using Newtonsoft.Json.Linq;
+
+namespace LHAbstractLogic
+{
+    public enum LHServiceInfoLevel
+    {
+        /// <summary>
+        /// Values run 0 to 3 in rising severity, from offline through normal and warning to
+        /// alarming; reordering changes stored numbers.
+        /// </summary>
+        LHServiceInfoLevel_Off, //已离线
+        LHServiceInfoLevel_On, //正常开机
+        LHServiceInfoLevel_Warning, //警告
+        LHServiceInfoLevel_Alarming, //报警
+    }
+}

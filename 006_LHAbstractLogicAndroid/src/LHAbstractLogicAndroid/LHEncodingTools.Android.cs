@@ -1,0 +1,20 @@
+using System.Text;
+using LHAbstractLogic;
+
+namespace LHAbstractLogicAndroid
+{
+	public class LHEncodingTool_Android : ILHEncodingTools
+	{
+		public LHEncodingTool_Android()
+        {
+        }
+
+		/// <summary>
+		/// Encoding.Default depends on the platform, so the bytes may differ between runtimes.
+		/// </summary>
+		public byte[] Char2Bytes(string s)
+        {
+			return Encoding.Default.GetBytes(s);
+        }
+	}
+}

@@ -1,0 +1,37 @@
+using LorlaRiaAndroid;
+using Android.Graphics;
+using BelroTor;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+
+namespace BelroTorAndroid
+{
+    /// <summary>
+    /// Label renderer applying an asset font and optional single-line mode.
+    /// </summary>
+    public class LHLabel_Android : LabelRenderer
+    {
+        public LHLabel_Android()
+        { 
+        }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Label> e)
+        {
+            base.OnElementChanged(e);
+            var fontStr = (Element as LHLabel).FontNameStr;
+
+            if (!string.IsNullOrEmpty(fontStr))
+            {
+                // The font name is given without extension; the file must be a .ttf in the app's
+                // assets.
+                var typeFace = Typeface.CreateFromAsset(Xamarin.Forms.Forms.Context.ApplicationContext.Assets, fontStr + ".ttf");
+                Control.Typeface = typeFace;
+            }
+
+			if((Element as LHLabel).IsSingleLine)
+            {
+				Control.SetLines(1);
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace AlnoRio
+{
+    /// <summary>
+    /// Sets the axis along which the tile grid scrolls.
+    /// </summary>
+    public enum LHGridRenderScrollDirection { 
+        LHGridScrollDirectionHorizontal,
+        LHGridScrollDirectionVertical,
+    };
+
+}

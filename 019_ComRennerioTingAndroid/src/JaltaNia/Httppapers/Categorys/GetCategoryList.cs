@@ -1,0 +1,8 @@
+using Java.Interop;
+
+namespace JaltaNia.Httppapers.Categorys
+{
+	public partial class GetCategoryList
+	{
+	}
+}
