@@ -1,0 +1,163 @@
+// Stands in for the AIOT cloud server: the APIs, each answering from the state and the request in
+// the shape the app's parsers read (LHUser, LHHome, LHDevicesListResponse, LHDeviceBase, LHBaseService).
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using Newtonsoft.Json.Linq;
+
+namespace AiotCloud
+{
+    public partial class CloudServer
+    {
+        void AddRoutes()
+        {
+            // Sign-in (LHUser, LHLoginRequest)
+            Route("/user/login", Login, open: true);
+            Route("/user/auto/login", c =>
+            {
+                string uid = c.Str("userId"), token = c.Str("token");
+                if (string.IsNullOrEmpty(token) || (string)State["sessions"][token] != uid) throw new CloudError(TokenFail, "token expired or wrong");
+                return SignedIn(Find("users", "userId", uid), token);
+            }, open: true);
+            Route("/user/logout", c => { ((JObject)State["sessions"]).Remove(c.Token); return null; });
+            Route("/user/report/clientid", c => { c.User["clientId"] = c.Str("clientId"); return null; });
+
+            // Homes and devices (LHPositionRequestManager, LHDevicesListManager)
+            Route("/position/query/home", c =>
+            {
+                string homeId = c.Str("homeId");
+                var homes = Homes(c.User).Where(h => string.IsNullOrEmpty(homeId) || (string)h["homeId"] == homeId).ToList();
+                if (!string.IsNullOrEmpty(homeId) && homes.Count == 0) throw new CloudError(NoPosition, "no such home");
+                return new JArray(homes.Select(HomeView));
+            });
+            Route("/user/query/devices", c => DeviceViews(Devices(c.User)));
+            Route("/user/query/gateway", c => DeviceViews(Devices(c.User).Where(d => string.IsNullOrEmpty((string)d["parentId"]))));
+            Route("/position/device/query/all", c => DeviceViews(DevicesAt(c, true)));
+            Route("/position/device/query/selected", c => DeviceViews(DevicesAt(c, false)));
+            Route("/dev/info/query", c => DeviceView(Device(c, c.Str("did"))));
+
+            // Device attributes by point (LHDeviceBase): rows {did, attr, value, time}
+            Route("/res/query/option/extended", c => Read(Device(c, c.Str("did")), c.Body["option"]));
+            Route("/res/query/multi/option/extended", c =>
+                new JArray(c.Body["data"].SelectMany(d => Read(Device(c, (string)d["did"]), d["option"]))));
+            Route("/res/submit/command", c => { Write(Device(c, c.Str("did")), (JObject)c.Body["data"]); return null; });
+            Route("/res/submit/command/multi", c =>
+            {
+                foreach (var d in c.Body["data"]) Write(Device(c, (string)d["did"]), (JObject)d["attrs"]);
+                return null;
+            });
+
+            // Service attributes by name (LHBaseService): each maps to a point of the service's device
+            Route("/service/attribute/read", c => new JArray(c.Body["data"].SelectMany(d =>
+            {
+                var s = Service(c, (string)d["sid"]);
+                var attrs = (JObject)Device(c, (string)s["did"])["attrs"];
+                return d["attrs"].Select(a => (string)a).Where(a => s["attrs"][a] != null && attrs[(string)s["attrs"][a]] != null)
+                    .Select(a => new JObject { ["sid"] = s["sid"], ["attr"] = a, ["value"] = attrs[(string)s["attrs"][a]]["value"], ["time"] = attrs[(string)s["attrs"][a]]["time"] });
+            })));
+            Route("/service/attribute/write", c =>
+            {
+                foreach (var d in c.Body["data"])
+                {
+                    var s = Service(c, (string)d["sid"]);
+                    var points = new JObject();
+                    foreach (var a in d["attrs"])
+                        points[(string)s["attrs"][(string)a["attr"]] ?? throw new CloudError(400, "no attribute " + a["attr"])] = a["value"];
+                    Write(Device(c, (string)s["did"]), points);
+                }
+                return null;
+            });
+        }
+
+        JToken Login(Call c)
+        {
+            string account = c.Str("account");
+            var user = List("users").Cast<JObject>().FirstOrDefault(u => account != null &&
+                (account == (string)u["info"]["phoneNum"] || account == (string)u["info"]["email"] || account == (string)u["info"]["userName"]));
+            if (user == null) throw new CloudError(NoReg, "account not registered");
+            string pwd = (string)user["password"];
+            if (!Same(c.Str("password"), Md5(pwd + account)) && !Same(c.Str("spassword"), Md5(pwd))) throw new CloudError(WrongPassword, "wrong password");
+            return SignedIn(user, IssueToken((string)user["userId"]));
+        }
+
+        static JObject SignedIn(JObject user, string token) =>
+            new JObject { ["userId"] = user["userId"], ["token"] = token, ["userInfo"] = user["info"].DeepClone() };
+
+        /// <summary>The password digest the app sends (LHSecurity.MD5Encrypt): hex, compared ignoring case.</summary>
+        public static string Md5(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
+        static bool Same(string a, string b) => a != null && string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+
+        // Homes and positions: a device's positionId is a home or one of its rooms.
+        IEnumerable<JObject> Homes(JObject user) =>
+            List("homes").Cast<JObject>().Where(h => (string)h["userId"] == (string)user["userId"]);
+        JObject HomeOf(string positionId) => List("homes").Cast<JObject>().FirstOrDefault(h =>
+            (string)h["homeId"] == positionId || h["rooms"].Any(r => (string)r["roomId"] == positionId));
+        JArray IdsAt(string list, string key, string positionId) =>
+            new JArray(List(list).Where(o => (string)o["positionId"] == positionId).Select(o => o[key]));
+
+        JObject HomeView(JObject h) => new JObject
+        {
+            ["homeId"] = h["homeId"], ["homeName"] = h["homeName"], ["homeDesc"] = h["homeDesc"],
+            ["rooms"] = new JArray(h["rooms"].Select(r => new JObject
+            {
+                ["roomId"] = r["roomId"], ["roomName"] = r["roomName"], ["roomDesc"] = r["roomDesc"],
+                ["didList"] = IdsAt("devices", "did", (string)r["roomId"]), ["sceneIdList"] = IdsAt("scenes", "sceneId", (string)r["roomId"]),
+            })),
+            ["zones"] = new JArray(),
+            ["didList"] = IdsAt("devices", "did", (string)h["homeId"]), ["sceneIdList"] = IdsAt("scenes", "sceneId", (string)h["homeId"]),
+        };
+
+        IEnumerable<JObject> Devices(JObject user) =>
+            List("devices").Cast<JObject>().Where(d => (string)HomeOf((string)d["positionId"])?["userId"] == (string)user["userId"]);
+
+        /// <summary>Devices at positionId (with positionType); nested also takes a home's rooms.</summary>
+        IEnumerable<JObject> DevicesAt(Call c, bool nested)
+        {
+            string pos = c.Str("positionId");
+            var home = HomeOf(pos);
+            if (home == null || (string)home["userId"] != (string)c.User["userId"]) throw new CloudError(NoPosition, "no such position");
+            return Devices(c.User).Where(d => (string)d["positionId"] == pos || (nested && (string)home["homeId"] == pos && HomeOf((string)d["positionId"]) == home));
+        }
+
+        static JObject DeviceView(JObject d)
+        {
+            var v = (JObject)d.DeepClone();
+            v.Remove("attrs");
+            return v;
+        }
+        static JArray DeviceViews(IEnumerable<JObject> ds) => new JArray(ds.Select(DeviceView));
+
+        /// <summary>The user's device, else 603.</summary>
+        JObject Device(Call c, string did)
+        {
+            var d = Find("devices", "did", did);
+            if (d == null || (string)HomeOf((string)d["positionId"])?["userId"] != (string)c.User["userId"]) throw new CloudError(NoPermission, "no such device: " + did);
+            return d;
+        }
+
+        JObject Service(Call c, string sid)
+        {
+            var s = Find("services", "sid", sid) ?? throw new CloudError(NoPermission, "no such service: " + sid);
+            Device(c, (string)s["did"]);
+            return s;
+        }
+
+        /// <summary>Rows for the asked points the device has; no points asks for all.</summary>
+        static JArray Read(JObject d, JToken points)
+        {
+            var attrs = (JObject)d["attrs"];
+            var asked = points?.Select(p => (string)p).ToList();
+            return new JArray(attrs.Properties().Where(p => asked == null || asked.Count == 0 || asked.Contains(p.Name))
+                .Select(p => new JObject { ["did"] = d["did"], ["attr"] = p.Name, ["value"] = p.Value["value"], ["time"] = p.Value["time"] }));
+        }
+
+        /// <summary>A command: the device takes each point's value (602 when it is offline).</summary>
+        static void Write(JObject d, JObject points)
+        {
+            if (d.Value<int>("isOnline") != 1) throw new CloudError(DeviceOffline, "device offline: " + d["did"]);
+            foreach (var p in points.Properties()) d["attrs"][p.Name] = Stamp(p.Value);
+        }
+    }
+}
