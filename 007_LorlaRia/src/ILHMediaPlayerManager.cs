@@ -1,0 +1,12 @@
+namespace LorlaRia
+{
+	/// <summary>
+	/// Platform hook that plays the alarm sound.
+	/// </summary>
+	public interface ILHMediaPlayerManager
+	{
+		void StartPlayer();
+
+		void StopPlayer();
+	}
+}
