@@ -12,11 +12,11 @@ namespace LorlaRia
 		}
 
         /// <summary>
-        /// Probes by loading "&lt;comName&gt;.dll" by name; any load failure counts as absent.
+        /// Probes by loading the assembly "&lt;comName&gt;" by name; any load failure counts as absent.
         /// </summary>
         public static bool HasAssembly(string comName)
         {
-            var assemblyName = new AssemblyName(comName + ".dll");
+            var assemblyName = new AssemblyName(comName);
             try
             {
                 return Assembly.Load(assemblyName) != null;
@@ -34,7 +34,7 @@ namespace LorlaRia
         /// </summary>
         public static Object GetInstance(string comName, string typeName, Object[] args = null)
         {
-            var assemblyName = new AssemblyName(comName + ".dll");
+            var assemblyName = new AssemblyName(comName);
             string fullyQualifiedTypeName = comName + "." + typeName;
             var type = Assembly.Load(assemblyName)?.GetType(fullyQualifiedTypeName);
             if (args == null) {
