@@ -50,7 +50,7 @@ namespace LorlaRia
 		}
 
 		// json object to class type object
-		public static T JsonObjectToObject<T>(object jsonObj)
+		public static T JsonObjectToObject<T>(this object jsonObj)
 		{
 			// Only values that are already JTokens, such as nested objects inside a parsed
 			// dictionary, can be converted here; anything else yields default(T).

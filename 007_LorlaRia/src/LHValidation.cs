@@ -8,7 +8,7 @@ namespace LorlaRia
         /// <summary>
         /// Missing keys and null values give "", never null. A null key throws from TryGetValue.
         /// </summary>
-        public static string ToString(Dictionary<string, object> dicObj, string key)
+        public static string ToString(this Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null || dicObj == null)
             {
@@ -24,7 +24,7 @@ namespace LorlaRia
             return result;
         }
 
-        public static long ToLongInt(Dictionary<string, object> dicObj, string key)
+        public static long ToLongInt(this Dictionary<string, object> dicObj, string key)
         {
             // Only this method checks ContainsKey; missing keys, empty strings and conversion
             // failures all give 0.
@@ -50,7 +50,7 @@ namespace LorlaRia
             
         }
 
-        public static int ToInt(Dictionary<string, object> dicObj, string key)
+        public static int ToInt(this Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null || dicObj == null)
             {
@@ -76,7 +76,7 @@ namespace LorlaRia
             
         }
 
-        public static bool ToBool(Dictionary<string, object> dicObj, string key)
+        public static bool ToBool(this Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null || dicObj == null)
             {
@@ -97,7 +97,7 @@ namespace LorlaRia
             return false;
         }
 
-        public static object ToObject(Dictionary<string, object> dicObj, string key)
+        public static object ToObject(this Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null || dicObj == null)
             {
@@ -111,7 +111,7 @@ namespace LorlaRia
             return obj;
         }
 
-        public static Dictionary<string, object> toDic(Dictionary<string, object> dicObj, string key)
+        public static Dictionary<string, object> toDic(this Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null || dicObj == null)
             {
@@ -128,7 +128,7 @@ namespace LorlaRia
             return result;
         }
 
-        public static List<T> ToList<T>(Dictionary<string, object> dicObj, string key)
+        public static List<T> ToList<T>(this Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null || dicObj == null)
             {
