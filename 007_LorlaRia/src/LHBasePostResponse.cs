@@ -133,7 +133,7 @@ namespace LorlaRia
                     {
                         using (var writeStream = request.EndGetRequestStream(ar))
                         {
-                            writeStream.ReadTimeout = TimeOutMS;
+                            if (writeStream.CanTimeout) writeStream.ReadTimeout = TimeOutMS;
                             writeStream.Write(requestData, 0, requestData.Length);
                         }
                         LHLog.LogUpload(String.Format("{0:yyyy/MM/dd HH:mm:ss ffff} 1 - Send Request {1}: {2}", DateTime.Now, currentRequestId, request.RequestUri), "NetWorkLogList", Device.RuntimePlatform);
@@ -199,7 +199,7 @@ namespace LorlaRia
                             {
                                 using (var responseStream = webres.GetResponseStream())
                                 {
-                                    responseStream.ReadTimeout = TimeOutMS;
+                                    if (responseStream.CanTimeout) responseStream.ReadTimeout = TimeOutMS;
                                     StreamReader sr = new StreamReader(responseStream);
                                     completionHandler(sr.ReadToEnd(), null);
                                 }

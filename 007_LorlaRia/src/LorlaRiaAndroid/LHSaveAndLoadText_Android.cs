@@ -14,7 +14,7 @@ namespace LorlaRiaAndroid
 	{
 		public static string Root
 		{
-			get { return Environment.GetFolderPath(Environment.SpecialFolder.Personal); }
+			get { return Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create); }
 		}
 
 		static string FullPath(string filename)
