@@ -1,0 +1,220 @@
+// Stands in for Android: Mono.Android's Android.Runtime (JNI bridge). No Java VM is here, so every
+// JNIEnv call returns a default (IntPtr.Zero, null, 0, false) and no Java peer exists.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace Android.Runtime
+{
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+
+	public interface IJavaObject : IDisposable
+	{
+		IntPtr Handle { get; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+	public sealed class RegisterAttribute : Attribute
+	{
+		public RegisterAttribute (string name) { Name = name; }
+		public RegisterAttribute (string name, string signature, string connector) { Name = name; Signature = signature; Connector = connector; }
+		public string Name { get; set; }
+		public string Signature { get; set; }
+		public string Connector { get; set; }
+		public bool DoNotGenerateAcw { get; set; }
+		public int ApiSince { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.ReturnValue | AttributeTargets.Parameter | AttributeTargets.Property | AttributeTargets.Field)]
+	public sealed class GeneratedEnumAttribute : Attribute { }
+
+	[AttributeUsage (AttributeTargets.All)]
+	public sealed class PreserveAttribute : Attribute
+	{
+		public bool AllMembers;
+		public bool Conditional;
+	}
+
+	[AttributeUsage (AttributeTargets.Property)]
+	public sealed class IntDefinitionAttribute : Attribute
+	{
+		public IntDefinitionAttribute (string constantMember) { ConstantMember = constantMember; }
+		public string ConstantMember { get; set; }
+		public string JniField { get; set; }
+	}
+
+	public struct JValue
+	{
+		public static JValue Zero = new JValue (IntPtr.Zero);
+		readonly long value;
+		public JValue (bool value) { this.value = value ? 1 : 0; }
+		public JValue (sbyte value) { this.value = value; }
+		public JValue (char value) { this.value = value; }
+		public JValue (short value) { this.value = value; }
+		public JValue (int value) { this.value = value; }
+		public JValue (long value) { this.value = value; }
+		public JValue (float value) { this.value = BitConverter.DoubleToInt64Bits (value); }
+		public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
+		public JValue (IntPtr value) { this.value = (long) value; }
+		public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
+	}
+
+	public static class JNINativeWrapper
+	{
+		public static Delegate CreateDelegate (Delegate dlg) { return dlg; }
+	}
+
+	public static class ResourceIdManager
+	{
+		public static void UpdateIdValues () { }
+	}
+
+	public static unsafe class JNIEnv
+	{
+		public static IntPtr Handle => IntPtr.Zero;
+		public static IntPtr FindClass (string classname) => IntPtr.Zero;
+		public static IntPtr FindClass (Type type) => IntPtr.Zero;
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
+		public static string GetClassNameFromInstance (IntPtr jobject) => null;
+		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => false;
+		public static string GetJniName (Type type)
+		{
+			foreach (RegisterAttribute r in type.GetCustomAttributes (typeof (RegisterAttribute), false))
+				return r.Name;
+			return type.FullName.Replace ('.', '/');
+		}
+
+		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
+		public static void DeleteGlobalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) { }
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
+
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) { }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
+
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => false;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => false;
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => false;
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => false;
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => false;
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
+		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => false;
+		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => false;
+		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
+
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => 0;
+		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => 0;
+		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => 0;
+		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
+		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
+		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
+		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
+
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
+		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
+		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => 0;
+		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => 0;
+		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => 0;
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => IntPtr.Zero;
+		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => false;
+		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => 0;
+		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => 0;
+
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, sbyte val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, char val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, short val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { }
+		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, bool val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, sbyte val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, char val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, short val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) { }
+		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) { }
+
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
+		public static IntPtr NewString (string text) => IntPtr.Zero;
+		public static IntPtr NewString (Java.Lang.ICharSequence text) => IntPtr.Zero;
+
+		public static IntPtr NewArray<T> (T [] array) => IntPtr.Zero;
+		public static IntPtr NewArray (Array value, Type elementType = null) => IntPtr.Zero;
+		public static T [] GetArray<T> (IntPtr array_ptr) => null;
+		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type = null) => null;
+		public static Java.Lang.Object [] GetObjectArray (IntPtr array_ptr, Type [] element_types) => null;
+		public static void CopyArray<T> (IntPtr src, T [] dest) { }
+		public static void CopyArray<T> (T [] src, IntPtr dest) { }
+		public static void CopyArray (IntPtr src, Array dest, Type elementType = null) { }
+		public static void CopyArray (Array source, Type elementType, IntPtr dest) { }
+		public static int GetArrayLength (IntPtr array_ptr) => 0;
+	}
+}

@@ -1,0 +1,483 @@
+// Stands in for Android: Android.Views. Views keep what is set on them (ids, children, layout
+// parameters, listeners, visibility, size) and call the project's overrides when measured, laid
+// out, drawn or touched; nothing is drawn on a screen.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.Graphics;
+using Android.OS;
+using Android.Runtime;
+using Android.Util;
+
+namespace Android.Views
+{
+	public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+	public enum MeasureSpecMode { Unspecified = 0, AtMost = -2147483648, Exactly = 1073741824 }
+	public enum SoftInput { StateUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48, StateHidden = 2, StateAlwaysHidden = 3 }
+	public enum GravityFlags { NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterVertical = 16, CenterHorizontal = 1, Center = 17, FillVertical = 112, FillHorizontal = 7, Fill = 119, Start = 8388611, End = 8388613 }
+	[Flags]
+	public enum WindowManagerFlags { Fullscreen = 1024, KeepScreenOn = 128, TranslucentStatus = 67108864, TranslucentNavigation = 134217728, DrawsSystemBarBackgrounds = -2147483648, ForceNotFullscreen = 2048, LayoutNoLimits = 512, Secure = 8192, ShowWhenLocked = 524288, TurnScreenOn = 2097152, DismissKeyguard = 4194304 }
+	[Flags]
+	public enum SystemUiFlags { Visible = 0, LowProfile = 1, HideNavigation = 2, Fullscreen = 4, LayoutStable = 256, LayoutHideNavigation = 512, LayoutFullscreen = 1024, Immersive = 2048, ImmersiveSticky = 4096, LightStatusBar = 8192 }
+	public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
+	public enum Keycode { Unknown = 0, Back = 4, Menu = 82, Enter = 66, Del = 67, VolumeUp = 24, VolumeDown = 25, Home = 3 }
+	public enum KeyEventActions { Down = 0, Up = 1, Multiple = 2 }
+
+	[Register ("android/view/View$MeasureSpec", DoNotGenerateAcw = true)]
+	public static class MeasureSpec
+	{
+		public static int MakeMeasureSpec (int size, MeasureSpecMode mode) => (size & 0x3fffffff) | (int) mode;
+		public static int GetSize (int measureSpec) => measureSpec & 0x3fffffff;
+		public static MeasureSpecMode GetMode (int measureSpec) => (MeasureSpecMode) (measureSpec & unchecked ((int) 0xc0000000));
+	}
+
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public partial class KeyEvent : Java.Lang.Object
+	{
+		public KeyEvent (KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
+		public KeyEventActions Action { get; }
+		public Keycode KeyCode { get; }
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed partial class MotionEvent : Java.Lang.Object
+	{
+		float x, y;
+		MotionEvent (MotionEventActions action, float x, float y) { Action = action; this.x = x; this.y = y; EventTime = SystemClock.UptimeMillis (); }
+		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) => new MotionEvent (action, x, y) { DownTime = downTime, EventTime = eventTime };
+		public MotionEventActions Action { get; set; }
+		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
+		public long DownTime { get; private set; }
+		public long EventTime { get; private set; }
+		public float RawX => x;
+		public float RawY => y;
+		public int PointerCount => 1;
+		public float GetX () => x;
+		public float GetY () => y;
+		public float GetX (int pointerIndex) => x;
+		public float GetY (int pointerIndex) => y;
+		public void SetLocation (float x, float y) { this.x = x; this.y = y; }
+		public void OffsetLocation (float dx, float dy) { x += dx; y += dy; }
+		public void Recycle () { }
+	}
+
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public partial class View : Java.Lang.Object
+	{
+		readonly Dictionary<int, Java.Lang.Object> tags = new Dictionary<int, Java.Lang.Object> ();
+		ViewTreeObserver observer;
+		int measuredWidth, measuredHeight;
+
+		public View (Context context) { Context = context; }
+		public View (Context context, IAttributeSet attrs) : this (context) { }
+		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context) { }
+		public View (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : this (context) { }
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Context Context { get; }
+		public virtual int Id { get; set; } = -1;
+		public virtual Java.Lang.Object Tag { get; set; }
+		public virtual ViewStates Visibility { get; set; }
+		public virtual bool Enabled { get; set; } = true;
+		public virtual bool Clickable { get; set; }
+		public virtual bool LongClickable { get; set; }
+		public virtual bool Focusable { get; set; }
+		public virtual bool FocusableInTouchMode { get; set; }
+		public virtual bool Selected { get; set; }
+		public virtual float Alpha { get; set; } = 1f;
+		public virtual float TranslationX { get; set; }
+		public virtual float TranslationY { get; set; }
+		public virtual float ScaleX { get; set; } = 1f;
+		public virtual float ScaleY { get; set; } = 1f;
+		public virtual float Rotation { get; set; }
+		public virtual float Elevation { get; set; }
+		public virtual Android.Graphics.Drawables.Drawable Background { get; set; }
+		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
+		public virtual IViewParent Parent { get; internal set; }
+		public virtual View RootView { get { View v = this; while (v.Parent is View p) v = p; return v; } }
+		public virtual int SystemUiVisibility { get; set; }
+		public virtual bool HasFocus => IsFocused;
+		public virtual bool IsFocused { get; private set; }
+		public virtual bool IsShown => Visibility == ViewStates.Visible && (Parent == null || (Parent as View)?.IsShown != false);
+		public int Left { get; private set; }
+		public int Top { get; private set; }
+		public int Right { get; private set; }
+		public int Bottom { get; private set; }
+		public int Width => Right - Left;
+		public int Height => Bottom - Top;
+		public int MeasuredWidth => measuredWidth;
+		public int MeasuredHeight => measuredHeight;
+		public virtual int PaddingLeft { get; private set; }
+		public virtual int PaddingTop { get; private set; }
+		public virtual int PaddingRight { get; private set; }
+		public virtual int PaddingBottom { get; private set; }
+		public virtual int ScrollX { get; set; }
+		public virtual int ScrollY { get; set; }
+		public virtual ViewTreeObserver ViewTreeObserver => observer ?? (observer = new ViewTreeObserver ());
+		public virtual Android.Content.Res.Resources Resources => Context?.Resources ?? Android.Content.Res.Resources.System;
+
+		public event EventHandler Click;
+		public event EventHandler<LongClickEventArgs> LongClick;
+		public event EventHandler<TouchEventArgs> Touch;
+		public event EventHandler<FocusChangeEventArgs> FocusChange;
+
+		IOnClickListener clickListener;
+		IOnTouchListener touchListener;
+		public void SetOnClickListener (IOnClickListener l) { clickListener = l; Clickable = true; }
+		public void SetOnTouchListener (IOnTouchListener l) { touchListener = l; }
+
+		public virtual bool PerformClick ()
+		{
+			if (!Enabled) return false;
+			clickListener?.OnClick (this);
+			Click?.Invoke (this, EventArgs.Empty);
+			return clickListener != null || Click != null;
+		}
+
+		public virtual bool PerformLongClick ()
+		{
+			var e = new LongClickEventArgs (true);
+			LongClick?.Invoke (this, e);
+			return LongClick != null && e.Handled;
+		}
+
+		public virtual bool DispatchTouchEvent (MotionEvent e)
+		{
+			if (touchListener != null && touchListener.OnTouch (this, e)) return true;
+			if (Touch != null) {
+				var args = new TouchEventArgs (true, e);
+				Touch (this, args);
+				if (args.Handled) return true;
+			}
+			return OnTouchEvent (e);
+		}
+
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			if (Enabled && e.Action == MotionEventActions.Up && (Clickable || Click != null))
+				return PerformClick ();
+			return Clickable;
+		}
+
+		public virtual bool RequestFocus () { IsFocused = true; FocusChange?.Invoke (this, new FocusChangeEventArgs (true, true)); return true; }
+		public virtual void ClearFocus () { if (IsFocused) { IsFocused = false; FocusChange?.Invoke (this, new FocusChangeEventArgs (true, false)); } }
+
+		public void Measure (int widthMeasureSpec, int heightMeasureSpec) { OnMeasure (widthMeasureSpec, heightMeasureSpec); }
+		protected virtual void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			SetMeasuredDimension (GetDefaultSize (0, widthMeasureSpec), GetDefaultSize (0, heightMeasureSpec));
+		}
+		protected void SetMeasuredDimension (int measuredWidth, int measuredHeight) { this.measuredWidth = measuredWidth; this.measuredHeight = measuredHeight; }
+		public static int GetDefaultSize (int size, int measureSpec) => MeasureSpec.GetMode (measureSpec) == MeasureSpecMode.Unspecified ? size : MeasureSpec.GetSize (measureSpec);
+
+		public virtual void Layout (int l, int t, int r, int b)
+		{
+			bool changed = l != Left || t != Top || r != Right || b != Bottom;
+			int ow = Width, oh = Height;
+			Left = l; Top = t; Right = r; Bottom = b;
+			if (changed && (ow != Width || oh != Height))
+				OnSizeChanged (Width, Height, ow, oh);
+			OnLayout (changed, l, t, r, b);
+		}
+		protected virtual void OnLayout (bool changed, int left, int top, int right, int bottom) { }
+		protected virtual void OnSizeChanged (int w, int h, int oldw, int oldh) { }
+		public virtual void Draw (Canvas canvas) { OnDraw (canvas); DispatchDraw (canvas); }
+		protected virtual void OnDraw (Canvas canvas) { }
+		protected virtual void DispatchDraw (Canvas canvas) { }
+		protected virtual void OnAttachedToWindow () { }
+		protected virtual void OnDetachedFromWindow () { }
+		internal void Attach () { OnAttachedToWindow (); (this as ViewGroup)?.ForEachChild (c => c.Attach ()); }
+		internal void Detach () { (this as ViewGroup)?.ForEachChild (c => c.Detach ()); OnDetachedFromWindow (); }
+
+		public virtual void Invalidate () { }
+		public virtual void PostInvalidate () { }
+		public virtual void RequestLayout () { }
+		public virtual void ForceLayout () { }
+		public void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
+		public virtual void SetBackgroundColor (Color color) { Background = new Android.Graphics.Drawables.ColorDrawable (color); }
+		public virtual void SetBackgroundResource (int resid) { BackgroundResource = resid; }
+		internal int BackgroundResource;
+		public virtual void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable d) { Background = d; }
+		public void SetTag (int key, Java.Lang.Object tag) { tags [key] = tag; }
+		public Java.Lang.Object GetTag (int key) => tags.TryGetValue (key, out var t) ? t : null;
+		public bool Post (Action action) => new Handler (Looper.MainLooper).Post (action);
+		public bool Post (Java.Lang.IRunnable action) => new Handler (Looper.MainLooper).Post (action);
+		public bool PostDelayed (Action action, long delayMillis) => new Handler (Looper.MainLooper).PostDelayed (action, delayMillis);
+		public virtual View FindViewById (int id) => id == Id ? this : null;
+		public T FindViewById<T> (int id) where T : View => FindViewById (id) as T;
+		public View FindViewWithTag (Java.Lang.Object tag) => Equals (Tag, tag) ? this : (this as ViewGroup)?.FindChild (c => c.FindViewWithTag (tag));
+		public void GetWindowVisibleDisplayFrame (Rect outRect)
+		{
+			var m = Resources.DisplayMetrics;
+			outRect.Set (0, 0, m.WidthPixels, m.HeightPixels);
+		}
+		public void GetLocationOnScreen (int [] location)
+		{
+			int x = 0, y = 0;
+			for (View v = this; v != null; v = v.Parent as View) { x += v.Left; y += v.Top; }
+			location [0] = x; location [1] = y;
+		}
+		public void GetLocationInWindow (int [] location) { GetLocationOnScreen (location); }
+		public bool GetGlobalVisibleRect (Rect r) { int [] l = new int [2]; GetLocationOnScreen (l); r.Set (l [0], l [1], l [0] + Width, l [1] + Height); return IsShown; }
+		public void GetHitRect (Rect outRect) { outRect.Set (Left, Top, Right, Bottom); }
+
+		public class LongClickEventArgs : EventArgs
+		{
+			public LongClickEventArgs (bool handled) { Handled = handled; }
+			public bool Handled { get; set; }
+		}
+
+		public class TouchEventArgs : EventArgs
+		{
+			public TouchEventArgs (bool handled, MotionEvent e) { Handled = handled; Event = e; }
+			public bool Handled { get; set; }
+			public MotionEvent Event { get; }
+		}
+
+		public class FocusChangeEventArgs : EventArgs
+		{
+			public FocusChangeEventArgs (bool handled, bool hasFocus) { Handled = handled; HasFocus = hasFocus; }
+			public bool Handled { get; set; }
+			public bool HasFocus { get; }
+		}
+
+		[Register ("android/view/View$OnClickListener", "", "Android.Views.View/IOnClickListenerInvoker")]
+		public interface IOnClickListener : IJavaObject { void OnClick (View v); }
+
+		[Register ("android/view/View$OnTouchListener", "", "Android.Views.View/IOnTouchListenerInvoker")]
+		public interface IOnTouchListener : IJavaObject { bool OnTouch (View v, MotionEvent e); }
+
+		[Register ("android/view/View$OnLongClickListener", "", "Android.Views.View/IOnLongClickListenerInvoker")]
+		public interface IOnLongClickListener : IJavaObject { bool OnLongClick (View v); }
+	}
+
+	[Register ("android/view/ViewParent", "", "Android.Views.IViewParentInvoker")]
+	public partial interface IViewParent : IJavaObject
+	{
+		IViewParent Parent { get; }
+		void RequestLayout ();
+		void RequestDisallowInterceptTouchEvent (bool disallowIntercept);
+	}
+
+	[Register ("android/view/ViewManager", "", "Android.Views.IViewManagerInvoker")]
+	public partial interface IViewManager : IJavaObject
+	{
+		void AddView (View view, ViewGroup.LayoutParams @params);
+		void RemoveView (View view);
+		void UpdateViewLayout (View view, ViewGroup.LayoutParams @params);
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract partial class ViewGroup : View, IViewParent, IViewManager
+	{
+		readonly List<View> children = new List<View> ();
+		bool disallowIntercept;
+
+		public ViewGroup (Context context) : base (context) { }
+		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public ViewGroup (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		IViewParent IViewParent.Parent => Parent;
+		public int ChildCount => children.Count;
+		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
+		public int IndexOfChild (View child) => children.IndexOf (child);
+		internal void ForEachChild (Action<View> a) { foreach (var c in children.ToArray ()) a (c); }
+		internal View FindChild (Func<View, View> f) { foreach (var c in children) if (f (c) is View v) return v; return null; }
+
+		public virtual void AddView (View child) { AddView (child, -1); }
+		public virtual void AddView (View child, int index) { AddView (child, index, child.LayoutParameters ?? GenerateDefaultLayoutParams ()); }
+		public virtual void AddView (View child, LayoutParams @params) { AddView (child, -1, @params); }
+		public virtual void AddView (View child, int width, int height) { AddView (child, -1, new LayoutParams (width, height)); }
+		public virtual void AddView (View child, int index, LayoutParams @params)
+		{
+			if (child.Parent != null)
+				throw new Java.Lang.IllegalStateException ("The specified child already has a parent. You must call removeView() on the child's parent first.");
+			child.LayoutParameters = @params;
+			child.Parent = this;
+			if (index < 0 || index > children.Count) children.Add (child); else children.Insert (index, child);
+			OnViewAdded (child);
+		}
+		public virtual void RemoveView (View view)
+		{
+			if (children.Remove (view)) { view.Parent = null; OnViewRemoved (view); }
+		}
+		public virtual void RemoveViewAt (int index) { RemoveView (children [index]); }
+		public virtual void RemoveAllViews () { foreach (var c in children.ToArray ()) RemoveView (c); }
+		public virtual void UpdateViewLayout (View view, LayoutParams @params) { view.LayoutParameters = @params; }
+		public virtual void OnViewAdded (View child) { }
+		public virtual void OnViewRemoved (View child) { }
+		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
+		public override View FindViewById (int id) => base.FindViewById (id) ?? FindChild (c => c.FindViewById (id));
+		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
+		protected override void DispatchDraw (Canvas canvas) { foreach (var c in children.ToArray ()) if (c.Visibility == ViewStates.Visible) c.Draw (canvas); }
+		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
+		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) { this.disallowIntercept = disallowIntercept; (Parent as ViewGroup)?.RequestDisallowInterceptTouchEvent (disallowIntercept); }
+		public override bool DispatchTouchEvent (MotionEvent e)
+		{
+			if (disallowIntercept || !OnInterceptTouchEvent (e))
+				for (int i = children.Count - 1; i >= 0; i--) {
+					var c = children [i];
+					if (c.Visibility == ViewStates.Visible && e.GetX () >= c.Left && e.GetX () < c.Right && e.GetY () >= c.Top && e.GetY () < c.Bottom) {
+						e.OffsetLocation (-c.Left, -c.Top);
+						bool handled = c.DispatchTouchEvent (e);
+						e.OffsetLocation (c.Left, c.Top);
+						if (handled) return true;
+					}
+				}
+			return base.DispatchTouchEvent (e);
+		}
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public partial class LayoutParams : Java.Lang.Object
+		{
+			public const int MatchParent = -1;
+			public const int FillParent = -1;
+			public const int WrapContent = -2;
+			public LayoutParams (int width, int height) { Width = width; Height = height; }
+			public LayoutParams (LayoutParams source) : this (source.Width, source.Height) { }
+			public LayoutParams (Context c, IAttributeSet attrs) { }
+			public int Width { get; set; }
+			public int Height { get; set; }
+		}
+
+		[Register ("android/view/ViewGroup$MarginLayoutParams", DoNotGenerateAcw = true)]
+		public partial class MarginLayoutParams : LayoutParams
+		{
+			public MarginLayoutParams (int width, int height) : base (width, height) { }
+			public MarginLayoutParams (LayoutParams source) : base (source) { }
+			public int LeftMargin { get; set; }
+			public int TopMargin { get; set; }
+			public int RightMargin { get; set; }
+			public int BottomMargin { get; set; }
+			public void SetMargins (int left, int top, int right, int bottom) { LeftMargin = left; TopMargin = top; RightMargin = right; BottomMargin = bottom; }
+		}
+	}
+
+	[Register ("android/view/ViewTreeObserver", DoNotGenerateAcw = true)]
+	public sealed partial class ViewTreeObserver : Java.Lang.Object
+	{
+		readonly List<IOnGlobalLayoutListener> layoutListeners = new List<IOnGlobalLayoutListener> ();
+		public bool IsAlive => true;
+		public event EventHandler GlobalLayout;
+		public void AddOnGlobalLayoutListener (IOnGlobalLayoutListener l) { lock (layoutListeners) if (!layoutListeners.Contains (l)) layoutListeners.Add (l); }
+		public void RemoveOnGlobalLayoutListener (IOnGlobalLayoutListener l) { lock (layoutListeners) layoutListeners.Remove (l); }
+		public void RemoveGlobalOnLayoutListener (IOnGlobalLayoutListener l) { RemoveOnGlobalLayoutListener (l); }
+		public void DispatchOnGlobalLayout ()
+		{
+			IOnGlobalLayoutListener [] all;
+			lock (layoutListeners) all = layoutListeners.ToArray ();
+			foreach (var l in all) l.OnGlobalLayout ();
+			GlobalLayout?.Invoke (this, EventArgs.Empty);
+		}
+
+		[Register ("android/view/ViewTreeObserver$OnGlobalLayoutListener", "", "Android.Views.ViewTreeObserver/IOnGlobalLayoutListenerInvoker")]
+		public interface IOnGlobalLayoutListener : IJavaObject { void OnGlobalLayout (); }
+	}
+
+	/// <summary>The top of an activity's views: a frame holding the content view.</summary>
+	[Register ("android/view/Window", DoNotGenerateAcw = true)]
+	public partial class Window : Java.Lang.Object
+	{
+		readonly Android.Widget.FrameLayout decor;
+		public Window (Context context)
+		{
+			Context = context;
+			decor = new Android.Widget.FrameLayout (context) { LayoutParameters = new WindowManagerLayoutParams () };
+			var m = context.Resources.DisplayMetrics;
+			decor.Measure (MeasureSpec.MakeMeasureSpec (m.WidthPixels, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (m.HeightPixels, MeasureSpecMode.Exactly));
+			decor.Layout (0, 0, m.WidthPixels, m.HeightPixels);
+		}
+		public Context Context { get; }
+		public View DecorView => decor;
+		public WindowManagerLayoutParams Attributes { get => (WindowManagerLayoutParams) decor.LayoutParameters; set => decor.LayoutParameters = value; }
+		public virtual View CurrentFocus => null;
+		public Color StatusBarColor { get; private set; }
+		public Color NavigationBarColor { get; private set; }
+		public void SetStatusBarColor (Color color) { StatusBarColor = color; }
+		public void SetNavigationBarColor (Color color) { NavigationBarColor = color; }
+		public void AddFlags (WindowManagerFlags flags) { Attributes.Flags |= flags; }
+		public void ClearFlags (WindowManagerFlags flags) { Attributes.Flags &= ~flags; }
+		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) { Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask); }
+		public void SetSoftInputMode (SoftInput mode) { Attributes.SoftInputMode = mode; }
+		public View FindViewById (int id) => decor.FindViewById (id);
+		public void SetContentView (View view)
+		{
+			decor.RemoveAllViews ();
+			if (view != null) {
+				decor.AddView (view, new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
+				view.Measure (MeasureSpec.MakeMeasureSpec (decor.Width, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (decor.Height, MeasureSpecMode.Exactly));
+				view.Layout (0, 0, decor.Width, decor.Height);
+				view.Attach ();
+			}
+		}
+	}
+
+	[Register ("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
+	public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
+	{
+		public WindowManagerLayoutParams () : base (MatchParent, MatchParent) { }
+		public WindowManagerFlags Flags { get; set; }
+		public SoftInput SoftInputMode { get; set; }
+		public float ScreenBrightness { get; set; } = -1f;
+		public float Alpha { get; set; } = 1f;
+		public float DimAmount { get; set; }
+		public GravityFlags Gravity { get; set; }
+		public int X { get; set; }
+		public int Y { get; set; }
+	}
+
+	[Register ("android/view/WindowManager", "", "Android.Views.IWindowManagerInvoker")]
+	public partial interface IWindowManager : IViewManager
+	{
+		Display DefaultDisplay { get; }
+	}
+
+	internal sealed class WindowManagerImpl : Java.Lang.Object, IWindowManager
+	{
+		internal static readonly WindowManagerImpl Instance = new WindowManagerImpl ();
+		readonly List<View> views = new List<View> ();
+		public Display DefaultDisplay { get; } = new Display ();
+		public void AddView (View view, ViewGroup.LayoutParams @params) { view.LayoutParameters = @params; lock (views) views.Add (view); view.Attach (); }
+		public void RemoveView (View view) { lock (views) if (views.Remove (view)) view.Detach (); }
+		public void UpdateViewLayout (View view, ViewGroup.LayoutParams @params) { view.LayoutParameters = @params; }
+	}
+
+	[Register ("android/view/Display", DoNotGenerateAcw = true)]
+	public partial class Display : Java.Lang.Object
+	{
+		public int Width => Android.Content.Res.Resources.System.DisplayMetrics.WidthPixels;
+		public int Height => Android.Content.Res.Resources.System.DisplayMetrics.HeightPixels;
+		public SurfaceOrientation Rotation => SurfaceOrientation.Rotation0;
+		public void GetMetrics (DisplayMetrics outMetrics)
+		{
+			var m = Android.Content.Res.Resources.System.DisplayMetrics;
+			outMetrics.Density = m.Density; outMetrics.DensityDpi = m.DensityDpi; outMetrics.WidthPixels = m.WidthPixels; outMetrics.HeightPixels = m.HeightPixels;
+			outMetrics.ScaledDensity = m.ScaledDensity; outMetrics.Xdpi = m.Xdpi; outMetrics.Ydpi = m.Ydpi;
+		}
+		public void GetRealMetrics (DisplayMetrics outMetrics) { GetMetrics (outMetrics); }
+		public void GetSize (Point outSize) { outSize.X = Width; outSize.Y = Height; }
+		public void GetRealSize (Point outSize) { GetSize (outSize); }
+	}
+
+	public enum SurfaceOrientation { Rotation0 = 0, Rotation90 = 1, Rotation180 = 2, Rotation270 = 3 }
+
+	/// <summary>No layout resources are here (no resource compiler ran), so a layout inflates to an empty frame.</summary>
+	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+	public partial class LayoutInflater : Java.Lang.Object
+	{
+		public LayoutInflater (Context context) { Context = context; }
+		public Context Context { get; }
+		public static LayoutInflater From (Context context) => new LayoutInflater (context);
+		public virtual View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
+		public virtual View Inflate (int resource, ViewGroup root, bool attachToRoot)
+		{
+			var v = new Android.Widget.FrameLayout (Context) { LayoutResource = resource };
+			if (root != null && attachToRoot) {
+				root.AddView (v);
+				return root;
+			}
+			return v;
+		}
+	}
+}
