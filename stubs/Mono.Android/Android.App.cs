@@ -586,3 +586,60 @@ namespace Android.App
 		public void CancelAll () { lock (shown) shown.Clear (); }
 	}
 }
+
+namespace Android.App
+{
+	/// <summary>A window over the current activity: keeps its content and whether it shows.</summary>
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	{
+		public Dialog (Context context) { Context = context; }
+		public Context Context { get; }
+		public View ContentView { get; private set; }
+		public bool IsShowing { get; private set; }
+		public bool Cancelable { get; private set; } = true;
+		public bool CanceledOnTouchOutside { get; private set; } = true;
+		public event EventHandler DismissEvent;
+		public virtual void SetContentView (View view) { ContentView = view; }
+		public void SetCancelable (bool flag) { Cancelable = flag; }
+		public void SetCanceledOnTouchOutside (bool cancel) { CanceledOnTouchOutside = cancel; }
+		public virtual void Show () { IsShowing = true; }
+		public virtual void Dismiss ()
+		{
+			if (!IsShowing) return;
+			IsShowing = false;
+			DismissEvent?.Invoke (this, EventArgs.Empty);
+		}
+		public virtual void Cancel () { Dismiss (); }
+	}
+
+	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
+	public partial class AlertDialog : Dialog
+	{
+		protected AlertDialog (Context context) : base (context) { }
+		public string Title { get; private set; }
+		public string Message { get; private set; }
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly Context context;
+			View view;
+			string title, message;
+			bool cancelable = true;
+			public Builder (Context context) { this.context = context; }
+			public Builder SetView (View view) { this.view = view; return this; }
+			public Builder SetTitle (string title) { this.title = title; return this; }
+			public Builder SetMessage (string message) { this.message = message; return this; }
+			public Builder SetCancelable (bool cancelable) { this.cancelable = cancelable; return this; }
+			public AlertDialog Create ()
+			{
+				var d = new AlertDialog (context) { Title = title, Message = message };
+				d.SetContentView (view);
+				d.SetCancelable (cancelable);
+				return d;
+			}
+			public AlertDialog Show () { var d = Create (); d.Show (); return d; }
+		}
+	}
+}

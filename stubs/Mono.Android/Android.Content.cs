@@ -284,5 +284,8 @@ namespace Android.Content.Res
 		public Configuration Configuration { get; private set; } = new Configuration ();
 		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
 		public void UpdateConfiguration (Configuration config, Android.Util.DisplayMetrics metrics) { Configuration = config; }
+		// No resource compiler ran here, so resource ids name no values: colours read as 0 (transparent) and drawables as none.
+		public int GetColor (int id) => 0;
+		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => null;
 	}
 }

@@ -197,6 +197,8 @@ namespace Android.Views
 		public virtual void RequestLayout () { }
 		public virtual void ForceLayout () { }
 		public void SetPadding (int left, int top, int right, int bottom) { PaddingLeft = left; PaddingTop = top; PaddingRight = right; PaddingBottom = bottom; }
+		public void SetPaddingRelative (int start, int top, int end, int bottom) { SetPadding (start, top, end, bottom); }
+		public void SetBackground (Android.Graphics.Drawables.Drawable background) { Background = background; }
 		public virtual void SetBackgroundColor (Color color) { Background = new Android.Graphics.Drawables.ColorDrawable (color); }
 		public virtual void SetBackgroundResource (int resid) { BackgroundResource = resid; }
 		internal int BackgroundResource;
@@ -481,6 +483,110 @@ namespace Android.Views
 				return root;
 			}
 			return v;
+		}
+	}
+}
+
+namespace Android.Views
+{
+	[Register ("android/view/ViewConfiguration", DoNotGenerateAcw = true)]
+	public partial class ViewConfiguration : Java.Lang.Object
+	{
+		readonly float density;
+		ViewConfiguration (Context context) { density = context.Resources.DisplayMetrics.Density; }
+		public static ViewConfiguration Get (Context context) => new ViewConfiguration (context);
+		public int ScaledTouchSlop => (int) (8 * density);
+		public static int LongPressTimeout => 500;
+		public static int TapTimeout => 100;
+	}
+
+	/// <summary>Tells taps, long presses and scrolls apart in a stream of touches, as Android's does.</summary>
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public partial class GestureDetector : Java.Lang.Object
+	{
+		readonly IOnGestureListener listener;
+		readonly Handler handler = new Handler (Looper.MainLooper);
+		readonly int slop;
+		MotionEvent down;
+		float lastX, lastY;
+		bool moved, longPressed;
+
+		public GestureDetector (Context context, IOnGestureListener listener) { this.listener = listener; slop = ViewConfiguration.Get (context).ScaledTouchSlop; }
+		public GestureDetector (IOnGestureListener listener) : this (Android.App.Application.Context, listener) { }
+		public bool IsLongpressEnabled { get; set; } = true;
+
+		public virtual bool OnTouchEvent (MotionEvent e)
+		{
+			switch (e.ActionMasked) {
+			case MotionEventActions.Down:
+				down = MotionEvent.Obtain (e.DownTime, e.EventTime, e.Action, e.GetX (), e.GetY (), 0);
+				lastX = e.GetX (); lastY = e.GetY ();
+				moved = longPressed = false;
+				if (IsLongpressEnabled)
+					handler.PostDelayed (LongPress, ViewConfiguration.LongPressTimeout);
+				return listener.OnDown (e);
+			case MotionEventActions.Move:
+				if (down == null) return false;
+				if (!moved && Math.Abs (e.GetX () - down.GetX ()) <= slop && Math.Abs (e.GetY () - down.GetY ()) <= slop)
+					return false;
+				moved = true;
+				handler.RemoveCallbacksAndMessages (null);
+				bool r = listener.OnScroll (down, e, lastX - e.GetX (), lastY - e.GetY ());
+				lastX = e.GetX (); lastY = e.GetY ();
+				return r;
+			case MotionEventActions.Up:
+				handler.RemoveCallbacksAndMessages (null);
+				bool tap = down != null && !moved && !longPressed && listener.OnSingleTapUp (e);
+				if (tap && listener is IOnDoubleTapListener d)
+					d.OnSingleTapConfirmed (e);
+				down = null;
+				return tap;
+			case MotionEventActions.Cancel:
+				handler.RemoveCallbacksAndMessages (null);
+				down = null;
+				return false;
+			}
+			return false;
+		}
+
+		void LongPress ()
+		{
+			if (down == null || moved) return;
+			longPressed = true;
+			listener.OnLongPress (down);
+		}
+
+		[Register ("android/view/GestureDetector$OnGestureListener", "", "Android.Views.GestureDetector/IOnGestureListenerInvoker")]
+		public interface IOnGestureListener : IJavaObject
+		{
+			bool OnDown (MotionEvent e);
+			bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY);
+			void OnLongPress (MotionEvent e);
+			bool OnScroll (MotionEvent e1, MotionEvent e2, float distanceX, float distanceY);
+			void OnShowPress (MotionEvent e);
+			bool OnSingleTapUp (MotionEvent e);
+		}
+
+		[Register ("android/view/GestureDetector$OnDoubleTapListener", "", "Android.Views.GestureDetector/IOnDoubleTapListenerInvoker")]
+		public interface IOnDoubleTapListener : IJavaObject
+		{
+			bool OnDoubleTap (MotionEvent e);
+			bool OnDoubleTapEvent (MotionEvent e);
+			bool OnSingleTapConfirmed (MotionEvent e);
+		}
+
+		[Register ("android/view/GestureDetector$SimpleOnGestureListener", DoNotGenerateAcw = true)]
+		public partial class SimpleOnGestureListener : Java.Lang.Object, IOnGestureListener, IOnDoubleTapListener
+		{
+			public virtual bool OnDown (MotionEvent e) => false;
+			public virtual bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY) => false;
+			public virtual void OnLongPress (MotionEvent e) { }
+			public virtual bool OnScroll (MotionEvent e1, MotionEvent e2, float distanceX, float distanceY) => false;
+			public virtual void OnShowPress (MotionEvent e) { }
+			public virtual bool OnSingleTapUp (MotionEvent e) => false;
+			public virtual bool OnDoubleTap (MotionEvent e) => false;
+			public virtual bool OnDoubleTapEvent (MotionEvent e) => false;
+			public virtual bool OnSingleTapConfirmed (MotionEvent e) => false;
 		}
 	}
 }

@@ -233,3 +233,40 @@ namespace Android.Widget
 		protected SeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
+	public partial class ScrollView : FrameLayout
+	{
+		public ScrollView (Context context) : base (context) { }
+		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public void ScrollTo (int x, int y) { ScrollX = x; ScrollY = y; }
+	}
+
+	[Register ("android/widget/HorizontalScrollView", DoNotGenerateAcw = true)]
+	public partial class HorizontalScrollView : FrameLayout
+	{
+		public HorizontalScrollView (Context context) : base (context) { }
+		public HorizontalScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected HorizontalScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android
+{
+	public static partial class Manifest
+	{
+		public static class Permission
+		{
+			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+			public const string AccessWifiState = "android.permission.ACCESS_WIFI_STATE";
+			public const string Camera = "android.permission.CAMERA";
+			public const string Internet = "android.permission.INTERNET";
+			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
+			public const string RecordAudio = "android.permission.RECORD_AUDIO";
+			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+		}
+	}
+}
