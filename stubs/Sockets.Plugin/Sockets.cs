@@ -105,12 +105,6 @@ namespace Sockets.Plugin
             RunReceiveLoop(Client);
             return Task.CompletedTask;
         }
-
-        public Task StopListeningAsync()
-        {
-            Dispose();
-            return Task.CompletedTask;
-        }
     }
 
     public class UdpSocketMulticastClient : UdpSocketBase
