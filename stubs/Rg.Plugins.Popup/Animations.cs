@@ -33,10 +33,9 @@ namespace Rg.Plugins.Popup.Animations
     /// <summary>The animation a PopupPage has unless it is given another: the content grows from ScaleIn and fades in.</summary>
     public class ScaleAnimation : Interfaces.Animations.IPopupAnimation
     {
-        public double ScaleIn { get; set; } = 0.8;
-        public double ScaleOut { get; set; } = 0.8;
-        public uint DurationIn { get; set; } = 200;
-        public uint DurationOut { get; set; } = 150;
+        const double ScaleIn = 0.8, ScaleOut = 0.8;
+        const uint DurationIn = 200, DurationOut = 150;
+
         public MoveAnimationOptions PositionIn { get; set; } = MoveAnimationOptions.Center;
         public MoveAnimationOptions PositionOut { get; set; } = MoveAnimationOptions.Center;
 

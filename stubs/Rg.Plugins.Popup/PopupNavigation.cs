@@ -17,7 +17,6 @@ namespace Rg.Plugins.Popup.Contracts
         IReadOnlyList<PopupPage> PopupStack { get; }
         Task PushAsync(PopupPage page, bool animate = true);
         Task PopAsync(bool animate = true);
-        Task PopAllAsync(bool animate = true);
         Task RemovePageAsync(PopupPage page, bool animate = true);
     }
 }
@@ -43,8 +42,6 @@ namespace Rg.Plugins.Popup.Services
         public static Task PushAsync(PopupPage page, bool animate = true) => Instance.PushAsync(page, animate);
 
         public static Task PopAsync(bool animate = true) => Instance.PopAsync(animate);
-
-        public static Task PopAllAsync(bool animate = true) => Instance.PopAllAsync(animate);
 
         public static Task RemovePageAsync(PopupPage page, bool animate = true) => Instance.RemovePageAsync(page, animate);
 
@@ -78,14 +75,6 @@ namespace Rg.Plugins.Popup.Services
                 if (stack.Count == 0)
                     throw new RGPopupStackInvalidException("No Page in PopupStack");
                 return RemovePageAsync(stack[stack.Count - 1], animate);
-            }
-
-            public async Task PopAllAsync(bool animate = true)
-            {
-                if (stack.Count == 0)
-                    throw new RGPopupStackInvalidException("No Page in PopupStack");
-                foreach (var page in stack.ToList())
-                    await RemovePageAsync(page, animate);
             }
 
             public async Task RemovePageAsync(PopupPage page, bool animate = true)

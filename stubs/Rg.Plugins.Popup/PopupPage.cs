@@ -1,6 +1,5 @@
 // Stands in for Rg.Plugins.Popup's PopupPage: a page shown above the app's pages, on the stack
 // that Rg.Plugins.Popup.Services.PopupNavigation keeps.
-using System;
 using System.Linq;
 using Rg.Plugins.Popup.Animations;
 using Rg.Plugins.Popup.Interfaces.Animations;
@@ -23,12 +22,9 @@ namespace Rg.Plugins.Popup.Pages
 
         internal bool IsBeingDismissed;
 
-        public event EventHandler BackgroundClicked;
-
         /// <summary>A tap on the background outside the content; closes the popup when OnBackgroundClicked says so.</summary>
         public async void SendBackgroundClick()
         {
-            BackgroundClicked?.Invoke(this, EventArgs.Empty);
             if (OnBackgroundClicked() && PopupNavigation.PopupStack.Contains(this))
                 await PopupNavigation.RemovePageAsync(this);
         }
