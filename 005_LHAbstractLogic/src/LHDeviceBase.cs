@@ -40,7 +40,7 @@ namespace LHAbstractLogic
                 // With no icon set, a new image source is loaded from file on every read and is
                 // not cached.
                 if (iconsource == null) {
-                    return LHFetchImageFIle.FetchImageFromFile (GetDeviceIconFileName());
+                    return (FileImageSource)LHFetchImageFIle.FetchImageFromFile (GetDeviceIconFileName());
                 }
                 return iconsource;
             }

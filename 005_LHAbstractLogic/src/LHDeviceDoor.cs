@@ -21,7 +21,7 @@ public class LHDeviceDoor:LHDeviceBase
 
         public LHDeviceDoor()
         {
-            this.name = LHAbstractLogic.LHAbstractLogicResources.Device_Default_Dalvorix_Doorlock;         
+            this.name = global::LHAbstractLogic.LHAbstractLogicResources.Device_Default_Dalvorix_Doorlock;         
         }
 
         public override void InitAttr()

@@ -406,7 +406,7 @@ namespace LHAbstractLogic
         {
             // The file is sent under the form field "musicFile", which the upload endpoint expects
             // by that name.
-            LHNetworkManager.SendRequestUI(new LHAbstractLogic.Class.ReqAndRsp.Device.LHDeviceUploadFileRequest(UploadGateWayCustomMiusicApi, payload, fileData, "musicFile", fileName), (response, err) =>
+            LHNetworkManager.SendRequestUI(new global::LHAbstractLogic.Class.ReqAndRsp.Device.LHDeviceUploadFileRequest(UploadGateWayCustomMiusicApi, payload, fileData, "musicFile", fileName), (response, err) =>
             {
                 if (err != null)
                 {
@@ -426,7 +426,7 @@ namespace LHAbstractLogic
         {
             // Subscription is keyed by this device's did only, so events for other gateways are
             // not delivered here.
-            int segmentType = (int)LHPushManager.SegmentType.MusicProgress;
+            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Progress;
             List<string> dids = new List<string>();
             dids.Add(did);
             LHPushManager.SubscribeAttr((LHPushManager.SegmentType)segmentType, dids, (response) =>
@@ -447,7 +447,7 @@ namespace LHAbstractLogic
         {
             // Must use the same segment type and did as the matching subscribe call, or the
             // subscription stays active.
-            int segmentType = (int)LHPushManager.SegmentType.MusicProgress;
+            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Progress;
             List<string> dids = new List<string>();
             dids.Add(did);
             LHPushManager.UnSubscribeAttr((LHPushManager.SegmentType)segmentType, dids);
@@ -459,7 +459,7 @@ namespace LHAbstractLogic
         /// <param name="compleAction">Comple action.</param>
         public void SubscribeMusicResult(Action<string, string, int> compleAction)
         {
-            int segmentType = (int)LHPushManager.SegmentType.MusicResult;
+            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Result;
             List<string> dids = new List<string>();
             dids.Add(did);
             LHPushManager.SubscribeAttr((LHPushManager.SegmentType)segmentType, dids, (response) =>
@@ -478,7 +478,7 @@ namespace LHAbstractLogic
         /// </summary>
         public void UnSubscribeMusicResult()
         {
-            int segmentType = (int)LHPushManager.SegmentType.MusicResult;
+            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Result;
             List<string> dids = new List<string>();
             dids.Add(did);
             LHPushManager.UnSubscribeAttr((LHPushManager.SegmentType)segmentType, dids);

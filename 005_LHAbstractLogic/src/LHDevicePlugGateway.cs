@@ -15,7 +15,7 @@ namespace LHAbstractLogic
 		public string power = null;
         public LHDevicePlugGateway():base()
 		{
-			this.name = LHAbstractLogic.LHAbstractLogicResources.Device_86plug_Gateway;
+			this.name = global::LHAbstractLogic.LHAbstractLogicResources.Device_86plug_Gateway;
 		}	
         public LHDevicePlugGateway(Dictionary<string,object> rawData):base(rawData)
         {

@@ -15,7 +15,7 @@ public int ac_state { get; set; }
 
         public LHDeviceVRVAircon()
         {
-            this.name = LHAbstractLogic.LHAbstractLogicResources.Device_Default_Ctrl_VRV;         
+            this.name = global::LHAbstractLogic.LHAbstractLogicResources.Device_Default_Ctrl_VRV;         
         }
 
         public LHDeviceVRVAircon(Dictionary<string,object> rawData)

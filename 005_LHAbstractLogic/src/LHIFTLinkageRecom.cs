@@ -143,7 +143,7 @@ namespace LHAbstractLogic
 
 		public static void FetchRecomSceneListForUI(Action<List<LHIFTRecomScene>, Exception> completion)
 		{
-			  	LHIFTSceneRequestManager.FetchRecomSceneListUI((arg1, arg2) => {
+			  	LHIFTSceneRequestManager.FetchRecomSceneDicList((arg1, arg2) => {
 					List<LHIFTRecomScene> sceneList = new List<LHIFTRecomScene>();
 					// Scenes are parsed and cached only when the request succeeds with data. On
 					// error the cache is not touched.

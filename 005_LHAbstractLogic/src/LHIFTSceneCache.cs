@@ -83,6 +83,12 @@ namespace LHAbstractLogic
 			LHStoreWithText.SaveText<List<LHIFTScene>>(recomSceneListCacheFileName, scenes);
 		}
 
+		public static void SetRecomSceneListCache(List<LHIFTRecomScene> scenes)
+		{
+			recomSceneListCacheFileName = "/LHIFTScene/" + LHUser.instance.UserId + "/LHIFTRecomSceneList";
+			LHStoreWithText.SaveText<List<LHIFTRecomScene>>(recomSceneListCacheFileName, scenes);
+		}
+
 		public static void DelPositionScene(LHIFTScene scene, string positionId)
 		{
 			// A blank position id is ignored, leaving every cache untouched.

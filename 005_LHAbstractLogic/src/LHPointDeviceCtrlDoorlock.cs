@@ -62,7 +62,7 @@ namespace LHAbstractLogic
 
             // Unknown attributes are left to the base class, so shared attributes keep one mapping
             // for all devices.
-            return LHAbstractLogic.LHPointDeviceBase.FetchPointByAttributeName(attr);
+            return global::LHAbstractLogic.LHPointDeviceBase.FetchPointByAttributeName(attr);
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace LHAbstractLogic
                 return "user_id";
             }
 
-            return LHAbstractLogic.LHPointDeviceBase.FetchAttributeNameByPoint(point);
+            return global::LHAbstractLogic.LHPointDeviceBase.FetchAttributeNameByPoint(point);
 		}
 	}
 }

@@ -43,7 +43,7 @@ namespace LHAbstractLogic
             {
                 return OBJECT_ANALOG_INPUT_bed_activity_PROP_PRESENT_VALUE;
             }
-            return LHAbstractLogic.LHPointDeviceBase.FetchPointByAttributeName(attr);
+            return global::LHAbstractLogic.LHPointDeviceBase.FetchPointByAttributeName(attr);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace LHAbstractLogic
                 return "bed_activity";
             }
 
-            return LHAbstractLogic.LHPointDeviceBase.FetchAttributeNameByPoint(point);
+            return global::LHAbstractLogic.LHPointDeviceBase.FetchAttributeNameByPoint(point);
         }
 	}
 }

@@ -159,7 +159,7 @@ namespace LHAbstractLogic
 		/// <summary>
 		/// 取消子设备成功连接网关推送
 		/// </summary>
-		public static void UnSubscribeSubdeviceConnected(Action<object> callBack) {
+		public static void UnSubscribeSubdeviceConnected(Action<object> callBack = null) {
 			LHNotificationManager.Instance.UnRegisterSegment ("dev_connect_subdevice", callBack);
 		}
 
