@@ -181,4 +181,95 @@ namespace BelroTor
         }
     }
 
+    /// <summary>
+    /// Label with an asset font name and a single-line switch, read by the platform renderer.
+    /// </summary>
+    public class LHLabel : Xamarin.Forms.Label
+    {
+        /// <summary>
+        /// Font file name without ".ttf"; empty keeps the system font.
+        /// </summary>
+        public string FontNameStr { get; set; }
+        public bool IsSingleLine { get; set; }
+    }
+
+    /// <summary>
+    /// Image that the platform renderer loads from a url, a compiled resource or a file, and clips
+    /// to a rounded rectangle (HasRound) or a circle when CornerRadius is above zero.
+    /// </summary>
+    public class LHImage : Xamarin.Forms.Image
+    {
+        public static readonly BindableProperty UpdateImageUrlProperty =
+            BindableProperty.Create(nameof(UpdateImageUrl), typeof(string), typeof(LHImage), default(string));
+        public static readonly BindableProperty UpdateImageWithResourceProperty =
+            BindableProperty.Create(nameof(UpdateImageWithResource), typeof(string), typeof(LHImage), default(string));
+        public static readonly BindableProperty UpdateImageWithFileProperty =
+            BindableProperty.Create(nameof(UpdateImageWithFile), typeof(string), typeof(LHImage), default(string));
+
+        public string UpdateImageUrl
+        {
+            get { return (string)GetValue(UpdateImageUrlProperty); }
+            set { SetValue(UpdateImageUrlProperty, value); }
+        }
+
+        public string UpdateImageWithResource
+        {
+            get { return (string)GetValue(UpdateImageWithResourceProperty); }
+            set { SetValue(UpdateImageWithResourceProperty, value); }
+        }
+
+        public string UpdateImageWithFile
+        {
+            get { return (string)GetValue(UpdateImageWithFileProperty); }
+            set { SetValue(UpdateImageWithFileProperty, value); }
+        }
+
+        public double CornerRadius { get; set; }
+        public bool HasRound { get; set; }
+        public Color BoxBorderColor { get; set; }
+
+        /// <summary>
+        /// Set by the platform renderer; loads the given url into the native view.
+        /// </summary>
+        public Action<string> LoadFromUrlAction;
+
+        public static ImageSource FetchImageFromFile(string fileName)
+        {
+            return LHAbstractLogic.LHFetchImageFIle.FetchImageFromFile(fileName);
+        }
+
+        /// <summary>
+        /// The platform's path of a bundled image: Android uses the bare name, others "Images/".
+        /// </summary>
+        public static string FetchImageNameFromFile(string fileName)
+        {
+            return Device.RuntimePlatform == Device.Android ? fileName : "Images/" + fileName;
+        }
+    }
+
+    /// <summary>
+    /// Slider whose renderer reports the value (scaled to maxVolumNum) when the finger lifts and
+    /// sets ProgressSet for moving the native bar.
+    /// </summary>
+    public class LHSlider : Xamarin.Forms.Slider
+    {
+        public Action<int> onKeyUpAction;
+        public Action<int> ProgressSet;
+        public int maxVolumNum;
+        public bool IsSpecial;
+        public Color minTrackTintColor;
+    }
+
+    /// <summary>
+    /// Thin separator line in the cell separator colour.
+    /// </summary>
+    public class LHSeperateLine : Xamarin.Forms.BoxView
+    {
+        public LHSeperateLine()
+        {
+            HeightRequest = 0.5;
+            Color = BelroTorConstants.CellSeperatorLineColor;
+        }
+    }
+
 }

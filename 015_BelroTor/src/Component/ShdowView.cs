@@ -23,7 +23,7 @@ namespace BelroTor.Component
                 case Device.Android:
                     this.Source = ImageSource.FromFile(upPath);
                     break;
-                case Device.WinPhone:
+                case "WinPhone":
                     this.Source = ImageSource.FromFile("Images/" + upPath);
                     break;
                 // Other platforms leave the image without a source.
@@ -54,7 +54,7 @@ namespace BelroTor.Component
                 case Device.Android:
                     this.Source = ImageSource.FromFile(vewPath);
                     break;
-                case Device.WinPhone:
+                case "WinPhone":
                     this.Source = ImageSource.FromFile("Images/" + vewPath);
                     break;
                 default:
