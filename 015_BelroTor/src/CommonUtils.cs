@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using LHAbstractLogic;
-using LHTimePicker;
+using static BelroTor.LHTimePicker;
 
 namespace BelroTor
 {

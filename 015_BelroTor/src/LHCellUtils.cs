@@ -1,6 +1,6 @@
 using System;
 using LHAbstractLogic;
-using LHTimePicker;
+using static BelroTor.LHTimePicker;
 
 namespace BelroTor
 {
