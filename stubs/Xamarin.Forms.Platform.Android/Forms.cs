@@ -1,0 +1,49 @@
+// Stands in for Xamarin.Forms.Platform.Android's Forms (namespace Xamarin.Forms): Init installs the
+// platform that the Xamarin.Forms package runs on (platform services with a main-thread dispatcher,
+// device info, system styles, renderer and effect registration), headless.
+using System;
+using System.IO;
+using System.Threading;
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+
+namespace Xamarin.Forms
+{
+	public static class Forms
+	{
+		/// <summary>The activity that called Init last.</summary>
+		public static Context Context { get; private set; }
+
+		public static bool IsInitialized { get; private set; }
+
+		/// <summary>Call on the main thread: that thread's dispatcher becomes the main looper.</summary>
+		public static void Init(Context activity, Bundle bundle)
+		{
+			Context = activity ?? throw new ArgumentNullException(nameof(activity));
+			if (IsInitialized)
+				return;
+			var main = MainThreadDispatcher.Main;
+			if (main == null || !main.IsMainThread)
+				MainThreadDispatcher.Main = main = new MainThreadDispatcher(Thread.CurrentThread);
+			SynchronizationContext.SetSynchronizationContext(main);
+
+			var metrics = activity.Resources?.DisplayMetrics;
+			// A phone of 1080 x 1920 pixels at density 3 when the context reports no screen.
+			Device.Info = metrics != null && metrics.WidthPixels > 0 && metrics.Density > 0
+				? new AndroidDeviceInfo(metrics.WidthPixels, metrics.HeightPixels, metrics.Density)
+				: new AndroidDeviceInfo(1080, 1920, 3);
+			Device.SetIdiom(TargetIdiom.Phone);
+			Device.PlatformServices = new AndroidPlatformServices(main, activity.GetType().Assembly,
+				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage", activity.GetType().Assembly.GetName().Name))
+			{
+				OpenUri = uri => Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()))),
+				Quit = () => (Context as global::Android.App.Activity)?.Finish(),
+			};
+			DependencyService.RegisterSingleton<ISystemResourcesProvider>(new ResourcesProvider());
+			Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
+			IsInitialized = true;
+		}
+	}
+}

@@ -1,0 +1,150 @@
+// Stands in for Xamarin.Forms.Platform.Android's Platform: it shows the application's main page and
+// the modal pages pushed over it, and tells pages when they appear and disappear (what the page,
+// navigation and tab renderers do on a device). Nothing is drawn.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	public class Platform : INavigation
+	{
+		readonly Application _application;
+		readonly List<Page> _modals = new List<Page>();
+		readonly HashSet<Element> _watched = new HashSet<Element>();
+		readonly Dictionary<TabbedPage, Page> _tabs = new Dictionary<TabbedPage, Page>();
+		Page _root;
+
+		internal Platform(Application application)
+		{
+			_application = application;
+			_application.NavigationProxy.Inner = this;
+			_application.DescendantAdded += (s, e) => Watch(e.Element);
+		}
+
+		/// <summary>The page on screen: the top modal page, else the main page.</summary>
+		public Page TopPage => _modals.Count > 0 ? _modals[_modals.Count - 1] : _root;
+
+		/// <summary>The innermost page shown: down through navigation and tab pages' current pages.</summary>
+		public Page CurrentPage
+		{
+			get
+			{
+				var page = TopPage;
+				while (page is IPageContainer<Page> container && container.CurrentPage != null)
+					page = container.CurrentPage;
+				return page;
+			}
+		}
+
+		internal void SetPage(Page page)
+		{
+			if (page == _root)
+				return;
+			var old = TopPage;
+			_modals.Clear();
+			_root = page;
+			Watch(page);
+			old?.SendDisappearing();
+			page?.SendAppearing();
+		}
+
+		bool IsShown(Page page)
+		{
+			for (var p = TopPage; p != null; p = (p as IPageContainer<Page>)?.CurrentPage)
+				if (p == page)
+					return true;
+			return false;
+		}
+
+		void Watch(Element element)
+		{
+			if (element == null || !_watched.Add(element))
+				return;
+			if (element is NavigationPage nav)
+			{
+				nav.Pushed += (s, e) =>
+				{
+					if (!IsShown(nav))
+						return;
+					var stack = nav.Navigation.NavigationStack;
+					(stack.Count > 1 ? stack[stack.Count - 2] : null)?.SendDisappearing();
+					e.Page.SendAppearing();
+				};
+				nav.Popped += (s, e) => Replaced(nav, e.Page);
+				nav.PoppedToRoot += (s, e) => Replaced(nav, (e as PoppedToRootEventArgs)?.PoppedPages.LastOrDefault());
+			}
+			if (element is TabbedPage tabs)
+			{
+				_tabs[tabs] = tabs.CurrentPage;
+				tabs.CurrentPageChanged += (s, e) =>
+				{
+					_tabs.TryGetValue(tabs, out var old);
+					_tabs[tabs] = tabs.CurrentPage;
+					if (!IsShown(tabs))
+						return;
+					old?.SendDisappearing();
+					tabs.CurrentPage?.SendAppearing();
+				};
+			}
+			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+				Watch(child);
+		}
+
+		void Replaced(NavigationPage nav, Page gone)
+		{
+			if (!IsShown(nav))
+				return;
+			gone?.SendDisappearing();
+			nav.CurrentPage?.SendAppearing();
+		}
+
+		public IReadOnlyList<Page> ModalStack => _modals.ToList();
+
+		public IReadOnlyList<Page> NavigationStack => new List<Page>();
+
+		public Task PushModalAsync(Page modal) => PushModalAsync(modal, true);
+
+		public Task PushModalAsync(Page modal, bool animated)
+		{
+			var below = TopPage;
+			_modals.Add(modal);
+			Watch(modal);
+			below?.SendDisappearing();
+			modal.SendAppearing();
+			return Task.CompletedTask;
+		}
+
+		public Task<Page> PopModalAsync() => PopModalAsync(true);
+
+		public Task<Page> PopModalAsync(bool animated)
+		{
+			if (_modals.Count == 0)
+				throw new InvalidOperationException("PopModalAsync failed because modal stack is currently empty.");
+			var modal = _modals[_modals.Count - 1];
+			_modals.RemoveAt(_modals.Count - 1);
+			modal.SendDisappearing();
+			TopPage?.SendAppearing();
+			return Task.FromResult(modal);
+		}
+
+		public void InsertPageBefore(Page page, Page before) => throw NotSupported();
+
+		public Task<Page> PopAsync() => throw NotSupported();
+
+		public Task<Page> PopAsync(bool animated) => throw NotSupported();
+
+		public Task PopToRootAsync() => throw NotSupported();
+
+		public Task PopToRootAsync(bool animated) => throw NotSupported();
+
+		public Task PushAsync(Page root) => throw NotSupported();
+
+		public Task PushAsync(Page root, bool animated) => throw NotSupported();
+
+		public void RemovePage(Page page) => throw NotSupported();
+
+		static Exception NotSupported() => new InvalidOperationException("Push, pop and remove are not supported globally on Android, please use a NavigationPage.");
+	}
+}
