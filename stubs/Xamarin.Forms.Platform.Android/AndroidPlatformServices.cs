@@ -10,6 +10,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.OS;
 using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
@@ -17,13 +18,12 @@ namespace Xamarin.Forms.Platform.Android
 	internal class AndroidPlatformServices : IPlatformServices
 	{
 		static readonly HttpClient s_http = new HttpClient();
-		readonly MainThreadDispatcher _main;
+		static Handler s_handler = new Handler(Looper.MainLooper);
 		readonly Assembly _appAssembly;
 		readonly string _storeDir;
 
-		public AndroidPlatformServices(MainThreadDispatcher main, Assembly appAssembly, string storeDir)
+		public AndroidPlatformServices(Assembly appAssembly, string storeDir)
 		{
-			_main = main;
 			_appAssembly = appAssembly;
 			_storeDir = storeDir;
 		}
@@ -34,17 +34,27 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>What Application.Quit does (finishing the activity on a device).</summary>
 		public Action Quit { get; set; }
 
-		public bool IsInvokeRequired => !_main.IsMainThread;
+		public bool IsInvokeRequired => !Looper.MainLooper.IsCurrentThread;
 
 		public string RuntimePlatform => Device.Android;
 
 		public OSAppTheme RequestedTheme => OSAppTheme.Light;
 
-		public void BeginInvokeOnMainThread(Action action) => _main.Post(action);
+		public void BeginInvokeOnMainThread(Action action) => s_handler.Post(action);
 
-		public void StartTimer(TimeSpan interval, Func<bool> callback) => _main.StartTimer(interval, callback);
+		public void StartTimer(TimeSpan interval, Func<bool> callback) => StartTimer((long)interval.TotalMilliseconds, callback);
 
-		public Ticker CreateTicker() => new AndroidTicker(_main);
+		/// <summary>Runs callback every interval ms on the main looper while it returns true.</summary>
+		internal static void StartTimer(long interval, Func<bool> callback)
+		{
+			s_handler.PostDelayed(() =>
+			{
+				if (callback())
+					StartTimer(interval, callback);
+			}, interval);
+		}
+
+		public Ticker CreateTicker() => new AndroidTicker();
 
 		public Assembly[] GetAssemblies()
 		{
@@ -119,18 +129,12 @@ namespace Xamarin.Forms.Platform.Android
 	/// <summary>The animation ticker: signals every frame (16 ms) on the main thread while enabled.</summary>
 	internal class AndroidTicker : Ticker
 	{
-		readonly MainThreadDispatcher _main;
 		int _generation;
-
-		public AndroidTicker(MainThreadDispatcher main)
-		{
-			_main = main;
-		}
 
 		protected override void EnableTimer()
 		{
 			int generation = ++_generation;
-			_main.StartTimer(TimeSpan.FromMilliseconds(16), () =>
+			AndroidPlatformServices.StartTimer(16, () =>
 			{
 				if (generation != _generation)
 					return false;

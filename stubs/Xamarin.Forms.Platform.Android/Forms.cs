@@ -3,7 +3,6 @@
 // device info, system styles, renderer and effect registration), headless.
 using System;
 using System.IO;
-using System.Threading;
 using Android.Content;
 using Android.OS;
 using Xamarin.Forms.Internals;
@@ -18,16 +17,14 @@ namespace Xamarin.Forms
 
 		public static bool IsInitialized { get; private set; }
 
-		/// <summary>Call on the main thread: that thread's dispatcher becomes the main looper.</summary>
+		/// <summary>Call on the main thread (the main looper's).</summary>
 		public static void Init(Context activity, Bundle bundle)
 		{
 			Context = activity ?? throw new ArgumentNullException(nameof(activity));
 			if (IsInitialized)
 				return;
-			var main = MainThreadDispatcher.Main;
-			if (main == null || !main.IsMainThread)
-				MainThreadDispatcher.Main = main = new MainThreadDispatcher(Thread.CurrentThread);
-			SynchronizationContext.SetSynchronizationContext(main);
+			if (Looper.MainLooper.Thread == null)
+				Looper.PrepareMainLooper();
 
 			var metrics = activity.Resources?.DisplayMetrics;
 			// A phone of 1080 x 1920 pixels at density 3 when the context reports no screen.
@@ -35,7 +32,7 @@ namespace Xamarin.Forms
 				? new AndroidDeviceInfo(metrics.WidthPixels, metrics.HeightPixels, metrics.Density)
 				: new AndroidDeviceInfo(1080, 1920, 3);
 			Device.SetIdiom(TargetIdiom.Phone);
-			Device.PlatformServices = new AndroidPlatformServices(main, activity.GetType().Assembly,
+			Device.PlatformServices = new AndroidPlatformServices(activity.GetType().Assembly,
 				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage", activity.GetType().Assembly.GetName().Name))
 			{
 				OpenUri = uri => Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()))),
