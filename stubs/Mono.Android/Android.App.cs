@@ -234,7 +234,7 @@ namespace Android.App
 		public virtual void OnCreate () { }
 		[return: GeneratedEnum]
 		public virtual StartCommandResult OnStartCommand (Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
-		public abstract IBinder OnBind (Intent intent);
+		public virtual IBinder OnBind (Intent intent) => null;
 		public virtual bool OnUnbind (Intent intent) => false;
 		public virtual void OnDestroy () { }
 		public virtual void OnLowMemory () { }

@@ -307,6 +307,12 @@ namespace Android.OS
 	[Register ("android/os/IBinder", "", "Android.OS.IBinderInvoker")]
 	public interface IBinder : IJavaObject { }
 
+	[Register ("android/os/IInterface", "", "Android.OS.IInterfaceInvoker")]
+	public interface IInterface : IJavaObject
+	{
+		IBinder AsBinder ();
+	}
+
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
 	public class Binder : Java.Lang.Object, IBinder
 	{

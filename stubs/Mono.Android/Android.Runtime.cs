@@ -218,3 +218,50 @@ namespace Android.Runtime
 		public static int GetArrayLength (IntPtr array_ptr) => 0;
 	}
 }
+
+namespace Android.Runtime
+{
+	// Java collections reached through a JNI handle: without a Java VM every handle is zero, so
+	// reading one gives null and handing one over gives a zero handle.
+	public class JavaList : Java.Lang.Object
+	{
+		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IList items) => IntPtr.Zero;
+	}
+
+	public class JavaList<T> : JavaList
+	{
+		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IList<T> items) => IntPtr.Zero;
+	}
+
+	public class JavaDictionary : Java.Lang.Object
+	{
+		public static IDictionary FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IDictionary dictionary) => IntPtr.Zero;
+	}
+
+	public class JavaDictionary<K, V> : JavaDictionary
+	{
+		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => IntPtr.Zero;
+	}
+
+	public class JavaCollection : Java.Lang.Object
+	{
+		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
+	}
+
+	public class JavaSet : Java.Lang.Object
+	{
+		public static ICollection FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (ICollection items) => IntPtr.Zero;
+	}
+
+	public sealed class JavaArray<T> : Java.Lang.Object
+	{
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
+		public static IntPtr ToLocalJniHandle (IList<T> value) => IntPtr.Zero;
+	}
+}

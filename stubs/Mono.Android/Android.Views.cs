@@ -31,6 +31,9 @@ namespace Android.Views
 		public static MeasureSpecMode GetMode (int measureSpec) => (MeasureSpecMode) (measureSpec & unchecked ((int) 0xc0000000));
 	}
 
+	[Register ("android/view/Menu", "", "Android.Views.IMenuInvoker")]
+	public partial interface IMenu : IJavaObject { }
+
 	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
 	public partial class KeyEvent : Java.Lang.Object
 	{

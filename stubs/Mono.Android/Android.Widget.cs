@@ -199,3 +199,37 @@ namespace Android.Text
 		public Java.Lang.Object Editable { get; }
 	}
 }
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
+	public partial class ProgressBar : View
+	{
+		public ProgressBar (Context context) : base (context) { }
+		public ProgressBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public ProgressBar (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		int progress, max = 100;
+		public virtual int Max { get => max; set { max = value; if (progress > max) progress = max; } }
+		public virtual int Progress { get => progress; set => progress = Math.Max (0, Math.Min (max, value)); }
+		public virtual bool Indeterminate { get; set; }
+		public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; }
+	}
+
+	[Register ("android/widget/AbsSeekBar", DoNotGenerateAcw = true)]
+	public abstract partial class AbsSeekBar : ProgressBar
+	{
+		public AbsSeekBar (Context context) : base (context) { }
+		public AbsSeekBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected AbsSeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Android.Graphics.Drawables.Drawable Thumb { get; set; }
+	}
+
+	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
+	public partial class SeekBar : AbsSeekBar
+	{
+		public SeekBar (Context context) : base (context) { }
+		public SeekBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected SeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}

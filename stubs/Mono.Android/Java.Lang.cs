@@ -144,6 +144,9 @@ namespace Java.Lang
 		public override int GetHashCode () => value.GetHashCode ();
 	}
 
+	[Register ("java/lang/Cloneable", "", "Java.Lang.ICloneableInvoker")]
+	public partial interface ICloneable : IJavaObject { }
+
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public partial interface IRunnable : IJavaObject
 	{
