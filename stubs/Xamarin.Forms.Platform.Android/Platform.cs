@@ -15,6 +15,7 @@ namespace Xamarin.Forms.Platform.Android
 		readonly HashSet<Element> _watched = new HashSet<Element>();
 		readonly Dictionary<TabbedPage, Page> _tabs = new Dictionary<TabbedPage, Page>();
 		Page _root;
+		bool _shown;
 
 		internal Platform(Application application)
 		{
@@ -46,12 +47,25 @@ namespace Xamarin.Forms.Platform.Android
 			_modals.Clear();
 			_root = page;
 			Watch(page);
+			if (!_shown)
+				return;
 			old?.SendDisappearing();
 			page?.SendAppearing();
 		}
 
+		/// <summary>The activity's window is on screen: its page appears.</summary>
+		internal void Show()
+		{
+			if (_shown)
+				return;
+			_shown = true;
+			TopPage?.SendAppearing();
+		}
+
 		bool IsShown(Page page)
 		{
+			if (!_shown)
+				return false;
 			for (var p = TopPage; p != null; p = (p as IPageContainer<Page>)?.CurrentPage)
 				if (p == page)
 					return true;
@@ -111,6 +125,8 @@ namespace Xamarin.Forms.Platform.Android
 			var below = TopPage;
 			_modals.Add(modal);
 			Watch(modal);
+			if (!_shown)
+				return Task.CompletedTask;
 			below?.SendDisappearing();
 			modal.SendAppearing();
 			return Task.CompletedTask;
@@ -124,8 +140,11 @@ namespace Xamarin.Forms.Platform.Android
 				throw new InvalidOperationException("PopModalAsync failed because modal stack is currently empty.");
 			var modal = _modals[_modals.Count - 1];
 			_modals.RemoveAt(_modals.Count - 1);
-			modal.SendDisappearing();
-			TopPage?.SendAppearing();
+			if (_shown)
+			{
+				modal.SendDisappearing();
+				TopPage?.SendAppearing();
+			}
 			return Task.FromResult(modal);
 		}
 

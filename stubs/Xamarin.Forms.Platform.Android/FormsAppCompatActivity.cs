@@ -1,0 +1,65 @@
+// Stands in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity: the activity that runs a
+// Xamarin.Forms application. LoadApplication makes it the current application and shows its main
+// page on the headless Platform; the activity's lifecycle starts, sleeps and resumes it.
+using System;
+using System.ComponentModel;
+using Android.Support.V7.App;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	public class FormsAppCompatActivity : AppCompatActivity
+	{
+		Application _application;
+		bool _started;
+		bool _paused;
+
+		public static int ToolbarResource { get; set; }
+
+		/// <summary>Shows the application's pages (null until LoadApplication).</summary>
+		public Platform Platform { get; private set; }
+
+		protected void LoadApplication(Application application)
+		{
+			_application = application ?? throw new ArgumentNullException(nameof(application));
+			Application.Current = application;
+			Platform = new Platform(application);
+			application.PropertyChanged += OnApplicationPropertyChanged;
+			Platform.SetPage(application.MainPage);
+			if (_started)
+				application.SendStart();
+		}
+
+		void OnApplicationPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			if (e.PropertyName == nameof(Application.MainPage))
+				Platform.SetPage(_application.MainPage);
+		}
+
+		protected override void OnStart()
+		{
+			base.OnStart();
+			if (_started)
+				return;
+			_started = true;
+			_application?.SendStart();
+		}
+
+		protected override void OnResume()
+		{
+			base.OnResume();
+			if (_paused)
+			{
+				_paused = false;
+				_application?.SendResume();
+			}
+			Platform?.Show();
+		}
+
+		protected override void OnPause()
+		{
+			_paused = true;
+			_application?.SendSleep();
+			base.OnPause();
+		}
+	}
+}
