@@ -9,7 +9,7 @@ namespace Xamarin.Forms.Platform.Android
 {
 	public class FormsAppCompatActivity : AppCompatActivity
 	{
-		Application _application;
+		Xamarin.Forms.Application _application;
 		bool _started;
 		bool _paused;
 
@@ -18,10 +18,10 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>Shows the application's pages (null until LoadApplication).</summary>
 		public Platform Platform { get; private set; }
 
-		protected void LoadApplication(Application application)
+		protected void LoadApplication(Xamarin.Forms.Application application)
 		{
 			_application = application ?? throw new ArgumentNullException(nameof(application));
-			Application.Current = application;
+			Xamarin.Forms.Application.Current = application;
 			Platform = new Platform(application);
 			application.PropertyChanged += OnApplicationPropertyChanged;
 			Platform.SetPage(application.MainPage);
@@ -31,7 +31,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		void OnApplicationPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			if (e.PropertyName == nameof(Application.MainPage))
+			if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage))
 				Platform.SetPage(_application.MainPage);
 		}
 
