@@ -1,0 +1,56 @@
+// Stands in for Xamarin.Forms.Platform.Android's cell renderers: GetCell makes (or refills) the
+// Android row view of a Forms cell and follows the cell's property changes.
+using System.ComponentModel;
+using Android.Content;
+using Android.Views;
+using Android.Widget;
+using AView = Android.Views.View;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	public class CellRenderer : IRegisterable
+	{
+		Cell _cell;
+
+		public AView GetCell(Cell item, AView convertView, ViewGroup parent, Context context)
+		{
+			if (_cell != null)
+				_cell.PropertyChanged -= OnCellPropertyChanged;
+			_cell = item;
+			item.PropertyChanged += OnCellPropertyChanged;
+			return GetCellCore(item, convertView, parent, context);
+		}
+
+		protected virtual AView GetCellCore(Cell item, AView convertView, ViewGroup parent, Context context)
+		{
+			return convertView ?? new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) };
+		}
+
+		protected virtual void OnCellPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+		}
+	}
+
+	public class ViewCellRenderer : CellRenderer
+	{
+	}
+
+	/// <summary>A text cell's row: its text over its detail.</summary>
+	public class TextCellRenderer : CellRenderer
+	{
+		protected override AView GetCellCore(Cell item, AView convertView, ViewGroup parent, Context context)
+		{
+			var cell = (TextCell)item;
+			var row = convertView as LinearLayout;
+			if (row == null)
+			{
+				row = new LinearLayout(context) { Orientation = global::Android.Widget.Orientation.Vertical, LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) };
+				row.AddView(new TextView(context));
+				row.AddView(new TextView(context));
+			}
+			((TextView)row.GetChildAt(0)).Text = cell.Text;
+			((TextView)row.GetChildAt(1)).Text = cell.Detail;
+			return row;
+		}
+	}
+}

@@ -1,0 +1,171 @@
+// Stands in for Xamarin.Forms.Platform.Android's renderer base classes: a renderer is an Android
+// view group that follows one Forms element (SetElement, OnElementChanged, OnElementPropertyChanged)
+// and holds its native control (SetNativeControl). They draw nothing here; the headless Platform
+// does not create them, a caller may.
+using System;
+using System.ComponentModel;
+using Android.Content;
+using Android.Support.Design.Widget;
+using AView = Android.Views.View;
+
+namespace Xamarin.Forms.Platform.Android
+{
+	public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+	{
+		public ElementChangedEventArgs(TElement oldElement, TElement newElement)
+		{
+			OldElement = oldElement;
+			NewElement = newElement;
+		}
+
+		public TElement OldElement { get; }
+
+		public TElement NewElement { get; }
+	}
+
+	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup where TElement : VisualElement
+	{
+		protected VisualElementRenderer() : this(Forms.Context)
+		{
+		}
+
+		protected VisualElementRenderer(Context context) : base(context)
+		{
+		}
+
+		public TElement Element { get; private set; }
+
+		public void SetElement(TElement element)
+		{
+			var old = Element;
+			if (old != null)
+				old.PropertyChanged -= OnElementPropertyChanged;
+			Element = element;
+			if (element != null)
+				element.PropertyChanged += OnElementPropertyChanged;
+			OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+		}
+
+		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
+		{
+		}
+
+		protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && Element != null)
+				Element.PropertyChanged -= OnElementPropertyChanged;
+			base.Dispose(disposing);
+		}
+	}
+
+	public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView
+	{
+		protected ViewRenderer()
+		{
+		}
+
+		protected ViewRenderer(Context context) : base(context)
+		{
+		}
+
+		public TNativeView Control { get; private set; }
+
+		/// <summary>The Android view this kind of element is drawn with; null for custom views.</summary>
+		protected virtual TNativeView CreateNativeControl() => null;
+
+		protected override void OnElementChanged(ElementChangedEventArgs<TView> e)
+		{
+			if (e.NewElement != null && Control == null && CreateNativeControl() is TNativeView control)
+				SetNativeControl(control);
+			base.OnElementChanged(e);
+		}
+
+		protected void SetNativeControl(TNativeView control)
+		{
+			if (Control != null)
+				RemoveView(Control);
+			Control = control;
+			if (control != null)
+				AddView(control);
+		}
+	}
+
+	public class ViewRenderer : ViewRenderer<View, AView>
+	{
+		public ViewRenderer()
+		{
+		}
+
+		public ViewRenderer(Context context) : base(context)
+		{
+		}
+	}
+
+	public class PageRenderer : VisualElementRenderer<Page>
+	{
+	}
+
+	public class BoxRenderer : VisualElementRenderer<BoxView>
+	{
+	}
+
+	public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
+	{
+		protected override global::Android.Widget.Button CreateNativeControl() => new global::Android.Widget.Button(Context);
+	}
+
+	public class EntryRenderer : ViewRenderer<Entry, global::Android.Widget.EditText>
+	{
+		protected override global::Android.Widget.EditText CreateNativeControl() => new global::Android.Widget.EditText(Context);
+	}
+
+	public class LabelRenderer : ViewRenderer<Label, global::Android.Widget.TextView>
+	{
+		protected override global::Android.Widget.TextView CreateNativeControl() => new global::Android.Widget.TextView(Context);
+	}
+
+	public class ImageRenderer : ViewRenderer<Image, global::Android.Widget.ImageView>
+	{
+		protected override global::Android.Widget.ImageView CreateNativeControl() => new global::Android.Widget.ImageView(Context);
+	}
+
+	public class SliderRenderer : ViewRenderer<Slider, global::Android.Widget.SeekBar>
+	{
+		protected override global::Android.Widget.SeekBar CreateNativeControl() => new global::Android.Widget.SeekBar(Context);
+	}
+
+	public class ProgressBarRenderer : ViewRenderer<ProgressBar, global::Android.Widget.ProgressBar>
+	{
+		protected override global::Android.Widget.ProgressBar CreateNativeControl() => new global::Android.Widget.ProgressBar(Context);
+	}
+}
+
+namespace Xamarin.Forms.Platform.Android.AppCompat
+{
+	public class TabbedPageRenderer : VisualElementRenderer<TabbedPage>
+	{
+		TabLayout _tabLayout;
+
+		protected override void OnElementChanged(ElementChangedEventArgs<TabbedPage> e)
+		{
+			// One tab per child page; choosing a tab shows its page.
+			if (e.NewElement != null && _tabLayout == null)
+			{
+				AddView(_tabLayout = new TabLayout(Context));
+				foreach (var page in e.NewElement.Children)
+					_tabLayout.AddTab(_tabLayout.NewTab().SetText(page.Title));
+				_tabLayout.GetTabAt(e.NewElement.Children.IndexOf(e.NewElement.CurrentPage))?.Select();
+				_tabLayout.TabSelected += (s, a) => Element.CurrentPage = Element.Children[a.Tab.Position];
+			}
+			base.OnElementChanged(e);
+		}
+	}
+
+	public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
+	{
+	}
+}
