@@ -199,3 +199,74 @@ namespace Android.Text
 		public Java.Lang.Object Editable { get; }
 	}
 }
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ProgressBar", DoNotGenerateAcw = true)]
+	public partial class ProgressBar : View
+	{
+		public ProgressBar (Context context) : base (context) { }
+		public ProgressBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public ProgressBar (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		int progress, max = 100;
+		public virtual int Max { get => max; set { max = value; if (progress > max) progress = max; } }
+		public virtual int Progress { get => progress; set => progress = Math.Max (0, Math.Min (max, value)); }
+		public virtual bool Indeterminate { get; set; }
+		public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; }
+	}
+
+	[Register ("android/widget/AbsSeekBar", DoNotGenerateAcw = true)]
+	public abstract partial class AbsSeekBar : ProgressBar
+	{
+		public AbsSeekBar (Context context) : base (context) { }
+		public AbsSeekBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected AbsSeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Android.Graphics.Drawables.Drawable Thumb { get; set; }
+	}
+
+	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
+	public partial class SeekBar : AbsSeekBar
+	{
+		public SeekBar (Context context) : base (context) { }
+		public SeekBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected SeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Widget
+{
+	[Register ("android/widget/ScrollView", DoNotGenerateAcw = true)]
+	public partial class ScrollView : FrameLayout
+	{
+		public ScrollView (Context context) : base (context) { }
+		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public void ScrollTo (int x, int y) { ScrollX = x; ScrollY = y; }
+	}
+
+	[Register ("android/widget/HorizontalScrollView", DoNotGenerateAcw = true)]
+	public partial class HorizontalScrollView : FrameLayout
+	{
+		public HorizontalScrollView (Context context) : base (context) { }
+		public HorizontalScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected HorizontalScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android
+{
+	public static partial class Manifest
+	{
+		public static class Permission
+		{
+			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+			public const string AccessWifiState = "android.permission.ACCESS_WIFI_STATE";
+			public const string Camera = "android.permission.CAMERA";
+			public const string Internet = "android.permission.INTERNET";
+			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
+			public const string RecordAudio = "android.permission.RECORD_AUDIO";
+			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+		}
+	}
+}
