@@ -838,6 +838,20 @@ namespace LHAbstractLogic
             Scheme_Second_Send_Heat,
             Scheme_Second_Send_Auto,
             Scheme_Second_Send_Cold,
+            // the names the AC pages use for the same commands
+            Open = OPEN_POWER_CMD, StartTemp = OPEN_POWER_CMD,
+            Off = CLOSE_POWER_CMD, StopCool = CLOSE_POWER_CMD,
+            OnOff = CHANGE_POWER_CMD, power = CHANGE_POWER_CMD, ACState_CMD_OnOff = CHANGE_POWER_CMD, ACState_PowerUpdate = CHANGE_POWER_CMD,
+            TempAdd = PLUS_TEMP_CMD, TempUp = PLUS_TEMP_CMD, tempInc = PLUS_TEMP_CMD, ACState_TempIncrease = PLUS_TEMP_CMD,
+            TempRed = MINUS_TEMP_CMD, TempDown = MINUS_TEMP_CMD, tempDec = MINUS_TEMP_CMD, ACState_TempDecrease = MINUS_TEMP_CMD,
+            Mode = MODE_CHANGE_CMD, ModifyMode = MODE_CHANGE_CMD, MODE_TYPE = MODE_CHANGE_CMD, ACState_ModeUpdate = MODE_CHANGE_CMD,
+            WIND_SPEED = SPEED_CHANGE_CMD, ACState_SpeedUpdate = SPEED_CHANGE_CMD,
+            PowerModel = SWEEP_CHANGE_CMD, ACState_SweepUpdate = SWEEP_CHANGE_CMD,
+            ACState_TempUpdate = Change_Ac_Temp,
+            MatchFirst = Scheme_First,
+            Heat = Scheme_Second_Send_Heat,
+            Auto = Scheme_Second_Send_Auto,
+            Cool = Scheme_Second_Send_Cold, ACState_CMDType_ResetOrUnmatch = Scheme_Second_Send_Cold,
         }
 
         public UInt32 getACControlCmd(ACState_CMDType cmdType, Int32 cmdParams = -1, Boolean isMatch = false)
@@ -964,9 +978,9 @@ namespace LHAbstractLogic
         }
 
         public void SendSchemeCmd(LHDeviceBase device, ACState_CMDType cmdType,
-                                  Int32 cmdParams = -1, Action<Exception> completion = null)
+                                  Int32 cmdParams = -1, Action<Exception> completion = null, Boolean isMatch = false)
         {
-            UInt32 cmdValue = getACControlCmd(cmdType, cmdParams);
+            UInt32 cmdValue = getACControlCmd(cmdType, cmdParams, isMatch);
             // Heat is sent after a cool command. The second send only happens if the first one
             // succeeds.
             if (cmdType == ACState_CMDType.Scheme_Second_Send_Heat)

@@ -28,7 +28,14 @@ namespace LHAbstractLogic
         AcGateway,
         CameraGateway,
         DongleGateway,
-        PlugGateway
+        PlugGateway,
+        Unknown,
+        Production,
+        // the names the fast link pages and the Android Wi-Fi service use for the same kinds
+        General = DefaultGateway, LHGateway = DefaultGateway, LGHUB = DefaultGateway, LHGatewayType_Gateway = DefaultGateway,
+        AC = AcGateway, LHACGateway = AcGateway, LGHUB_ACPARTNER = AcGateway, LHGatewayType_AcPartner = AcGateway,
+        Camera = CameraGateway, LHCameraGateway = CameraGateway, LGHUB_CAMERA = CameraGateway, LHGatewayType_Camera = CameraGateway,
+        Plug = PlugGateway, LHPlugGateway = PlugGateway, LGHUB_86_PLUG = PlugGateway
     }
 
     public class LHServicesChart : LHBaseData
