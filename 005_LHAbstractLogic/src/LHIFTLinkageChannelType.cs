@@ -9,6 +9,7 @@ namespace LHAbstractLogic
         ChannelTypeAPP,
         ChannelTypeHalfLink = 100,
         ChannelTypeRecomLink_GatewayFunc = 101,
+        APPS = ChannelTypeAPP,
 
     }
 

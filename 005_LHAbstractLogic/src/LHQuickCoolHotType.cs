@@ -8,7 +8,11 @@ namespace LHAbstractLogic
         /// </summary>
         LHQuickCool,
         LHQuickHot,
-        LHNone
+        LHNone,
+        // the names the AC partner pages use
+        Cool = LHQuickCool, QUICKCOOLHOTSTATUS_COOL = LHQuickCool,
+        Hot = LHQuickHot,
+        None = LHNone, QUICKCOOLHOTSTATUS_NONE = LHNone
     }
 
 }

@@ -19,7 +19,8 @@ namespace LHAbstractLogic
         Virtual,
         Gateway,
         Sensor,
-        Ctrl
+        Ctrl,
+        LHFilterSmartBluetooth
     }
 
     public enum LHGatewayType
