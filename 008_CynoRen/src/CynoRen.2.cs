@@ -253,7 +253,7 @@ namespace CynoRen
 
         public void GetRadioDatas(TellavioFmReqType  type,long  code, Action<List<LHFmRadioItemData>> completeAction, int page=1)
         {
-            if (type == TellavioFmReqType.AllRankType)
+            if (type == TellavioFmReqType.RankRadio)
             {
                 // The rank list is the only radio request type served from the cache; any other
                 // type, or an empty or missing cached rank list, always goes to the platform
@@ -271,7 +271,7 @@ namespace CynoRen
             // it.
             DependencyService.Get<ITellavioReqManager>().GetRadioDatas(type, code, page, (List<LHFmRadioItemData> rst) =>
             {
-                if (type == TellavioFmReqType.AllRankType)
+                if (type == TellavioFmReqType.RankRadio)
                 {
                     LHFmRadioCache.SaveRankList(rst);
                 }

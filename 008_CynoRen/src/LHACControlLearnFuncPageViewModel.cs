@@ -93,7 +93,7 @@ namespace CynoRen
 
 		public void SubscribeIrcodeLearnNotiftion(Action<LHACControlMode, Exception> completionHandler)
 		{
-			LHPushManager.SegmentType segment = LHPushManager.SegmentType.IrcodeLearn;
+			LHPushManager.SegmentType segment = LHPushManager.SegmentType.Ircode_Learn_Result;
 			var clientIds = new List<string>();
 			clientIds.Add(currnetPage.AcDevice.did);
 			// The handler fires once for each push on the learn segment for this device's did. It
@@ -110,7 +110,7 @@ namespace CynoRen
 		/// </summary>
 		public void UnsubscribeIrcodeLearnNotiftion()
 		{
-			LHPushManager.SegmentType segment = LHPushManager.SegmentType.IrcodeLearn;
+			LHPushManager.SegmentType segment = LHPushManager.SegmentType.Ircode_Learn_Result;
 			var clientIds = new List<string>();
 			clientIds.Add(currnetPage.AcDevice.did);
 			LHPushManager.UnSubscribeAttr(segment, clientIds);

@@ -1,7 +1,7 @@
 using System;
 using LHAbstractLogic;
 using LorlaRia;
-using LHExtensions;
+using CommonUtils = BelroTor.CommonUtils;
 using LHFastLink;
 using BelroTor;
 using Xamarin.Forms;

@@ -239,7 +239,7 @@ namespace CynoRen
 		{
 			// Keeps the raw minute string so the next picker opening can start from it.
 			this.curTime = time;
-			powerSaveModeTimerPicker.Detail = CommonUtils.FormatTime(time);
+			powerSaveModeTimerPicker.Detail = BelroTor.CommonUtils.FormatTime(time);
 			contentTable?.ReloadTable?.Invoke();
 		}
 

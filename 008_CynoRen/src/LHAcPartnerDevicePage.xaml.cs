@@ -135,7 +135,7 @@ namespace CynoRen
             powerCell.Tapped += (object sender, EventArgs e) => {
                 // The web page gets user id, token, device id and culture name as query text, for
                 // example "userId=..&token=..&did=..&language=en-US".
-                LHBaseWebViewPage webView = new LHBaseWebViewPage($"{this.CurrentDevice.name}-{LHDeviceResources.Device_plugSetting_CurrentPower}", LHBaseAIOTURL.AIOT_URLType.ac_acpartner,false,false);
+                LHBaseWebViewPage webView = new LHBaseWebViewPage($"{this.CurrentDevice.name}-{LHDeviceResources.Device_plugSetting_CurrentPower}", LHBaseAIOTURL.AIOT_URLType.Device_Power,false,false);
                 var url = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + this.CurrentDevice.did +
                     "&language=" + CultureInfo.CurrentCulture.Name;
                 webView.ReloadURL(url);

@@ -102,7 +102,7 @@ namespace CynoRen
 			{
 				// The popup result is taken as the volume and must unbox to uint.
 				FmStatus.Volume = (uint)obj;
-				FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.FM_VOLUME, null);
+				FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Play_Volmue, null);
 			};
 			volSettingPopup.Show();
 		}
@@ -110,7 +110,7 @@ namespace CynoRen
 		public async void PlayFmRadio()
 		{
 			await LHTips.instance.ShowLoading("", true);
-			FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.FM_CHANGE, null,async (rst) =>
+			FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Play_Url, null,async (rst) =>
 				{
 					// A null result is treated as success; only then is the bar switched to
 					// playing and refreshed.
@@ -128,7 +128,7 @@ namespace CynoRen
 
 		void ChangePlayStatus(object sender, EventArgs e)
 		{
-			FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.FM_PLAY_PAUSE, null, (rst) => 
+			FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Play_Toggle, null, (rst) => 
 				{
 					if (rst == null)
 					{

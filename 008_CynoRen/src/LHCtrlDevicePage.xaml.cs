@@ -100,7 +100,7 @@ namespace CynoRen
 
             var cur_powerCell = LHCellUtils.GetCommonTextCell(LHDeviceResources.Device_Statistics_Electric, "", "", 60,true);
             cur_powerCell.Tapped += (object sender, EventArgs e) => {
-                LHBaseWebViewPage myStaticDataPage = new LHBaseWebViewPage($"{CurrentDevice.name}-{LHDeviceResources.Device_Statistics_Electric}", LHBaseAIOTURL.AIOT_URLType.sw_myStatic,false,false);
+                LHBaseWebViewPage myStaticDataPage = new LHBaseWebViewPage($"{CurrentDevice.name}-{LHDeviceResources.Device_Statistics_Electric}", LHBaseAIOTURL.AIOT_URLType.Device_Wat,false,false);
                 var url = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + this.CurrentDevice.did +
                     "&language=" + CultureInfo.CurrentCulture.Name;
                 myStaticDataPage.ReloadURL(url);

@@ -51,7 +51,7 @@ namespace CynoRen
             {
                 return;
             }
-            this.curtainDevice.SubscribeAttr(new List<string> { "level", "status" }, (pair) =>
+            this.curtainDevice.SubscribeAttrV2(new List<string> { "level", "status" }, (pair) =>
             {
                 try
                 {

@@ -110,7 +110,7 @@ namespace CynoRen
             await LHTips.instance.ShowLoading();
             // The value sent is the opposite of the current polarity; local polarity flips only
             // after the device confirms.
-            currentDevice.ControlCurtainPrivateProperty(LHDeviceCtrlCurtain.Curtain_Property.LH_Curtain_Property_Polarity, ((LHDeviceCtrlCurtain)this.CurrentDevice).polarity?"0":"1", async (arg1, arg2) =>
+            currentDevice.ControlCurtainPrivateProperty(LHDeviceCtrlCurtain.Curtain_Property.Polarity, ((LHDeviceCtrlCurtain)this.CurrentDevice).polarity?"0":"1", async (arg1, arg2) =>
             {
                 await LHTips.instance.OnClose();
                 if (arg2 != null)
@@ -136,7 +136,7 @@ namespace CynoRen
             }, LHDeviceResources.MainPage_Curtain_cancelClearStroke, async delegate
             {
                 await LHTips.instance.ShowLoading();
-                ((LHDeviceCtrlCurtain)this.CurrentDevice).ControlCurtainPrivateProperty(LHDeviceCtrlCurtain.Curtain_Property.LH_Curtain_Property_Clear, "0", async (arg1, arg2) =>
+                ((LHDeviceCtrlCurtain)this.CurrentDevice).ControlCurtainPrivateProperty(LHDeviceCtrlCurtain.Curtain_Property.PosLimitState, "0", async (arg1, arg2) =>
                 {
                     await LHTips.instance.OnClose();
                     if (arg2 != null)
@@ -150,7 +150,7 @@ namespace CynoRen
         private async void ManualCellTapped(Object sender, EventArgs e)
         {
             await LHTips.instance.ShowLoading();
-            ((LHDeviceCtrlCurtain)this.CurrentDevice).ControlCurtainPrivateProperty(LHDeviceCtrlCurtain.Curtain_Property.LH_Curtain_Property_DebugMode, ((LHDeviceCtrlCurtain)this.CurrentDevice).manualEnabled ? "1":"0", async (arg1, arg2) =>
+            ((LHDeviceCtrlCurtain)this.CurrentDevice).ControlCurtainPrivateProperty(LHDeviceCtrlCurtain.Curtain_Property.ManualEnabled, ((LHDeviceCtrlCurtain)this.CurrentDevice).manualEnabled ? "1":"0", async (arg1, arg2) =>
             {
                 await LHTips.instance.OnClose();
                 if (arg2 != null)

@@ -28,7 +28,7 @@ namespace CynoRen
         /// </summary>
         public void SubscribeUpgradeProgress(string deviceId, Action<int> CompletionHandler)
         {
-            var segmentIndex = LHPushManager.SegmentType.uploadProgress;
+            var segmentIndex = LHPushManager.SegmentType.Ota_Upgrade_Progress;
             var deviceIds = new List<string>();
             deviceIds.Add(deviceId);
             LHPushManager.SubscribeAttr (segmentIndex, deviceIds, obj => {
@@ -39,7 +39,7 @@ namespace CynoRen
 
         public void SubscribeUpgradeResult(string deviceId, Action<int> CompletionHandler)
         {
-            var segmentIndex = LHPushManager.SegmentType.uploadResult;
+            var segmentIndex = LHPushManager.SegmentType.Ota_Upgrade_Result;
             var deviceIds = new List<string>();
             deviceIds.Add(deviceId);
             // A missing or non-numeric "upgradeResult" is reported as 1, which the page treats as
@@ -61,12 +61,12 @@ namespace CynoRen
         /// </summary>
         public void UnSubscribeUpgrade(string deviceId)
         {
-            var segmentIndex = LHPushManager.SegmentType.uploadProgress;
+            var segmentIndex = LHPushManager.SegmentType.Ota_Upgrade_Progress;
             var deviceIds = new List<string>();
             deviceIds.Add(deviceId);
             LHPushManager.UnSubscribeAttr (segmentIndex, deviceIds);
 
-            var segmentIndex2 = LHPushManager.SegmentType.uploadResult;
+            var segmentIndex2 = LHPushManager.SegmentType.Ota_Upgrade_Result;
             var deviceIds2 = new List<string>();
             deviceIds2.Add(deviceId);
             LHPushManager.UnSubscribeAttr (segmentIndex2, deviceIds2);

@@ -211,7 +211,7 @@ namespace CynoRen
 		LHPositionDevice GetPositionDevice(LHPosition position)
 		{
 			var ldevice = new LHVirtualPositionDevice (position);
-			var isHome = (position != null && (position.PositionType == LHPosition.PType.Home)) ? "home" : "room";
+			var isHome = (position != null && (position.PositionType == LHPosition.PType.Position_Home)) ? "home" : "room";
 
 			var posiD = new LHPositionDevice (ldevice) {
 				PositionId = position?.PositionId,
@@ -231,7 +231,7 @@ namespace CynoRen
 
 			List<LHPositionDevice> devices = new List<LHPositionDevice> ();
 			// for home type, append all the rooms virtual cell
-			if (position != null && (position.PositionType == LHPosition.PType.Home)) {
+			if (position != null && (position.PositionType == LHPosition.PType.Position_Home)) {
 				LHHome home = (LHHome)position;
 				if (home.Rooms != null) {
 					foreach (LHRoom lRoom in home.Rooms) {
@@ -501,7 +501,7 @@ namespace CynoRen
                 currentView.StartRefresh();
                 // Anything that is not a room is cast to LHHome, so a null or other position type
                 // reaches BuildHomeDeviceList.
-                if (position != null && position.PositionType == LHPosition.PType.Room) {
+                if (position != null && position.PositionType == LHPosition.PType.Position_Room) {
                     buildGroupDeviceList (position, LHPositionDevice.BuildRoomDeviceList ((LHRoom)position, deviceLists));
                 } else {
                     buildGroupDeviceList (position, LHPositionDevice.BuildHomeDeviceList ((LHHome)position, deviceLists));

@@ -554,7 +554,7 @@ namespace CynoRen
             await LHTipsWithAction.instance.ShowTipsWithInput(BelroTorLangCode.Instance.rename, LHDeviceResources.Device_Name_PlaceHold,
                (string newName) =>
                {
-                   string adjustStr = CommonUtils.AdjustToRightName(newName);
+                   string adjustStr = LorlaRia.CommonUtils.AdjustToRightName(newName);
                    // An empty result after AdjustToRightName is rejected before any name is sent.
                    if (adjustStr.Length == 0)
                    {

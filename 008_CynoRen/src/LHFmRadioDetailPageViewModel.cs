@@ -1,4 +1,5 @@
 using System;
+using LorlaRia;
 using BelroTor;
 using Xamarin.Forms;
 using MvvmHelpers;
@@ -143,14 +144,14 @@ namespace CynoRen
             changeVolume.callBackAction += (e) =>
             {
                 FmStatus.Volume = (uint)e;
-                FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Volume);
+                FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Play_Volmue);
             };
             changeVolume.Show();
         }
 
         public void ChangePlayStatus()
         {
-            FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.ChangePlayStatus,null, rst =>
+            FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Play_Toggle,null, rst =>
             {
                 if (rst == null)
                 {
@@ -277,7 +278,7 @@ namespace CynoRen
         public async void PlayFmRadio()
         {
             await LHTips.instance.ShowLoading("",true);
-            FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.URl, null, async rst =>
+            FmStatus.SendCmd(FmDevice, LHFmStaus.FmStuscmdType.Play_Url, null, async rst =>
             {
                 if (rst == null)
                 {

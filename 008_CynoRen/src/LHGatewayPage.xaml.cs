@@ -204,7 +204,7 @@ namespace CynoRen
             var cell = LHCellUtils.GetCommonTextCell(LHDeviceResources.Device_Statistics_Electric, "", "");
             cell.Tapped += delegate
             {
-                var w = new LHBaseWebViewPage(gateway.name + "-" + LHDeviceResources.Device_Statistics_Electric, LHBaseAIOTURL.AIOT_URLType.AIOT_ELEC_CONSUMPT);
+                var w = new LHBaseWebViewPage(gateway.name + "-" + LHDeviceResources.Device_Statistics_Electric, LHBaseAIOTURL.AIOT_URLType.Device_Wat);
                 // The web page needs the user id, token, device id and culture name as query
                 // parameters; fullscreen=1 is set only in this electricity view.
                 var param = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + gateway.did + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name + "&fullscreen=1";

@@ -1,4 +1,5 @@
 using System;
+using LorlaRia;
 using BelroTor;
 using LHAbstractLogic;
 using System.Collections.Generic;

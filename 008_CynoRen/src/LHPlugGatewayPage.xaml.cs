@@ -86,7 +86,7 @@ namespace CynoRen
             statisticsCell.Tapped += (sender, e) => {
                 // Both web pages get the user id, token, device id and current culture name as a
                 // query string.
-                LHBaseWebViewPage webView = new LHBaseWebViewPage (CurrentDevice.name + "-" + LHDeviceResources.Device_Statistics_Electric, LHBaseAIOTURL.AIOT_URLType.AIOT_Statistics_Electric,false,false);
+                LHBaseWebViewPage webView = new LHBaseWebViewPage (CurrentDevice.name + "-" + LHDeviceResources.Device_Statistics_Electric, LHBaseAIOTURL.AIOT_URLType.Device_Wat,false,false);
                 var content = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + CurrentDevice.did + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name;
                 webView.ReloadURL (content);
                 Navigation.PushAsync (webView);
@@ -101,7 +101,7 @@ namespace CynoRen
             // reading can be refreshed.
             powerCell.CellRank = "2";//用于切換頁面時更改數據
             powerCell.Tapped += (sender, e) => {
-                LHBaseWebViewPage webView = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_plugSetting_CurrentPower, LHBaseAIOTURL.AIOT_URLType.AIOT_EnergyRealtimestatistics, false, false);
+                LHBaseWebViewPage webView = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_plugSetting_CurrentPower, LHBaseAIOTURL.AIOT_URLType.Device_Power, false, false);
                 var content = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + CurrentDevice.did + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name;
                 webView.ReloadURL(content);
                 Navigation.PushAsync(webView);

@@ -36,7 +36,7 @@ namespace CynoRen
             cell.Indicator = true;
             cell.Tapped += delegate
             {
-                var w = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_Statistics_Electric, BelroTor.LHBaseAIOTURL.AIOT_URLType.AIOT_ELEC_CONSUMPT);
+                var w = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_Statistics_Electric, BelroTor.LHBaseAIOTURL.AIOT_URLType.Device_Wat);
                 var param = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + CurrentDevice.did + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name;
                 w.ReloadURL(param);
                 this.Navigation.PushAsync(w);
@@ -53,7 +53,7 @@ namespace CynoRen
             powerCell.CellRank = "2";
             powerCell.Tapped += delegate
             {
-                var w = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_plugSetting_CurrentPower, LHBaseAIOTURL.AIOT_URLType.AIOT_REAL_POWER);
+                var w = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_plugSetting_CurrentPower, LHBaseAIOTURL.AIOT_URLType.Device_Power);
                 var param = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + CurrentDevice.did + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name;
                 w.ReloadURL(param);
                 this.Navigation.PushAsync(w);

@@ -51,7 +51,7 @@ namespace CynoRen
                 electricityCell.Height = 60;
                 electricityCell.Tapped += delegate
                 {
-                    var w = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_Statistics_Electric, BelroTor.LHBaseAIOTURL.AIOT_URLType.AIOT_ELEC_CONSUMPT);
+                    var w = new LHBaseWebViewPage(CurrentDevice.name + "-" + LHDeviceResources.Device_Statistics_Electric, BelroTor.LHBaseAIOTURL.AIOT_URLType.Device_Wat);
                     var param = "userId=" + LHAbstractLogic.LHUser.instance.UserId + "&token=" + LHAbstractLogic.LHUser.instance.Token + "&did=" + CurrentDevice.did + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name;
                     w.ReloadURL(param);
                     this.Navigation.PushAsync(w);
@@ -99,7 +99,7 @@ namespace CynoRen
                         exit = (this.CurrentDevice as LHAbstractLogic.LHDeviceCtrlAc).currentState.remote_id != 0 && (this.CurrentDevice as LHAbstractLogic.LHDeviceCtrlAc).currentState.brand_id != 0;
                     }
 
-                    var page = new LHACControlPage(CurrentDevice, model,exit: exit);
+                    var page = new LHACControlPage(CurrentDevice, model,isMatched: exit);
                     this.Navigation.PushAsync(page);
                 };
                 this.ContentTable.Root.Add(acControlSection);

@@ -80,10 +80,10 @@ namespace CynoRen
             currentServices = new List<LHBaseService>();
             foreach (var temp in list)
             {
-                if (temp.ServiceType.type == LHServiceType.SType.SHTSensor
+                if (temp.ServiceType.type == LHServiceType.SType.S_SENSOR_HT
                    || temp.ServiceType.type == LHServiceType.SType.SAirSensor
                    || temp.ServiceType.type == LHServiceType.SType.SAirQuality
-                    || temp.ServiceType.type == LHServiceType.SType.SMotion
+                    || temp.ServiceType.type == LHServiceType.SType.S_SENSOR_MOTION
                     || temp.ServiceType.type == LHServiceType.SType.SHuamView)
                 {
                     currentServices.Add(temp);
@@ -148,7 +148,7 @@ namespace CynoRen
                         {
                             // This path keeps only temperature/humidity and air sensors, a
                             // narrower set than the cache filter accepts.
-                            if (temp.ServiceType.type == LHServiceType.SType.SHTSensor
+                            if (temp.ServiceType.type == LHServiceType.SType.S_SENSOR_HT
                                || temp.ServiceType.type == LHServiceType.SType.SAirSensor)
                             {
                                 currentServices.Add(temp);
