@@ -5,7 +5,7 @@ using LorlaRia;
 using BelroTor;
 using Xamarin.Forms;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     /// <summary>
     /// Upload page with three overlaid states: progress, success (name the clip) and failure

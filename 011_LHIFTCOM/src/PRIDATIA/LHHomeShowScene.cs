@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     /// <summary>
     /// A list of scenes that also carries a heading and a visibility flag, so it can serve as a

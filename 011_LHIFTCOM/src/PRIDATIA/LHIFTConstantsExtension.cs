@@ -2,7 +2,7 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	using BelroTor;
 

@@ -3,7 +3,7 @@ using LHAbstractLogic;
 using BelroTor;
 using Xamarin.Forms;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Row for one action in a linkage rule: icon, title, an optional subtitle for LD actions, and

@@ -3,7 +3,7 @@ using LHAbstractLogic;
 using BelroTor;
 using Xamarin.Forms;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Row for one trigger condition. Unlike the action row, it always shows a subtitle, takes a

@@ -3,7 +3,7 @@ using BelroTor;
 using Xamarin.Forms;
 using LHAbstractLogic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Header of the trigger section. It holds the tappable label that shows whether all or any

@@ -1,7 +1,7 @@
 using BelroTor;
 using Xamarin.Forms;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Header of the action section, with the same layout as the trigger header but without the

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using static PRIDATIA.LHIFTResources;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public class LHIFTPositionVirtualDevice : List<LHIFTVirtualDevice>
 	{

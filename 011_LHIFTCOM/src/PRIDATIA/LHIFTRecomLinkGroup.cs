@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using static PRIDATIA.LHIFTResources;
 using LHAbstractLogic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 { 
 	public class LHIFTRecomLinkGroup : List<LHIFTLinkageGroup>
 	{

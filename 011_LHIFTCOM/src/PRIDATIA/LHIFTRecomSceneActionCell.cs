@@ -5,7 +5,7 @@ using BelroTor;
 using LHAbstractLogic;
 using static PRIDATIA.LHIFTResources;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {	
 	public class LHIFTRecomSceneActionCell: ViewCell
 	{

@@ -2,7 +2,7 @@ using LorlaRia;
 using LHAbstractLogic;
 using static PRIDATIA.LHIFTResources;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Wraps a device, scene, timer, delay timer, push message or linkage in one shape for list

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using LHAbstractLogic;
 using static PRIDATIA.LHIFTResources;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public class LHIFTVirtualRecomSceneList : List<LHIFTScene>
 	{

@@ -10,7 +10,7 @@ using LHAbstractLogic;
 using LorlaRia;
 using BelroTor;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     public partial class LHLinkageListPage : LHCustomNaviBarPage
     {

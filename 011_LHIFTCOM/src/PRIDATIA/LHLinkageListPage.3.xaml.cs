@@ -2,7 +2,7 @@ using Xamarin.Forms;
 
 using BelroTor;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     public partial class LHLinkageListPage : LHCustomNaviBarPage
     {

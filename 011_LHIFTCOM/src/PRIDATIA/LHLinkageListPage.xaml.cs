@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Linkages列表页

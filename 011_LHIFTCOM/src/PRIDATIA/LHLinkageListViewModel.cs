@@ -9,7 +9,7 @@ using BelroTor.PopupView;
 using MvvmHelpers;
 using LorlaRia;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     public class LHLinkageListViewModel : LHViewModelBase
     {

@@ -8,7 +8,7 @@ using Rg.Plugins.Popup.Extensions;
 using LorlaRia;
 using Newtonsoft.Json.Linq;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public partial class LHLinkagePage : LHBaseRootPage
 	{

@@ -5,7 +5,7 @@ using BelroTor;
 using LHAbstractLogic;
 using Xamarin.Forms;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     public partial class LHLinkageRingTonParamPage : LHBaseRootPage
     {

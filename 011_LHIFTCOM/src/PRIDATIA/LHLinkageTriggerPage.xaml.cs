@@ -8,7 +8,7 @@ using LHAbstractLogic;
 using BelroTor;
 using LorlaRia;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
      public partial class LHLinkageTriggerPage : LHBaseRootPage
     {

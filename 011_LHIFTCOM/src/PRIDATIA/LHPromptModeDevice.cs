@@ -1,6 +1,6 @@
 using LorlaRia;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Plain holder of a title, numeric id and icon.

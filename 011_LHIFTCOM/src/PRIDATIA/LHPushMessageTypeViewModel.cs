@@ -4,7 +4,7 @@ using MvvmHelpers;
 using Xamarin.Forms;
 using System.Collections.Generic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Settings model listing five delivery options; the option whose ActionIcon is non-empty is

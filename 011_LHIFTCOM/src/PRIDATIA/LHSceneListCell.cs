@@ -3,7 +3,7 @@ using LorlaRia;
 using BelroTor;
 using Xamarin.Forms;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     /// <summary>
     /// List cell for a scene, exposing one-way bindable flags for its look and state plus an event

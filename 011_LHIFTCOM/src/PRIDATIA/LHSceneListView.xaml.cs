@@ -4,7 +4,7 @@ using LorlaRia;
 using Xamarin.Forms;
 using LHAbstractLogic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
     public partial class LHSceneListView : ContentView
     {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using static PRIDATIA.LHIFTResources;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Named group of actions for a grouped list; a null or empty title becomes a single space.

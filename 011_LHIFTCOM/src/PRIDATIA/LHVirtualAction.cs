@@ -1,7 +1,7 @@
 using LorlaRia;
 using LHAbstractLogic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public class LHVirtualAction:LHBaseData
 	{

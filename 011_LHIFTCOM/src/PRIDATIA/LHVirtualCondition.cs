@@ -2,7 +2,7 @@ using LHAbstractLogic;
 using LorlaRia;
 using LorlaRia.LHValueObject;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public class LHVirtualCondition:LHBaseData
 	{

@@ -2,7 +2,7 @@ using System;
 using LHAbstractLogic;
 using LorlaRia;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public class LHVirtualMusicParam:LHBaseData
 	{

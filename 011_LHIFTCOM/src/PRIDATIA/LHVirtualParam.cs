@@ -1,6 +1,6 @@
 using LHAbstractLogic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public class LHVirtualParam
 	{
