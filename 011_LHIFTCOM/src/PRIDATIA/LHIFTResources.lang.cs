@@ -6,7 +6,7 @@ using Xamarin.Forms.Xaml;
 using System.Globalization;
 using LorlaRia;
 
-namespace PRIDATIA{
+namespace LHIFTCOM{
 	[ContentPropertyAttribute ("Text")]
 	public class TranslateExtension : IMarkupExtension {
 		private const string ResourceId = "PRIDATIA.LHIFTResources";

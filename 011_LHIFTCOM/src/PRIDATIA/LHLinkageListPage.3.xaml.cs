@@ -6,6 +6,14 @@ namespace LHIFTCOM
 {
     public partial class LHLinkageListPage : LHCustomNaviBarPage
     {
+        // The named elements that InitializeComponent below creates.
+        RelativeLayout MainRelative, ContentCanvas, FirstDescLayout, SecondDescLayout, ThirdDescLayout;
+        StackLayout DescLayout;
+        Image FirstDescButton;
+        LHImage FirstDescImage, SecondDescButton, SecondDescImage, ThirdDescButton, ThirdDescImage;
+        LHLabel FirstDescLabel, SecondDescLabel, ThirdDescLabel, NoLinkageLabel;
+        LHBaseListView LinkageListView;
+
         /// <summary>
         /// Builds the page in code; the three filter tags start hidden, the empty-list notice
         /// starts visible.
