@@ -1,11 +1,10 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using BelroTor;
 
 namespace LHIFTCOM
 {
-	using BelroTor;
-
 	[ContentPropertyAttribute ("Text")]
 	public class LHIFTConstantsExtension : IMarkupExtension {
 
