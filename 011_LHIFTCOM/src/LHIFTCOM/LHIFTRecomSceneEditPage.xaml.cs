@@ -91,7 +91,7 @@ namespace LHIFTCOM
                 LHIFTAction act = actions[i];
                 if (LHDelayTimer.APPTYPE == act.appType)
                 {
-                    LHDelayTimeCell timeCell = new LHDelayTimeCell(act.name, LHDelayTimer.DelayTimerImage, 65, true);
+                    LHDelayTimeCell timeCell = new LHDelayTimeCell(act.name, LHDelayTimer.DelayTimerImage, 65);
                     timeCell.Height = LHIFTRecomSceneEditPage.cellHeight;
                     timeCell.Tapped += (sender, e) =>
                     {
@@ -116,7 +116,7 @@ namespace LHIFTCOM
                         if (act.delayTime != 0)
                         {
                             LHDelayTimer timeCell = new LHDelayTimer(act.delayTime, 1, 1);
-                            LHDelayTimeCell disDelayCell = new LHDelayTimeCell(timeCell.getDelayTimeDis(), LHDelayTimer.DelayTimerImage, 65, true);
+                            LHDelayTimeCell disDelayCell = new LHDelayTimeCell(timeCell.getDelayTimeDis(), LHDelayTimer.DelayTimerImage, 65);
                             disDelayCell.Tapped += (sender, e) =>
                                 {
                                     viewModel.ActionDelayTimer(act);

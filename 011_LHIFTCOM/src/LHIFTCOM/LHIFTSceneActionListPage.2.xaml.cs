@@ -17,6 +17,22 @@ namespace LHIFTCOM
         /// </summary>
         public LHIFTSceneActionListViewModel viewModel;
         public Action<LHIFTAction> LHIFTActionCallBack;
+        /// <summary>
+        /// For a recommended scene (viewModel.currentRecomScene): the chosen action is added to it,
+        /// numbered as the scene edit page numbers its own, and the scene is handed back.
+        /// </summary>
+        public Action<LHIFTRecomScene> LHIFTRecomSceneCallBack
+        {
+            set
+            {
+                LHIFTActionCallBack = (act) =>
+                {
+                    act.serialNum = viewModel.currentRecomScene.ActionList.Count;
+                    viewModel.currentRecomScene.ActionList.Add(act);
+                    value?.Invoke(viewModel.currentRecomScene);
+                };
+            }
+        }
         public Action RefreshedAction;
         LHLabel CancelBtn;
         bool hasNavBar;

@@ -11,6 +11,7 @@ namespace LHIFTCOM
     public class LHIFTSceneActionListViewModel : LHViewModelBase
     {
         public ObservableRangeCollection<LHIFTPositionVirtualDevice> DeviceList { get; set; }
+        public LHIFTRecomScene currentRecomScene;
 
         private LHIFTSceneActionListPage currentPage;
         private ObservableRangeCollection<LHIFTPositionVirtualDevice> tempSearchDevicesList;

@@ -530,17 +530,17 @@ namespace LHIFTCOM
                 // When no room was chosen, falls back to the primary position if it is a room.
                 // Otherwise room is null.
                 var room = choose ?? LHPositionCache.GetPrimaryPostion() as LHRoom;
-                viewModel.ProcessPositions(selectHome: null,
-                                           selectRoom: room,
-                                           selectType: selectChildTypeMenuData);
+                viewModel.ProcessPositions(targetHome: null,
+                                           targetRoom: room,
+                                           selectMenuData: selectChildTypeMenuData);
             }
             else
             {
                 // When no home was chosen, falls back to the primary position if it is a home.
                 var home = selectHome ?? LHPositionCache.GetPrimaryPostion() as LHHome;
-                viewModel.ProcessPositions(selectHome: home,
-                                                    selectRoom: null,
-                                                    selectType: selectChildTypeMenuData);
+                viewModel.ProcessPositions(targetHome: home,
+                                                    targetRoom: null,
+                                                    selectMenuData: selectChildTypeMenuData);
             }
         }
 

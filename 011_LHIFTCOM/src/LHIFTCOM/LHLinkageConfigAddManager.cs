@@ -94,7 +94,7 @@ namespace LHIFTCOM
 			// A room selection uses the chosen room; otherwise the selected home, falling back to
 			// the primary home. The fallback does not apply when selectIsRoom is true and choose
 			// is null.
-			var p = currentPage.selectIsRoom ? currentPage.choose : currentPage.selectHome ?? LHPositionCache.GetPrimaryHome ();
+			LHPosition p = currentPage.selectIsRoom ? currentPage.choose : currentPage.selectHome ?? LHPositionCache.GetPrimaryHome ();
 			var positionId = p?.PositionId;
 			var list = LHIFTLinkageCache.GetPositionLinakgeListCache (positionId);
 			if (list?.Count > 0) {
@@ -112,7 +112,7 @@ namespace LHIFTCOM
 			}
 		}
 		public static void AddPositionScenes(){
-			var p = currentPage.selectIsRoom ? currentPage.choose : currentPage.selectHome ?? LHPositionCache.GetPrimaryHome ();
+			LHPosition p = currentPage.selectIsRoom ? currentPage.choose : currentPage.selectHome ?? LHPositionCache.GetPrimaryHome ();
 			var positionId = p?.PositionId;
 			var list = LHIFTSceneCache.GetPositionSceneListCache (positionId);
 			if (list != null && list.Count > 0) {

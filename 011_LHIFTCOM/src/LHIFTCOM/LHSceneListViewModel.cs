@@ -92,7 +92,7 @@ namespace LHIFTCOM
         void buildSceneList(List<LHPositionScene> posSceneList)
         {
             // Every scene goes into one unnamed group.
-            LHHomeShowScene baseData = new LHHomeShowScene("");
+            LHHomeShowScene baseData = new LHHomeShowScene("", true);
 
             if (posSceneList == null)
             {

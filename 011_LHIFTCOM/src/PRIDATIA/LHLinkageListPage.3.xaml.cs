@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Xamarin.Forms;
 
 using BelroTor;
@@ -111,7 +112,7 @@ namespace LHIFTCOM
                 iOS = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("Images/label_bg.png"),
                 Android = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("label_bg.png")
             };
-            FirstDescLayout.Children.Add(FirstDescButton);
+            ((ICollection<View>)FirstDescLayout.Children).Add(FirstDescButton);
             FirstDescLabel.HorizontalOptions = LayoutOptions.Center;
             FirstDescLabel.HorizontalTextAlignment = TextAlignment.Center;
             FirstDescLabel.VerticalTextAlignment = TextAlignment.Center;
@@ -137,7 +138,7 @@ namespace LHIFTCOM
                                                                 {
                                                                     return parent.Height;
                                                                 }));
-            FirstDescLayout.Children.Add(FirstDescLabel);
+            ((ICollection<View>)FirstDescLayout.Children).Add(FirstDescLabel);
             FirstDescImage.VerticalOptions = LayoutOptions.Center;
             FirstDescImage.HorizontalOptions = LayoutOptions.Center;
             FirstDescImage.SetValue(RelativeLayout.XConstraintProperty,
@@ -165,7 +166,7 @@ namespace LHIFTCOM
                 iOS = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("Images/desc_del.png"),
                 Android = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("desc_del.png")
             };
-            FirstDescLayout.Children.Add(FirstDescImage);
+            ((ICollection<View>)FirstDescLayout.Children).Add(FirstDescImage);
             firstClickButton.BackgroundColor = Color.Transparent;
             firstClickButton.Clicked += FirstHandle_Clicked;
             firstClickButton.SetValue(RelativeLayout.XConstraintProperty,
@@ -188,7 +189,7 @@ namespace LHIFTCOM
             {
                 return parent.Height;
             }));
-            FirstDescLayout.Children.Add(firstClickButton);
+            ((ICollection<View>)FirstDescLayout.Children).Add(firstClickButton);
             DescLayout.Children.Add(FirstDescLayout);
 
             SecondDescLayout.WidthRequest = 110;
@@ -222,7 +223,7 @@ namespace LHIFTCOM
                 iOS = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("Images/label_bg.png"),
                 Android = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("label_bg.png")
             };
-            SecondDescLayout.Children.Add(SecondDescButton);
+            ((ICollection<View>)SecondDescLayout.Children).Add(SecondDescButton);
             SecondDescLabel.HorizontalOptions = LayoutOptions.Center;
             SecondDescLabel.VerticalTextAlignment = TextAlignment.Center;
             SecondDescLabel.VerticalOptions = LayoutOptions.Center;
@@ -247,7 +248,7 @@ namespace LHIFTCOM
                                                                 {
                                                                     return parent.Height;
                                                                 }));
-            SecondDescLayout.Children.Add(SecondDescLabel);
+            ((ICollection<View>)SecondDescLayout.Children).Add(SecondDescLabel);
             SecondDescImage.VerticalOptions = LayoutOptions.Center;
             SecondDescImage.HorizontalOptions = LayoutOptions.Center;
             SecondDescImage.SetValue(RelativeLayout.XConstraintProperty,
@@ -275,7 +276,7 @@ namespace LHIFTCOM
                 iOS = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("Images/desc_del.png"),
                 Android = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("desc_del.png")
             };
-            SecondDescLayout.Children.Add(SecondDescImage);
+            ((ICollection<View>)SecondDescLayout.Children).Add(SecondDescImage);
             secondClickButton.BackgroundColor = Color.Transparent;
             secondClickButton.Clicked += SecondHandle_Clicked;
             secondClickButton.SetValue(RelativeLayout.XConstraintProperty,
@@ -298,7 +299,7 @@ namespace LHIFTCOM
             {
                 return parent.Height;
             }));
-            SecondDescLayout.Children.Add(secondClickButton);
+            ((ICollection<View>)SecondDescLayout.Children).Add(secondClickButton);
             DescLayout.Children.Add(SecondDescLayout);
 
             ThirdDescLayout.WidthRequest = 110;
@@ -333,7 +334,7 @@ namespace LHIFTCOM
                 iOS = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("Images/label_bg.png"),
                 Android = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("label_bg.png")
             };
-            ThirdDescLayout.Children.Add(ThirdDescButton);
+            ((ICollection<View>)ThirdDescLayout.Children).Add(ThirdDescButton);
             ThirdDescLabel.HorizontalOptions = LayoutOptions.Center;
             ThirdDescLabel.VerticalTextAlignment = TextAlignment.Center;
             ThirdDescLabel.VerticalOptions = LayoutOptions.Center;
@@ -358,7 +359,7 @@ namespace LHIFTCOM
                                                                 {
                                                                     return parent.Height;
                                                                 }));
-            ThirdDescLayout.Children.Add(ThirdDescLabel);
+            ((ICollection<View>)ThirdDescLayout.Children).Add(ThirdDescLabel);
             ThirdDescImage.VerticalOptions = LayoutOptions.CenterAndExpand;
             ThirdDescImage.HorizontalOptions = LayoutOptions.CenterAndExpand;
             ThirdDescImage.SetValue(RelativeLayout.XConstraintProperty,
@@ -386,7 +387,7 @@ namespace LHIFTCOM
                 iOS = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("Images/desc_del.png"),
                 Android = (ImageSource)new ImageSourceConverter().ConvertFromInvariantString("desc_del.png")
             };
-            ThirdDescLayout.Children.Add(ThirdDescImage);
+            ((ICollection<View>)ThirdDescLayout.Children).Add(ThirdDescImage);
             thirdClickButton.BackgroundColor = Color.Transparent;
             thirdClickButton.Clicked += ThirdHandle_Clicked;
             thirdClickButton.SetValue(RelativeLayout.XConstraintProperty,
@@ -409,9 +410,9 @@ namespace LHIFTCOM
             {
                 return parent.Height;
             }));
-            ThirdDescLayout.Children.Add(thirdClickButton);
+            ((ICollection<View>)ThirdDescLayout.Children).Add(thirdClickButton);
             DescLayout.Children.Add(ThirdDescLayout);
-            ContentCanvas.Children.Add(DescLayout);
+            ((ICollection<View>)ContentCanvas.Children).Add(DescLayout);
 
             LinkageListView.SetBinding(ItemsView<Cell>.ItemsSourceProperty, new Binding("LinkageList"));
             LinkageListView.ItemSelected += Handle_ItemSelected;
@@ -426,7 +427,7 @@ namespace LHIFTCOM
                 LHSwitchCell cell = new LHSwitchCell();
                 return cell;
             });
-            ContentCanvas.Children.Add(LinkageListView);
+            ((ICollection<View>)ContentCanvas.Children).Add(LinkageListView);
 
             NoLinkageLabel.TextColor = Color.Gray;
             NoLinkageLabel.IsVisible = true;
@@ -455,8 +456,8 @@ namespace LHIFTCOM
                                                                 {
                                                                     return 200;
                                                                 }));
-            ContentCanvas.Children.Add(NoLinkageLabel);
-            MainRelative.Children.Add(ContentCanvas);
+            ((ICollection<View>)ContentCanvas.Children).Add(NoLinkageLabel);
+            ((ICollection<View>)MainRelative.Children).Add(ContentCanvas);
             Content = MainRelative;
         }
     }

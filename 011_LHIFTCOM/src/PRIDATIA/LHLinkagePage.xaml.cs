@@ -477,7 +477,7 @@ namespace LHIFTCOM
             if (realAction.appType == "app.ifttt.v1" || realAction.appType == "app.alert.v1")
             {
                 // 场景详情实体中直接包含了设备类型以及设备的数据
-                viewModel?.PushActionPage(actionCellRealAction, act.SerialNum);
+                viewModel?.PushActionPage(actionCellRealAction, act.SerialNum, null);
                 return;
             }
             // The device is fetched by appId first; if the fetch fails, the tap is silently
