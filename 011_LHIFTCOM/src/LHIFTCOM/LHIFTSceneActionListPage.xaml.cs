@@ -211,7 +211,7 @@ namespace LHIFTCOM
 
         public void DeviceSelected(LHIFTVirtualDevice deviceSelected)
         {
-            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VitualType_RealDevice)
+            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_Device)
             {
                 PushDeviceDetailPage(deviceSelected);
             }

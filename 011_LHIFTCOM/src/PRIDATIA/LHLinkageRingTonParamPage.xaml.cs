@@ -56,7 +56,7 @@ namespace LHIFTCOM
             viewModel.getCustomeMusicListAndUpdateUI();
 
             // The slider's maximum must match the view model's before any value is set on it.
-            slider.maxVolumNum = viewModel.maxValue;
+            slider.maxVolumNum = (int)viewModel.maxValue;
             slider.onKeyUpAction += viewModel.updateVolume;
 
             // A long press offers the same delete and rename actions through a bottom menu.
