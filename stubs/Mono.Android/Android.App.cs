@@ -324,6 +324,9 @@ namespace Android.App
 			case Context.NotificationService: return new NotificationManager ();
 			case Context.LayoutInflaterService: return new LayoutInflater (Application.Context);
 			case Context.WindowService: return WindowManagerImpl.Instance;
+			case Context.WifiService: return new Android.Net.Wifi.WifiManager ();
+			case Context.ConnectivityService: return new Android.Net.ConnectivityManager ();
+			case Context.ClipboardService: return new ClipboardManager ();
 			default: return null;
 			}
 		}

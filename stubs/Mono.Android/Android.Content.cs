@@ -287,5 +287,33 @@ namespace Android.Content.Res
 		// No resource compiler ran here, so resource ids name no values: colours read as 0 (transparent) and drawables as none.
 		public int GetColor (int id) => 0;
 		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => null;
+		// The framework's own view ids that apps look up by name; any other name is not found (0).
+		static readonly string [] frameworkIds = { "search_edit_frame", "search_mag_icon", "search_plate", "search_src_text", "search_close_btn" };
+		public int GetIdentifier (string name, string defType, string defPackage)
+		{
+			const string prefix = "android:id/";
+			int i = name != null && name.StartsWith (prefix, StringComparison.Ordinal) ? Array.IndexOf (frameworkIds, name.Substring (prefix.Length)) : -1;
+			return i < 0 ? 0 : 0x01020100 + i;
+		}
+	}
+}
+
+namespace Android.Content
+{
+	[Register ("android/content/ClipData", DoNotGenerateAcw = true)]
+	public partial class ClipData : Java.Lang.Object
+	{
+		ClipData (string label, string text) { Label = label; Text = text; }
+		public string Label { get; }
+		internal string Text { get; }
+		public static ClipData NewPlainText (string label, string text) => new ClipData (label, text);
+		public int ItemCount => 1;
+	}
+
+	[Register ("android/content/ClipboardManager", DoNotGenerateAcw = true)]
+	public partial class ClipboardManager : Java.Lang.Object
+	{
+		public ClipData PrimaryClip { get; set; }
+		public bool HasPrimaryClip => PrimaryClip != null;
 	}
 }

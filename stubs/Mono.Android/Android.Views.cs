@@ -192,6 +192,7 @@ namespace Android.Views
 		internal void Attach () { OnAttachedToWindow (); (this as ViewGroup)?.ForEachChild (c => c.Attach ()); }
 		internal void Detach () { (this as ViewGroup)?.ForEachChild (c => c.Detach ()); OnDetachedFromWindow (); }
 
+		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
 		public virtual void Invalidate () { }
 		public virtual void PostInvalidate () { }
 		public virtual void RequestLayout () { }
@@ -315,7 +316,8 @@ namespace Android.Views
 		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
 		public override View FindViewById (int id) => base.FindViewById (id) ?? FindChild (c => c.FindViewById (id));
 		protected override void OnLayout (bool changed, int l, int t, int r, int b) { }
-		protected override void DispatchDraw (Canvas canvas) { foreach (var c in children.ToArray ()) if (c.Visibility == ViewStates.Visible) c.Draw (canvas); }
+		protected override void DispatchDraw (Canvas canvas) { foreach (var c in children.ToArray ()) if (c.Visibility == ViewStates.Visible) DrawChild (canvas, c, SystemClock.UptimeMillis ()); }
+		protected virtual bool DrawChild (Canvas canvas, View child, long drawingTime) { child.Draw (canvas); return false; }
 		public virtual bool OnInterceptTouchEvent (MotionEvent ev) => false;
 		public virtual void RequestDisallowInterceptTouchEvent (bool disallowIntercept) { this.disallowIntercept = disallowIntercept; (Parent as ViewGroup)?.RequestDisallowInterceptTouchEvent (disallowIntercept); }
 		public override bool DispatchTouchEvent (MotionEvent e)
@@ -589,4 +591,41 @@ namespace Android.Views
 			public virtual bool OnSingleTapConfirmed (MotionEvent e) => false;
 		}
 	}
+}
+
+namespace Android.Views
+{
+	/// <summary>Sets the view's properties to their end values once the start delay has passed (no frames between).</summary>
+	[Register ("android/view/ViewPropertyAnimator", DoNotGenerateAcw = true)]
+	public partial class ViewPropertyAnimator : Java.Lang.Object
+	{
+		readonly View view;
+		readonly List<Action> ends = new List<Action> ();
+		long delay;
+		internal ViewPropertyAnimator (View view) { this.view = view; }
+		public ViewPropertyAnimator Alpha (float value) { ends.Add (() => view.Alpha = value); return this; }
+		public ViewPropertyAnimator TranslationY (float value) { ends.Add (() => view.TranslationY = value); return this; }
+		public ViewPropertyAnimator TranslationYBy (float value) { ends.Add (() => view.TranslationY += value); return this; }
+		public ViewPropertyAnimator SetStartDelay (long startDelay) { delay = startDelay; return this; }
+		public ViewPropertyAnimator SetDuration (long duration) { return this; }
+		public void Start () { view.PostDelayed (() => ends.ForEach (e => e ()), delay); }
+	}
+}
+
+namespace Android.Views.Animations
+{
+	[Register ("android/view/animation/Animation", DoNotGenerateAcw = true)]
+	public abstract partial class Animation : Java.Lang.Object { }
+}
+
+namespace Android.Animation
+{
+	[Register ("android/animation/Animator", DoNotGenerateAcw = true)]
+	public abstract partial class Animator : Java.Lang.Object { }
+}
+
+namespace Android.Transitions
+{
+	[Register ("android/transition/Transition", DoNotGenerateAcw = true)]
+	public abstract partial class Transition : Java.Lang.Object { }
 }

@@ -91,8 +91,12 @@ namespace Android.Widget
 		public virtual int MaxLines { get; set; } = int.MaxValue;
 		public virtual Android.Graphics.Color CurrentTextColor { get; private set; } = Android.Graphics.Color.Black;
 		public virtual void SetText (string t, BufferType type) { Text = t; }
+		public void SetText (Java.Lang.ICharSequence text, BufferType type) { TextFormatted = text; }
+		public Android.Graphics.Paint Paint => new Android.Graphics.Paint { TextSize = TextSize };
 		public void SetText (int resid) { Text = resid.ToString (); }
 		public virtual void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
+		public virtual Android.Graphics.Color CurrentHintTextColor { get; private set; } = Android.Graphics.Color.Gray;
+		public virtual void SetHintTextColor (Android.Graphics.Color color) { CurrentHintTextColor = color; }
 		public virtual void SetTextSize (ComplexUnitType unit, float size) { TextSize = size; }
 		public virtual void SetSingleLine (bool singleLine) { MaxLines = singleLine ? 1 : int.MaxValue; }
 		public virtual void SetMaxLines (int maxLines) { MaxLines = maxLines; }
@@ -182,23 +186,6 @@ namespace Android.Util
 	}
 }
 
-namespace Android.Text
-{
-	public class TextChangedEventArgs : EventArgs
-	{
-		public TextChangedEventArgs (Java.Lang.ICharSequence text, int start, int before, int after) { Text = text; Start = start; BeforeCount = before; AfterCount = after; }
-		public Java.Lang.ICharSequence Text { get; }
-		public int Start { get; }
-		public int BeforeCount { get; }
-		public int AfterCount { get; }
-	}
-
-	public class AfterTextChangedEventArgs : EventArgs
-	{
-		public AfterTextChangedEventArgs (Java.Lang.Object editable) { Editable = editable; }
-		public Java.Lang.Object Editable { get; }
-	}
-}
 
 namespace Android.Widget
 {
@@ -211,9 +198,26 @@ namespace Android.Widget
 		protected ProgressBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		int progress, max = 100;
 		public virtual int Max { get => max; set { max = value; if (progress > max) progress = max; } }
-		public virtual int Progress { get => progress; set => progress = Math.Max (0, Math.Min (max, value)); }
+		public virtual int Progress {
+			get => progress;
+			set {
+				int p = Math.Max (0, Math.Min (max, value));
+				if (p == progress) return;
+				progress = p;
+				OnProgressRefresh (false);
+			}
+		}
+		internal virtual void OnProgressRefresh (bool fromUser)
+		{
+			var clip = (ProgressDrawable as Android.Graphics.Drawables.LayerDrawable)?.FindDrawableByLayerId (Android.Resource.Id.Progress);
+			if (clip != null) clip.Level = max > 0 ? progress * 10000 / max : 0;
+		}
 		public virtual bool Indeterminate { get; set; }
-		public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; }
+		/// <summary>As Android's default style: layers for the track, the secondary progress and the progress.</summary>
+		public virtual Android.Graphics.Drawables.Drawable ProgressDrawable { get; set; } = new Android.Graphics.Drawables.LayerDrawable (
+			(Android.Resource.Id.Background, new Android.Graphics.Drawables.ColorDrawable ()),
+			(Android.Resource.Id.SecondaryProgress, new Android.Graphics.Drawables.ColorDrawable ()),
+			(Android.Resource.Id.Progress, new Android.Graphics.Drawables.ColorDrawable ()));
 	}
 
 	[Register ("android/widget/AbsSeekBar", DoNotGenerateAcw = true)]
@@ -222,7 +226,10 @@ namespace Android.Widget
 		public AbsSeekBar (Context context) : base (context) { }
 		public AbsSeekBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected AbsSeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public virtual Android.Graphics.Drawables.Drawable Thumb { get; set; }
+		public virtual Android.Graphics.Drawables.Drawable Thumb { get; set; } = new Android.Graphics.Drawables.ColorDrawable ();
+		public void SetThumb (Android.Graphics.Drawables.Drawable thumb) { Thumb = thumb; }
+		public virtual bool SplitTrack { get; set; } = true;
+		public virtual Android.Graphics.PorterDuff.Mode ThumbTintMode { get; set; }
 	}
 
 	[Register ("android/widget/SeekBar", DoNotGenerateAcw = true)]
@@ -231,6 +238,45 @@ namespace Android.Widget
 		public SeekBar (Context context) : base (context) { }
 		public SeekBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected SeekBar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
+		public event EventHandler<StartTrackingTouchEventArgs> StartTrackingTouch;
+		public event EventHandler<StopTrackingTouchEventArgs> StopTrackingTouch;
+		bool fromUser;
+		internal override void OnProgressRefresh (bool _)
+		{
+			base.OnProgressRefresh (fromUser);
+			ProgressChanged?.Invoke (this, new ProgressChangedEventArgs (this, Progress, fromUser));
+		}
+
+		/// <summary>What the user's drag does: starts tracking, moves the thumb to progress, lets go.</summary>
+		public void Drag (int progress)
+		{
+			StartTrackingTouch?.Invoke (this, new StartTrackingTouchEventArgs (this));
+			fromUser = true;
+			try { Progress = progress; } finally { fromUser = false; }
+			StopTrackingTouch?.Invoke (this, new StopTrackingTouchEventArgs (this));
+		}
+
+		public class ProgressChangedEventArgs : EventArgs
+		{
+			public ProgressChangedEventArgs (SeekBar seekBar, int progress, bool fromUser) { SeekBar = seekBar; Progress = progress; FromUser = fromUser; }
+			public SeekBar SeekBar { get; }
+			public int Progress { get; }
+			public bool FromUser { get; }
+		}
+
+		public class StartTrackingTouchEventArgs : EventArgs
+		{
+			public StartTrackingTouchEventArgs (SeekBar seekBar) { SeekBar = seekBar; }
+			public SeekBar SeekBar { get; }
+		}
+
+		public class StopTrackingTouchEventArgs : EventArgs
+		{
+			public StopTrackingTouchEventArgs (SeekBar seekBar) { SeekBar = seekBar; }
+			public SeekBar SeekBar { get; }
+		}
 	}
 }
 
@@ -267,6 +313,214 @@ namespace Android
 			public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
 			public const string RecordAudio = "android.permission.RECORD_AUDIO";
 			public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
+		}
+	}
+}
+
+namespace Android.Widget
+{
+	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
+	public partial class RelativeLayout : ViewGroup
+	{
+		public RelativeLayout (Context context) : base (context) { }
+		public RelativeLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/CompoundButton", DoNotGenerateAcw = true)]
+	public abstract partial class CompoundButton : Button
+	{
+		bool isChecked;
+		public CompoundButton (Context context) : base (context) { }
+		public CompoundButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected CompoundButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
+		public virtual bool Checked {
+			get => isChecked;
+			set {
+				if (isChecked == value) return;
+				isChecked = value;
+				CheckedChange?.Invoke (this, new CheckedChangeEventArgs (value));
+			}
+		}
+		public virtual void Toggle () { Checked = !Checked; }
+		public override bool PerformClick () { Toggle (); return base.PerformClick (); }
+
+		public class CheckedChangeEventArgs : EventArgs
+		{
+			public CheckedChangeEventArgs (bool isChecked) { IsChecked = isChecked; }
+			public bool IsChecked { get; }
+		}
+	}
+
+	[Register ("android/widget/Switch", DoNotGenerateAcw = true)]
+	public partial class Switch : CompoundButton
+	{
+		public Switch (Context context) : base (context) { }
+		public Switch (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		protected Switch (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/widget/Adapter", "", "Android.Widget.IAdapterInvoker")]
+	public partial interface IAdapter : IJavaObject
+	{
+		int Count { get; }
+		Java.Lang.Object GetItem (int position);
+		long GetItemId (int position);
+		View GetView (int position, View convertView, ViewGroup parent);
+	}
+
+	[Register ("android/widget/ListAdapter", "", "Android.Widget.IListAdapterInvoker")]
+	public partial interface IListAdapter : IAdapter { }
+
+	[Register ("android/widget/BaseAdapter", DoNotGenerateAcw = true)]
+	public abstract partial class BaseAdapter : Java.Lang.Object, IListAdapter
+	{
+		internal event Action Changed;
+		public abstract int Count { get; }
+		public abstract Java.Lang.Object GetItem (int position);
+		public abstract long GetItemId (int position);
+		public abstract View GetView (int position, View convertView, ViewGroup parent);
+		public virtual void NotifyDataSetChanged () { Changed?.Invoke (); }
+	}
+
+	[Register ("android/widget/AdapterView", DoNotGenerateAcw = true)]
+	public abstract partial class AdapterView : ViewGroup
+	{
+		public AdapterView (Context context) : base (context) { }
+		protected AdapterView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public event EventHandler<ItemClickEventArgs> ItemClick;
+		public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
+		public virtual int FirstVisiblePosition => 0;
+		public bool PerformItemClick (View view, int position, long id)
+		{
+			if (ItemClick == null) return false;
+			ItemClick (this, new ItemClickEventArgs (this, view, position, id));
+			return true;
+		}
+		public bool PerformItemLongClick (View view, int position, long id)
+		{
+			var e = new ItemLongClickEventArgs (true, this, view, position, id);
+			ItemLongClick?.Invoke (this, e);
+			return ItemLongClick != null && e.Handled;
+		}
+
+		public class ItemClickEventArgs : EventArgs
+		{
+			public ItemClickEventArgs (AdapterView parent, View view, int position, long id) { Parent = parent; View = view; Position = position; Id = id; }
+			public AdapterView Parent { get; }
+			public View View { get; }
+			public int Position { get; }
+			public long Id { get; }
+		}
+
+		public class ItemLongClickEventArgs : ItemClickEventArgs
+		{
+			public ItemLongClickEventArgs (bool handled, AdapterView parent, View view, int position, long id) : base (parent, view, position, id) { Handled = handled; }
+			public bool Handled { get; set; }
+		}
+	}
+
+	[Register ("android/widget/AbsListView", DoNotGenerateAcw = true)]
+	public abstract partial class AbsListView : AdapterView
+	{
+		public AbsListView (Context context) : base (context) { }
+		protected AbsListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Android.Graphics.Drawables.Drawable Selector { get; set; }
+	}
+
+	/// <summary>Shows a row view per adapter item, asking the adapter for each one (and again when it changes).</summary>
+	[Register ("android/widget/ListView", DoNotGenerateAcw = true)]
+	public partial class ListView : AbsListView
+	{
+		IListAdapter adapter;
+		public ListView (Context context) : base (context) { }
+		public ListView (Context context, IAttributeSet attrs) : base (context) { }
+		protected ListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public virtual Android.Graphics.Drawables.Drawable Divider { get; set; } = new Android.Graphics.Drawables.ColorDrawable ();
+		public virtual int DividerHeight { get; set; } = 1;
+		public virtual bool NestedScrollingEnabled { get; set; }
+		public void SetHeaderDividersEnabled (bool headerDividersEnabled) { }
+		public void SetFooterDividersEnabled (bool footerDividersEnabled) { }
+		public virtual IListAdapter Adapter {
+			get => adapter;
+			set {
+				if (adapter is BaseAdapter old) old.Changed -= Fill;
+				adapter = value;
+				if (adapter is BaseAdapter b) b.Changed += Fill;
+				Fill ();
+			}
+		}
+		void Fill ()
+		{
+			var old = new System.Collections.Generic.List<View> ();
+			for (int i = 0; i < ChildCount; i++) old.Add (GetChildAt (i));
+			RemoveAllViews ();
+			if (adapter == null) return;
+			int y = 0;
+			for (int i = 0; i < adapter.Count; i++) {
+				var row = adapter.GetView (i, i < old.Count ? old [i] : null, this);
+				if (row.Parent is ViewGroup g) g.RemoveView (row);
+				AddView (row);
+				int h = row.LayoutParameters?.Height > 0 ? row.LayoutParameters.Height : 100;
+				row.Layout (0, y, Width, y + h);
+				y += h + DividerHeight;
+			}
+		}
+	}
+}
+
+namespace Android.Widget
+{
+	/// <summary>Built as Android's search view layout is: the edit frame holds the magnifier icon and
+	/// the search plate, which holds the query text and the close button.</summary>
+	[Register ("android/widget/SearchView", DoNotGenerateAcw = true)]
+	public partial class SearchView : LinearLayout
+	{
+		readonly LinearLayout mSearchEditFrame, mSearchPlate;
+		readonly EditText mSearchSrcTextView;
+		readonly ImageView mCloseButton;
+
+		public SearchView (Context context) : base (context)
+		{
+			var p = Android.Content.Res.Resources.System;
+			mSearchEditFrame = new LinearLayout (context) { Id = p.GetIdentifier ("android:id/search_edit_frame", null, null), LayoutParameters = new LinearLayout.LayoutParams (0, ViewGroup.LayoutParams.MatchParent, 1) };
+			mSearchPlate = new LinearLayout (context) { Id = p.GetIdentifier ("android:id/search_plate", null, null), LayoutParameters = new LinearLayout.LayoutParams (0, ViewGroup.LayoutParams.WrapContent, 1) };
+			mSearchSrcTextView = new EditText (context) { Id = p.GetIdentifier ("android:id/search_src_text", null, null), LayoutParameters = new LinearLayout.LayoutParams (0, ViewGroup.LayoutParams.MatchParent, 1) };
+			mCloseButton = new ImageView (context) { Id = p.GetIdentifier ("android:id/search_close_btn", null, null), LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.MatchParent) };
+			mSearchEditFrame.AddView (new ImageView (context) { Id = p.GetIdentifier ("android:id/search_mag_icon", null, null), LayoutParameters = new LinearLayout.LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent) });
+			mSearchPlate.AddView (mSearchSrcTextView);
+			mSearchPlate.AddView (mCloseButton);
+			mSearchEditFrame.AddView (mSearchPlate);
+			AddView (mSearchEditFrame);
+			mSearchSrcTextView.TextChanged += (s, e) => QueryTextChange?.Invoke (this, new QueryTextChangeEventArgs (true, Query));
+			mCloseButton.Click += (s, e) => SetQuery ("", false);
+		}
+
+		public string Query => mSearchSrcTextView.Text;
+		public string QueryHint { get => mSearchSrcTextView.Hint; set => mSearchSrcTextView.Hint = value; }
+		public event EventHandler<QueryTextChangeEventArgs> QueryTextChange;
+		public event EventHandler<QueryTextSubmitEventArgs> QueryTextSubmit;
+		public void SetQuery (string query, bool submit)
+		{
+			mSearchSrcTextView.Text = query;
+			if (submit)
+				QueryTextSubmit?.Invoke (this, new QueryTextSubmitEventArgs (true, Query));
+		}
+		public void SetIconifiedByDefault (bool iconified) { }
+
+		public class QueryTextChangeEventArgs : EventArgs
+		{
+			public QueryTextChangeEventArgs (bool handled, string newText) { Handled = handled; NewText = newText; }
+			public bool Handled { get; set; }
+			public string NewText { get; }
+		}
+
+		public class QueryTextSubmitEventArgs : EventArgs
+		{
+			public QueryTextSubmitEventArgs (bool handled, string query) { Handled = handled; Query = query; }
+			public bool Handled { get; set; }
+			public string Query { get; }
 		}
 	}
 }

@@ -69,3 +69,13 @@ namespace Java.IO
 		public override void Close () { @out.Close (); }
 	}
 }
+
+namespace Java.IO
+{
+	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
+	public partial class IOException : Java.Lang.Exception
+	{
+		public IOException () { }
+		public IOException (string message) : base (message) { }
+	}
+}

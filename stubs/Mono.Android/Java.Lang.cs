@@ -72,6 +72,16 @@ namespace Java.Lang
 		public string SimpleName => Type?.Name;
 		public static Class FromType (Type type) => new Class (type);
 		public static Class ForName (string className) => new Class (System.Type.GetType (className));
+		/// <summary>A field the class or its bases declare, found by its name among the peer's managed fields.</summary>
+		public Java.Lang.Reflect.Field GetDeclaredField (string name)
+		{
+			for (var t = Type; t != null; t = t.BaseType) {
+				var f = t.GetField (name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+				if (f != null)
+					return new Java.Lang.Reflect.Field (f);
+			}
+			throw new NoSuchFieldException (name);
+		}
 		public override string ToString () => "class " + Name;
 	}
 
@@ -272,5 +282,59 @@ namespace Java.Lang
 		public IllegalArgumentException () { }
 		public IllegalArgumentException (string message) : base (message) { }
 		public IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Lang
+{
+	[Register ("java/lang/StringBuilder", DoNotGenerateAcw = true)]
+	public sealed partial class StringBuilder : Object, ICharSequence
+	{
+		readonly System.Text.StringBuilder sb = new System.Text.StringBuilder ();
+		public StringBuilder Append (string s) { sb.Append (s ?? "null"); return this; }
+		public char CharAt (int index) => sb [index];
+		public int Length () => sb.Length;
+		public ICharSequence SubSequenceFormatted (int start, int end) => new String (sb.ToString (start, end - start));
+		public override string ToString () => sb.ToString ();
+	}
+}
+
+namespace Java.Lang
+{
+	[Register ("java/lang/IndexOutOfBoundsException", DoNotGenerateAcw = true)]
+	public partial class IndexOutOfBoundsException : RuntimeException
+	{
+		public IndexOutOfBoundsException (string message) : base (message) { }
+	}
+}
+
+namespace Java.Lang
+{
+	[Register ("java/lang/NoSuchFieldException", DoNotGenerateAcw = true)]
+	public partial class NoSuchFieldException : Exception
+	{
+		public NoSuchFieldException (string message) : base (message) { }
+	}
+}
+
+namespace Java.Lang.Reflect
+{
+	[Register ("java/lang/reflect/Field", DoNotGenerateAcw = true)]
+	public sealed partial class Field : Java.Lang.Object
+	{
+		readonly System.Reflection.FieldInfo info;
+		internal Field (System.Reflection.FieldInfo info) { this.info = info; }
+		public string Name => info.Name;
+		public bool Accessible { get; set; }
+		public Java.Lang.Object Get (Java.Lang.Object obj)
+		{
+			if (!Accessible && !info.IsPublic) throw new IllegalAccessException ("Class java.lang.Class can not access a member with modifiers \"private\"");
+			return info.GetValue (obj) as Java.Lang.Object;
+		}
+	}
+
+	public partial class IllegalAccessException : Java.Lang.Exception
+	{
+		public IllegalAccessException (string message) : base (message) { }
 	}
 }

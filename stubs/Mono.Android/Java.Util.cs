@@ -47,3 +47,17 @@ namespace Java.Text
 		public Java.Util.Date Parse (string source) => new Java.Util.Date (new DateTimeOffset (DateTime.ParseExact (source, NetPattern, CultureInfo.InvariantCulture)).ToUnixTimeMilliseconds ());
 	}
 }
+
+namespace Java.Util
+{
+	[Register ("java/util/BitSet", DoNotGenerateAcw = true)]
+	public partial class BitSet : Java.Lang.Object
+	{
+		readonly System.Collections.Generic.HashSet<int> bits = new System.Collections.Generic.HashSet<int> ();
+		public void Set (int bitIndex) { bits.Add (bitIndex); }
+		public bool Get (int bitIndex) => bits.Contains (bitIndex);
+		public void Clear () { bits.Clear (); }
+		public void Clear (int bitIndex) { bits.Remove (bitIndex); }
+		public int Cardinality () => bits.Count;
+	}
+}
