@@ -327,6 +327,7 @@ namespace Android.App
 			case Context.WifiService: return new Android.Net.Wifi.WifiManager ();
 			case Context.ConnectivityService: return new Android.Net.ConnectivityManager ();
 			case Context.ClipboardService: return new ClipboardManager ();
+			case Context.InputMethodService: return new Android.Views.InputMethods.InputMethodManager ();
 			default: return null;
 			}
 		}
@@ -425,6 +426,8 @@ namespace Android.App
 			return intent.Component;
 		}
 
+		internal static Type [] RunningServices () { lock (services) return services.Keys.ToArray (); }
+
 		internal static bool StopService (Intent intent)
 		{
 			var type = intent.Component?.Type ?? FindType (intent.Component?.ClassName);
@@ -507,7 +510,18 @@ namespace Android.App
 			new RunningAppProcessInfo { Pid = Android.OS.Process.MyPid (), ProcessName = ActivityThread.PackageName, Importance = Importance.Foreground }
 		};
 
+		public IList<RunningServiceInfo> GetRunningServices (int maxNum) => ActivityThread.RunningServices ().Take (maxNum)
+			.Select (t => new RunningServiceInfo { Service = new ComponentName (Application.Context, t), Pid = Android.OS.Process.MyPid (), Started = true }).ToList ();
+
 		public enum Importance { Foreground = 100, Visible = 200, Service = 300, Background = 400, Gone = 1000 }
+
+		[Register ("android/app/ActivityManager$RunningServiceInfo", DoNotGenerateAcw = true)]
+		public partial class RunningServiceInfo : Java.Lang.Object
+		{
+			public ComponentName Service { get; set; }
+			public int Pid { get; set; }
+			public bool Started { get; set; }
+		}
 
 		[Register ("android/app/ActivityManager$RunningAppProcessInfo", DoNotGenerateAcw = true)]
 		public partial class RunningAppProcessInfo : Java.Lang.Object
@@ -570,12 +584,33 @@ namespace Android.App
 		}
 	}
 
+	[Flags] public enum NotificationFlags { ShowLights = 1, OngoingEvent = 2, Insistent = 4, OnlyAlertOnce = 8, AutoCancel = 16, NoClear = 32, ForegroundService = 64 }
+
 	[Register ("android/app/Notification", DoNotGenerateAcw = true)]
 	public partial class Notification : Java.Lang.Object
 	{
 		public string ContentTitle { get; internal set; }
 		public string ContentText { get; internal set; }
 		public PendingIntent ContentIntent { get; set; }
+		public NotificationFlags Flags { get; set; }
+		public int Icon { get; internal set; }
+		public int ProgressMax { get; internal set; }
+		public int Progress { get; internal set; }
+
+		[Register ("android/app/Notification$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			readonly Notification n = new Notification ();
+			public Builder (Context context) { }
+			public Builder SetSmallIcon (int icon) { n.Icon = icon; return this; }
+			public Builder SetLargeIcon (Android.Graphics.Bitmap b) { return this; }
+			public Builder SetAutoCancel (bool autoCancel) { n.Flags = autoCancel ? n.Flags | NotificationFlags.AutoCancel : n.Flags & ~NotificationFlags.AutoCancel; return this; }
+			public Builder SetContentTitle (string title) { n.ContentTitle = title; return this; }
+			public Builder SetContentText (string text) { n.ContentText = text; return this; }
+			public Builder SetContentIntent (PendingIntent intent) { n.ContentIntent = intent; return this; }
+			public Builder SetProgress (int max, int progress, bool indeterminate) { n.ProgressMax = max; n.Progress = progress; return this; }
+			public Notification Build () => new Notification { ContentTitle = n.ContentTitle, ContentText = n.ContentText, ContentIntent = n.ContentIntent, Flags = n.Flags, Icon = n.Icon, ProgressMax = n.ProgressMax, Progress = n.Progress };
+		}
 	}
 
 	/// <summary>Keeps the notifications now shown, by id.</summary>

@@ -32,6 +32,11 @@ namespace Android.Content
 		public virtual string PackageName => Android.App.ActivityThread.PackageName;
 		public virtual Android.Content.Res.Resources Resources => Android.Content.Res.Resources.System;
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
+		public virtual Android.Content.Res.AssetManager Assets => Resources.Assets;
+		public virtual Android.Content.PM.ApplicationInfo ApplicationInfo { get; } = new Android.Content.PM.ApplicationInfo ();
+		/// <summary>Preferences kept in memory by name for this run, shared by every context.</summary>
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Get (name);
+		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id) => Resources.GetDrawable (id);
 		public virtual Java.Lang.Object GetSystemService (string name) => Android.App.ActivityThread.GetSystemService (this, name);
 
 		public virtual void StartActivity (Intent intent) { Android.App.ActivityThread.StartActivity (this, intent, -1); }
@@ -76,6 +81,7 @@ namespace Android.Content
 		public const string ActionUserPresent = "android.intent.action.USER_PRESENT";
 		public const string CategoryLauncher = "android.intent.category.LAUNCHER";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
+		public const string CategoryHome = "android.intent.category.HOME";
 
 		Bundle extras;
 		readonly List<string> categories = new List<string> ();
@@ -252,6 +258,14 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
+	[Flags] public enum ApplicationInfoFlags { System = 1, Debuggable = 2, HasCode = 4, Persistent = 8 }
+
+	[Android.Runtime.Register ("android/content/pm/ApplicationInfo", DoNotGenerateAcw = true)]
+	public partial class ApplicationInfo : Java.Lang.Object
+	{
+		public ApplicationInfoFlags Flags { get; set; } = ApplicationInfoFlags.HasCode;
+	}
+
 	public enum Permission { Denied = -1, Granted = 0 }
 	public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
 	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, SensorLandscape = 6, SensorPortrait = 7, FullSensor = 10 }
@@ -266,6 +280,15 @@ namespace Android.Content.PM
 namespace Android.Content.Res
 {
 	public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2, Square = 3 }
+
+	/// <summary>The app's assets: files in the "Assets" folder beside the program.</summary>
+	[Android.Runtime.Register ("android/content/res/AssetManager", DoNotGenerateAcw = true)]
+	public sealed partial class AssetManager : Java.Lang.Object
+	{
+		static string Full (string path) => System.IO.Path.Combine (AppContext.BaseDirectory, "Assets", path);
+		internal bool Exists (string path) => System.IO.File.Exists (Full (path));
+		public System.IO.Stream Open (string fileName) => Exists (fileName) ? System.IO.File.OpenRead (Full (fileName)) : throw new Java.IO.FileNotFoundException (fileName);
+	}
 
 	[Android.Runtime.Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
 	public sealed partial class Configuration : Java.Lang.Object
@@ -287,6 +310,13 @@ namespace Android.Content.Res
 		// No resource compiler ran here, so resource ids name no values: colours read as 0 (transparent) and drawables as none.
 		public int GetColor (int id) => 0;
 		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => null;
+		public System.IO.Stream OpenRawResource (int id) => throw new NotFoundException ("Resource ID #0x" + id.ToString ("x"));
+		public AssetManager Assets { get; } = new AssetManager ();
+
+		public partial class NotFoundException : Java.Lang.RuntimeException
+		{
+			public NotFoundException (string name) : base (name) { }
+		}
 		// The framework's own view ids that apps look up by name; any other name is not found (0).
 		static readonly string [] frameworkIds = { "search_edit_frame", "search_mag_icon", "search_plate", "search_src_text", "search_close_btn" };
 		public int GetIdentifier (string name, string defType, string defPackage)
@@ -315,5 +345,50 @@ namespace Android.Content
 	{
 		public ClipData PrimaryClip { get; set; }
 		public bool HasPrimaryClip => PrimaryClip != null;
+	}
+}
+
+namespace Android.Content
+{
+	sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
+	{
+		static readonly Dictionary<string, SharedPreferences> all = new Dictionary<string, SharedPreferences> ();
+		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
+		internal static SharedPreferences Get (string name) { lock (all) return all.TryGetValue (name, out var p) ? p : all [name] = new SharedPreferences (); }
+		T Read<T> (string key, T def) { lock (values) return values.TryGetValue (key, out var v) && v is T t ? t : def; }
+		public IDictionary<string, object> All { get { lock (values) return new Dictionary<string, object> (values); } }
+		public bool Contains (string key) { lock (values) return values.ContainsKey (key); }
+		public string GetString (string key, string defValue) => Read (key, defValue);
+		public int GetInt (string key, int defValue) => Read (key, defValue);
+		public long GetLong (string key, long defValue) => Read (key, defValue);
+		public bool GetBoolean (string key, bool defValue) => Read (key, defValue);
+		public float GetFloat (string key, float defValue) => Read (key, defValue);
+		public ISharedPreferencesEditor Edit () => new Editor (this);
+
+		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
+		{
+			readonly SharedPreferences prefs;
+			readonly Dictionary<string, object> changes = new Dictionary<string, object> ();
+			bool clear;
+			public Editor (SharedPreferences prefs) { this.prefs = prefs; }
+			ISharedPreferencesEditor Put (string key, object value) { changes [key] = value; return this; }
+			public ISharedPreferencesEditor PutString (string key, string value) => Put (key, value);
+			public ISharedPreferencesEditor PutInt (string key, int value) => Put (key, value);
+			public ISharedPreferencesEditor PutLong (string key, long value) => Put (key, value);
+			public ISharedPreferencesEditor PutBoolean (string key, bool value) => Put (key, value);
+			public ISharedPreferencesEditor PutFloat (string key, float value) => Put (key, value);
+			public ISharedPreferencesEditor Remove (string key) => Put (key, null);
+			public ISharedPreferencesEditor Clear () { clear = true; return this; }
+			public bool Commit ()
+			{
+				lock (prefs.values) {
+					if (clear) prefs.values.Clear ();
+					foreach (var kv in changes)
+						if (kv.Value == null) prefs.values.Remove (kv.Key); else prefs.values [kv.Key] = kv.Value;
+				}
+				return true;
+			}
+			public void Apply () { Commit (); }
+		}
 	}
 }

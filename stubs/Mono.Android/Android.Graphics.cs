@@ -80,6 +80,19 @@ namespace Android.Graphics
 		public Point (int x, int y) { X = x; Y = y; }
 	}
 
+	/// <summary>A font file from the app's assets; the assets are a folder beside the program.</summary>
+	[Register ("android/graphics/Typeface", DoNotGenerateAcw = true)]
+	public partial class Typeface : Java.Lang.Object
+	{
+		Typeface (string path) { Path = path; }
+		internal string Path { get; }
+		public static Typeface CreateFromAsset (Android.Content.Res.AssetManager mgr, string path)
+		{
+			if (!mgr.Exists (path)) throw new Java.Lang.RuntimeException ("Font asset not found " + path);
+			return new Typeface (path);
+		}
+	}
+
 	public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
 
 	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
@@ -98,6 +111,11 @@ namespace Android.Graphics
 		public virtual Style GetStyle () => style;
 		/// <summary>No font is here: each character is taken as 0.6 of the text size wide.</summary>
 		public virtual float MeasureText (string text) => (text?.Length ?? 0) * TextSize * 0.6f;
+		public int GetTextWidths (string text, float [] widths)
+		{
+			for (int i = 0; i < text.Length; i++) widths [i] = TextSize * 0.6f;
+			return text.Length;
+		}
 
 		[Register ("android/graphics/Paint$Style", DoNotGenerateAcw = true)]
 		public sealed class Style : Java.Lang.Object
@@ -223,6 +241,18 @@ namespace Android.Graphics
 			return b;
 		}
 		public int GetPixel (int x, int y) => pixels [y * Width + x];
+		public void GetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+			for (int j = 0; j < height; j++)
+				for (int i = 0; i < width; i++)
+					pixels [offset + j * stride + i] = GetPixel (x + i, y + j);
+		}
+		public void SetPixels (int [] pixels, int offset, int stride, int x, int y, int width, int height)
+		{
+			for (int j = 0; j < height; j++)
+				for (int i = 0; i < width; i++)
+					SetPixel (x + i, y + j, pixels [offset + j * stride + i]);
+		}
 		public void SetPixel (int x, int y, int color) { pixels [y * Width + x] = color; }
 		public void Recycle () { IsRecycled = true; }
 		/// <summary>Writes the pixels as an uncompressed 32-bit BMP (no JPEG or PNG coder is here); quality is ignored.</summary>
@@ -257,6 +287,15 @@ namespace Android.Graphics
 	[Register ("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
 	public partial class BitmapFactory : Java.Lang.Object
 	{
+		/// <summary>No resource files are here, so a resource decodes to nothing.</summary>
+		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id) => null;
+		public static Bitmap DecodeStream (System.IO.Stream s)
+		{
+			if (s == null) return null;
+			var m = new System.IO.MemoryStream ();
+			s.CopyTo (m);
+			return DecodeByteArray (m.ToArray (), 0, (int) m.Length);
+		}
 		public static Bitmap DecodeFile (string pathName) => System.IO.File.Exists (pathName) ? DecodeByteArray (System.IO.File.ReadAllBytes (pathName), 0, (int) new System.IO.FileInfo (pathName).Length) : null;
 		public static Bitmap DecodeByteArray (byte [] data, int offset, int length)
 		{
@@ -365,6 +404,8 @@ namespace Android.Graphics.Drawables
 	public partial class BitmapDrawable : Drawable
 	{
 		public BitmapDrawable (Bitmap bitmap) { Bitmap = bitmap; }
+		public BitmapDrawable (Android.Content.Res.Resources res, Bitmap bitmap) { Bitmap = bitmap; }
+		public BitmapDrawable (System.IO.Stream @is) { Bitmap = Android.Graphics.BitmapFactory.DecodeStream (@is); }
 		public Bitmap Bitmap { get; }
 		public override int IntrinsicWidth => Bitmap?.Width ?? -1;
 		public override int IntrinsicHeight => Bitmap?.Height ?? -1;

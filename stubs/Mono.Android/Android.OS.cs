@@ -353,6 +353,26 @@ namespace Android.OS
 	{
 		public static int MyPid () => System.Diagnostics.Process.GetCurrentProcess ().Id;
 		public static int MyTid () => System.Threading.Thread.CurrentThread.ManagedThreadId;
-		public static void KillProcess (int pid) { if (pid == MyPid ()) Environment.Exit (0); }
+		public static void KillProcess (int pid) { if (pid == MyPid ()) System.Environment.Exit (0); }
+	}
+}
+
+namespace Android.OS
+{
+	/// <summary>External storage is a folder in the user's local data (the device's "sdcard").</summary>
+	[Register ("android/os/Environment", DoNotGenerateAcw = true)]
+	public partial class Environment : Java.Lang.Object
+	{
+		public const string DirectoryDownloads = "Download";
+		public const string DirectoryPictures = "Pictures";
+		public static Java.IO.File ExternalStorageDirectory {
+			get {
+				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData), "AndroidHost", "sdcard"));
+				d.Mkdirs ();
+				return d;
+			}
+		}
+		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (ExternalStorageDirectory, type);
+		public static string ExternalStorageState => "mounted";
 	}
 }

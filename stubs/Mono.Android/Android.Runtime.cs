@@ -265,3 +265,13 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IList<T> value) => IntPtr.Zero;
 	}
 }
+
+namespace Android.Runtime
+{
+	public class RaiseThrowableEventArgs : EventArgs
+	{
+		public RaiseThrowableEventArgs (Exception e) { Exception = e; }
+		public Exception Exception { get; }
+		public bool Handled { get; set; }
+	}
+}

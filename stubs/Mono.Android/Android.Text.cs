@@ -23,6 +23,13 @@ namespace Android.Text
 
 namespace Android.Text
 {
+	[Flags] public enum InputTypes { Null = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, ClassDatetime = 4, TextVariationPassword = 128, NumberVariationPassword = 16 }
+
+	public static partial class TextUtils
+	{
+		public enum TruncateAt { Start = 0, Middle = 1, End = 2, Marquee = 3 }
+	}
+
 	[Flags] public enum SpanTypes { ExclusiveExclusive = 33, ExclusiveInclusive = 34, InclusiveExclusive = 17, InclusiveInclusive = 18 }
 
 	[Register ("android/text/SpannableString", DoNotGenerateAcw = true)]

@@ -193,6 +193,28 @@ namespace Android.Views
 		internal void Detach () { (this as ViewGroup)?.ForEachChild (c => c.Detach ()); OnDetachedFromWindow (); }
 
 		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
+		public virtual float PivotX { get; set; }
+		public virtual float PivotY { get; set; }
+		public virtual float RotationY { get; set; }
+		public virtual bool VerticalScrollBarEnabled { get; set; } = true;
+		public virtual bool HorizontalScrollBarEnabled { get; set; } = true;
+		public virtual OverScrollMode OverScrollMode { get; set; }
+		public virtual int MinimumHeight { get; private set; }
+		public void SetMinimumHeight (int minHeight) { MinimumHeight = minHeight; }
+		public void SetScrollContainer (bool isScrollContainer) { }
+		public LayerType LayerType { get; private set; }
+		public void SetLayerType (LayerType layerType, Android.Graphics.Paint paint) { LayerType = layerType; }
+		public bool HasOnClickListeners => clickListener != null || Click != null;
+		public virtual void RefreshDrawableState () { }
+		public virtual void OnWindowFocusChanged (bool hasWindowFocus) { }
+		public event EventHandler<KeyEventArgs> KeyPress;
+		public virtual bool DispatchKeyEvent (KeyEvent e)
+		{
+			if (KeyPress == null) return false;
+			var args = new KeyEventArgs (true, e.KeyCode, e);
+			KeyPress (this, args);
+			return args.Handled;
+		}
 		public virtual void Invalidate () { }
 		public virtual void PostInvalidate () { }
 		public virtual void RequestLayout () { }
@@ -231,6 +253,14 @@ namespace Android.Views
 		{
 			public LongClickEventArgs (bool handled) { Handled = handled; }
 			public bool Handled { get; set; }
+		}
+
+		public class KeyEventArgs : EventArgs
+		{
+			public KeyEventArgs (bool handled, Keycode keyCode, KeyEvent e) { Handled = handled; KeyCode = keyCode; Event = e; }
+			public bool Handled { get; set; }
+			public Keycode KeyCode { get; }
+			public KeyEvent Event { get; }
 		}
 
 		public class TouchEventArgs : EventArgs
@@ -467,6 +497,8 @@ namespace Android.Views
 		public void GetRealSize (Point outSize) { GetSize (outSize); }
 	}
 
+	public enum OverScrollMode { Always = 0, IfContentScrolls = 1, Never = 2 }
+	public enum LayerType { None = 0, Software = 1, Hardware = 2 }
 	public enum SurfaceOrientation { Rotation0 = 0, Rotation90 = 1, Rotation180 = 2, Rotation270 = 3 }
 
 	/// <summary>No layout resources are here (no resource compiler ran), so a layout inflates to an empty frame.</summary>
@@ -622,10 +654,56 @@ namespace Android.Animation
 {
 	[Register ("android/animation/Animator", DoNotGenerateAcw = true)]
 	public abstract partial class Animator : Java.Lang.Object { }
+
+	/// <summary>Animates a view property by name; the property takes its end value once start delay and duration have passed (no frames between).</summary>
+	[Register ("android/animation/ObjectAnimator", DoNotGenerateAcw = true)]
+	public sealed partial class ObjectAnimator : Animator
+	{
+		readonly Android.Views.View target;
+		readonly string property;
+		readonly float [] values;
+		long delay, duration = 300;
+		ObjectAnimator (Android.Views.View target, string property, float [] values) { this.target = target; this.property = property; this.values = values; }
+		public static ObjectAnimator OfFloat (Java.Lang.Object target, string propertyName, params float [] values) => new ObjectAnimator (target as Android.Views.View, propertyName, values);
+		public ObjectAnimator SetDuration (long duration) { this.duration = duration; return this; }
+		public void SetStartDelay (long startDelay) { delay = startDelay; }
+		public void Start ()
+		{
+			if (target == null || values.Length == 0) return;
+			float end = values [values.Length - 1];
+			target.PostDelayed (() => {
+				switch (property) {
+				case "alpha": target.Alpha = end; break;
+				case "rotationY": target.RotationY = end; break;
+				case "translationX": target.TranslationX = end; break;
+				case "translationY": target.TranslationY = end; break;
+				case "scaleX": target.ScaleX = end; break;
+				case "scaleY": target.ScaleY = end; break;
+				}
+			}, delay + duration);
+		}
+	}
 }
 
 namespace Android.Transitions
 {
 	[Register ("android/transition/Transition", DoNotGenerateAcw = true)]
 	public abstract partial class Transition : Java.Lang.Object { }
+}
+
+namespace Android.Views.InputMethods
+{
+	[Flags] public enum ShowFlags { Implicit = 1, Forced = 2 }
+	[Flags] public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+
+	/// <summary>The soft keyboard: whether it shows, and for which view.</summary>
+	[Register ("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
+	public sealed partial class InputMethodManager : Java.Lang.Object
+	{
+		public bool IsAcceptingText { get; private set; }
+		public View Served { get; private set; }
+		public bool ShowSoftInput (View view, ShowFlags flags) { Served = view; IsAcceptingText = true; return true; }
+		public void ToggleSoftInput (int showFlags, HideSoftInputFlags hideFlags) { IsAcceptingText = !IsAcceptingText; }
+		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, HideSoftInputFlags flags) { bool was = IsAcceptingText; IsAcceptingText = false; return was; }
+	}
 }

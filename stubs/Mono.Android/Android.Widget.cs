@@ -96,9 +96,28 @@ namespace Android.Widget
 		public void SetText (int resid) { Text = resid.ToString (); }
 		public virtual void SetTextColor (Android.Graphics.Color color) { CurrentTextColor = color; }
 		public virtual Android.Graphics.Color CurrentHintTextColor { get; private set; } = Android.Graphics.Color.Gray;
+		public Android.Graphics.Color HintTextColors => CurrentHintTextColor;
 		public virtual void SetHintTextColor (Android.Graphics.Color color) { CurrentHintTextColor = color; }
 		public virtual void SetTextSize (ComplexUnitType unit, float size) { TextSize = size; }
 		public virtual void SetSingleLine (bool singleLine) { MaxLines = singleLine ? 1 : int.MaxValue; }
+		public void SetLines (int lines) { MaxLines = lines; }
+		public virtual void SetHeight (int pixels) { (LayoutParameters ?? (LayoutParameters = new ViewGroup.LayoutParams (ViewGroup.LayoutParams.WrapContent, pixels))).Height = pixels; }
+		public void SetAllCaps (bool allCaps) { AllCaps = allCaps; }
+		internal bool AllCaps = true;
+		public virtual Android.Text.TextUtils.TruncateAt Ellipsize { get; set; }
+		public virtual Android.Text.InputTypes InputType { get; set; } = Android.Text.InputTypes.ClassText;
+		public virtual bool ShowSoftInputOnFocus { get; set; } = true;
+		public Android.Graphics.Typeface Typeface { get; private set; }
+		public void SetTypeface (Android.Graphics.Typeface tf) { Typeface = tf; }
+		readonly Android.Graphics.Drawables.Drawable [] compound = new Android.Graphics.Drawables.Drawable [4];
+		public Android.Graphics.Drawables.Drawable [] GetCompoundDrawables () => (Android.Graphics.Drawables.Drawable []) compound.Clone ();
+		/// <summary>A resource id names a drawable; with no resources here each nonzero id gives an empty drawable of no size.</summary>
+		public void SetCompoundDrawablesRelativeWithIntrinsicBounds (int start, int top, int end, int bottom)
+		{
+			int [] ids = { start, top, end, bottom };
+			for (int i = 0; i < 4; i++)
+				compound [i] = ids [i] == 0 ? null : new Android.Graphics.Drawables.ColorDrawable ();
+		}
 		public virtual void SetMaxLines (int maxLines) { MaxLines = maxLines; }
 
 		public enum BufferType { Normal = 0, Spannable = 1, Editable = 2 }
@@ -137,6 +156,8 @@ namespace Android.Widget
 		public virtual void SetImageResource (int resId) { ImageResource = resId; }
 		public virtual void SetImageBitmap (Android.Graphics.Bitmap bm) { Drawable = bm == null ? null : new Android.Graphics.Drawables.BitmapDrawable (bm); }
 		public virtual void SetScaleType (ScaleType scaleType) { ScaleTypeValue = scaleType; }
+		public bool AdjustViewBounds { get; private set; }
+		public void SetAdjustViewBounds (bool adjustViewBounds) { AdjustViewBounds = adjustViewBounds; }
 		internal ScaleType ScaleTypeValue;
 
 		[Register ("android/widget/ImageView$ScaleType", DoNotGenerateAcw = true)]
@@ -289,6 +310,7 @@ namespace Android.Widget
 		public ScrollView (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		protected ScrollView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public void ScrollTo (int x, int y) { ScrollX = x; ScrollY = y; }
+		public bool SmoothScrollingEnabled { get; set; } = true;
 	}
 
 	[Register ("android/widget/HorizontalScrollView", DoNotGenerateAcw = true)]
@@ -421,12 +443,29 @@ namespace Android.Widget
 		}
 	}
 
+	public enum ScrollState { Idle = 0, TouchScroll = 1, Fling = 2 }
+
 	[Register ("android/widget/AbsListView", DoNotGenerateAcw = true)]
 	public abstract partial class AbsListView : AdapterView
 	{
 		public AbsListView (Context context) : base (context) { }
 		protected AbsListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Android.Graphics.Drawables.Drawable Selector { get; set; }
+		public event EventHandler<ScrollStateChangedEventArgs> ScrollStateChanged;
+		/// <summary>What the user's fling does: the list scrolls, then comes to rest.</summary>
+		public void Fling ()
+		{
+			ScrollStateChanged?.Invoke (this, new ScrollStateChangedEventArgs (this, ScrollState.Fling));
+			ScrollStateChanged?.Invoke (this, new ScrollStateChangedEventArgs (this, ScrollState.Idle));
+		}
+		public void InvalidateViews () { for (int i = 0; i < ChildCount; i++) GetChildAt (i).Invalidate (); }
+
+		public class ScrollStateChangedEventArgs : EventArgs
+		{
+			public ScrollStateChangedEventArgs (AbsListView view, ScrollState scrollState) { View = view; ScrollState = scrollState; }
+			public AbsListView View { get; }
+			public ScrollState ScrollState { get; }
+		}
 	}
 
 	/// <summary>Shows a row view per adapter item, asking the adapter for each one (and again when it changes).</summary>

@@ -24,6 +24,7 @@ namespace Java.IO
 		public long Length () => System.IO.File.Exists (path) ? new System.IO.FileInfo (path).Length : 0;
 		public bool Exists () => System.IO.File.Exists (path) || System.IO.Directory.Exists (path);
 		public bool IsDirectory => System.IO.Directory.Exists (path);
+		public bool IsFile => System.IO.File.Exists (path);
 		public bool Mkdirs () { System.IO.Directory.CreateDirectory (path); return true; }
 		public bool Delete ()
 		{
@@ -77,5 +78,23 @@ namespace Java.IO
 	{
 		public IOException () { }
 		public IOException (string message) : base (message) { }
+	}
+}
+
+namespace Java.Net
+{
+	[Register ("java/net/URLEncoder", DoNotGenerateAcw = true)]
+	public partial class URLEncoder : Java.Lang.Object
+	{
+		public static string Encode (string s, string enc) => System.Net.WebUtility.UrlEncode (s);
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/FileNotFoundException", DoNotGenerateAcw = true)]
+	public partial class FileNotFoundException : IOException
+	{
+		public FileNotFoundException (string message) : base (message) { }
 	}
 }

@@ -338,3 +338,18 @@ namespace Java.Lang.Reflect
 		public IllegalAccessException (string message) : base (message) { }
 	}
 }
+
+namespace Java.Lang
+{
+	[Register ("java/lang/SecurityException", DoNotGenerateAcw = true)]
+	public partial class SecurityException : RuntimeException
+	{
+		public SecurityException (string message) : base (message) { }
+	}
+
+	[Register ("java/lang/Math", DoNotGenerateAcw = true)]
+	public sealed partial class Math : Object
+	{
+		public static double ToDegrees (double angrad) => angrad * 180.0 / System.Math.PI;
+	}
+}

@@ -191,6 +191,7 @@ namespace Android.Support.V7.Widget
 			public virtual void OnAttachedToRecyclerView (RecyclerView recyclerView) { }
 			public void NotifyDataSetChanged () { foreach (var v in views.ToArray ()) v.Rebuild (); }
 			public void NotifyItemChanged (int position) { NotifyDataSetChanged (); }
+			public void NotifyItemRangeChanged (int positionStart, int itemCount) { NotifyDataSetChanged (); }
 			public void NotifyItemInserted (int position) { NotifyDataSetChanged (); }
 			public void NotifyItemRemoved (int position) { NotifyDataSetChanged (); }
 			public void NotifyItemMoved (int fromPosition, int toPosition) { foreach (var v in views.ToArray ()) v.Move (fromPosition, toPosition); }
