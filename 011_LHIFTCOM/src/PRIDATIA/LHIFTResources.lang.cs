@@ -5,6 +5,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Globalization;
 using LorlaRia;
+using BelroTor;
 
 namespace LHIFTCOM{
 	[ContentPropertyAttribute ("Text")]
