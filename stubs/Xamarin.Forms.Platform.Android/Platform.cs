@@ -12,8 +12,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		readonly Application _application;
 		readonly List<Page> _modals = new List<Page>();
-		readonly HashSet<Element> _watched = new HashSet<Element>();
-		readonly Dictionary<TabbedPage, Page> _tabs = new Dictionary<TabbedPage, Page>();
+		readonly System.Runtime.CompilerServices.ConditionalWeakTable<Page, object> _watched = new System.Runtime.CompilerServices.ConditionalWeakTable<Page, object>();
 		Page _root;
 		bool _shown;
 
@@ -74,8 +73,9 @@ namespace Xamarin.Forms.Platform.Android
 
 		void Watch(Element element)
 		{
-			if (element == null || !_watched.Add(element))
+			if (!(element is Page page) || _watched.TryGetValue(page, out _))
 				return;
+			_watched.Add(page, null);
 			if (element is NavigationPage nav)
 			{
 				nav.Pushed += (s, e) =>
@@ -91,18 +91,18 @@ namespace Xamarin.Forms.Platform.Android
 			}
 			if (element is TabbedPage tabs)
 			{
-				_tabs[tabs] = tabs.CurrentPage;
+				var current = tabs.CurrentPage;
 				tabs.CurrentPageChanged += (s, e) =>
 				{
-					_tabs.TryGetValue(tabs, out var old);
-					_tabs[tabs] = tabs.CurrentPage;
+					var old = current;
+					current = tabs.CurrentPage;
 					if (!IsShown(tabs))
 						return;
 					old?.SendDisappearing();
-					tabs.CurrentPage?.SendAppearing();
+					current?.SendAppearing();
 				};
 			}
-			foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+			foreach (var child in ((IElementController)element).LogicalChildren.OfType<Page>().ToList())
 				Watch(child);
 		}
 
