@@ -55,6 +55,12 @@ namespace Xamarin.Forms.Platform.Android
 			Platform?.Show();
 		}
 
+		public override void OnBackPressed()
+		{
+			if (Platform?.SendBackButtonPressed() != true)
+				base.OnBackPressed();
+		}
+
 		protected override void OnPause()
 		{
 			_paused = true;

@@ -61,6 +61,18 @@ namespace Xamarin.Forms.Platform.Android
 			TopPage?.SendAppearing();
 		}
 
+		/// <summary>Back: the top page handles it, else the top modal page is closed.</summary>
+		internal bool SendBackButtonPressed()
+		{
+			var top = TopPage;
+			if (top == null || top.SendBackButtonPressed())
+				return top != null;
+			if (_modals.Count == 0)
+				return false;
+			_application.NavigationProxy.PopModalAsync();
+			return true;
+		}
+
 		bool IsShown(Page page)
 		{
 			if (!_shown)
