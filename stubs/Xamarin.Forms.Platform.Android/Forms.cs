@@ -1,5 +1,5 @@
 // Stands in for Xamarin.Forms.Platform.Android's Forms (namespace Xamarin.Forms): Init installs the
-// platform that the Xamarin.Forms package runs on (platform services with a main-thread dispatcher,
+// platform that the Xamarin.Forms package runs on (platform services on Android's main looper,
 // device info, system styles, renderer and effect registration), headless.
 using System;
 using System.IO;
