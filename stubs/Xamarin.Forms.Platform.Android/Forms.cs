@@ -33,7 +33,7 @@ namespace Xamarin.Forms
 				: new AndroidDeviceInfo(1080, 1920, 3);
 			Device.SetIdiom(TargetIdiom.Phone);
 			Device.PlatformServices = new AndroidPlatformServices(activity.GetType().Assembly,
-				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage", activity.GetType().Assembly.GetName().Name))
+				Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage", activity.GetType().Assembly.GetName().Name))
 			{
 				OpenUri = uri => Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()))),
 				Quit = () => (Context as global::Android.App.Activity)?.Finish(),
