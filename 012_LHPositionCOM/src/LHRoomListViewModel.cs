@@ -79,7 +79,7 @@ namespace LHPositionCOM
 					await LHTips.instance.OnClose();
 					// Closes the dialog with a confirm result only after the room has been
 					// created.
-					await LHTipsWithAction.instance.OnClose (isConfirm: true);
+					await LHTipsWithAction.instance.OnClose (true);
 
 				}
 				
