@@ -4,6 +4,7 @@ using Xamarin.Forms.Xaml;
 using Xamarin.Forms;
 using System.Resources;
 using LorlaRia;
+using BelroTor;
 using System.Globalization;
 using System.Reflection;
 

@@ -9,11 +9,13 @@ using LHAbstractLogic.Entities;
 using Newtonsoft.Json.Linq;
 
 namespace WelveTro {
+#if false // repeat of LHServiceDoorManage.cs (LHDoorDescType), built from there
     public enum LHDoorDescType {
         DescAll,
         DescContent,
         DescValue
     }
+#endif
 
     /// <summary>
     /// Comparison a rule applies to its value: above, equal to or below.

@@ -66,7 +66,7 @@ namespace WelveTro
                 case Device.Android:
                     IconBackground = ImageSource.FromFile("control_normal");
                     break;
-                case Device.WinPhone:
+                case "WinPhone":
                     IconBackground = ImageSource.FromFile("Images/control_normal");
                     break;
             }
@@ -79,7 +79,7 @@ namespace WelveTro
                 case Device.Android:
                     CheckedIcon = ImageSource.FromFile("bz_5.png");
                     break;
-                case Device.WinPhone:
+                case "WinPhone":
                     CheckedIcon = ImageSource.FromFile("Images/bz_5.png");
                     break;
             }

@@ -6,7 +6,7 @@ using LorlaRia;
 using LHAbstractLogic;
 namespace WelveTro
 {
-    [XamlFilePath("Views/LHServiceSettingPage.xaml")]
+    //[XamlFilePath("Views/LHServiceSettingPage.xaml")] (XamlG writes this attribute from the .xaml)
     public partial class LHServiceSettingPage : LHBaseRootPage
     {
         /// <summary>

@@ -98,7 +98,7 @@ namespace WelveTro
                     completionHandler(null, err);
                     return;
                 }
-                completionHandler(response.CommonResponse(), null);
+                completionHandler(LHCommonResponse.CommonResponse(response), null);
             });
         }
 
@@ -139,7 +139,7 @@ namespace WelveTro
                     completionHandler(null, err);
                     return;
                 }
-                completionHandler(response.CommonResponse(), null);
+                completionHandler(LHCommonResponse.CommonResponse(response), null);
             });
         }
 
@@ -163,7 +163,7 @@ namespace WelveTro
                     completionHandler(null, err);
                     return;
                 }
-                completionHandler(response.CommonResponse(), null);
+                completionHandler(LHCommonResponse.CommonResponse(response), null);
             });
         }
 
@@ -188,7 +188,7 @@ namespace WelveTro
                     return;
                 }
 
-                var results = response.CommonResponse().ToObject("result").JsonObjectToObject<List<Dictionary<string, object>>>();
+                var results = LHCommonResponse.CommonResponse(response).ToObject("result").JsonObjectToObject<List<Dictionary<string, object>>>();
                 var ruleInfos = new List<LHServiceRuleInfo>();
 
                 foreach (var rule in results)

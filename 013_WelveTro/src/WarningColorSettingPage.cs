@@ -26,7 +26,7 @@ namespace WelveTro
 
 			this.currPage = page;
 
-			if (service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if (service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				this.doorDatas = datas;
 				// A new door-lock rule starts with one user trigger, relation 0 and level 1,
@@ -72,7 +72,7 @@ namespace WelveTro
 
 		public LHServiceTriggerInfo CreateDefaultTrigger(LHAttributeType attr = null)
 		{
-			if (service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if (service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				return CreateDoorlockTrigger();
 			}
@@ -141,7 +141,7 @@ namespace WelveTro
 			// failure path.
 			if(ruleInfo.Triggers?.Count <= 0)
 			{
-				await LHTips.instance.ShowFailed(LHServiceResources.Service_Save_Fail,showLock:true);
+				await LHTips.instance.ShowFailed(LHServiceResources.Service_Save_Fail,isModel:true);
 				return;
 			}
 
@@ -174,7 +174,7 @@ namespace WelveTro
 
 		public string GetTriggerDesc(LHServiceTriggerInfo trigger)
 		{
-			if (service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if (service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				return LHServiceDoorManage.GetTriggerDesc(doorDatas, trigger, LHDoorDescType.DescContent);
 			}
@@ -205,7 +205,7 @@ namespace WelveTro
 
 		public string GetShowValue(LHServiceTriggerInfo trigger)
 		{
-			if (service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if (service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				return LHServiceDoorManage.GetTriggerDesc(doorDatas, trigger, LHDoorDescType.DescValue);
 			}
@@ -353,7 +353,7 @@ namespace WelveTro
 
 		public void ShowTriggerPopup(LHServiceTriggerInfo info, Action callback)
 		{
-			if(service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if(service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				ShowDoorTriggerPopup(info, callback);
 				return;
@@ -547,7 +547,7 @@ namespace WelveTro
 
 			this.RuleList = new ObservableRangeCollection<LHServiceRuleDesc>();
 
-			if(service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if(service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				// Rules are loaded only after the lock users arrive, because door rule
 				// descriptions look users up in doorDatas.
@@ -559,7 +559,7 @@ namespace WelveTro
 		}
 		public async void DeleteRule(int index)
 		{
-            await LHTips.instance.ShowLoading(showLock:true);
+            await LHTips.instance.ShowLoading(isModel:true);
             // The list is reloaded after the delete whether or not it succeeded, so the shown rows
             // follow the server state.
             LHServiceWarningManager.DeleteServiceRule(service.ServiceId, Rules?[index].RuleId,async (s, exp) =>
@@ -632,7 +632,7 @@ namespace WelveTro
 
 		private string CreateRuleDesc(LHServiceRuleInfo info)
 		{
-			if (service.ServiceType.type == LHServiceType.SType.DoorLock)
+			if (service.ServiceType.type == LHServiceType.SType.S_DOOR_LOCK)
 			{
 				return CreateDoorRuleDesc(info);
 			}
