@@ -1,5 +1,5 @@
 // Stands in for Xamarin.Forms.Platform.Android's Forms (namespace Xamarin.Forms): Init installs the
-// platform that the Xamarin.Forms package runs on (platform services with a main-thread dispatcher,
+// platform that the Xamarin.Forms package runs on (platform services on Android's main looper,
 // device info, system styles, renderer and effect registration), headless.
 using System;
 using System.IO;
@@ -33,7 +33,7 @@ namespace Xamarin.Forms
 				: new AndroidDeviceInfo(1080, 1920, 3);
 			Device.SetIdiom(TargetIdiom.Phone);
 			Device.PlatformServices = new AndroidPlatformServices(activity.GetType().Assembly,
-				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage", activity.GetType().Assembly.GetName().Name))
+				Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage", activity.GetType().Assembly.GetName().Name))
 			{
 				OpenUri = uri => Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.ToString()))),
 				Quit = () => (Context as global::Android.App.Activity)?.Finish(),

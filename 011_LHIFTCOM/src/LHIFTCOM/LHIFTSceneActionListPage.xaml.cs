@@ -11,6 +11,7 @@ namespace LHIFTCOM
     public class LHIFTSceneActionListViewModel : LHViewModelBase
     {
         public ObservableRangeCollection<LHIFTPositionVirtualDevice> DeviceList { get; set; }
+        public LHIFTRecomScene currentRecomScene;
 
         private LHIFTSceneActionListPage currentPage;
         private ObservableRangeCollection<LHIFTPositionVirtualDevice> tempSearchDevicesList;
@@ -210,7 +211,7 @@ namespace LHIFTCOM
 
         public void DeviceSelected(LHIFTVirtualDevice deviceSelected)
         {
-            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VitualType_RealDevice)
+            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_Device)
             {
                 PushDeviceDetailPage(deviceSelected);
             }

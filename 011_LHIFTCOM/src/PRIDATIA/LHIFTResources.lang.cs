@@ -5,8 +5,9 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Globalization;
 using LorlaRia;
+using BelroTor;
 
-namespace PRIDATIA{
+namespace LHIFTCOM{
 	[ContentPropertyAttribute ("Text")]
 	public class TranslateExtension : IMarkupExtension {
 		private const string ResourceId = "PRIDATIA.LHIFTResources";

@@ -8,7 +8,7 @@ using Rg.Plugins.Popup.Extensions;
 using LorlaRia;
 using Newtonsoft.Json.Linq;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	public partial class LHLinkagePage : LHBaseRootPage
 	{
@@ -477,7 +477,7 @@ namespace PRIDATIA
             if (realAction.appType == "app.ifttt.v1" || realAction.appType == "app.alert.v1")
             {
                 // 场景详情实体中直接包含了设备类型以及设备的数据
-                viewModel?.PushActionPage(actionCellRealAction, act.SerialNum);
+                viewModel?.PushActionPage(actionCellRealAction, act.SerialNum, null);
                 return;
             }
             // The device is fetched by appId first; if the fetch fails, the tap is silently
