@@ -9,7 +9,7 @@ using System.Collections.Generic;
 
 namespace CynoRen
 {
-    [XamlFilePath("Views/AcPartner/LHACControlLearnStatusPage.xaml")]
+    //[XamlFilePath("Views/AcPartner/LHACControlLearnStatusPage.xaml")] (XamlG writes this attribute from the .xaml)
     public partial class LHACControlLearnStatusPage : LHBaseRootPage
     {
         /// <summary>

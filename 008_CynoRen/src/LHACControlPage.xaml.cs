@@ -28,7 +28,7 @@ namespace CynoRen {
 		public LHACControlPage (LHDeviceBase ac,LHACState acState,bool isMatched)
 		{
 			InitializeComponent ();
-			this.PageStatusBarStyle = StatusBarStyle.LightContent;
+			this.PageStatusBarStyle = StatusBarStyle.White;
 			// Thermostat devices load their command list straight away and do not show the energy
 			// panel.
 			isTempControl = ac is LHDeviceCtrlAc;

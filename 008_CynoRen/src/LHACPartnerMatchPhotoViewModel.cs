@@ -59,7 +59,7 @@ namespace CynoRen
         /// </summary>
         public void UploadPhoto(string filePath, Action<Dictionary<string, object>, Exception> completionHandler)
         {
-            Stream ims = DependencyService.Get<ILHFileOperation>().GetFileStream(filePath);
+            var ims = DependencyService.Get<ILHFileOperation>().GetFileStream(filePath);
             LHNetworkManager.SendRequestUI(new LHACRemoteCtrlPhotoRequest(ims), (response, err) => {
 
                 if (err != null) {

@@ -7,7 +7,7 @@ using LHAbstractLogic;
 
 namespace CynoRen
 {
-	[XamlFilePath("Views/DevicePage/LHAcPartnerMoreSettingPage.xaml")]
+	//[XamlFilePath("Views/DevicePage/LHAcPartnerMoreSettingPage.xaml")] (XamlG writes this attribute from the .xaml)
 	public partial class LHAcPartnerMoreSettingPage : LHBaseRootPage
 	{
 		/// <summary>

@@ -27,7 +27,7 @@ namespace CynoRen
         {
             this.InitializeComponent();
 
-            this.PageStatusBarStyle = StatusBarStyle.Default;
+            this.PageStatusBarStyle = StatusBarStyle.Black;
             this.Title = LHDeviceResources.Fm_Collection_Radio;
 
             // The view model gets this page and the shared FmStatus, so a station picked here

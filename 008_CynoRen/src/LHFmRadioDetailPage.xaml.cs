@@ -32,11 +32,11 @@ namespace CynoRen
             playProgressBar.BarHeight = 10;
             playProgressBar.BarColor = BelroTor.BelroTorConstants.BackgroundBlueColor;
             //item change
-            fmCarousel.PositionSelected += (object s, SelectedPositionChangedEventArgs position) => {
+            fmCarousel.PositionChanged += (object s, PositionChangedEventArgs position) => {
 
                 // The indicator only has two dots: position 0 highlights the first dot and every
                 // other position highlights the second, so a third page would still light dot two.
-                if ((int)position.SelectedPosition == 0)
+                if (position.CurrentPosition == 0)
                 {
                     indicator1.Source = LHAbstractLogic.LHFetchImageFIle.FetchImageFromFile("fm_carousel2.png");
                     indicator2.Source = LHAbstractLogic.LHFetchImageFIle.FetchImageFromFile("fm_carousel1.png");

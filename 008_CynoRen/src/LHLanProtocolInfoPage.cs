@@ -8,7 +8,7 @@ using LHAbstractLogic;
 
 namespace CynoRen
 {
-    [XamlFilePath("Views/SwitchDeviceSetting/LHLanProtocolInfoPage.xaml")]
+    //[XamlFilePath("Views/SwitchDeviceSetting/LHLanProtocolInfoPage.xaml")] (XamlG writes this attribute from the .xaml)
     public partial class LHLanProtocolInfoPage : LHBaseRootPage
     {
         LHDeviceGateway device;

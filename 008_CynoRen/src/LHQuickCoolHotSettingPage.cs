@@ -6,7 +6,7 @@ using LHAbstractLogic;
 
 namespace CynoRen
 {
-    [XamlFilePath("Views/AcPartner/LHQuickCoolHotSettingPage.xaml")]
+    //[XamlFilePath("Views/AcPartner/LHQuickCoolHotSettingPage.xaml")] (XamlG writes this attribute from the .xaml)
     public partial class LHQuickCoolHotSettingPage : LHCustomNaviBarPage
     {
         LHACCoolHotSettingViewModel viewModel;

@@ -76,7 +76,7 @@ namespace CynoRen
 			// Attribute updates are subscribed on each appearance and released in OnBack.
 			this.viewModel.SubscribeAttr (null);
 			if (Device.RuntimePlatform == Device.iOS) {
-				SetPageStatusBarStyleAction?.Invoke (StatusBarStyle.Default);
+				SetPageStatusBarStyleAction?.Invoke (StatusBarStyle.Black);
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace CynoRen
         {
             InitializeComponent();
 
-            this.PageStatusBarStyle = StatusBarStyle.LightBackground;
+            this.PageStatusBarStyle = StatusBarStyle.Black;
 
             this.Title = title;
             _status =  status;
