@@ -29,14 +29,14 @@ namespace LHIFTCOM
             {
                 // The choice is passed on before the popup closes, so CheckAction runs with the
                 // menu still shown.
-                CheckAction?.Invoke(LHIFTLinkage.ConditionsRelation.and);
+                CheckAction?.Invoke(LHIFTLinkage.ConditionsRelation.ConditionsRelationAnd);
                 await LHTipsWithAction.instance.OnClose(true);
             });
             ActionList.Add(alter);
 
             var GoToLinkList = new Action(async () =>
             {
-                CheckAction?.Invoke(LHIFTLinkage.ConditionsRelation.or);
+                CheckAction?.Invoke(LHIFTLinkage.ConditionsRelation.ConditionsRelationOr);
                 await LHTipsWithAction.instance.OnClose(true);
             });
             ActionList.Add(GoToLinkList);

@@ -475,7 +475,7 @@ namespace LHIFTCOM
                                                 LHLinkageAdapterManager.FilterScene,
                                                 LHLinkageAdapterManager.FilterDevice,
                                                 LHLinkageAdapterManager.FilterOther};
-            if (appDetailType == LHIFTApplication.AppDetailType.Linkage)
+            if (appDetailType == LHIFTApplication.AppDetailType.AppDetailTrigger)
             {
                 // Linkage rules have no scene type in this menu.
                 itemList.Remove(LHLinkageAdapterManager.FilterScene);

@@ -35,7 +35,7 @@ namespace LHIFTCOM
 			this.applicationDetailType = appDetailType;
 			this.currentHome = LHPositionCache.GetPrimaryHome ();
 			this.currentPage = page;
-			this.Title = this.applicationDetailType == LHIFTApplication.AppDetailType.Trigger ? LHIFTResources.Linkage_Trigger : LHIFTResources.Linkage_Action;
+			this.Title = this.applicationDetailType == LHIFTApplication.AppDetailType.AppDetailTrigger ? LHIFTResources.Linkage_Trigger : LHIFTResources.Linkage_Action;
 			this.applications = new List<LHIFTApplication>();
 			this.DeviceList = new ObservableRangeCollection<LHIFTPositionVirtualDevice>();
 			// The position list is built only after the templates load; with no templates,
@@ -46,7 +46,7 @@ namespace LHIFTCOM
 		void ProcessApplication(Action completion = null)
 		{
 			//Fetch linkage application templates
-			var result = this.applicationDetailType == LHIFTApplication.AppDetailType.Trigger ? LHIFTApplicationCache.FetchLinkageTriggerTemplate(this.applications) :  LHIFTApplicationCache.FetchLinkageActionTemplate(this.applications);
+			var result = this.applicationDetailType == LHIFTApplication.AppDetailType.AppDetailTrigger ? LHIFTApplicationCache.FetchLinkageTriggerTemplate(this.applications) :  LHIFTApplicationCache.FetchLinkageActionTemplate(this.applications);
 			// A null or empty template result leaves the previous applications and skips the
 			// completion callback.
 			if (result != null && result.Count > 0) {
@@ -68,7 +68,7 @@ namespace LHIFTCOM
 					LHPosition curPosition = !this.currentPage.selectIsRoom ? this.currentPage.selectHome ?? LHPositionCache.GetPrimaryPostion() : this.currentPage.choose;
 					var positionId = curPosition?.PositionId;
 					// Any position that is not a home, including a null one, is sent as "room".
-					var positionType = curPosition?.PositionType == LHPosition.PType.Home ? "home" : "room";
+					var positionType = curPosition?.PositionType == LHPosition.PType.Position_Home ? "home" : "room";
 					LHLinkageAdapterManager.FetchPositionLinkageList(curPosition, (linkages, err) => {
 
 						if (linkages != null && err == null) {
@@ -81,7 +81,7 @@ namespace LHIFTCOM
 										// Scene data is required only for actions. For triggers, a
 										// failed scene fetch is ignored and the templates are
 										// applied anyway.
-										if (this.applicationDetailType == LHIFTApplication.AppDetailType.Action) {
+										if (this.applicationDetailType == LHIFTApplication.AppDetailType.AppDetailAction) {
 											if (positionScenes != null && exc == null) {
 												LHIFTSceneCache.SetPositionSceneListCache(positionId, positionScenes);
 												this.applications = new List<LHIFTApplication>(apps);
@@ -145,7 +145,7 @@ namespace LHIFTCOM
 				LHLinkageConfigAddManager.AddCurrentDevice(allDevices);
 			}
 
-			if (this.applicationDetailType == LHIFTApplication.AppDetailType.Action)
+			if (this.applicationDetailType == LHIFTApplication.AppDetailType.AppDetailAction)
 			{
 				LHLinkageConfigAddManager.AddAppPushMessage();
 				LHLinkageConfigAddManager.AddDelayTimer();
@@ -159,7 +159,7 @@ namespace LHIFTCOM
 
 			// Cleared before refilling, because the filter below reads currentAppDevices.
 			this.currentAppDevices.Clear();
-			if (this.currentPosition.PositionType == LHPosition.PType.Home)
+			if (this.currentPosition.PositionType == LHPosition.PType.Position_Home)
 			{
 				LHLinkageConfigAddManager.AddCurrentHomeDevices(allDevices, this.currentAppDevices, this.currentHome);
 			} 

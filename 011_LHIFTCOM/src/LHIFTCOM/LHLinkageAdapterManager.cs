@@ -140,7 +140,7 @@ namespace LHIFTCOM
                 }
 
                 //虚拟设备是类型是区分应用的
-                if (appDetailType == LHIFTApplication.AppDetailType.Linkage)
+                if (appDetailType == LHIFTApplication.AppDetailType.AppDetailTrigger)
                 {
                     var virtualDeviceItem = GetMenuDataItem(FilterVirtualDevice, FilterDevice, CheckData(selectChildTypeMenuData, FilterVirtualDevice, FilterDevice));
                     resultList.Add(virtualDeviceItem);
@@ -339,7 +339,7 @@ namespace LHIFTCOM
         {
             String positionId = currPosition?.PositionId;
             // Anything that is not home, including a null position, is treated as room.
-            String positionType = currPosition?.PositionType == LHPosition.PType.home ? "home" : "room";
+            String positionType = currPosition?.PositionType == LHPosition.PType.Position_Home ? "home" : "room";
 
             // A room is queried through a position item list; a home is queried by its id.
             if (positionType == "room")

@@ -66,7 +66,7 @@ namespace LHIFTCOM
 			List<LHVirtualPositionDevice> virtualPositionDevices;
 			if (currentPosition != null) {
 				var positionIds = new List<string> ();
-				if (currentPosition.PositionType == LHPosition.PType.Home) {
+				if (currentPosition.PositionType == LHPosition.PType.Position_Home) {
 					foreach (var s in ((LHHome)currentPosition).Rooms) {
 						positionIds.Add (s.RoomId);
 					}

@@ -108,7 +108,7 @@ namespace LHIFTCOM
                     actionScenes.Add(new LHIFTActionScene(timeDelayAction, actionScenes.Count));
 
                     //the real scene action|| delete the delay config 
-                    if (actionScene.Type == LHIFTActionScene.ActionSceneType.SceneTypeAction)
+                    if (actionScene.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Action)
                     {
                         LHIFTAction action = actionScene.RealData as LHIFTAction;
                         // Steps loaded from JSON may still hold a raw token, so it is parsed into
@@ -165,7 +165,7 @@ namespace LHIFTCOM
                 else
                 {
                     actionScene.SerialNum = actionScenes.Count;
-                    if (actionScene.Type == LHIFTActionScene.ActionSceneType.SceneTypeAction)
+                    if (actionScene.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Action)
                     {
                         LHIFTAction action = actionScene.RealData as LHIFTAction;
                         if(action == null && actionScene.RealData is Newtonsoft.Json.Linq.JToken){
@@ -255,7 +255,7 @@ namespace LHIFTCOM
 
             List<LHIFTActionScene> actionSceneActions = actionScenes.FindAll((obj) =>
             {
-                return obj.Type == LHIFTActionScene.ActionSceneType.SceneTypeAction;
+                return obj.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Action;
             });
             // Assumes the sorted action steps line up one-to-one with actionList by index; a step
             // is copied only when the appNames at that index match.

@@ -46,7 +46,7 @@ namespace LHIFTCOM
 			// The list holds only LHIFTSimpleLinkageGroup items, so the direct cast is expected to
 			// hold.
 			var selectLinkage = (LHIFTSimpleLinkageGroup)e.SelectedItem;
-			if (detailType == LHIFTApplication.AppDetailType.Action)
+			if (detailType == LHIFTApplication.AppDetailType.AppDetailAction)
 			{
 				viewModel.LinkageSelected(selectLinkage, isScene);
 			}
@@ -146,7 +146,7 @@ namespace LHIFTCOM
 		/// </summary>
 		public void LinkageSelected(LHIFTSimpleLinkageGroup link, LHIFTApplication.AppDetailType detailType)
 		{
-			if (detailType == LHIFTApplication.AppDetailType.Trigger)
+			if (detailType == LHIFTApplication.AppDetailType.AppDetailTrigger)
 			{
 				LHDeviceBase device;
 				if (link.option == "alarm")

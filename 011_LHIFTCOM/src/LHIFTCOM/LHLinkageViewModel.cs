@@ -144,11 +144,11 @@ namespace LHIFTCOM
                     // The adapter page's linkage replaces the current one entirely. Only the
                     // section that matches the detail type is rebuilt.
                     currentLinkage = link;
-                    if (detailType == LHIFTApplication.AppDetailType.AppActionDetailApp)
+                    if (detailType == LHIFTApplication.AppDetailType.AppDetailAction)
                     {
                         currentPage.RebuildThenSection(currentLinkage.actionScenes);
                     }
-                    else if (detailType == LHIFTApplication.AppDetailType.AppTriggerDetailApp)
+                    else if (detailType == LHIFTApplication.AppDetailType.AppDetailTrigger)
                     {
                         currentPage.RebuildIFSection(currentLinkage.conditionList);
                     }

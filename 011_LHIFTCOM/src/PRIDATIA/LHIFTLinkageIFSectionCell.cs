@@ -61,7 +61,7 @@ namespace LHIFTCOM
 			btnTitle.VerticalOptions = LayoutOptions.Center;
             btnTitle.VerticalTextAlignment = TextAlignment.Center;
             // Any value other than OR shows the AND text.
-            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.OR ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
+            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.ConditionsRelationOr ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
 			btnLayout.Children.Add (btnTitle);
 			Image navigateImg = new Image ();
 			navigateImg.Margin = new Thickness (5, 0, 5, 0);
@@ -82,7 +82,7 @@ namespace LHIFTCOM
 		/// </summary>
 		public void SetRelationTitle(LHIFTLinkage.ConditionsRelation relation){
 			this.relation = relation;
-            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.OR ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
+            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.ConditionsRelationOr ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
 		}
 	}
 }

@@ -202,7 +202,7 @@ namespace LHIFTCOM
 					// tempSelectHomeId is set only when the primary position is a home; for a room
 					// it becomes empty and the room id travels in tempSelectAreaId.
 					tempSelectHomeId = TempLHPosition != null &&
-					TempLHPosition.PositionType == LHPosition.PType.Home
+					TempLHPosition.PositionType == LHPosition.PType.Position_Home
 						? LHPositionCache.GetPrimaryHome()?.PositionId
 						: "";
 					tempPositionId = tempSelectAreaId = TempLHPosition?.PositionId;
@@ -459,7 +459,7 @@ namespace LHIFTCOM
 			data.Title = temp?.Name;
 			data.IsChecked = true;
 			data.Identify = temp?.PositionId;
-			data.DataType = temp != null && temp.PositionType == LHPosition.PType.Home ? "home" : "room";
+			data.DataType = temp != null && temp.PositionType == LHPosition.PType.Position_Home ? "home" : "room";
 			data.IconName = temp?.IconName;
 
 			var tempselectHomeId = "";

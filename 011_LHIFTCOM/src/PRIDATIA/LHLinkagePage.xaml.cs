@@ -149,13 +149,13 @@ namespace LHIFTCOM
 				// Choice 0 sets the relation to or; any other index sets it to and.
 				if (clickIndex == 0)
 				{
-					CurrentLinkageGroup.relation = LHIFTLinkage.ConditionsRelation.or;
-					ifTitleCell.SetRelationTitle(LHIFTLinkage.ConditionsRelation.or);
+					CurrentLinkageGroup.relation = LHIFTLinkage.ConditionsRelation.ConditionsRelationOr;
+					ifTitleCell.SetRelationTitle(LHIFTLinkage.ConditionsRelation.ConditionsRelationOr);
 				}
 				else
 				{
-					CurrentLinkageGroup.relation = LHIFTLinkage.ConditionsRelation.and;
-					ifTitleCell.SetRelationTitle(LHIFTLinkage.ConditionsRelation.and);
+					CurrentLinkageGroup.relation = LHIFTLinkage.ConditionsRelation.ConditionsRelationAnd;
+					ifTitleCell.SetRelationTitle(LHIFTLinkage.ConditionsRelation.ConditionsRelationAnd);
 				}
 				return;
 			});
@@ -248,11 +248,11 @@ namespace LHIFTCOM
 				actionScenes[i].SerialNum = i;
 				var action = actionScenes[i];
 				var selectAble = (action.isNotExist == 0);
-				if (action.Type == LHIFTActionScene.ActionSceneType.ACTIONSCENETYPE_ACTION)
+				if (action.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Action)
 				{
 					AddThenActionCell(action, selectAble);
 				}
-				else if (LHIFTActionScene.ActionSceneType.ACTIONSCENETYPE_SCENE == action.Type)
+				else if (LHIFTActionScene.ActionSceneType.ActionSceneType_Scene == action.Type)
 				{
 					AddThenSceneCell(action, selectAble);
 				}
@@ -408,7 +408,7 @@ namespace LHIFTCOM
             var title = LHIFTCellViewManager.GetTitleFromActionScene(act);
             var subTitle = LHIFTCellViewManager.GetSubTitleFromActionScene(act);
             Color textColor;
-            if (act.Type == LHIFTActionScene.ActionSceneType.ACTIONSCENETYPE_SCENE)
+            if (act.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Scene)
             {
                 textColor = act.isNotExist == 0 ? BelroTorConstants.LHHardBlackColor : BelroTorConstants.LHLightBlackColor;
             }
@@ -637,12 +637,12 @@ namespace LHIFTCOM
 
 		void OnActionClick(object sender, EventArgs e)
 		{
-			viewModel?.OnTriggerAndActionClicked(LHIFTApplication.AppDetailType.ThenMenu, currentDevice);
+			viewModel?.OnTriggerAndActionClicked(LHIFTApplication.AppDetailType.AppDetailAction, currentDevice);
 		}
 
 		void OnTriggerClick(object sender, EventArgs e)
 		{
-			viewModel?.OnTriggerAndActionClicked(LHIFTApplication.AppDetailType.IFMenu, currentDevice);
+			viewModel?.OnTriggerAndActionClicked(LHIFTApplication.AppDetailType.AppDetailTrigger, currentDevice);
 		}
 	}
 }
