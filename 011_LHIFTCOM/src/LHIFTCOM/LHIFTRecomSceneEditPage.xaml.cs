@@ -199,7 +199,7 @@ namespace LHIFTCOM
         async void buyDevice()
         {
             string buyUrl = LHIFTResources.Scene_Recom_NoneAction_Buy;
-            LHBaseWebViewPage buyWebView = new LHBaseWebViewPage(buyUrl, LHBaseAIOTURL.AIOT_URLType.LIGHTECH_BUY, false, false);
+            LHBaseWebViewPage buyWebView = new LHBaseWebViewPage(buyUrl, LHBaseAIOTURL.AIOT_URLType.Shopping, false, false);
             buyWebView.ReloadURL("");
             await Navigation.PushAsync(buyWebView);
         }

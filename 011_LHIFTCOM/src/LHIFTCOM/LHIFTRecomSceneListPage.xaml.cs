@@ -43,7 +43,7 @@ namespace LHIFTCOM
 		// 推荐场景打开说明
 		public async void OnSceneCaption()
 		{
-			LHBaseWebViewPage page = new LHBaseWebViewPage(LHIFTResources.Scene_Instructions, LHBaseAIOTURL.AIOT_URLType.SceneCaption, false, false);
+			LHBaseWebViewPage page = new LHBaseWebViewPage(LHIFTResources.Scene_Instructions, LHBaseAIOTURL.AIOT_URLType.Scene_Caption, false, false);
 			page.ReloadURL("");
 			await Navigation.PushAsync(page);
 		}

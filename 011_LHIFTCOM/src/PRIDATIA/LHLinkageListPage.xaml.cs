@@ -847,7 +847,7 @@ namespace LHIFTCOM
 
 		public void OnIftttCaption()
 		{
-			var iftttWebPage = new LHBaseWebViewPage(LHIFTResources.Linkage_Instructions, LHBaseAIOTURL.AIOT_URLType.UserGuide, false, false);
+			var iftttWebPage = new LHBaseWebViewPage(LHIFTResources.Linkage_Instructions, LHBaseAIOTURL.AIOT_URLType.IFT_Caption, false, false);
 			iftttWebPage.ReloadURL("");
 			Navigation.PushAsync(iftttWebPage);
 
