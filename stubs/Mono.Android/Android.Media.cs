@@ -67,3 +67,12 @@ namespace Android.Media
 		public void Release () { Reset (); }
 	}
 }
+
+namespace Android.Media
+{
+	[Register ("android/media/MediaCodecInfo", DoNotGenerateAcw = true)]
+	public sealed partial class MediaCodecInfo : Java.Lang.Object
+	{
+		internal MediaCodecInfo (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -376,3 +376,21 @@ namespace Android.OS
 		public static string ExternalStorageState => "mounted";
 	}
 }
+
+namespace Android.OS
+{
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed partial class Parcel : Java.Lang.Object
+	{
+		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public partial interface IParcelableCreator : IJavaObject
+	{
+		Java.Lang.Object CreateFromParcel (Parcel source);
+		Java.Lang.Object [] NewArray (int size);
+	}
+}

@@ -707,3 +707,43 @@ namespace Android.Views.InputMethods
 		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, HideSoftInputFlags flags) { bool was = IsAcceptingText; IsAcceptingText = false; return was; }
 	}
 }
+
+namespace Android.Views
+{
+	[Register ("android/view/Surface", DoNotGenerateAcw = true)]
+	public partial class Surface : Java.Lang.Object
+	{
+		protected Surface (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/SurfaceView", DoNotGenerateAcw = true)]
+	public partial class SurfaceView : View
+	{
+		public SurfaceView (Context context) : base (context) { }
+		protected SurfaceView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/view/ScaleGestureDetector", DoNotGenerateAcw = true)]
+	public partial class ScaleGestureDetector : Java.Lang.Object
+	{
+		protected ScaleGestureDetector (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		[Register ("android/view/ScaleGestureDetector$OnScaleGestureListener", "", "Android.Views.ScaleGestureDetector/IOnScaleGestureListenerInvoker")]
+		public interface IOnScaleGestureListener : IJavaObject
+		{
+			bool OnScale (ScaleGestureDetector detector);
+			bool OnScaleBegin (ScaleGestureDetector detector);
+			void OnScaleEnd (ScaleGestureDetector detector);
+		}
+	}
+}
+
+namespace Android.Opengl
+{
+	[Register ("android/opengl/GLSurfaceView", DoNotGenerateAcw = true)]
+	public partial class GLSurfaceView : Android.Views.SurfaceView
+	{
+		public GLSurfaceView (Context context) : base (context) { }
+		protected GLSurfaceView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -563,3 +563,12 @@ namespace Android.Widget
 		}
 	}
 }
+
+namespace Android.Widget
+{
+	[Register ("android/widget/RemoteViews", DoNotGenerateAcw = true)]
+	public partial class RemoteViews : Java.Lang.Object
+	{
+		protected RemoteViews (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

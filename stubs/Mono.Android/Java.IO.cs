@@ -98,3 +98,29 @@ namespace Java.IO
 		public FileNotFoundException (string message) : base (message) { }
 	}
 }
+
+namespace Java.IO
+{
+	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]
+	public sealed partial class FileDescriptor : Java.Lang.Object
+	{
+		public FileDescriptor () { }
+		internal FileDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
+	public abstract partial class Reader : Java.Lang.Object, ICloseable
+	{
+		protected Reader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void Close ();
+	}
+}
+
+namespace Java.Net
+{
+	[Register ("java/net/Proxy", DoNotGenerateAcw = true)]
+	public partial class Proxy : Java.Lang.Object
+	{
+		protected Proxy (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}

@@ -353,3 +353,18 @@ namespace Java.Lang
 		public static double ToDegrees (double angrad) => angrad * 180.0 / System.Math.PI;
 	}
 }
+
+namespace Java.Lang
+{
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract partial class Enum : Object, Java.IO.ISerializable
+	{
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Lang.Reflect
+{
+	[Register ("java/lang/reflect/Type", "", "Java.Lang.Reflect.ITypeInvoker")]
+	public partial interface IType : IJavaObject { }
+}

@@ -61,3 +61,30 @@ namespace Java.Util
 		public int Cardinality () => bits.Count;
 	}
 }
+
+namespace Java.Util.Concurrent
+{
+	[Register ("java/util/concurrent/LinkedBlockingQueue", DoNotGenerateAcw = true)]
+	public partial class LinkedBlockingQueue : Java.Lang.Object
+	{
+		protected LinkedBlockingQueue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
+	public abstract partial class Calendar : Java.Lang.Object
+	{
+		protected Calendar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Nio
+{
+	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
+	public abstract partial class Buffer : Java.Lang.Object
+	{
+		protected Buffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
