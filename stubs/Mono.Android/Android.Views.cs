@@ -8,6 +8,7 @@ using Android.Graphics;
 using Android.OS;
 using Android.Runtime;
 using Android.Util;
+using System.Xml.Linq;
 
 namespace Android.Views
 {
@@ -501,22 +502,136 @@ namespace Android.Views
 	public enum LayerType { None = 0, Software = 1, Hardware = 2 }
 	public enum SurfaceOrientation { Rotation0 = 0, Rotation90 = 1, Rotation180 = 2, Rotation270 = 3 }
 
-	/// <summary>No layout resources are here (no resource compiler ran), so a layout inflates to an empty frame.</summary>
+	/// <summary>
+	/// Builds views from a layout's XML (Android's layout format). A layout is found by the name its
+	/// id has in the app's Resource.Layout class, as an embedded resource "...layout.NAME.xml" (or
+	/// .axml) of a loaded assembly; a layout that is not there inflates to an empty frame.
+	/// </summary>
 	[Register ("android/view/LayoutInflater", DoNotGenerateAcw = true)]
 	public partial class LayoutInflater : Java.Lang.Object
 	{
+		static readonly XNamespace A = "http://schemas.android.com/apk/res/android";
 		public LayoutInflater (Context context) { Context = context; }
 		public Context Context { get; }
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
 		public virtual View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
 		public virtual View Inflate (int resource, ViewGroup root, bool attachToRoot)
 		{
-			var v = new Android.Widget.FrameLayout (Context) { LayoutResource = resource };
+			var xml = AppResources.Layout (resource);
+			View v;
+			if (xml == null)
+				v = new Android.Widget.FrameLayout (Context) { LayoutResource = resource };
+			else if (xml.Name.LocalName == "merge") {
+				if (root == null || !attachToRoot) throw new InflateException ("<merge /> can be used only with a valid ViewGroup root and attachToRoot=true");
+				foreach (var c in xml.Elements ()) Build (c, root);
+				return root;
+			} else
+				v = Create (xml, root);
 			if (root != null && attachToRoot) {
 				root.AddView (v);
 				return root;
 			}
 			return v;
+		}
+
+		void Build (XElement e, ViewGroup parent)
+		{
+			if (e.Name.LocalName == "include") {
+				Inflate (AppResources.Id ("layout", ((string) e.Attribute ("layout")).Substring ("@layout/".Length)), parent, true);
+				return;
+			}
+			parent.AddView (Create (e, parent));
+		}
+
+		View Create (XElement e, ViewGroup parent)
+		{
+			var type = AppResources.ViewType (e.Name.LocalName) ?? throw new InflateException ($"Binary XML file: Error inflating class {e.Name.LocalName}");
+			var v = (View) (type.GetConstructor (new [] { typeof (Context), typeof (Android.Util.IAttributeSet) })?.Invoke (new object [] { Context, null })
+				?? Activator.CreateInstance (type, Context));
+			var m = Context.Resources.DisplayMetrics;
+			int Dim (string a) => a == null || a == "wrap_content" ? ViewGroup.LayoutParams.WrapContent : a == "match_parent" || a == "fill_parent" ? ViewGroup.LayoutParams.MatchParent
+				: a.EndsWith ("px") ? (int) float.Parse (a.Substring (0, a.Length - 2), System.Globalization.CultureInfo.InvariantCulture)
+				: a.EndsWith ("dp") || a.EndsWith ("sp") || a.EndsWith ("dip") ? (int) (float.Parse (a.TrimEnd ('d', 'i', 'p', 's'), System.Globalization.CultureInfo.InvariantCulture) * m.Density + 0.5f)
+				: ViewGroup.LayoutParams.WrapContent;
+			string At (string name) => (string) e.Attribute (A + name);
+			int w = Dim (At ("layout_width")), h = Dim (At ("layout_height"));
+			v.LayoutParameters = parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams (w, h, float.TryParse (At ("layout_weight"), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var wt) ? wt : 0)
+				: parent is Android.Widget.FrameLayout ? new Android.Widget.FrameLayout.LayoutParams (w, h) : (ViewGroup.LayoutParams) new ViewGroup.MarginLayoutParams (w, h);
+			var id = At ("id");
+			if (id != null)
+				v.Id = id.StartsWith ("@android:id/") ? Context.Resources.GetIdentifier ("android:id/" + id.Substring (12), null, null) : AppResources.Id ("id", id.Substring (id.IndexOf ('/') + 1));
+			var vis = At ("visibility");
+			if (vis != null) v.Visibility = vis == "gone" ? ViewStates.Gone : vis == "invisible" ? ViewStates.Invisible : ViewStates.Visible;
+			if (v is Android.Widget.TextView t) {
+				string Text (string a) => a != null && a.StartsWith ("@string/") ? a.Substring (8) : a;
+				if (At ("text") != null) t.Text = Text (At ("text"));
+				if (At ("hint") != null) t.Hint = Text (At ("hint"));
+			}
+			if (v is Android.Widget.LinearLayout l)
+				l.Orientation = At ("orientation") == "vertical" ? Android.Widget.Orientation.Vertical : Android.Widget.Orientation.Horizontal;
+			if (v is ViewGroup g)
+				foreach (var c in e.Elements ()) Build (c, g);
+			return v;
+		}
+	}
+
+	public partial class InflateException : Java.Lang.RuntimeException
+	{
+		public InflateException (string message) : base (message) { }
+	}
+
+	/// <summary>The app's resources as its Resource classes name them, and the layouts embedded with it.</summary>
+	static class AppResources
+	{
+		static System.Collections.Generic.IEnumerable<Type> Types ()
+		{
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				Type [] ts;
+				try { ts = asm.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { ts = Array.FindAll (e.Types, x => x != null); }
+				foreach (var t in ts) yield return t;
+			}
+		}
+
+		static System.Collections.Generic.IEnumerable<System.Reflection.FieldInfo> Fields (string kind)
+		{
+			foreach (var t in Types ())
+				if (t.Name == "Resource" && t.DeclaringType == null && t.GetNestedType (char.ToUpperInvariant (kind [0]) + kind.Substring (1)) is Type k)
+					foreach (var f in k.GetFields (System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+						if (f.FieldType == typeof (int)) yield return f;
+		}
+
+		internal static int Id (string kind, string name)
+		{
+			foreach (var f in Fields (kind)) if (f.Name == name) return (int) f.GetValue (null);
+			return 0;
+		}
+
+		internal static XElement Layout (int id)
+		{
+			foreach (var f in Fields ("layout")) {
+				if ((int) f.GetValue (null) != id) continue;
+				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+					if (asm.IsDynamic) continue;
+					foreach (var r in asm.GetManifestResourceNames ())
+						if (r.EndsWith ("layout." + f.Name + ".xml", StringComparison.OrdinalIgnoreCase) || r.EndsWith ("layout." + f.Name + ".axml", StringComparison.OrdinalIgnoreCase))
+							using (var s = asm.GetManifestResourceStream (r))
+								return XDocument.Load (s).Root;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>A layout's tag: a framework view ("TextView", "View"), or a full Java or managed class name.</summary>
+		internal static Type ViewType (string tag)
+		{
+			string java = tag.Contains (".") ? tag.Replace ('.', '/') : (tag == "View" || tag == "ViewGroup" || tag == "SurfaceView" ? "android/view/" : "android/widget/") + tag;
+			foreach (var t in Types ()) {
+				if (!typeof (View).IsAssignableFrom (t) || t.IsAbstract) continue;
+				var reg = (RegisterAttribute) Attribute.GetCustomAttribute (t, typeof (RegisterAttribute), false);
+				if (reg?.Name == java || string.Equals (t.FullName, tag, StringComparison.OrdinalIgnoreCase))
+					return t;
+			}
+			return null;
 		}
 	}
 }
