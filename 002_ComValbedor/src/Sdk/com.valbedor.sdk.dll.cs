@@ -47,10 +47,13 @@ namespace Com.Valbedor.Sdk
         // Metadata.xml XPath field reference: path="/api/package[@name='com.valbedor.sdk']/class[@name='PushConsts']/field[@name='GET_CLIENTID']"
         [Register("GET_CLIENTID")]
         public const int GetClientid = 10002;
+        // The app reads these two under their Java names.
+        public const int GET_CLIENTID = GetClientid;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.valbedor.sdk']/class[@name='PushConsts']/field[@name='GET_MSG_DATA']"
         [Register("GET_MSG_DATA")]
         public const int GetMsgData = 10001;
+        public const int GET_MSG_DATA = GetMsgData;
 
         // Metadata.xml XPath field reference: path="/api/package[@name='com.valbedor.sdk']/class[@name='PushConsts']/field[@name='GET_SDKONLINESTATE']"
         [Register("GET_SDKONLINESTATE")]
