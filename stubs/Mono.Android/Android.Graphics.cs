@@ -179,6 +179,9 @@ namespace Android.Graphics
 		}
 	}
 
+	[Register ("android/graphics/Camera", DoNotGenerateAcw = true)]
+	public partial class Camera : Java.Lang.Object { }
+
 	[Register ("android/graphics/ColorFilter", DoNotGenerateAcw = true)]
 	public partial class ColorFilter : Java.Lang.Object { }
 
