@@ -413,15 +413,17 @@ namespace Android.Views
 		public interface IOnGlobalLayoutListener : IJavaObject { void OnGlobalLayout (); }
 	}
 
-	/// <summary>The top of an activity's views: a frame holding the content view.</summary>
+	/// <summary>The top of an activity's views: the decor frame, holding the content frame (android.R.id.content) that SetContentView fills.</summary>
 	[Register ("android/view/Window", DoNotGenerateAcw = true)]
 	public partial class Window : Java.Lang.Object
 	{
-		readonly Android.Widget.FrameLayout decor;
+		readonly Android.Widget.FrameLayout decor, content;
 		public Window (Context context)
 		{
 			Context = context;
 			decor = new Android.Widget.FrameLayout (context) { LayoutParameters = new WindowManagerLayoutParams () };
+			content = new Android.Widget.FrameLayout (context) { Id = Android.Resource.Id.Content };
+			decor.AddView (content, new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
 			var m = context.Resources.DisplayMetrics;
 			decor.Measure (MeasureSpec.MakeMeasureSpec (m.WidthPixels, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (m.HeightPixels, MeasureSpecMode.Exactly));
 			decor.Layout (0, 0, m.WidthPixels, m.HeightPixels);
@@ -441,11 +443,11 @@ namespace Android.Views
 		public View FindViewById (int id) => decor.FindViewById (id);
 		public void SetContentView (View view)
 		{
-			decor.RemoveAllViews ();
+			content.RemoveAllViews ();
 			if (view != null) {
-				decor.AddView (view, new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
-				view.Measure (MeasureSpec.MakeMeasureSpec (decor.Width, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (decor.Height, MeasureSpecMode.Exactly));
-				view.Layout (0, 0, decor.Width, decor.Height);
+				content.AddView (view, new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
+				view.Measure (MeasureSpec.MakeMeasureSpec (content.Width, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (content.Height, MeasureSpecMode.Exactly));
+				view.Layout (0, 0, content.Width, content.Height);
 				view.Attach ();
 			}
 		}
