@@ -606,8 +606,6 @@ namespace Android.App
 			public Builder SetLargeIcon (Android.Graphics.Bitmap b) { return this; }
 			public Builder SetAutoCancel (bool autoCancel) { n.Flags = autoCancel ? n.Flags | NotificationFlags.AutoCancel : n.Flags & ~NotificationFlags.AutoCancel; return this; }
 			public Builder SetContentTitle (string title) { n.ContentTitle = title; return this; }
-			public Builder SetContentText (string text) { n.ContentText = text; return this; }
-			public Builder SetContentIntent (PendingIntent intent) { n.ContentIntent = intent; return this; }
 			public Builder SetProgress (int max, int progress, bool indeterminate) { n.ProgressMax = max; n.Progress = progress; return this; }
 			public Notification Build () => new Notification { ContentTitle = n.ContentTitle, ContentText = n.ContentText, ContentIntent = n.ContentIntent, Flags = n.Flags, Icon = n.Icon, ProgressMax = n.ProgressMax, Progress = n.Progress };
 		}

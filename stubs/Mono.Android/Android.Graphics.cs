@@ -1,5 +1,6 @@
-// Stands in for Android: Android.Graphics. Colours, rectangles and points are values; a Canvas
-// and Paint keep their settings and draw nothing (there is no screen).
+// Stands in for Android: Android.Graphics (and Android.Renderscripts, android.R.id). Colours,
+// rectangles and points are values; bitmaps hold their pixels; a Canvas and Paint keep their
+// settings and draw nothing (there is no screen).
 using System;
 using Android.Runtime;
 

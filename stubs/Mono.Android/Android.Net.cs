@@ -1,4 +1,5 @@
-// Stands in for Android: Android.Net (Uri parsing).
+// Stands in for Android: Android.Net (Uri, connectivity, Wi-Fi of a device with no access point in
+// range) and Android.Provider.Settings (system settings kept by name).
 using System;
 using Android.Runtime;
 

@@ -364,7 +364,6 @@ namespace Android.OS
 	public partial class Environment : Java.Lang.Object
 	{
 		public const string DirectoryDownloads = "Download";
-		public const string DirectoryPictures = "Pictures";
 		public static Java.IO.File ExternalStorageDirectory {
 			get {
 				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData), "AndroidHost", "sdcard"));
@@ -373,7 +372,6 @@ namespace Android.OS
 			}
 		}
 		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (ExternalStorageDirectory, type);
-		public static string ExternalStorageState => "mounted";
 	}
 }
 

@@ -818,10 +818,8 @@ namespace Android.Views.InputMethods
 	public sealed partial class InputMethodManager : Java.Lang.Object
 	{
 		public bool IsAcceptingText { get; private set; }
-		public View Served { get; private set; }
-		public bool ShowSoftInput (View view, ShowFlags flags) { Served = view; IsAcceptingText = true; return true; }
+		public bool ShowSoftInput (View view, ShowFlags flags) { IsAcceptingText = true; return true; }
 		public void ToggleSoftInput (int showFlags, HideSoftInputFlags hideFlags) { IsAcceptingText = !IsAcceptingText; }
-		public bool HideSoftInputFromWindow (Android.OS.IBinder windowToken, HideSoftInputFlags flags) { bool was = IsAcceptingText; IsAcceptingText = false; return was; }
 	}
 }
 

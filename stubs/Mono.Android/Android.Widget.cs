@@ -107,8 +107,7 @@ namespace Android.Widget
 		public virtual Android.Text.TextUtils.TruncateAt Ellipsize { get; set; }
 		public virtual Android.Text.InputTypes InputType { get; set; } = Android.Text.InputTypes.ClassText;
 		public virtual bool ShowSoftInputOnFocus { get; set; } = true;
-		public Android.Graphics.Typeface Typeface { get; private set; }
-		public void SetTypeface (Android.Graphics.Typeface tf) { Typeface = tf; }
+		public Android.Graphics.Typeface Typeface { get; set; }
 		readonly Android.Graphics.Drawables.Drawable [] compound = new Android.Graphics.Drawables.Drawable [4];
 		public Android.Graphics.Drawables.Drawable [] GetCompoundDrawables () => (Android.Graphics.Drawables.Drawable []) compound.Clone ();
 		/// <summary>A resource id names a drawable; with no resources here each nonzero id gives an empty drawable of no size.</summary>

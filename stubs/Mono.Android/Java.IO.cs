@@ -81,14 +81,6 @@ namespace Java.IO
 	}
 }
 
-namespace Java.Net
-{
-	[Register ("java/net/URLEncoder", DoNotGenerateAcw = true)]
-	public partial class URLEncoder : Java.Lang.Object
-	{
-		public static string Encode (string s, string enc) => System.Net.WebUtility.UrlEncode (s);
-	}
-}
 
 namespace Java.IO
 {
