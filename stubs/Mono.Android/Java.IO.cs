@@ -81,14 +81,6 @@ namespace Java.IO
 	}
 }
 
-namespace Java.Net
-{
-	[Register ("java/net/URLEncoder", DoNotGenerateAcw = true)]
-	public partial class URLEncoder : Java.Lang.Object
-	{
-		public static string Encode (string s, string enc) => System.Net.WebUtility.UrlEncode (s);
-	}
-}
 
 namespace Java.IO
 {
@@ -96,5 +88,31 @@ namespace Java.IO
 	public partial class FileNotFoundException : IOException
 	{
 		public FileNotFoundException (string message) : base (message) { }
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]
+	public sealed partial class FileDescriptor : Java.Lang.Object
+	{
+		public FileDescriptor () { }
+		internal FileDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
+	public abstract partial class Reader : Java.Lang.Object, ICloseable
+	{
+		protected Reader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void Close ();
+	}
+}
+
+namespace Java.Net
+{
+	[Register ("java/net/Proxy", DoNotGenerateAcw = true)]
+	public partial class Proxy : Java.Lang.Object
+	{
+		protected Proxy (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
