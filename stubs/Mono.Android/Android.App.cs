@@ -281,7 +281,9 @@ namespace Android.App
 		static readonly Dictionary<string, Java.Lang.Object> systemServices = new Dictionary<string, Java.Lang.Object> ();
 		static int startId;
 
-		public static string PackageName { get; set; } = "com.qualator.alnorio";
+		static string packageName;
+		/// <summary>The app's package, from its AndroidManifest.xml once the app's assembly is loaded.</summary>
+		public static string PackageName { get => packageName ?? Android.Content.PM.PackageManager.Manifest ("package") ?? "com.qualator.alnorio"; set => packageName = value; }
 		public static Instrumentation Instrumentation => instr;
 
 		/// <summary>The activities now on the back stack, bottom first.</summary>
@@ -325,6 +327,7 @@ namespace Android.App
 			case Context.LayoutInflaterService: return new LayoutInflater (Application.Context);
 			case Context.WindowService: return WindowManagerImpl.Instance;
 			case Context.WifiService: return new Android.Net.Wifi.WifiManager ();
+			case Context.TelephonyService: return new Android.Telephony.TelephonyManager ();
 			case Context.ConnectivityService: return new Android.Net.ConnectivityManager ();
 			case Context.ClipboardService: return new ClipboardManager ();
 			case Context.InputMethodService: return new Android.Views.InputMethods.InputMethodManager ();

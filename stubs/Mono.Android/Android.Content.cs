@@ -34,6 +34,7 @@ namespace Android.Content
 		public virtual ContentResolver ContentResolver => ContentResolver.Instance;
 		public virtual Android.Content.Res.AssetManager Assets => Resources.Assets;
 		public virtual Android.Content.PM.ApplicationInfo ApplicationInfo { get; } = new Android.Content.PM.ApplicationInfo ();
+		public virtual Android.Content.PM.PackageManager PackageManager { get; } = new Android.Content.PM.PackageManager ();
 		/// <summary>Preferences kept in memory by name for this run, shared by every context.</summary>
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode) => SharedPreferences.Get (name);
 		public virtual Android.Graphics.Drawables.Drawable GetDrawable (int id) => Resources.GetDrawable (id);
@@ -264,6 +265,42 @@ namespace Android.Content.PM
 	public partial class ApplicationInfo : Java.Lang.Object
 	{
 		public ApplicationInfoFlags Flags { get; set; } = ApplicationInfoFlags.HasCode;
+		public string LoadLabel (PackageManager pm) => PackageManager.Manifest ("label");
+	}
+
+	[Android.Runtime.Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
+	public partial class PackageInfo : Java.Lang.Object
+	{
+		public string PackageName { get; set; }
+		public string VersionName { get; set; }
+	}
+
+	/// <summary>Answers from the app's AndroidManifest.xml, embedded in the app's assembly under that name.</summary>
+	[Android.Runtime.Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
+	public partial class PackageManager : Java.Lang.Object
+	{
+		static System.Xml.Linq.XElement manifest;
+
+		/// <summary>An attribute of the manifest ("package") or of its application element (android:label, ...).</summary>
+		internal static string Manifest (string name)
+		{
+			if (manifest == null) {
+				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+					if (asm.IsDynamic)
+						continue;
+					using (var s = asm.GetManifestResourceStream ("AndroidManifest.xml"))
+						if (s != null) { manifest = System.Xml.Linq.XElement.Load (s); break; }
+				}
+				if (manifest == null)
+					return null;
+			}
+			System.Xml.Linq.XNamespace android = "http://schemas.android.com/apk/res/android";
+			return (string) manifest.Attribute (name) ?? (string) manifest.Attribute (android + name)
+				?? (string) manifest.Element ("application")?.Attribute (android + name);
+		}
+
+		public PackageInfo GetPackageInfo (string packageName, int flags) =>
+			new PackageInfo { PackageName = packageName, VersionName = Manifest ("versionName") };
 	}
 
 	public enum Permission { Denied = -1, Granted = 0 }

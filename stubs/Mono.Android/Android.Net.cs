@@ -95,6 +95,12 @@ namespace Android.Net.Wifi
 		public override string ToString () => $"SSID: {Ssid}, BSSID: {Bssid}, capabilities: {Capabilities}, level: {Level}, frequency: {Frequency}";
 	}
 
+	[Register ("android/net/DhcpInfo", DoNotGenerateAcw = true)]
+	public partial class DhcpInfo : Java.Lang.Object
+	{
+		public int Gateway { get; set; }
+	}
+
 	[Register ("android/net/wifi/WifiInfo", DoNotGenerateAcw = true)]
 	public partial class WifiInfo : Java.Lang.Object
 	{
@@ -133,6 +139,7 @@ namespace Android.Net.Wifi
 		public bool IsWifiEnabled { get; private set; } = true;
 		public WifiState WifiState => IsWifiEnabled ? WifiState.Enabled : WifiState.Disabled;
 		public WifiInfo ConnectionInfo { get; } = new WifiInfo ();
+		public DhcpInfo DhcpInfo { get; } = new DhcpInfo ();
 		public System.Collections.Generic.IList<ScanResult> ScanResults => new System.Collections.Generic.List<ScanResult> ();
 		public System.Collections.Generic.IList<WifiConfiguration> ConfiguredNetworks { get { lock (configured) return configured.ToArray (); } }
 		public bool SetWifiEnabled (bool enabled) { IsWifiEnabled = enabled; return true; }
@@ -195,5 +202,15 @@ namespace Android.Provider
 			public static float GetFloat (Android.Content.ContentResolver cr, string name, float def) =>
 				float.TryParse (Get ("global/" + name), global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out var v) ? v : def;
 		}
+	}
+}
+
+namespace Android.Telephony
+{
+	/// <summary>No SIM here: no network operator.</summary>
+	[Register ("android/telephony/TelephonyManager", DoNotGenerateAcw = true)]
+	public partial class TelephonyManager : Java.Lang.Object
+	{
+		public string NetworkOperatorName => "";
 	}
 }
