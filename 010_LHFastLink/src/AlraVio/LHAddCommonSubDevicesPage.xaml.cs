@@ -6,7 +6,8 @@ using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace AlraVio
+using AlraVioResources = LHFastLink.LHFastLinkResources;
+namespace LHFastLink
 {
 	public partial class LHAddCommonSubDevicesPage : LHBaseRootPage
 	{

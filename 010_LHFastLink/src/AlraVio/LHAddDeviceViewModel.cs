@@ -3,7 +3,8 @@ using BelroTor;
 using LHAbstractLogic;
 using LorlaRia;
 using Xamarin.Forms;
-namespace AlraVio
+using AlraVioResources = LHFastLink.LHFastLinkResources;
+namespace LHFastLink
 {
 	/// <summary>
 	/// Backs the add-device screen, offering one fixed catalogue of addable products split into

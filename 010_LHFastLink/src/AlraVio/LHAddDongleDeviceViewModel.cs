@@ -5,7 +5,8 @@ using LHAbstractLogic;
 using Xamarin.Forms;
 using LorlaRia;
 using System.Collections.Generic;
-namespace AlraVio
+using AlraVioResources = LHFastLink.LHFastLinkResources;
+namespace LHFastLink
 {
 	/// <summary>
 	/// Scans the local network for hubs, shows the unregistered ones and registers the one picked.

@@ -10,7 +10,8 @@ using LHAbstractLogic;
 using BelroTor;
 using LorlaRia;
 
-namespace AlraVio
+using AlraVioResources = LHFastLink.LHFastLinkResources;
+namespace LHFastLink
 {
     public partial class LHAddGatewayApiOSPage : LHBaseRootPage
     {

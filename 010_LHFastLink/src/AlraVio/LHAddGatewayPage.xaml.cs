@@ -5,7 +5,8 @@ using LorlaRia;
 using BelroTor;
 using LHAbstractLogic;
 
-namespace AlraVio
+using AlraVioResources = LHFastLink.LHFastLinkResources;
+namespace LHFastLink
 {
     public partial class LHAddGatewayPage : LHBaseRootPage
     {

@@ -6,7 +6,8 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using System.Linq;
 
-namespace AlraVio
+using AlraVioResources = LHFastLink.LHFastLinkResources;
+namespace LHFastLink
 {
     /// <summary>
     /// Lists the online gateways of the primary home that a sub-device can be paired through.

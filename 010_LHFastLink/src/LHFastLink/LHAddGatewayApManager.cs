@@ -103,7 +103,7 @@ namespace LHFastLink
             hasSuccessFlag = false;
 
             //监听设备推送
-            LHAbstractLogic.LHPushManager.SubscribeAttr(LHPushManager.SegmentType.MASK_PUSH, new List<string>() { "" },
+            LHAbstractLogic.LHPushManager.SubscribeAttr(LHPushManager.SegmentType.Dev_Connect_Gateway, new List<string>() { "" },
                     (Dictionary<string, Object> obj) =>
                     {
                         // Only a push that carries a model counts as a gateway confirmation; the
@@ -127,7 +127,7 @@ namespace LHFastLink
                     });
 
             //推送token，发现PF4网关不发token通知
-            LHAbstractLogic.LHPushManager.SubscribeAttr(LHPushManager.SegmentType.MASK_CMD, new List<string>() { "" },
+            LHAbstractLogic.LHPushManager.SubscribeAttr(LHPushManager.SegmentType.Dev_Token, new List<string>() { "" },
                     (Dictionary<string, Object> obj) =>
                     {
                         // A token is cached only when both did and token are present.

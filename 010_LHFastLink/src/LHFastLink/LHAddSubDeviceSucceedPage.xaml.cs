@@ -2,7 +2,7 @@ using System;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static LHFastLink.DataUtils;
+using static LHFastLink.LHFastLink;
 
 using BelroTor;
 using LHAbstractLogic;

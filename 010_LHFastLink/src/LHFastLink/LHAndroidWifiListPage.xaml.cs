@@ -5,7 +5,7 @@ using Xamarin.Forms.Xaml;
 
 using BelroTor;
 using LHAbstractLogic;
-using static LHFastLink.DataUtils;
+using static LHFastLink.LHFastLink;
 
 namespace LHFastLink
 {

@@ -16,12 +16,12 @@ namespace LHFastLink
 	{
 		public ObservableRangeCollection<LHSearchGateway> DeviceList { get; set; }
 		LHChooseAddGatewayPage currentPage;
-		string gatewayType;
+		LHGatewayType gatewayType;
 		public Action<LHSearchGateway> ItemSelected { get; set; }
 
 		public bool IsEmpty{get;set;}
 
-		public LHChooseAddGatewayPageViewModel(LHChooseAddGatewayPage page, string gatewayType) : base(page)
+		public LHChooseAddGatewayPageViewModel(LHChooseAddGatewayPage page, LHGatewayType gatewayType) : base(page)
 		{
 			this.Title = LHFastLinkResources.Device_Default_Gateway;
 			DeviceList = new ObservableRangeCollection<LHSearchGateway> ();
@@ -92,7 +92,7 @@ namespace LHFastLink
 	public partial class LHChooseAddGatewayPage : LHBaseRootPage
 	{
 		LHChooseAddGatewayPageViewModel viewModel;
-		string gatewayType;
+		LHGatewayType gatewayType;
 
 		public Action<LHSearchGateway> ItemSelected { get; set; }
 
@@ -102,11 +102,11 @@ namespace LHFastLink
 			// celltype is compared with the localized titles. Any other value leaves gatewayType
 			// null.
 			if (celltype == LHFastLinkResources.Device_Default_Gateway) {
-				this.gatewayType = LHConstants.LHGatewayType;
+				this.gatewayType = LHGatewayType.General;
 			}
 			else if(celltype == LHFastLinkResources.Device_Default_Acpartner)
 			{
-				this.gatewayType = LHConstants.LHACPartnerType;
+				this.gatewayType = LHGatewayType.AC;
 			}
 
 			this.SearchList.NoShowEmptyList = true;

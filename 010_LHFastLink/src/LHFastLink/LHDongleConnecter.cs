@@ -114,7 +114,7 @@ namespace LHFastLink
 		public void StopServer()
 		{
 			LHUdpManager.Instance.StopServer();
-			LHPushManager.ClearSubscribe(LHPushManager.SegmentType.Gateway, null);
+			LHPushManager.ClearSubscribe(LHPushManager.SegmentType.Dev_Connect_Gateway, null);
 		}
 
 		/// <summary>
