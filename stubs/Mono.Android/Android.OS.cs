@@ -364,7 +364,6 @@ namespace Android.OS
 	public partial class Environment : Java.Lang.Object
 	{
 		public const string DirectoryDownloads = "Download";
-		public const string DirectoryPictures = "Pictures";
 		public static Java.IO.File ExternalStorageDirectory {
 			get {
 				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData), "AndroidHost", "sdcard"));
@@ -373,6 +372,23 @@ namespace Android.OS
 			}
 		}
 		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (ExternalStorageDirectory, type);
-		public static string ExternalStorageState => "mounted";
+	}
+}
+
+namespace Android.OS
+{
+	public enum ParcelableWriteFlags { None = 0, ReturnValue = 1 }
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed partial class Parcel : Java.Lang.Object
+	{
+		internal Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public partial interface IParcelableCreator : IJavaObject
+	{
+		Java.Lang.Object CreateFromParcel (Parcel source);
+		Java.Lang.Object [] NewArray (int size);
 	}
 }
