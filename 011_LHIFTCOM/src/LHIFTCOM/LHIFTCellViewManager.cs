@@ -13,7 +13,7 @@ namespace LHIFTCOM
         {
             string title = actionScene.Name;
 
-            if (actionScene.Type == LHIFTActionScene.ActionSceneType.TIMER)
+            if (actionScene.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Scene)
             {
                 var timeDise = LHDataTimer.ConverPeriod(actionScene.beginTimeBand, actionScene.endTimeBand);
                 if (!String.IsNullOrWhiteSpace(timeDise))
@@ -323,7 +323,7 @@ namespace LHIFTCOM
             }
             // Both branches below overwrite subTitle, so the showDetail result above is never
             // returned; only the Name/name-based text and its Period suffix are.
-            if (actionScene.Type == LHIFTActionScene.ActionSceneType.TIMER)
+            if (actionScene.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Scene)
             {
                 subTitle = actionScene.Name + Period(actionScene.beginTimeBand, actionScene.endTimeBand);
             }

@@ -192,7 +192,7 @@ namespace LHIFTCOM
                     await LHTips.instance.OnClose();
                     // Only manual-control and time-alarm templates are kept; an empty match leaves
                     // the previous applications in place.
-                    var manulApps = apps.FindAll(app => app.DetailType == LHIFTApplication.AppDetailType.ManualControl || app.DetailType == LHIFTApplication.AppDetailType.TimeAlarm);
+                    var manulApps = apps.FindAll(app => app.DetailType == LHIFTApplication.AppDetailType.AppDetailAction || app.DetailType == LHIFTApplication.AppDetailType.AppDetailAll);
                     if (manulApps?.Count>0)
                     {
                         this.applications.Clear();

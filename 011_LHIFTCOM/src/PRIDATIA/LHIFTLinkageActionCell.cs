@@ -100,7 +100,7 @@ namespace LHIFTCOM
             // LD rows share the height between title and subtitle, so the title is kept to one
             // truncated line aligned to the bottom. Other rows have no subtitle, and their title
             // is centred at two thirds of the row height.
-            if (type == LHIFTActionScene.ActionSceneType.LD)
+            if (type == LHIFTActionScene.ActionSceneType.ActionSceneType_Action)
             {
                 label.HeightRequest = Height / 2;
                 label.IsSingleLine = true;
@@ -121,7 +121,7 @@ namespace LHIFTCOM
 
 		void AddSubTitle(){
 			// Only LD rows get a subtitle; for other types subTitleText is ignored.
-			if (type == LHIFTActionScene.ActionSceneType.LD) {
+			if (type == LHIFTActionScene.ActionSceneType.ActionSceneType_Action) {
 				LHLabel subTitleLabel = new LHLabel ();
 				subTitleLabel.VerticalOptions = LayoutOptions.End;
 				subTitleLabel.Text = subTitleText;
