@@ -316,7 +316,7 @@ namespace CynoRen
                    {
                        if (isGateway)
                        {
-                           LHAddGatewayWaitingPage waitingPage = new LHAddGatewayWaitingPage(addDevice: newDevice);
+                           LHAddGatewayWaitingPage waitingPage = new LHAddGatewayWaitingPage(device: newDevice);
                            waitingPage.IsRename = true;
                            await this.Navigation.PushAsync(waitingPage);
                        }
