@@ -22,6 +22,13 @@ namespace CynoRen
 			set { SetValue(EditBtnIconTypeProperty, value); }
 		}
 
+		/// <summary> EditBtnIconType 的取值 (the Android renderer hides the button for EditBtn_Non) </summary>
+		public static class EditBtnType
+		{
+			public const int EditBtn_Non = 0;
+			public const int EditBtn_Edit = 1;
+		}
+
 		/// <summary> 是否显示满图模式 </summary>
 		public static readonly BindableProperty IsFullImageProperty =
 			BindableProperty.Create("IsFullImage", typeof(bool), typeof(LHEditDeviceCell), true);
