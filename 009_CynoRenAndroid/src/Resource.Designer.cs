@@ -1154,6 +1154,65 @@ namespace CynoRenAndroid {
 			private Drawable() {
 			}
 		}
+		
+		public class Id {
+			
+			// aapt resource value: 0x7f0a0129
+			public static int detail = 2131362089;
+			
+			// aapt resource value: 0x7f0a0108
+			public static int icon_black = 2131362056;
+			
+			// aapt resource value: 0x7f0a0109
+			public static int icon_hide = 2131362057;
+			
+			// aapt resource value: 0x7f0a0086
+			public static int indicator = 2131361926;
+			
+			// aapt resource value: 0x7f0a0106
+			public static int linear_layout = 2131362054;
+			
+			// aapt resource value: 0x7f0a010b
+			public static int offline_subtitle = 2131362059;
+			
+			// aapt resource value: 0x7f0a0127
+			public static int play_icon = 2131362087;
+			
+			// aapt resource value: 0x7f0a0128
+			public static int pressBtn = 2131362088;
+			
+			// aapt resource value: 0x7f0a010a
+			public static int red_circle_view = 2131362058;
+			
+			// aapt resource value: 0x7f0a0125
+			public static int sub_title = 2131362085;
+			
+			// aapt resource value: 0x7f0a0043
+			public static int title = 2131361859;
+			
+			static Id() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Id() {
+			}
+		}
+		
+		public class Layout {
+			
+			// aapt resource value: 0x7f040044
+			public static int LHEditDeviceCellAndroid = 2130968644;
+			
+			// aapt resource value: 0x7f040051
+			public static int LHTextActionCellAndroid = 2130968657;
+			
+			static Layout() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Layout() {
+			}
+		}
 	}
 }
 #pragma warning restore 1591

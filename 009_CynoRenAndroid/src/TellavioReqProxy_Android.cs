@@ -17,6 +17,7 @@ using Com.Rennerio.Ting.Android.Opensdk.Model.Live.Schedule;
 using Com.Rennerio.Ting.Android.Opensdk.Model.Track;
 using Com.Rennerio.Ting.Android.Opensdk.Model.Live.Program;
 
+[assembly: Xamarin.Forms.Dependency(typeof(CynoRenAndroid.TellavioReqManager))]
 namespace CynoRenAndroid
 {
     public class TellavioReqManager : ITellavioReqManager

@@ -7,6 +7,7 @@ using Android.Widget;
 using LHAbstractLogic;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.Dependency(typeof(LHAbstractLogicAndroid.LHAndroidClipboardService))]
 namespace LHAbstractLogicAndroid
 {
 	class LHAndroidClipboardService : ILHClipboardService

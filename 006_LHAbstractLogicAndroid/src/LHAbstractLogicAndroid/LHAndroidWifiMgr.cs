@@ -8,6 +8,7 @@ using LHAbstractLogic;
 using System.Net;
 using Android.App;
 
+[assembly: Xamarin.Forms.Dependency(typeof(LHAbstractLogicAndroid.LHAndroidWifiMgr))]
 namespace LHAbstractLogicAndroid
 {
     public class LHAndroidWifiMgr : ILHWifiMgr

@@ -1,6 +1,7 @@
 using System.Text;
 using LHAbstractLogic;
 
+[assembly: Xamarin.Forms.Dependency(typeof(LHAbstractLogicAndroid.LHEncodingTool_Android))]
 namespace LHAbstractLogicAndroid
 {
 	public class LHEncodingTool_Android : ILHEncodingTools

@@ -5,6 +5,7 @@ using Java.Util;
 using LHAbstractLogic.Doid;
 using LorlaRia;
 
+[assembly: Xamarin.Forms.Dependency(typeof(LHAbstractLogic.Doid.LHAbLocalize_Android))]
 namespace LHAbstractLogic.Doid
 {
 	/// <summary>
