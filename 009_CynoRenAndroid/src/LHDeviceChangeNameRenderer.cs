@@ -38,7 +38,7 @@ namespace CynoRenAndroid
 					}
 					_barTitle.Text = _barTitle.Text + page.currentTitle;
 				}
-				_barTitle.SetTextColor(Color.White);
+				_barTitle.SetTextColor(Android.Graphics.Color.White);
 				_barTitle.TextSize = 12;
 			}
 		}
