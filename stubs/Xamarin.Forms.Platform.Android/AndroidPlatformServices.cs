@@ -58,17 +58,16 @@ namespace Xamarin.Forms.Platform.Android
 
 		public Assembly[] GetAssemblies()
 		{
-			// The app's assemblies are all in the package on a device: load the app and what it references.
+			// The app's assemblies are all in the package on a device: load each one beside the app.
 			var seen = new HashSet<string>(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetName().Name));
-			var todo = new Queue<Assembly>(new[] { _appAssembly, typeof(AndroidPlatformServices).Assembly });
-			while (todo.Count > 0)
-				foreach (var name in todo.Dequeue().GetReferencedAssemblies())
-				{
-					if (!seen.Add(name.Name) || name.Name.StartsWith("System") || name.Name.StartsWith("Microsoft"))
-						continue;
-					try { todo.Enqueue(Assembly.Load(name)); }
-					catch (IOException) { }
-				}
+			foreach (var file in Directory.GetFiles(Path.GetDirectoryName(_appAssembly.Location), "*.dll"))
+			{
+				var name = Path.GetFileNameWithoutExtension(file);
+				if (!seen.Add(name) || name.StartsWith("System") || name.StartsWith("Microsoft"))
+					continue;
+				try { Assembly.Load(AssemblyName.GetAssemblyName(file)); }
+				catch (Exception e) when (e is IOException || e is BadImageFormatException) { }
+			}
 			return AppDomain.CurrentDomain.GetAssemblies();
 		}
 
