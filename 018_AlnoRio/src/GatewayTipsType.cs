@@ -5,7 +5,7 @@ using CynoRen;
 using Xamarin.Forms;
 using BelroTor;
 using WelveTro;
-using AlnoRio.LHHome;
+using AlnoRio;
 using AlnoRio.LHCommonUI.MainPage;
 
 namespace AlnoRio

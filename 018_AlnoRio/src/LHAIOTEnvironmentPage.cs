@@ -1,4 +1,4 @@
-using LorlaRia.LHAIOTEnvironment;
+using static LorlaRia.LHAIOTEnvironment;
 using System;
 using Xamarin.Forms;
 

@@ -1,11 +1,11 @@
 using System;
 using System.Threading.Tasks;
-using AlnoRio.LHAbstractLogic;
-using AlnoRio.LorlaRia;
-using AlnoRio.CynoRen;
-using AlnoRio.LHPositionCOM;
-using AlnoRio.WelveTro;
-using AlnoRio.BelroTor;
+using LHAbstractLogic;
+using LorlaRia;
+using CynoRen;
+using LHPositionCOM;
+using WelveTro;
+using BelroTor;
 
 namespace AlnoRio
 {

@@ -1,8 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using AlnoRio.LHAbstractLogic;
-using AlnoRio.LorlaRia;
-using AlnoRio.BelroTor;
+using LHAbstractLogic;
+using LorlaRia;
+using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

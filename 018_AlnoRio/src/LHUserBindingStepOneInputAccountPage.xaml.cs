@@ -1,5 +1,6 @@
 using LHAbstractLogic;
 using LorlaRia;
+using CommonUtils = LorlaRia.CommonUtils;
 using BelroTor;
 using MvvmHelpers;
 using System;

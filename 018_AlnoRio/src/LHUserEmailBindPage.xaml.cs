@@ -4,6 +4,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using LorlaRia;
+using CommonUtils = LorlaRia.CommonUtils;
 using LHAbstractLogic;
 using BelroTor;
 

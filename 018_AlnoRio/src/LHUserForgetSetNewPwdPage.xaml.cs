@@ -1,5 +1,6 @@
 using System;
 using LorlaRia;
+using CommonUtils = LorlaRia.CommonUtils;
 using BelroTor;
 using Xamarin.Forms;
 

@@ -4,6 +4,7 @@ using Xamarin.Forms.Xaml;
 
 
 using LorlaRia;
+using CommonUtils = LorlaRia.CommonUtils;
 using BelroTor;
 using LHAbstractLogic;
 using Rg.Plugins.Popup.Extensions;

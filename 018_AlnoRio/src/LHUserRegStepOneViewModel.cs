@@ -1,6 +1,7 @@
 using System;
 using LHAbstractLogic;
 using LorlaRia;
+using CommonUtils = LorlaRia.CommonUtils;
 using BelroTor;
 using Xamarin.Forms;
 
