@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using LorlaRia;
+using LHAbstractLogic;
 using BelroTor;
 using Xamarin.Forms;
 
@@ -82,7 +83,7 @@ namespace AlnoRio
                     }
                     else
                     {
-                        await LHTips.instance.ShowFailed(error.Message, showTime : true);
+                        await LHTips.instance.ShowFailed(error.Message, isModel: true);
                     }
                 });
             }
@@ -113,7 +114,7 @@ namespace AlnoRio
                 }
                 else
                 {
-                    await LHTips.instance.ShowFailed(error.Message, showTime: true);
+                    await LHTips.instance.ShowFailed(error.Message, isModel: true);
                 }
             });
         }

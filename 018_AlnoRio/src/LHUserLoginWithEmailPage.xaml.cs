@@ -173,7 +173,7 @@ namespace AlnoRio
                     currentPage.OnDismiss();
                 }
 				else
-					await LHTips.instance.ShowFailed(err.Message, showTime: true);
+					await LHTips.instance.ShowFailed(err.Message, isModel: true);
             });
         }
 
