@@ -274,9 +274,9 @@ namespace AlnoRio
                 }
                 // 以下为不存在收集报表页时，用默认方式加载报表
                 if (Device.OS == TargetPlatform.Android)
-                    pushWebViewPage = new LHWebViewPage(PrisalinResources.Log, LHBaseAIOTURL.AIOT_URLType.Smart_Result_Page, fromAutoReport: false, isIOSPaging: false, isHomeStyle: true);
+                    pushWebViewPage = new LHWebViewPage(PrisalinResources.Log, LHBaseAIOTURL.AIOT_URLType.Smart_Result_Page);
                 else
-                    pushWebViewPage = new LHWebViewPage(PrisalinResources.Log, LHBaseAIOTURL.AIOT_URLType.Smart_Result_Page, fromAutoReport: false, isIOSPaging: true, isHomeStyle: true);
+                    pushWebViewPage = new LHWebViewPage(PrisalinResources.Log, LHBaseAIOTURL.AIOT_URLType.Smart_Result_Page);
                 pushWebViewPage.SelectedLogType = LHWebViewPage.Log_URLType.Linkage;
                 pushWebViewPage.ReloadURL(parameter);
                 try

@@ -69,7 +69,7 @@ namespace AlnoRio
             // actions, not during the build.
             appIds = new List<string>();
             sTypes = new List<string>();
-            viewModel.FetchCurrentServices(currentPosition, isGetPanel: true);
+            viewModel.FetchCurrentServices(currentPosition);
             IsFirstAppear = true;
         }
 

@@ -536,7 +536,7 @@ namespace AlnoRio
                                                                        // any other sets the picture URL and the Background
                                                                        // type.
                                                                        LHAppThemeManager.Instance.BackgroundImgFile = selectedBgPicData.IsDefault ? "" : selectedBgPicData.themePic;
-                                                                       LHAppThemeManager.Instance.AppThemeType = selectedBgPicData.IsDefault ? ThemeType.Default : ThemeType.Background;
+                                                                       LHAppThemeManager.Instance.AppThemeType = selectedBgPicData.IsDefault ? ThemeType.Default : ThemeType.CustomTheme;
                                                                    }
                                                                    await LHTips.instance.OnClose();
                                                                    // Success is judged by the theme save result (arg2).

@@ -91,7 +91,7 @@ namespace AlnoRio
         }
         private void AddFavorite()
         {
-            var newFavoritePage = new LHMainPage(isAddingNewPage: true);
+            var newFavoritePage = new LHMainPage(isAddFavorite: true);
             // Once the add page finishes, the list reloads from the server.
             newFavoritePage.CompleteAddFavoriteAction = OnRefresh;
             Navigation.PushAsync(newFavoritePage);

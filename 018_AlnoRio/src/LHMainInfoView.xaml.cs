@@ -64,7 +64,7 @@ namespace AlnoRio
                 // Passing false tells the owner the widget is leaving for the full-screen page,
                 // unlike the close button, which passes true.
                 this.OnClose?.Invoke(false);   
-                var detailPage = new LHWebViewPage(currentService?.Name, LHBaseAIOTURL.AIOT_URLType.aiot_serviceRecord, noHead: true, isBackDisabled: false,initHidden:false,service:currentService,isOriginWebView:true);
+                var detailPage = new LHWebViewPage(currentService?.Name, LHBaseAIOTURL.AIOT_URLType.aiot_serviceRecord, service:currentService);
                 // The trailing 1 selects a different local page than the one the widget loads for
                 // itself.
                 detailPage.LocalHtmlPath = LHMainInfoDataManager.FetchWebViewFullPath(currentService.ServiceType.type, currentService.AppType, 1);  

@@ -173,7 +173,7 @@ namespace AlnoRio
 
                 // Upgrade checks and message subscriptions are set up only for the main dashboard,
                 // never for the add-favourite copy.
-                LHAppVersionManager.CheckUpgrade(needAlert: true);
+                LHAppVersionManager.CheckUpgrade(autoCheck: true);
 
                 info3DTouchPeekAction = LHMainPageWidgetManager.PushWebPage;
                 LHMessagingCenterManager.SubShowMainPageSetting(this);
@@ -205,7 +205,7 @@ namespace AlnoRio
         {
             currentTheme = LHAppThemeManager.Instance.AppThemeType;
 
-            if (currentTheme == ThemeType.DefaultTheme)
+            if (currentTheme == ThemeType.Default)
             {
                 if (barRelative != null)
                 {
@@ -1384,7 +1384,7 @@ namespace AlnoRio
         // 对单条数据配置WidgetManager事件
         private void WidgetManagerControl(LHMainPageWidgetType widgetType, LHGridItemData data)
         {
-            if (widgetType == LHMainPageWidgetType.LHMainPageWidgetType_None)
+            if (widgetType == LHMainPageWidgetType.LHMainPageWidgetType_Unknow)
             {
                 return;
             }

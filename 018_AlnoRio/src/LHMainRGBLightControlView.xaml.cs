@@ -63,7 +63,7 @@ namespace AlnoRio
             }
 
             colorPicker.HeightRequest = 30;
-            this.rgbLightViewModel = BindingContext = new LHMainRGBLightViewModel(this, itemData);
+            BindingContext = this.rgbLightViewModel = new LHMainRGBLightViewModel(this, itemData);
             rgbLightViewModel.SubscribeAttr();
 
             //电灯的开关按钮，默认为开

@@ -77,7 +77,7 @@ namespace AlnoRio
 
             // The picker's range is 0 to 100, and only the released value is sent, through
             // onKeyUpAction.
-            levelPicker.maxVolumNum =100f;
+            levelPicker.maxVolumNum =100;
             levelPicker.onKeyUpAction += (progressNum) => {
                 viewModel.controlCutainLevel(progressNum);
 

@@ -161,7 +161,7 @@ namespace AlnoRio
 				return;
 			}
 
-			if (service.ShowLevel == LHServiceInfoLevel.Normal && LHAppThemeManager.Instance.AppThemeType == LHAppThemeManager.LHAppTheme.AppThemeLight) 
+			if (service.ShowLevel == LHServiceInfoLevel.Normal && LHAppThemeManager.Instance.AppThemeType == ThemeType.Default) 
 			{
 				service.ShowIconName = isOff ? string.Format("{0}_off", service.IconId) : string.Format("{0}_on", service.IconId);
 

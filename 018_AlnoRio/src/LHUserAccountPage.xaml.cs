@@ -198,7 +198,7 @@ namespace AlnoRio
             {
                 // 日常活动记录
                 string urlString = "?userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&language=" + CultureInfo.CurrentCulture.Name;
-                LHWebViewPage webPage = new LHWebViewPage(PrisalinResources.Log, LHBaseAIOTURL.AIOT_URLType.LogUrlType, isPairHidden: false, canShare: false);
+                LHWebViewPage webPage = new LHWebViewPage(PrisalinResources.Log, LHBaseAIOTURL.AIOT_URLType.LogUrlType);
                 webPage.ReloadURL(urlString);
                 CustomPushAsync(webPage);
             };

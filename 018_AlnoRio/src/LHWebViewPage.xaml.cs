@@ -796,11 +796,11 @@ namespace AlnoRio
 
             if (services != null)
             {
-                LHMainInfoDataManager.FetchServicesLogInfo(services: services, startDateStr: currentStartDate, endDateStr: currentEndDate, action: (script, needLoading) => { ScriptAction?.Invoke(script); }, JsFunction: jsFunction, dateType: dateType);
+                LHMainInfoDataManager.FetchServicesLogInfo(services: services, startDate: currentStartDate, endDate: currentEndDate, jsonCallback: (script, needLoading) => { ScriptAction?.Invoke(script); }, jsFunction: jsFunction, dateType: dateType);
             }
             else
             {
-                LHMainInfoDataManager.FetchServiceLogInfo(currentService, currentStartDate, currentEndDate, (script, needLoading) => { ScriptAction?.Invoke(script); }, JsFunction: jsFunction, dateType: dateType);
+                LHMainInfoDataManager.FetchServiceLogInfo(currentService, currentStartDate, currentEndDate, (script, needLoading) => { ScriptAction?.Invoke(script); }, jsFunction: jsFunction, dateType: dateType);
             }
         }
 
@@ -818,21 +818,21 @@ namespace AlnoRio
         {
             if (services != null)
             {
-                LHMainInfoDataManager.FetchServicesLogInfo(services: services, startDateStr: currentStartDate, endDateStr: currentEndDate, action: async (script, needLoading)
+                LHMainInfoDataManager.FetchServicesLogInfo(services: services, startDate: currentStartDate, endDate: currentEndDate, jsonCallback: async (script, needLoading)
                     =>
                     {
                         LoadBrowerHtml(script);
                         LoadedData?.Invoke();
-                    }, JsFunction: jsFunction, dateType:dateType);
+                    }, jsFunction: jsFunction, dateType:dateType);
             }
             else
             {
-                LHMainInfoDataManager.FetchServiceLogInfo(service: currentService, startLogDate: currentStartDate, endLogDate: currentEndDate, action: async (script, needLoading)
+                LHMainInfoDataManager.FetchServiceLogInfo(currentService: currentService, startDate: currentStartDate, endDate: currentEndDate, jsonCallback: async (script, needLoading)
                     =>
                     {
                         LoadBrowerHtml(script);
                         LoadedData?.Invoke();
-                    }, JsFunction: jsFunction, dateType: dateType);
+                    }, jsFunction: jsFunction, dateType: dateType);
             }
         }
 

@@ -72,7 +72,7 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
 
         public async void GetListData()
         {
-            await LHTips.instance.ShowLoading(isClose:true);
+            await LHTips.instance.ShowLoading(isModel:true);
             LHLogic.LHHomeTransferManager.TransferPositionList(startCnt, endCnt, async (rst, err) => {
                 await LHTips.instance.OnClose();
                 if (err == null){

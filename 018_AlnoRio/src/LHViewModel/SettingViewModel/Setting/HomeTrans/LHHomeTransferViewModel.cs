@@ -62,7 +62,7 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
             {
                 async void TransferAction()
                 {
-                    await LHTips.instance.ShowLoading (isClose:true);
+                    await LHTips.instance.ShowLoading (isModel:true);
                     var homeId = HomeList?[selectIndex].HomeId;
                     var phone = receiver;
                     LHHomeTransferManager.TransferPositionNotify(homeId, phone, async (rst, err) => { 
