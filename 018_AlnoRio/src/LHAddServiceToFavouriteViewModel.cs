@@ -311,7 +311,7 @@ namespace AlnoRio
 			string type;
             // A null position falls back to "room", but position.PositionId is still read when the
             // request is made.
-            if (position != null && position.PositionType == LHPosition.PType.house)
+            if (position != null && position.PositionType == LHPosition.PType.Position_Home)
             {
                 type = "home";
             }else

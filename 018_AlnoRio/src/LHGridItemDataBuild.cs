@@ -26,7 +26,7 @@ namespace AlnoRio
 				DataType = dataType,
 				DeviceDid = service.AppId,
 				Title = service.ShowTitle ?? "",
-				InfoLevel = service.ShowLevel,
+				InfoLevel = (LHGridItemDataInfoLevel)service.ShowLevel,
 				Service = service,
 				IconImage = LHServiceIconManager.GetFullPath(service.ShowIconName)
 			};

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Resources;
 
 using LorlaRia;
+using BelroTor;
 using Xamarin.Forms;
 
 

@@ -143,7 +143,7 @@ namespace AlnoRio
                 }
                 else
                 {
-                    await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.setting_failed, 2.0, true,null);
+                    await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.setting_failed, 2.0, true);
                     if (controlView != null)
                     {
                         controlView.updateLevelPickValue(preLevel);

@@ -364,7 +364,7 @@ namespace AlnoRio
                 RecoverBar();
                 RefreshMainPage(true, false);
             };
-            SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.DarkContent);
+            SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.Black);
 
             TopMenuFavorite();
 
@@ -474,11 +474,11 @@ namespace AlnoRio
             {
                 if (LHAppThemeManager.Instance.AppThemeType != ThemeType.CustomTheme)
                 {
-                    return StatusBarStyle.DarkContent;
+                    return StatusBarStyle.Black;
                 }
                 else
                 {
-                    return StatusBarStyle.LightContent;
+                    return StatusBarStyle.White;
                 }
             }
         }
@@ -513,11 +513,11 @@ namespace AlnoRio
         private void SetCurrentPosition(LHPosition position = null)
         {
             LHPosition tmpPosition = position ?? LHPositionCache.GetPrimaryPostion();
-            if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Home)
+            if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Position_Home)
             {
                 LHPositionCache.SetPrimaryPostion(tmpPosition?.PositionId, LHPositionCache.PositonHomeType);
             }
-            else if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Room)
+            else if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Position_Room)
             {
                 LHPositionCache.SetPrimaryPostion(tmpPosition?.PositionId,LHPositionCache.PositonRoomType);
             }
@@ -1454,11 +1454,11 @@ namespace AlnoRio
                 if (widgetType == LHMainPageWidgetType.LHMainPageWidgetType_CameraControl)
                 {
                     cameraItemData = d;
-                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.LightContent);
+                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.White);
                 }
                 else
                 {
-                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.DarkContent);
+                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.Black);
                 }
             };
         }

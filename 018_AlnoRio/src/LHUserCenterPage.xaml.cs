@@ -378,7 +378,7 @@ namespace AlnoRio
 
             await BelroTor.LHTips.instance.ShowLoading(PrisalinResources.sending);
 
-            LHUser.instance.UpdateUserData(nickName: newName, action: async (error) => {
+            LHUser.instance.UpdateUserData(nickName: newName, completion: async (error) => {
 
                 if (error == null)
                 {

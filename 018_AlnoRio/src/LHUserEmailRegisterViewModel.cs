@@ -74,7 +74,7 @@ namespace AlnoRio
                     await LHTips.instance.OnClose();
                     // The address is passed on so the password step registers the same account
                     // that was verified.
-                    await currentPage.Navigation.PushAsync(new LHUserRegStepTwoInputPswPage(userName));
+                    await currentPage.Navigation.PushAsync(new LHUserRegStepTwoInputPswPage(userName, null));
                 }
                 else
                 {

@@ -30,7 +30,7 @@ namespace AlnoRio
                 case Device.Android:
                     IconBackground = ImageSource.FromFile("control_normal");
                     break;
-                case Device.WinPhone:
+                case "WinPhone":
                     IconBackground = ImageSource.FromFile("Images/control_normal");
                     break;
             }
@@ -43,7 +43,7 @@ namespace AlnoRio
                 case Device.Android:
                     DeleteIcon = ImageSource.FromFile("control_normal");
                     break;
-                case Device.WinPhone:
+                case "WinPhone":
                     DeleteIcon = ImageSource.FromFile("Images/bz_5");
                     break;
             }

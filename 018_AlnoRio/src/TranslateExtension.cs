@@ -5,6 +5,7 @@ using System.Resources;
 using Xamarin.Forms.Xaml;
 
 using LorlaRia;
+using BelroTor;
 using Xamarin.Forms;
 
 namespace AlnoRio

@@ -40,7 +40,7 @@ namespace AlnoRio.LHLogic
         {
             var mDic = new Dictionary<string, object>
             {
-                { "userId", LHAbstractLogic.LHUser.instance.UserId },
+                { "userId", LHUser.instance.UserId },
                 { "positionType", type },
                 { "positionId", id },
                 { "targetAccountType", accountType },
@@ -68,7 +68,7 @@ namespace AlnoRio.LHLogic
             // The key is "tcode", not "code". The server field name must match exactly.
             var mDic = new Dictionary<string, object>
             {
-                { "userId", LHAbstractLogic.LHUser.instance.UserId },
+                { "userId", LHUser.instance.UserId },
                 { "positionId", positionId },
                 { "tcode", code }
             };
@@ -88,7 +88,7 @@ namespace AlnoRio.LHLogic
         {
             var mDic = new Dictionary<string, object>
             {
-                { "userId", LHAbstractLogic.LHUser.instance.UserId },
+                { "userId", LHUser.instance.UserId },
                 { "positionId", positionId }
             };
             LHNetworkManager.SendRequestUI(new LHCommonRequest(LHHomeTransferManager.TransferPositionRejectApi, mDic), (response, err) =>
@@ -112,7 +112,7 @@ namespace AlnoRio.LHLogic
         {
             var mDic = new Dictionary<string, object>
             {
-                { "userId", LHAbstractLogic.LHUser.instance.UserId },
+                { "userId", LHUser.instance.UserId },
                 { "startCount", startCnt },
                 { "endCount", endCnt }
             };
