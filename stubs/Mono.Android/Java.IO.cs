@@ -24,6 +24,7 @@ namespace Java.IO
 		public long Length () => System.IO.File.Exists (path) ? new System.IO.FileInfo (path).Length : 0;
 		public bool Exists () => System.IO.File.Exists (path) || System.IO.Directory.Exists (path);
 		public bool IsDirectory => System.IO.Directory.Exists (path);
+		public bool IsFile => System.IO.File.Exists (path);
 		public bool Mkdirs () { System.IO.Directory.CreateDirectory (path); return true; }
 		public bool Delete ()
 		{
@@ -67,5 +68,51 @@ namespace Java.IO
 		public void Println (string s) { Write ((s ?? "null") + "\n"); }
 		public override void Flush () { @out.Flush (); }
 		public override void Close () { @out.Close (); }
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
+	public partial class IOException : Java.Lang.Exception
+	{
+		public IOException () { }
+		public IOException (string message) : base (message) { }
+	}
+}
+
+
+namespace Java.IO
+{
+	[Register ("java/io/FileNotFoundException", DoNotGenerateAcw = true)]
+	public partial class FileNotFoundException : IOException
+	{
+		public FileNotFoundException (string message) : base (message) { }
+	}
+}
+
+namespace Java.IO
+{
+	[Register ("java/io/FileDescriptor", DoNotGenerateAcw = true)]
+	public sealed partial class FileDescriptor : Java.Lang.Object
+	{
+		public FileDescriptor () { }
+		internal FileDescriptor (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
+	public abstract partial class Reader : Java.Lang.Object, ICloseable
+	{
+		protected Reader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public abstract void Close ();
+	}
+}
+
+namespace Java.Net
+{
+	[Register ("java/net/Proxy", DoNotGenerateAcw = true)]
+	public partial class Proxy : Java.Lang.Object
+	{
+		protected Proxy (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

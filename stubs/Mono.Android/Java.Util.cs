@@ -47,3 +47,44 @@ namespace Java.Text
 		public Java.Util.Date Parse (string source) => new Java.Util.Date (new DateTimeOffset (DateTime.ParseExact (source, NetPattern, CultureInfo.InvariantCulture)).ToUnixTimeMilliseconds ());
 	}
 }
+
+namespace Java.Util
+{
+	[Register ("java/util/BitSet", DoNotGenerateAcw = true)]
+	public partial class BitSet : Java.Lang.Object
+	{
+		readonly System.Collections.Generic.HashSet<int> bits = new System.Collections.Generic.HashSet<int> ();
+		public void Set (int bitIndex) { bits.Add (bitIndex); }
+		public bool Get (int bitIndex) => bits.Contains (bitIndex);
+		public void Clear () { bits.Clear (); }
+		public void Clear (int bitIndex) { bits.Remove (bitIndex); }
+		public int Cardinality () => bits.Count;
+	}
+}
+
+namespace Java.Util.Concurrent
+{
+	[Register ("java/util/concurrent/LinkedBlockingQueue", DoNotGenerateAcw = true)]
+	public partial class LinkedBlockingQueue : Java.Lang.Object
+	{
+		protected LinkedBlockingQueue (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/Calendar", DoNotGenerateAcw = true)]
+	public abstract partial class Calendar : Java.Lang.Object
+	{
+		protected Calendar (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Nio
+{
+	[Register ("java/nio/Buffer", DoNotGenerateAcw = true)]
+	public abstract partial class Buffer : Java.Lang.Object
+	{
+		protected Buffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
