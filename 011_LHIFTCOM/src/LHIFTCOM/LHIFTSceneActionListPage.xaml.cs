@@ -11,6 +11,7 @@ namespace LHIFTCOM
     public class LHIFTSceneActionListViewModel : LHViewModelBase
     {
         public ObservableRangeCollection<LHIFTPositionVirtualDevice> DeviceList { get; set; }
+        public LHIFTRecomScene currentRecomScene;
 
         private LHIFTSceneActionListPage currentPage;
         private ObservableRangeCollection<LHIFTPositionVirtualDevice> tempSearchDevicesList;
@@ -191,7 +192,7 @@ namespace LHIFTCOM
                     await LHTips.instance.OnClose();
                     // Only manual-control and time-alarm templates are kept; an empty match leaves
                     // the previous applications in place.
-                    var manulApps = apps.FindAll(app => app.DetailType == LHIFTApplication.AppDetailType.ManualControl || app.DetailType == LHIFTApplication.AppDetailType.TimeAlarm);
+                    var manulApps = apps.FindAll(app => app.DetailType == LHIFTApplication.AppDetailType.AppDetailAction || app.DetailType == LHIFTApplication.AppDetailType.AppDetailAll);
                     if (manulApps?.Count>0)
                     {
                         this.applications.Clear();
@@ -210,7 +211,7 @@ namespace LHIFTCOM
 
         public void DeviceSelected(LHIFTVirtualDevice deviceSelected)
         {
-            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VitualType_RealDevice)
+            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_Device)
             {
                 PushDeviceDetailPage(deviceSelected);
             }
