@@ -79,6 +79,16 @@ namespace AlnoRio.Droid
 			// Forms.Init must run before App is constructed, because the shared pages need the
 			// platform services it sets up.
 			global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
+			// This app's Android implementations of the shared code's DependencyService interfaces.
+			Xamarin.Forms.DependencyService.Register<LHAutoStart_Android>();
+			Xamarin.Forms.DependencyService.Register<LHDownloadApk_Android>();
+			Xamarin.Forms.DependencyService.Register<LHMediaPlayer_Android>();
+			Xamarin.Forms.DependencyService.Register<LHMediaRecorder_Android>();
+			Xamarin.Forms.DependencyService.Register<LHLoginPara_Android>();
+			Xamarin.Forms.DependencyService.Register<LHWXRequestCode_Android>();
+			Xamarin.Forms.DependencyService.Register<LHPush_Android>();
+			Xamarin.Forms.DependencyService.Register<LHClipPhoto_Android>();
+			Xamarin.Forms.DependencyService.Register<LHSpeechRecognizer_Android>();
 			MLoadApp = new AlnoRio.App();
 			LoadApplication(MLoadApp);
 
@@ -152,7 +162,7 @@ namespace AlnoRio.Droid
 				global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity.ToolbarResource = AlnoRio.Droid.Resource.Layout.Toolbar;
 				Window.ClearFlags(WindowManagerFlags.Fullscreen);
 
-				((BelroTor.LHBaseNavigationRootPage)App.LHRootNavigationPage)?.RefleshToolBarAction?.Invoke();
+				((global::BelroTor.LHBaseNavigationRootPage)App.LHRootNavigationPage)?.RefleshToolBarAction?.Invoke();
 			}
 			else
 			{
@@ -172,7 +182,7 @@ namespace AlnoRio.Droid
 			WxApi.RegisterApp(WXAPP_ID);
 
 			ApplicationInstance.Instance.Context = ApplicationContext;
-			CynoRenAndroid.Init(TELLAVIO_APP_KEY, TELLAVIO_PACK_ID, TELLAVIO_APP_SECRET);
+			CynoRenAndroid.CynoRenAndroid.Init(TELLAVIO_APP_KEY, TELLAVIO_PACK_ID, TELLAVIO_APP_SECRET);
 		}
 
 		/// <summary>

@@ -5,7 +5,7 @@ namespace AlnoRio.Droid
 	public partial class Resource
 	{
 
-		public class Style
+		public partial class Style
 		{
 			public const int AcBar_titleStyle = 2131558799;
 			public const int AlertDialog_AppCompat = 2131558561;

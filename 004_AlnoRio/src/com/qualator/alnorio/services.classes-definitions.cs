@@ -25,7 +25,7 @@ namespace com.qualator.alnorio {
                 switch (bundleAction) {
                     // 获取透传数据
                     // bundle中的payload是服务端推送消息体中透传消息内容对应的字节数组
-                    case PushConsts.GET_MSG_DATA:
+                    case PushConsts.GetMsgData:
                         var payloadData = bundle.GetByteArray("payload");
 
                         if (payloadData != null) {
@@ -63,7 +63,7 @@ namespace com.qualator.alnorio {
 
                         break;
 
-                    case PushConsts.GET_CLIENTID:
+                    case PushConsts.GetClientid:
 
                         // 在此方法中，第三方应用可以获取到 CID 信息，便于调试 SDK 及获取推送通道状态
                         var clientId = bundle.GetString("clientid");
