@@ -8,6 +8,7 @@ using BelroTor;
 using BelroTorAndroid;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BelroTorAndroid.AndroidInit))]
 namespace BelroTorAndroid
 {
 	public class AndroidInit : IBelroTorInit

@@ -4,6 +4,7 @@ using System.Threading;
 using Java.Util;
 using BelroTor;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BelroTorAndroid.LHLangLocalize_Android))]
 namespace BelroTorAndroid
 {
 	public class LHLangLocalize_Android : ILHLangLocalize

@@ -47,7 +47,7 @@ namespace BelroTorAndroid
                     if (!string.IsNullOrEmpty(xCell.Icon))//传的是Uri
                     {
 
-                        using (Bitmap bm = BelroTorAndroid.LHImage_Android.GetFromUrlSync(xCell.Icon))//先从内存中搜索
+                        using (Bitmap bm = global::BelroTorAndroid.LHImage_Android.GetFromUrlSync(xCell.Icon))//先从内存中搜索
                         {
 
                             if (bm != null)//如果内存中存在
@@ -57,7 +57,7 @@ namespace BelroTorAndroid
                             else //下载
                             {
                               
-                                BelroTorAndroid.LHImage_Android.FromUrl(xCell.Icon, (Bitmap obj) =>//如果内存中不存在
+                                global::BelroTorAndroid.LHImage_Android.FromUrl(xCell.Icon, (Bitmap obj) =>//如果内存中不存在
                                 {
                                     icon.SetImageBitmap(obj);
                                     // The callback's bitmap is disposed right after it is set on

@@ -13,6 +13,7 @@ using Android.Support.V4.View;
 using static Android.Support.V4.View.ViewPager;
 using Android.Util;
 using Android.Content;
+using ProgressBar = Android.Widget.ProgressBar;
 
 namespace BelroTorAndroid
 {

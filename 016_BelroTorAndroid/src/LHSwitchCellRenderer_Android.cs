@@ -34,7 +34,7 @@ namespace BelroTorAndroid
 				}
 
 				//设置开关状态
-				var switchButton = view.FindViewById<Switch>(Resource.Id.switch_button);
+				var switchButton = view.FindViewById<Android.Widget.Switch>(Resource.Id.switch_button);
 			// The handler is detached before setting Checked so that restoring the saved state
 			// does not count as a user toggle, then attached again.
 			switchButton.CheckedChange -= switchChange;

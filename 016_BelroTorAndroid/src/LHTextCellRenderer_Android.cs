@@ -19,7 +19,7 @@ namespace BelroTorAndroid
 		public ImageView spotView;
 		public ImageView iconSpotView;
 		TextView message_text;
-		RelativeLayout message_view;
+		Android.Widget.RelativeLayout message_view;
 		Android.Views.View CellView;
 		LHTextCell x;
 		protected override Android.Views.View GetCellCore (Xamarin.Forms.Cell item, Android.Views.View convertView, ViewGroup parent, Context context)
@@ -63,7 +63,7 @@ namespace BelroTorAndroid
 
 
 				spotView = CellView.FindViewById<ImageView>(Resource.Id.red_circle_view);
-				message_view = CellView.FindViewById<RelativeLayout> (Resource.Id.message_view);
+				message_view = CellView.FindViewById<Android.Widget.RelativeLayout> (Resource.Id.message_view);
 				message_text = CellView.FindViewById<TextView> (Resource.Id.message_text);
 				iconSpotView = CellView.FindViewById<ImageView> (Resource.Id.icon_spot);
 				spotView.SetImageResource(Resource.Drawable.red_circle);

@@ -43,7 +43,7 @@ namespace BelroTorAndroid.BelroTorKit.Components
                 LayoutParameters = param
             };
 
-            if (lhColorPicker.PickerType == Picker_Type.COLD_WARM_COLOR)
+            if (lhColorPicker.PickerType == Picker_Type.COLD_WARM)
             {
                 var drawable = ((BitmapDrawable)Resources.GetDrawable(Resource.Drawable.cold_warm_seekbar_bg));
                 colorPicker.SetmColorBmp(drawable);
@@ -70,7 +70,7 @@ namespace BelroTorAndroid.BelroTorKit.Components
                 try
                 {
                     colorPicker.SeekColor = value;
-                    if (lhColorPicker.PickerType == Picker_Type.COLD_WARM_COLOR)
+                    if (lhColorPicker.PickerType == Picker_Type.COLD_WARM)
                         colorPicker.ShowProgress = value;
                 } catch (System.Exception ex)
                 {
