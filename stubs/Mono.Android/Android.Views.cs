@@ -103,7 +103,9 @@ namespace Android.Views
 		public virtual bool HasFocus => IsFocused;
 		public virtual bool IsFocused { get; private set; }
 		public virtual bool IsShown => Visibility == ViewStates.Visible && (Parent == null || (Parent as View)?.IsShown != false);
-		public int Left { get; private set; }
+		public int Left { get; set; }
+		public bool WillNotDraw { get; private set; }
+		public void SetWillNotDraw (bool willNotDraw) { WillNotDraw = willNotDraw; }
 		public int Top { get; private set; }
 		public int Right { get; private set; }
 		public int Bottom { get; private set; }

@@ -39,6 +39,7 @@ namespace Xamarin.Forms
 				Quit = () => (Context as global::Android.App.Activity)?.Finish(),
 			};
 			DependencyService.RegisterSingleton<ISystemResourcesProvider>(new ResourcesProvider());
+			ResourceManager.Init(activity.GetType().Assembly);
 			Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
 			IsInitialized = true;
 		}
