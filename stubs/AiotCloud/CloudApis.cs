@@ -69,21 +69,25 @@ namespace AiotCloud
                 }
                 return null;
             });
+
+            AddAccountRoutes();
         }
 
         JToken Login(Call c)
         {
             string account = c.Str("account");
-            var user = List("users").Cast<JObject>().FirstOrDefault(u => account != null &&
-                (account == (string)u["info"]["phoneNum"] || account == (string)u["info"]["email"] || account == (string)u["info"]["userName"]));
+            var user = UserBy(account);
             if (user == null) throw new CloudError(NoReg, "account not registered");
             string pwd = (string)user["password"];
-            if (!Same(c.Str("password"), Md5(pwd + account)) && !Same(c.Str("spassword"), Md5(pwd))) throw new CloudError(WrongPassword, "wrong password");
+            if (!(pwd != null && Same(c.Str("password"), Md5(pwd + account))) && !Same(c.Str("spassword"), SPassword(user))) throw new CloudError(WrongPassword, "wrong password");
             return SignedIn(user, IssueToken((string)user["userId"]));
         }
 
         static JObject SignedIn(JObject user, string token) =>
             new JObject { ["userId"] = user["userId"], ["token"] = token, ["userInfo"] = user["info"].DeepClone() };
+
+        /// <summary>The user's "spassword" digest (MD5 of the password): kept as set by the app, or made from the seed's plain "password".</summary>
+        static string SPassword(JObject user) => (string)user["spassword"] ?? Md5((string)user["password"]);
 
         /// <summary>The password digest the app sends (LHSecurity.MD5Encrypt): hex, compared ignoring case.</summary>
         public static string Md5(string s) => Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(s)));
@@ -130,10 +134,11 @@ namespace AiotCloud
         static JArray DeviceViews(IEnumerable<JObject> ds) => new JArray(ds.Select(DeviceView));
 
         /// <summary>The user's device, else 603.</summary>
-        JObject Device(Call c, string did)
+        JObject Device(Call c, string did) => DeviceOf(c.User, did);
+        JObject DeviceOf(JObject user, string did)
         {
             var d = Find("devices", "did", did);
-            if (d == null || (string)HomeOf((string)d["positionId"])?["userId"] != (string)c.User["userId"]) throw new CloudError(NoPermission, "no such device: " + did);
+            if (d == null || (string)HomeOf((string)d["positionId"])?["userId"] != (string)user["userId"]) throw new CloudError(NoPermission, "no such device: " + did);
             return d;
         }
 

@@ -7,6 +7,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -28,6 +29,8 @@ namespace AiotCloud
         public NameValueCollection Headers;
         public JObject User;
         public string Token;
+        /// <summary>The file parts of a multipart body, by field name.</summary>
+        public Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
         public string Str(string key) => Body.Value<string>(key);
     }
 
@@ -96,9 +99,28 @@ namespace AiotCloud
         {
             try
             {
-                string body = new StreamReader(ctx.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                byte[] bytes = Encoding.UTF8.GetBytes(Answer(ctx.Request.Url.AbsolutePath, ctx.Request.Headers, body).ToString(Formatting.None));
-                ctx.Response.ContentType = "application/json; charset=utf-8";
+                var req = ctx.Request;
+                var data = new MemoryStream();
+                req.InputStream.CopyTo(data);
+                byte[] bytes;
+                if (req.HttpMethod == "GET")
+                {
+                    // Files the APIs stored (an uploaded avatar), at the URL they answered with.
+                    string file;
+                    lock (State) file = (string)State["files"]?[req.Url.AbsolutePath];
+                    if (file == null) ctx.Response.StatusCode = 404;
+                    bytes = file == null ? new byte[0] : Convert.FromBase64String(file);
+                    ctx.Response.ContentType = "application/octet-stream";
+                }
+                else
+                {
+                    string body = Encoding.UTF8.GetString(data.ToArray());
+                    Dictionary<string, byte[]> files = null;
+                    if (req.ContentType != null && req.ContentType.StartsWith("multipart/form-data"))
+                        (body, files) = Multipart(data.ToArray(), req.ContentType);
+                    bytes = Encoding.UTF8.GetBytes(Answer(req.Url.AbsolutePath, req.Headers, body, files).ToString(Formatting.None));
+                    ctx.Response.ContentType = "application/json; charset=utf-8";
+                }
                 ctx.Response.ContentLength64 = bytes.Length;
                 ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
                 ctx.Response.Close();
@@ -106,8 +128,31 @@ namespace AiotCloud
             catch (Exception e) { Log?.Invoke("serve failed: " + e.Message); }
         }
 
+        /// <summary>A multipart body as LHBasePostRequest.BuildUploadRequest writes it: text parts become the JSON body, file parts the files.</summary>
+        static (string, Dictionary<string, byte[]>) Multipart(byte[] data, string contentType)
+        {
+            var fields = new JObject();
+            var files = new Dictionary<string, byte[]>();
+            byte[] sep = Encoding.ASCII.GetBytes("--" + contentType.Substring(contentType.IndexOf("boundary=") + 9));
+            int at = data.AsSpan().IndexOf(sep);
+            while (at >= 0)
+            {
+                int start = at + sep.Length + 2, next = data.AsSpan(start).IndexOf(sep);
+                if (next < 0) break;
+                next += start;
+                int headEnd = start + data.AsSpan(start).IndexOf(Encoding.ASCII.GetBytes("\r\n\r\n"));
+                string head = Encoding.UTF8.GetString(data, start, headEnd - start);
+                string name = Regex.Match(head, "[; ]name=\"([^\"]*)\"").Groups[1].Value;
+                int from = headEnd + 4, length = next - 2 - from;
+                if (head.Contains("filename=")) files[name] = data.AsSpan(from, length).ToArray();
+                else fields[name] = Encoding.UTF8.GetString(data, from, length);
+                at = next;
+            }
+            return (fields.ToString(Formatting.None), files);
+        }
+
         /// <summary>Answers one call: {"code":0,"message":"ok","result":...} or {"code":N,"message":"..."}.</summary>
-        public JObject Answer(string api, NameValueCollection headers, string body)
+        public JObject Answer(string api, NameValueCollection headers, string body, Dictionary<string, byte[]> files = null)
         {
             JObject answer;
             lock (State)
@@ -119,6 +164,7 @@ namespace AiotCloud
                     if (headers["Appid"] != (string)app["appId"] || headers["Appkey"] != (string)app["appKey"])
                         throw new CloudError(Forbidden, "unknown app");
                     var call = new Call { Api = api, Headers = headers, Body = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body) };
+                    if (files != null) call.Files = files;
                     if (!route.open) Authorize(call);
                     answer = new JObject { ["code"] = 0, ["message"] = "ok", ["result"] = route.handler(call) ?? new JObject() };
                 }
@@ -159,6 +205,7 @@ namespace AiotCloud
         }
 
         static long Now => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+        static string NewId(string prefix) => prefix + "." + Guid.NewGuid().ToString("N").Substring(0, 8);
         static JObject Stamp(JToken value) =>
             new JObject { ["value"] = value.Type == JTokenType.String ? value : value.ToString(Formatting.None), ["time"] = Now };
     }
