@@ -71,6 +71,8 @@ namespace AiotCloud
             });
 
             AddAccountRoutes();
+            AddPositionRoutes();
+            AddIftttRoutes();
         }
 
         JToken Login(Call c)
@@ -158,11 +160,12 @@ namespace AiotCloud
                 .Select(p => new JObject { ["did"] = d["did"], ["attr"] = p.Name, ["value"] = p.Value["value"], ["time"] = p.Value["time"] }));
         }
 
-        /// <summary>A command: the device takes each point's value (602 when it is offline).</summary>
-        static void Write(JObject d, JObject points)
+        /// <summary>A command: the device takes each point's value (602 when it is offline); automations it triggers run.</summary>
+        void Write(JObject d, JObject points, int depth = 0)
         {
             if (d.Value<int>("isOnline") != 1) throw new CloudError(DeviceOffline, "device offline: " + d["did"]);
             foreach (var p in points.Properties()) d["attrs"][p.Name] = Stamp(p.Value);
+            Fire(d, points, depth);
         }
     }
 }
