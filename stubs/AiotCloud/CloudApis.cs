@@ -73,6 +73,7 @@ namespace AiotCloud
             AddAccountRoutes();
             AddPositionRoutes();
             AddIftttRoutes();
+            AddServiceRuleRoutes();
         }
 
         JToken Login(Call c)
