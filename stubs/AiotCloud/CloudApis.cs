@@ -74,6 +74,7 @@ namespace AiotCloud
             AddPositionRoutes();
             AddIftttRoutes();
             AddServiceRuleRoutes();
+            AddThemeRoutes();
         }
 
         JToken Login(Call c)

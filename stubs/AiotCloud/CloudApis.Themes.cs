@@ -1,0 +1,32 @@
+// Stands in for the AIOT cloud server: themes and backgrounds, J23 (018 LHAppThemeManager). The lists come from
+// the seed ("themes", "backgrounds"); each user's choice is kept on the user ("theme", "picId").
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace AiotCloud
+{
+    public partial class CloudServer
+    {
+        void AddThemeRoutes()
+        {
+            Route("/service/icon/package/query/list", c => List("themes").DeepClone());
+            Route("/service/icon/package/theme/customize/get", c => Find("themes", "theme", (string)c.User["theme"] ?? "default").DeepClone());
+            Route("/service/icon/package/theme/customize/set", c =>
+            {
+                c.User["theme"] = Find("themes", "theme", c.Str("theme"))?["theme"] ?? throw new CloudError(Forbidden, "no such theme: " + c.Str("theme"));
+                return null;
+            });
+            Route("/service/icon/background/query/list", c => new JArray(List("backgrounds").Select(Background)));
+            Route("/service/icon/background/customize/get", c => new JObject { ["picInfo"] = Background(Find("backgrounds", "picId", (string)c.User["picId"] ?? "bg.default")) });
+            Route("/service/icon/background/customize/set", c =>
+            {
+                c.User["picId"] = Find("backgrounds", "picId", c.Str("picId"))?["picId"] ?? throw new CloudError(Forbidden, "no such background: " + c.Str("picId"));
+                return null;
+            });
+        }
+
+        /// <summary>A background as LHThemeBgData reads it: picId, picName, picUrl (empty for the default).</summary>
+        JToken Background(JToken b) => b == null ? null : new JObject
+            { ["picId"] = b["picId"], ["picName"] = b["picName"], ["picUrl"] = string.IsNullOrEmpty((string)b["picPath"]) ? "" : BaseUrl + b["picPath"] };
+    }
+}
