@@ -52,7 +52,13 @@ namespace AndroidHost
 				if (s_running != null)
 					return s_running;
 				if (cloudBaseAddress != null)
+				{
 					LorlaRia.LHAIOTEnvironment.AIOTURL_Header = cloudBaseAddress;
+					// The host the app probes for reachability is, on this machine, the cloud.
+					var hosts = System.Environment.GetEnvironmentVariable("ALNORIO_HOSTS");
+					if (hosts == null || !hosts.Contains("connectivity-check.example="))
+						System.Environment.SetEnvironmentVariable("ALNORIO_HOSTS", "connectivity-check.example=" + new Uri(cloudBaseAddress).Authority + (hosts == null ? "" : ";" + hosts));
+				}
 				var host = new Host();
 				host._thread = new Thread(host.Main) { Name = "main", IsBackground = true };
 				host._thread.Start();
