@@ -173,7 +173,7 @@ namespace AlnoRio
 
                 // Upgrade checks and message subscriptions are set up only for the main dashboard,
                 // never for the add-favourite copy.
-                LHAppVersionManager.CheckUpgrade(needAlert: true);
+                LHAppVersionManager.CheckUpgrade(autoCheck: true);
 
                 info3DTouchPeekAction = LHMainPageWidgetManager.PushWebPage;
                 LHMessagingCenterManager.SubShowMainPageSetting(this);
@@ -205,7 +205,7 @@ namespace AlnoRio
         {
             currentTheme = LHAppThemeManager.Instance.AppThemeType;
 
-            if (currentTheme == ThemeType.DefaultTheme)
+            if (currentTheme == ThemeType.Default)
             {
                 if (barRelative != null)
                 {
@@ -364,7 +364,7 @@ namespace AlnoRio
                 RecoverBar();
                 RefreshMainPage(true, false);
             };
-            SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.DarkContent);
+            SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.Black);
 
             TopMenuFavorite();
 
@@ -474,11 +474,11 @@ namespace AlnoRio
             {
                 if (LHAppThemeManager.Instance.AppThemeType != ThemeType.CustomTheme)
                 {
-                    return StatusBarStyle.DarkContent;
+                    return StatusBarStyle.Black;
                 }
                 else
                 {
-                    return StatusBarStyle.LightContent;
+                    return StatusBarStyle.White;
                 }
             }
         }
@@ -513,11 +513,11 @@ namespace AlnoRio
         private void SetCurrentPosition(LHPosition position = null)
         {
             LHPosition tmpPosition = position ?? LHPositionCache.GetPrimaryPostion();
-            if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Home)
+            if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Position_Home)
             {
                 LHPositionCache.SetPrimaryPostion(tmpPosition?.PositionId, LHPositionCache.PositonHomeType);
             }
-            else if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Room)
+            else if (tmpPosition != null && tmpPosition.PositionType == LHPosition.PType.Position_Room)
             {
                 LHPositionCache.SetPrimaryPostion(tmpPosition?.PositionId,LHPositionCache.PositonRoomType);
             }
@@ -1384,7 +1384,7 @@ namespace AlnoRio
         // 对单条数据配置WidgetManager事件
         private void WidgetManagerControl(LHMainPageWidgetType widgetType, LHGridItemData data)
         {
-            if (widgetType == LHMainPageWidgetType.LHMainPageWidgetType_None)
+            if (widgetType == LHMainPageWidgetType.LHMainPageWidgetType_Unknow)
             {
                 return;
             }
@@ -1454,11 +1454,11 @@ namespace AlnoRio
                 if (widgetType == LHMainPageWidgetType.LHMainPageWidgetType_CameraControl)
                 {
                     cameraItemData = d;
-                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.LightContent);
+                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.White);
                 }
                 else
                 {
-                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.DarkContent);
+                    SetPageStatusBarStyleAction?.Invoke(StatusBarStyle.Black);
                 }
             };
         }
