@@ -3,7 +3,7 @@ using BelroTor;
 using Xamarin.Forms;
 using LHAbstractLogic;
 
-namespace PRIDATIA
+namespace LHIFTCOM
 {
 	/// <summary>
 	/// Header of the trigger section. It holds the tappable label that shows whether all or any
@@ -61,7 +61,7 @@ namespace PRIDATIA
 			btnTitle.VerticalOptions = LayoutOptions.Center;
             btnTitle.VerticalTextAlignment = TextAlignment.Center;
             // Any value other than OR shows the AND text.
-            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.OR ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
+            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.ConditionsRelationOr ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
 			btnLayout.Children.Add (btnTitle);
 			Image navigateImg = new Image ();
 			navigateImg.Margin = new Thickness (5, 0, 5, 0);
@@ -82,7 +82,7 @@ namespace PRIDATIA
 		/// </summary>
 		public void SetRelationTitle(LHIFTLinkage.ConditionsRelation relation){
 			this.relation = relation;
-            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.OR ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
+            btnTitle.Text = relation == LHIFTLinkage.ConditionsRelation.ConditionsRelationOr ? LHIFTResources.Linkage_Trigger_ConditionOr : LHIFTResources.Linkage_Trigger_ConditionAnd;
 		}
 	}
 }
