@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Rennerio.Ting.Android.Opensdk.Datatrasfer
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.datatrasfer']/interface[@name='CommonRequest']"
-	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/datatrasfer/CommonRequest", DoNotGenerateAcw=true)]
 	public partial class CommonRequest : Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.datatrasfer']/interface[@name='CommonRequest']/method[@name='getCustomizedAlbumColumDetail' and count(parameter)=2 and parameter[1][@type='java.util.Map'] and parameter[2][@type='com.rennerio.ting.android.opensdk.datatrasfer.IDataCallBack']]"
 		[global::Android.Runtime.Register ("getCustomizedAlbumColumDetail", "(Ljava/util/Map;Lcom/rennerio/ting/android/opensdk/datatrasfer/IDataCallBack;)V", "")]

@@ -5,7 +5,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Httputil {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.httputil']/class[@name='Config']"
 	[global::Android.Runtime.RegisterAttribute ("com/rennerio/ting/android/opensdk/httputil/Config", DoNotGenerateAcw=true)]
-	public class Config : global::Java.Lang.Object {
+	public partial class Config : global::Java.Lang.Object {
 
 		static IntPtr authorization_jfieldId;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.httputil']/class[@name='Config']/field[@name='authorization']"

@@ -201,7 +201,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Model.Column
 			global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column __this = global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The incoming string reference belongs to the Java caller, so it is read without
 			// transfer and must not be deleted here.
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.ColumnFootNote = p0;
 		}
 #pragma warning restore 0169
@@ -357,7 +357,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Model.Column
 		{
 			global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column __this = global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Borrowed reference from the Java caller; it is not deleted here.
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.ColumnSubTitle = p0;
 		}
 #pragma warning restore 0169
@@ -431,7 +431,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Model.Column
 		static void n_SetColumnTitle_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column __this = global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.ColumnTitle = p0;
 		}
 #pragma warning restore 0169
@@ -505,7 +505,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Model.Column
 		static void n_SetCoverUrlLarge_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column __this = global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.CoverUrlLarge = p0;
 		}
 #pragma warning restore 0169
@@ -578,7 +578,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Model.Column
 		static void n_SetCoverUrlSmall_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column __this = global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Opensdk.Model.Column.Column> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string p0 = JNIEnv.GetString (native_p0, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.CoverUrlSmall = p0;
 		}
 #pragma warning restore 0169

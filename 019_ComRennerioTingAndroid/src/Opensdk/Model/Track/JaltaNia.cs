@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Rennerio.Ting.Android.Opensdk.Model.Track {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.model.track']/class[@name='Track']"
-	public partial class Track : global::Com.Rennerio.Ting.Android.Opensdk.Model.Track.PlayableModel, global::Android.OS.IParcelable {
+	public partial class Track : global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel, global::Android.OS.IParcelable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.model.track']/class[@name='Track']/method[@name='getOrderNum' and count(parameter)=0]"
 		public virtual unsafe int OrderNum {
 			[global::Android.Runtime.Register ("getOrderNum", "()I", "GetGetOrderNumHandler")]

@@ -7,7 +7,7 @@ using Android.Graphics;
 
 namespace Com.Rennerio.Ting.Android.Opensdk.Model.Track
 {
-	public partial class Track : global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel.PlayableModel, global::Android.OS.IParcelable {
+	public partial class Track : global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel, global::Android.OS.IParcelable {
 
 		//// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.model.track']/class[@name='Track']/method[@name='getScheduleId' and count(parameter)=0]"
 #pragma warning disable 0169

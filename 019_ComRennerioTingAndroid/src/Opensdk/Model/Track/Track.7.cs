@@ -5,7 +5,7 @@ using Java.Util;
 using Java.IO;
 
 namespace Com.Rennerio.Ting.Android.Opensdk.Model.Track {
-	public partial class Track : global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel.PlayableModel, global::Android.OS.IParcelable {
+	public partial class Track : global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel, global::Android.OS.IParcelable {
 
 
 		// Metadata.xml XPath property reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.model.track']/class[@name='Track']/property[@name='TrackTitle']"

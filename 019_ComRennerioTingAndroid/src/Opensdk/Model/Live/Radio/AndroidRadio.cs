@@ -9,7 +9,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Model.Live.Radio
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.model.live.radio']/class[@name='Radio']"
 	[global::Android.Runtime.Register("com/rennerio/ting/android/opensdk/model/live/radio/Radio", DoNotGenerateAcw=true)]
-	public class Radio : global::Com.Rennerio.Ting.Android.Opensdk.Model.Live.PlayableModel, global::Android.OS.IParcelable
+	public class Radio : global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel, global::Android.OS.IParcelable
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.model.live.radio']/class[@name='Radio']/field[@name='CREATOR']"
 		[global::Android.Runtime.Register("CREATOR")]
