@@ -7,7 +7,7 @@ using Android.Runtime;
 namespace Com.Rennerio.Ting.Android.Player
 {
 	[Register ("com/rennerio/ting/android/player/SMediaPlayer", DoNotGenerateAcw=true)]
-	public class SMediaPlayer : Java.Lang.Object, Android.OS.Handler.ICallback, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Rennerio.Ting.Android.Player.IXMediaplayerImpl
+	public class SMediaPlayer : Java.Lang.Object, global::Android.OS.Handler.ICallback, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Com.Rennerio.Ting.Android.Player.IXMediaplayerImpl
 	{
 		#region Events
 

@@ -80,14 +80,14 @@ namespace Com.Rennerio.Ting.Android.Player
         /// transfer argument states whether this wrapper takes over the passed reference. Removing
         /// the constructor breaks every GetObject call that returns this type.
         /// </summary>
-        protected XMediaPlayerWrapper(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        protected XMediaPlayerWrapper(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
         static IntPtr id_ctor_Landroid_content_Context_ZZ;
 
         [Register(".ctor", "(Landroid/content/Context;ZZ)V", "")]
-        public XMediaPlayerWrapper(Android.Content.Context p0, bool p1, bool p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public XMediaPlayerWrapper(global::Android.Content.Context p0, bool p1, bool p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means Java created this object first and the runtime is activating
             // its managed peer. Making a second Java instance here would leave two peers for one
@@ -132,7 +132,7 @@ namespace Com.Rennerio.Ting.Android.Player
         static IntPtr id_ctor_Landroid_content_Context_Z;
 
         [Register(".ctor", "(Landroid/content/Context;Z)V", "")]
-        public XMediaPlayerWrapper(Android.Content.Context p0, bool p1) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public XMediaPlayerWrapper(global::Android.Content.Context p0, bool p1) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // This has the same activation guard as the three-argument constructor. If Java
             // already created this object, a second Java instance must not be made.
@@ -1496,8 +1496,8 @@ namespace Com.Rennerio.Ting.Android.Player
         {
             XMediaPlayerWrapper __this =
                 Java.Lang.Object.GetObject<XMediaPlayerWrapper>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            Android.Content.Context p0 =
-                Java.Lang.Object.GetObject<Android.Content.Context>(native_p0, JniHandleOwnership.DoNotTransfer);
+            global::Android.Content.Context p0 =
+                Java.Lang.Object.GetObject<global::Android.Content.Context>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SetWakeMode(p0, p1);
         }
 
@@ -1507,7 +1507,7 @@ namespace Com.Rennerio.Ting.Android.Player
         /// The Context is passed by its handle, and the int flags go through unchanged.
         /// </summary>
         [Register("setWakeMode", "(Landroid/content/Context;I)V", "GetSetWakeMode_Landroid_content_Context_IHandler")]
-        public virtual unsafe void SetWakeMode(Android.Content.Context p0, int p1)
+        public virtual unsafe void SetWakeMode(global::Android.Content.Context p0, int p1)
         {
             if (id_setWakeMode_Landroid_content_Context_I == IntPtr.Zero)
                 id_setWakeMode_Landroid_content_Context_I =

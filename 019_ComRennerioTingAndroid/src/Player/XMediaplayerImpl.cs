@@ -95,15 +95,15 @@ namespace Com.Rennerio.Ting.Android.Player
         {
             get
             {
-                if (!_AudioType.HasValue)
+                if (_AudioType == null)
                 {
                     IntPtr __id = JNIEnv.GetMethodID(class_ref, "getAudioType", "()Lcom/rennerio/ting/android/player/XMediaplayerJNI$AudioType;");
                     IntPtr __r = JNIEnv.CallObjectMethod(Handle, __id);
 
                     var prop = global::Java.Lang.Object.GetObject<Java.Lang.Enum>(__r, JniHandleOwnership.TransferLocalRef);
-                    _AudioType = XMediaplayerJNI.AudioType.None;
+                    _AudioType = prop as XMediaplayerJNI.AudioType;
                 }
-                return _AudioType.Value;
+                return _AudioType;
             }   
         }
 

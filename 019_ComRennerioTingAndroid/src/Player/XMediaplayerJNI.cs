@@ -1548,6 +1548,9 @@ namespace Com.Rennerio.Ting.Android.Player {
 				return global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Player.XMediaplayerJNI.AudioType>(JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAudioType", "()Lcom/rennerio/ting/android/player/XMediaplayerJNI$AudioType;")), JniHandleOwnership.TransferLocalRef);
 		}
 
+		// IXMediaplayerImpl reads the same getAudioType as a property; the name AudioType is the nested enum's here.
+		global::Com.Rennerio.Ting.Android.Player.XMediaplayerJNI.AudioType global::Com.Rennerio.Ting.Android.Player.IXMediaplayerImpl.AudioType => GetAudioType ();
+
 		static Delegate cb_getOutputData_arrayBI;
 #pragma warning disable 0169
 		static Delegate GetGetOutputData_arrayBIHandler ()

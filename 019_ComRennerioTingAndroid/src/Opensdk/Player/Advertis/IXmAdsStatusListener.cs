@@ -40,6 +40,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Advertis
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.advertis']/interface[@name='IXmAdsStatusListener']/method[@name='onStartPlayAds' and count(parameter)=2 and parameter[1][@type='com.rennerio.ting.android.opensdk.model.advertis.Advertis'] and parameter[2][@type='int']]"
         [Register ("onStartPlayAds", "(Lcom/rennerio/ting/android/opensdk/model/advertis/Advertis;I)V", "GetOnStartPlayAds_Lcom_rennerio_ting_android_opensdk_model_advertis_Advertis_IHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Advertis.IXmAdsStatusListenerInvoker, JaltaNia")]
-        void OnStartPlayAds (Advertis? p0, int p1);
+        void OnStartPlayAds (global::Com.Rennerio.Ting.Android.Opensdk.Model.Advertis.Advertis? p0, int p1);
     }
 }
