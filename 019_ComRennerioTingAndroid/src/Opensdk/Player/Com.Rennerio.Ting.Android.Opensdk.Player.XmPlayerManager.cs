@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Rennerio.Ting.Android.Opensdk.Player
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player']/class[@name='XmPlayerManager']"
-	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/XmPlayerManager", DoNotGenerateAcw=true)]
 	public partial class XmPlayerManager : global::Java.Lang.Object {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player']/class[@name='XmPlayerManager']/method[@name='setDownloadPlayPathCallback' and count(parameter)=1 and parameter[1][@type='com.rennerio.ting.android.opensdk.player.service.IXmGetDownloadPlayPathCallback']]"
 		[Register ("setDownloadPlayPathCallback", "(Lcom/rennerio/ting/android/opensdk/player/service/IXmGetDownloadPlayPathCallback;)V", "GetSetDownloadPlayPathCallback_Lcom_rennerio_ting_android_opensdk_player_service_IXmGetDownloadPlayPathCallback_Handler")]

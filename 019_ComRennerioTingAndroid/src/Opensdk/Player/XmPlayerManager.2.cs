@@ -5,7 +5,6 @@ using Android.Runtime;
 namespace Com.Rennerio.Ting.Android.Opensdk.Player
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player']/class[@name='XmPlayerManager']"
-    [global::Android.Runtime.Register("com/rennerio/ting/android/opensdk/player/XmPlayerManager", DoNotGenerateAcw = true)]
     public partial class XmPlayerManager : global::Java.Lang.Object
     {
 

@@ -5,7 +5,6 @@ using Android.Runtime;
 #pragma warning disable 1591
 
 namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
-	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmPlayer$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class XmPlayerStub : global::Android.OS.Binder, global::Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayer {
 		/// <summary>
 		/// The class reference is resolved once and cached in java_class_handle. All method ID

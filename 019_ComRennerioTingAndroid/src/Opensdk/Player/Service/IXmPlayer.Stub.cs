@@ -4,11 +4,9 @@ using Android.Runtime;
 namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='IXmPlayer.Stub']"
-	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmPlayer$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class XmPlayerStub : global::Android.OS.Binder, global::Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayer {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='IXmPlayer.Stub']/class[@name='Proxy']"
-		[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmPlayer$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayer {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='IXmPlayer.Stub']/class[@name='Proxy']/method[@name='registeMainDataSupportCallBack' and count(parameter)=1 and parameter[1][@type='com.rennerio.ting.android.opensdk.player.service.IXmMainDataSupportDataCallback']]"

@@ -49,40 +49,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
 
 
   public partial interface IXmPlayerStatusListener : global::Android.Runtime.IJavaObject, global::System.IDisposable {
-  
-      /// <summary>
-      /// Same callback names as the dispatcher, but registered against
-      /// IXmPlayerStatusListenerInvoker, so each interface has its own connector.
-      /// </summary>
-      [Register ("onBufferProgress", "(I)V", "GetOnBufferProgress_IHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnBufferProgress (int p0);
-      [Register ("onBufferingStart", "()V", "GetOnBufferingStartHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnBufferingStart ();
-      [Register ("onBufferingStop", "()V", "GetOnBufferingStopHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnBufferingStop ();
-      /// <summary>
-      /// Returns a JNI boolean ("Z"), unlike the dispatcher's void onError. The Java side reads the
-      /// result.
-      /// </summary>
-      [Register ("onError", "(Lcom/rennerio/ting/android/opensdk/player/service/XmPlayerException;)Z", "GetOnError_Lcom_rennerio_ting_android_opensdk_player_service_XmPlayerException_Handler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      bool OnError (Com.Rennerio.Ting.Android.Opensdk.Player.Service.XmPlayerException p0);
-      [Register ("onPlayPause", "()V", "GetOnPlayPauseHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnPlayPause ();
-      [Register ("onPlayProgress", "(II)V", "GetOnPlayProgress_IIHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnPlayProgress (int p0, int p1);
-      [Register ("onPlayStart", "()V", "GetOnPlayStartHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnPlayStart ();
-      [Register ("onPlayStop", "()V", "GetOnPlayStopHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnPlayStop ();
-      [Register ("onSoundPlayComplete", "()V", "GetOnSoundPlayCompleteHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnSoundPlayComplete ();
-      [Register ("onSoundPrepared", "()V", "GetOnSoundPreparedHandler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnSoundPrepared ();
-      /// <summary>
-      /// The PlayableModel parameters must stay in step with the PlayableModel descriptors in the
-      /// JNI signature string. A mismatch makes the method lookup fail at runtime.
-      /// </summary>
-      [Register ("onSoundSwitch", "(Lcom/rennerio/ting/android/opensdk/model/PlayableModel;Lcom/rennerio/ting/android/opensdk/model/PlayableModel;)V", "GetOnSoundSwitch_Lcom_rennerio_ting_android_opensdk_model_PlayableModel_Lcom_rennerio_ting_android_opensdk_model_PlayableModel_Handler:Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayerStatusListenerInvoker, JaltaNia")]
-      void OnSoundSwitch (global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel p0, global::Com.Rennerio.Ting.Android.Opensdk.Model.PlayableModel p1);
+      // Its members are declared in IXmPlayerStatusListener.cs; this part adds IDisposable.
   }
 }

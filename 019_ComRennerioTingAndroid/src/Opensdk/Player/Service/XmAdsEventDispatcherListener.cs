@@ -359,38 +359,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 
 	}
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']"
-	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmAdsEventDispatcher$Stub", DoNotGenerateAcw=true)]
-	internal abstract partial class XmAdsEventDispatcherStub : global::Android.OS.Binder, global::Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmAdsEventDispatcher {
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onAdsStartBuffering' and count(parameter)=0]"
-		[Register ("onAdsStartBuffering", "()V", "GetOnAdsStartBufferingHandler")]
-		public abstract void OnAdsStartBuffering ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onAdsStopBuffering' and count(parameter)=0]"
-		[Register ("onAdsStopBuffering", "()V", "GetOnAdsStopBufferingHandler")]
-		public abstract void OnAdsStopBuffering ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onCompletePlayAds' and count(parameter)=0]"
-		[Register ("onCompletePlayAds", "()V", "GetOnCompletePlayAdsHandler")]
-		public abstract void OnCompletePlayAds ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onError' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("onError", "(II)V", "GetOnError_IIHandler")]
-		public abstract void OnError (int p0, int p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onGetAdsInfo' and count(parameter)=1 and parameter[1][@type='com.rennerio.ting.android.opensdk.model.advertis.AdvertisList']]"
-		[Register ("onGetAdsInfo", "(Lcom/rennerio/ting/android/opensdk/model/advertis/AdvertisList;)V", "GetOnGetAdsInfo_Lcom_rennerio_ting_android_opensdk_model_advertis_AdvertisList_Handler")]
-		public abstract void OnGetAdsInfo (Com.Rennerio.Ting.Android.Opensdk.Model.Advertis.AdvertisList p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onStartGetAdsInfo' and count(parameter)=0]"
-		[Register ("onStartGetAdsInfo", "()V", "GetOnStartGetAdsInfoHandler")]
-		public abstract void OnStartGetAdsInfo ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmAdsEventDispatcher$Stub']/method[@name='onStartPlayAds' and count(parameter)=2 and parameter[1][@type='com.rennerio.ting.android.opensdk.model.advertis.Advertis'] and parameter[2][@type='int']]"
-		[Register ("onStartPlayAds", "(Lcom/rennerio/ting/android/opensdk/model/advertis/Advertis;I)V", "GetOnStartPlayAds_Lcom_rennerio_ting_android_opensdk_model_advertis_Advertis_IHandler")]
-		public abstract void OnStartPlayAds (Com.Rennerio.Ting.Android.Opensdk.Model.Advertis.Advertis p0, int p1);
-
-	}
+	// XmAdsEventDispatcherStub itself is bound in IXmAdsEventDispatcher.Stub.cs.
 
 	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmAdsEventDispatcher$Stub", DoNotGenerateAcw=true)]
 	internal class XmAdsEventDispatcherStubInvoker : XmAdsEventDispatcherStub {

@@ -317,7 +317,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 			/// This is the only method-ID cache field declared in this part of the class. The other
 			/// id_ and cb_ fields are declared elsewhere in the partial class.
 			/// </summary>
-			static IntPtr id_getPlaySourceType;
 			public virtual unsafe int PlaySourceType {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/interface[@name='IXmPlayer']/class[@name='Stub']/class[@name='Proxy']/method[@name='getPlaySourceType' and count(parameter)=0]"
 				[Register ("getPlaySourceType", "()I", "GetGetPlaySourceTypeHandler")]

@@ -533,7 +533,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
             /// This static field keeps the getTrackListByLastTrack callback delegate alive after it
             /// is first created.
             /// </summary>
-            static Delegate cb_getTrackListByLastTrack_JJIJ;
             static Delegate GetGetTrackListByLastTrack_JJIJHandler ()
             {
                 if (cb_getTrackListByLastTrack_JJIJ == null)

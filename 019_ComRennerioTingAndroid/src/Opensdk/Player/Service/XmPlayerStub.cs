@@ -25,7 +25,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
 		/// Each cb_ field caches the delegate that the runtime hands to Java for one overridable
 		/// method, so the marshaling thunk is built once per method rather than per call.
 		/// </summary>
-		static Delegate cb_asBinder;
 		static IntPtr id_asBinder;
 		/// <summary>
 		/// Method ID for the static Java asInterface, which turns a raw IBinder into an IXmPlayer
@@ -37,42 +36,12 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
 		/// decodes the Parcel and dispatches to the abstract members below; a managed override that
 		/// skips that dispatch would cut off every remote call.
 		/// </summary>
-		static Delegate cb_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
 		static IntPtr id_onTransact_ILandroid_os_Parcel_Landroid_os_Parcel_I;
 		/// <summary>
 		/// The remaining delegate caches follow the Java name plus JNI signature, so overloads of
 		/// the same Java method can never share a slot; renaming one without updating its Register
 		/// attribute breaks the Java-to-managed binding at run time.
 		/// </summary>
-		static Delegate cb_addPlayList_Ljava_util_List_;
-		static Delegate cb_browseAlbums_JIIJ;
-		static Delegate cb_clearPlayCache;
-		static Delegate cb_getAlbumByCategoryId_JIIJ;
-		static Delegate cb_getAlbumByCategoryIdAndTag_JIIIJ;
-		static Delegate cb_getAlbumInfo_JIILjava_lang_String_J;
-		static Delegate cb_getAttentionAlbum_ILjava_lang_String_J;
-		static Delegate cb_getCategoriesList_IIJ;
-		static Delegate cb_getCategoryModelList_J;
-		static Delegate cb_getHistoryPos_Ljava_lang_String_;
-		static Delegate cb_getHotContent_ZIIJ;
-		static Delegate cb_getLastPlayTrackInAlbum_Ljava_lang_String_;
-		static Delegate cb_getMainHotContent_IIIJ;
-		static Delegate cb_getMyCollect_IIJ;
-		static Delegate cb_getNewRank_IIIJ;
-		static Delegate cb_getNextPlayList;
-		static Delegate cb_getParseDeviceInfo_J;
-		static Delegate cb_getPlayList_I;
-		static Delegate cb_getPrePlayList;
-		static Delegate cb_getProvinces_J;
-		static Delegate cb_getRadioList_IJIIJ;
-		static Delegate cb_getRadioSchedules_Ljava_lang_String_J;
-		static Delegate cb_getRank_Ljava_lang_String_Ljava_lang_String_IJ;
-		static Delegate cb_getRecommendAlbumListByAlbumId_JJ;
-		static Delegate cb_getRecommendAlbumListByTrackId_JJ;
-		static Delegate cb_getSourseLists_Ljava_lang_String_IIIIJ;
-		static Delegate cb_getSpecialListenList_IIIJ;
-		static Delegate cb_getSubjectDetail_IIJJ;
-		static Delegate cb_getSuggestAlbums_IIZJ;
 		static Delegate cb_getTags_JJ;
 		static Delegate cb_getTrack_I;
 		static Delegate cb_getTrackDetailInfo_JJ;

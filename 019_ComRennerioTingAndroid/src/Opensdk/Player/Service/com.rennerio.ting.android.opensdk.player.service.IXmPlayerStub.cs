@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
-	[global::Android.Runtime.RegisterAttribute ("com/rennerio/ting/android/opensdk/player/service/IXmPlayer$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class XmPlayerStub : global::Android.OS.Binder, global::Android.OS.IInterface, IXmPlayer {
 		[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmPlayer$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Android.OS.IInterface, IXmPlayer {

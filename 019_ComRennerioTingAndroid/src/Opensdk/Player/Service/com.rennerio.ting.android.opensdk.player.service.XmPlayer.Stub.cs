@@ -115,7 +115,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 		}
 #pragma warning restore 0169
 
-		[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/IXmPlayer$Stub$Proxy", DoNotGenerateAcw=true)]
 		public partial class Proxy : global::Java.Lang.Object, global::Com.Rennerio.Ting.Android.Opensdk.Player.Service.IXmPlayer {
 			/// <summary>
 			/// This caches the jclass handle once it has been looked up. It stays zero until
