@@ -220,7 +220,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
         }
 
         // Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService']/class[@name='XmPlayerService$XmPlayerImpl']"
-        [global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/XmPlayerService$XmPlayerImpl", DoNotGenerateAcw=true)]
         public partial class XmPlayerImpl : global::Com.Rennerio.Ting.Android.Opensdk.Player.Service.XmPlayerStub
         {
 
@@ -517,37 +516,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
             static IntPtr id_clearPlayCache;
             static Delegate cb_getAlbumByCategoryId_JIIJ;
             static IntPtr id_getAlbumByCategoryId_JIIJ;
-            static Delegate cb_getAlbumByCategoryIdAndTag_JIIIJ;
-            static IntPtr id_getAlbumByCategoryIdAndTag_JIIIJ;
-            static Delegate cb_getAlbumInfo_JIILjava_lang_String_J;
-            static IntPtr id_getAlbumInfo_JIILjava_lang_String_J;
-            static Delegate cb_getAttentionAlbum_ILjava_lang_String_J;
-            static IntPtr id_getAttentionAlbum_ILjava_lang_String_J;
-            static Delegate cb_getCategoriesList_IIJ;
-            static IntPtr id_getCategoriesList_IIJ;
-            static Delegate cb_getCategoryModelList_J;
-            static IntPtr id_getCategoryModelList_J;
-            static Delegate cb_getHistoryPos_Ljava_lang_String_;
-            static IntPtr id_getHistoryPos_Ljava_lang_String_;
-            static Delegate cb_getHotContent_ZIIJ;
-            static IntPtr id_getHotContent_ZIIJ;
-            static Delegate cb_getLastPlayTrackInAlbum_Ljava_lang_String_;
-            static IntPtr id_getLastPlayTrackInAlbum_Ljava_lang_String_;
-            static Delegate cb_getMainHotContent_IIIJ;
-            static IntPtr id_getMainHotContent_IIIJ;
-            static Delegate cb_getMyCollect_IIJ;
-            static IntPtr id_getMyCollect_IIJ;
-            static Delegate cb_getNewRank_IIIJ;
-            static IntPtr id_getNewRank_IIIJ;
-            static Delegate cb_getNextPlayList;
-            static IntPtr id_getNextPlayList;
-            static Delegate cb_getParseDeviceInfo_J;
-            static IntPtr id_getParseDeviceInfo_J;
-            static Delegate cb_getPlayList_I;
-            static IntPtr id_getPlayList_I;
-            static Delegate cb_getPrePlayList;
-            static IntPtr id_getPrePlayList;
-            static Delegate cb_getProvinces_J;
             static IntPtr id_getProvinces_J;
             static Delegate cb_getRadioList_IJIIJ;
             static IntPtr id_getRadioList_IJIIJ;
@@ -629,9 +597,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
             static IntPtr id_setNotification_ILandroid_app_Notification_;
             static Delegate cb_setPageSize_I;
             static IntPtr id_setPageSize_I;
-            static Delegate cb_setPlayByAlbumTracks_Ljava_lang_String_IJ;
             static IntPtr id_setPlayByAlbumTracks_Ljava_lang_String_IJ;
-            static Delegate cb_setPlayByTrack_Ljava_lang_String_J;
             static IntPtr id_setPlayByTrack_Ljava_lang_String_J;
             static Delegate cb_setPlayCdnConfigureModel_Lcom_rennerio_ting_android_opensdk_model_xdcs_CdnConfigModel_;
             static IntPtr id_setPlayCdnConfigureModel_Lcom_rennerio_ting_android_opensdk_model_xdcs_CdnConfigModel_;

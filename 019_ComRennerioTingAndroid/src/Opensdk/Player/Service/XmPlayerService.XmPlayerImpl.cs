@@ -31,7 +31,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 			/// The method ID is looked up only once and cached for the process; it stays valid
 			/// while class_ref keeps the Java class loaded.
 			/// </summary>
-			static IntPtr id_getDuration;
 			public unsafe override int Duration {
 				[global::Android.Runtime.Register ("getDuration", "()I", "GetGetDurationHandler")]
 				get {
@@ -54,7 +53,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 			/// The delegate is cached so that the garbage collector never frees a callback the Java
 			/// side still has registered.
 			/// </summary>
-			static Delegate cb_hasNextSound;
 #pragma warning disable 0169
 			/// <summary>
 			/// The Java runtime calls this by name, the third argument of the Register attribute,
@@ -73,7 +71,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.HasNextSound;
 			}
 #pragma warning restore 0169
-			static IntPtr id_hasNextSound;
 			public override unsafe bool HasNextSound {
 				[Register ("hasNextSound", "()Z", "GetHasNextSoundHandler")]
 				get {
@@ -86,7 +83,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_hasPreSound;
 #pragma warning disable 0169
 			static Delegate GetHasPreSoundHandler ()
 			{
@@ -101,7 +97,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.HasPreSound;
 			}
 #pragma warning restore 0169
-			static IntPtr id_hasPreSound;
 			public override unsafe bool HasPreSound {
 				[Register ("hasPreSound", "()Z", "GetHasPreSoundHandler")]
 				get {
@@ -114,7 +109,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_isAdsActive;
 #pragma warning disable 0169
 			static Delegate GetIsAdsActiveHandler ()
 			{
@@ -129,7 +123,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.IsAdsActive;
 			}
 #pragma warning restore 0169
-			static IntPtr id_isAdsActive;
 			public override unsafe bool IsAdsActive {
 				[Register ("isAdsActive", "()Z", "GetIsAdsActiveHandler")]
 				get {
@@ -142,7 +135,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_isOnlineSource;
 #pragma warning disable 0169
 			static Delegate GetIsOnlineSourceHandler ()
 			{
@@ -157,7 +149,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.IsOnlineSource;
 			}
 #pragma warning restore 0169
-			static IntPtr id_isOnlineSource;
 			public override unsafe bool IsOnlineSource {
 				[Register ("isOnlineSource", "()Z", "GetIsOnlineSourceHandler")]
 				get {
@@ -170,7 +161,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_isPlaying;
 #pragma warning disable 0169
 			static Delegate GetIsPlayingHandler ()
 			{
@@ -185,7 +175,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.IsPlaying;
 			}
 #pragma warning restore 0169
-			static IntPtr id_isPlaying;
 			public override unsafe bool IsPlaying {
 				[Register ("isPlaying", "()Z", "GetIsPlayingHandler")]
 				get {
@@ -198,7 +187,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getParam;
 #pragma warning disable 0169
 			static Delegate GetGetParamHandler ()
 			{
@@ -215,7 +203,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return JavaDictionary.ToLocalJniHandle (__this.Param);
 			}
 #pragma warning restore 0169
-			static IntPtr id_getParam;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='getParam' and count(parameter)=0]"
 			public unsafe virtual global::System.Collections.Generic.IDictionary<string, string> Params {
 				[Register ("getParam", "()Ljava/util/Map;", "GetGetParamHandler")]
@@ -231,7 +218,9 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getPlayCurrPosition;
+			// XmPlayerStub reads the same getParam map as Param.
+			public override global::System.Collections.IDictionary Param => Params as global::System.Collections.IDictionary;
+
 #pragma warning disable 0169
 			static Delegate GetGetPlayCurrPositionHandler ()
 			{
@@ -246,7 +235,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.PlayCurrPosition;
 			}
 #pragma warning restore 0169
-			static IntPtr id_getPlayCurrPosition;
 			public override unsafe int PlayCurrPosition {
 				[Register ("getPlayCurrPosition", "()I", "GetGetPlayCurrPositionHandler")]
 				get {
@@ -259,7 +247,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getPlayListSize;
 #pragma warning disable 0169
 			static Delegate GetGetPlayListSizeHandler ()
 			{
@@ -274,7 +261,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.PlayListSize;
 			}
 #pragma warning restore 0169
-			static IntPtr id_getPlayListSize;
 			public override unsafe int PlayListSize {
 				[Register ("getPlayListSize", "()I", "GetGetPlayListSizeHandler")]
 				get {
@@ -287,7 +273,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getPlayMode;
 #pragma warning disable 0169
 			static Delegate GetGetPlayModeHandler ()
 			{
@@ -306,7 +291,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 			}
 #pragma warning restore 0169
 
-			static Delegate cb_setPlayMode_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetPlayMode_Ljava_lang_String_Handler ()
 			{
@@ -328,8 +312,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 			/// The getter and the setter each cache their own method ID, since they resolve
 			/// different Java methods.
 			/// </summary>
-			static IntPtr id_getPlayMode;
-			static IntPtr id_setPlayMode_Ljava_lang_String_;
 			public unsafe override string PlayMode {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='getPlayMode' and count(parameter)=0]"
 				[Register ("getPlayMode", "()Ljava/lang/String;", "GetGetPlayModeHandler")]
@@ -366,7 +348,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getPlaySourceType;
 #pragma warning disable 0169
 			static Delegate GetGetPlaySourceTypeHandler ()
 			{
@@ -381,7 +362,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.PlaySourceType;
 			}
 #pragma warning restore 0169
-			static IntPtr id_getPlaySourceType;
 			public override unsafe int PlaySourceType {
 				[Register ("getPlaySourceType", "()I", "GetGetPlaySourceTypeHandler")]
 				get {
@@ -394,7 +374,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getPlayerStatus;
 #pragma warning disable 0169
 			static Delegate GetGetPlayerStatusHandler ()
 			{
@@ -409,7 +388,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.PlayerStatus;
 			}
 #pragma warning restore 0169
-			static IntPtr id_getPlayerStatus;
 			public override unsafe int PlayerStatus {
 				[Register ("getPlayerStatus", "()I", "GetGetPlayerStatusHandler")]
 				get {
@@ -422,7 +400,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getPositiveSeq;
 #pragma warning disable 0169
 			static Delegate GetGetPositiveSeqHandler ()
 			{
@@ -437,7 +414,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return __this.PositiveSeq;
 			}
 #pragma warning restore 0169
-			static IntPtr id_getPositiveSeq;
 			public override unsafe bool PositiveSeq {
 				[Register ("getPositiveSeq", "()Z", "GetGetPositiveSeqHandler")]
 				get {
@@ -450,7 +426,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_getRadio;
 #pragma warning disable 0169
 			static Delegate GetGetRadioHandler ()
 			{
@@ -467,7 +442,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				return JNIEnv.ToLocalJniHandle (__this.Radio);
 			}
 #pragma warning restore 0169
-			static IntPtr id_getRadio;
 			public override unsafe global::Com.Rennerio.Ting.Android.Opensdk.Model.Live.Radio.Radio Radio {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='getRadio' and count(parameter)=0]"
 				[Register ("getRadio", "()Lcom/rennerio/ting/android/opensdk/model/live/radio/Radio;", "GetGetRadioHandler")]
@@ -484,7 +458,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_addPlayList_Ljava_util_List_;
 #pragma warning disable 0169
 			static Delegate GetAddPlayList_Ljava_util_List_Handler ()
 			{
@@ -502,7 +475,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				__this.AddPlayList (p0);
 			}
 #pragma warning restore 0169
-			static IntPtr id_addPlayList_Ljava_util_List_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='addPlayList' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.rennerio.ting.android.opensdk.model.track.Track&gt;']]"
 			[Register ("addPlayList", "(Ljava/util/List;)V", "GetAddPlayList_Ljava_util_List_Handler")]
 			public unsafe override void AddPlayList (global::System.Collections.Generic.IList<global::Com.Rennerio.Ting.Android.Opensdk.Model.Track.Track> p0)
@@ -524,7 +496,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				}
 			}
 
-			static Delegate cb_browseAlbums_JIIJ;
 #pragma warning disable 0169
 			static Delegate GetBrowseAlbums_JIIJHandler ()
 			{
@@ -543,7 +514,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				__this.BrowseAlbums (p0, p1, p2, p3);
 			}
 #pragma warning restore 0169
-			static IntPtr id_browseAlbums_JIIJ;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='browseAlbums' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='long']]"
 			[Register ("browseAlbums", "(JIIJ)V", "GetBrowseAlbums_JIIJHandler")]
 			public unsafe override void BrowseAlbums (long p0, int p1, int p2, long p3)
@@ -563,7 +533,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "browseAlbums", "(JIIJ)V"), __args);
 			}
 
-			static Delegate cb_clearPlayCache;
 #pragma warning disable 0169
 			static Delegate GetClearPlayCacheHandler ()
 			{
@@ -582,7 +551,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				__this.ClearPlayCache ();
 			}
 #pragma warning restore 0169
-			static IntPtr id_clearPlayCache;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='clearPlayCache' and count(parameter)=0]"
 			[Register ("clearPlayCache", "()V", "GetClearPlayCacheHandler")]
 			public unsafe override void ClearPlayCache ()
@@ -595,7 +563,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearPlayCache", "()V"));
 			}
 
-			static Delegate cb_getAlbumByCategoryId_JIIJ;
 #pragma warning disable 0169
 			static Delegate GetGetAlbumByCategoryId_JIIJHandler ()
 			{
@@ -610,7 +577,6 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				__this.GetAlbumByCategoryId (p0, p1, p2, p3);
 			}
 #pragma warning restore 0169
-			static IntPtr id_getAlbumByCategoryId_JIIJ;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='getAlbumByCategoryId' and count(parameter)=4 and parameter[1][@type='long'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='long']]"
 			[Register ("getAlbumByCategoryId", "(JIIJ)V", "GetGetAlbumByCategoryId_JIIJHandler")]
 			public unsafe override void GetAlbumByCategoryId (long p0, int p1, int p2, long p3)
@@ -630,18 +596,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAlbumByCategoryId", "(JIIJ)V"), __args);
 			}
 
-			static Delegate cb_getAlbumByCategoryIdAndTag_JIIIJ;
-#pragma warning disable 0169
-			static Delegate GetGetAlbumByCategoryIdAndTag_JIIIJHandler ()
-			{
-				// The delegate type must match the (JIIIJ)V signature exactly: two pointers, a
-				// long, three ints and a long. A mismatch corrupts the arguments when Java calls
-				// in.
-				if (cb_getAlbumByCategoryIdAndTag_JIIIJ == null)
-					cb_getAlbumByCategoryIdAndTag_JIIIJ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, long, int, int, int, long>) n_GetAlbumByCategoryIdAndTag_JIIIJ);
-				return cb_getAlbumByCategoryIdAndTag_JIIIJ;
-			}
-#pragma warning restore 0169
+			// GetGetAlbumByCategoryIdAndTag_JIIIJHandler is bound with its method in opensdk_1.2.4.64.cs.
 		}
 	}
 }

@@ -6,7 +6,6 @@ using Android.Runtime;
 namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService']"
-	[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/XmPlayerService", DoNotGenerateAcw=true)]
 	public partial class XmPlayerService : global::Android.App.Service {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']"
 		[global::Android.Runtime.Register ("com/rennerio/ting/android/opensdk/player/service/XmPlayerService$XmPlayerImpl", DoNotGenerateAcw=true)]
