@@ -291,6 +291,11 @@ namespace Android.Graphics
 	[Register ("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
 	public partial class BitmapFactory : Java.Lang.Object
 	{
+		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
+		public partial class Options : Java.Lang.Object
+		{
+		}
+
 		/// <summary>No resource files are here, so a resource decodes to nothing.</summary>
 		public static Bitmap DecodeResource (Android.Content.Res.Resources res, int id) => null;
 		public static Bitmap DecodeStream (System.IO.Stream s)

@@ -227,6 +227,11 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
+		public interface ICallback : Android.Runtime.IJavaObject
+		{
+			bool HandleMessage (Message msg);
+		}
+
 		readonly Action<Message> handler;
 
 		public Handler () : this (Android.OS.Looper.MyLooper () ?? Android.OS.Looper.MainLooper) { }
