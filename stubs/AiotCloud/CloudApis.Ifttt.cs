@@ -79,7 +79,7 @@ namespace AiotCloud
             lock (State)
             {
                 var d = Find("devices", "did", did) ?? throw new ArgumentException("no such device: " + did);
-                foreach (var p in points.Properties()) d["attrs"][p.Name] = Stamp(p.Value);
+                Take(d, points);
                 Fire(d, points, 0);
             }
         }

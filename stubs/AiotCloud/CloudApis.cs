@@ -75,6 +75,7 @@ namespace AiotCloud
             AddIftttRoutes();
             AddServiceRuleRoutes();
             AddThemeRoutes();
+            AddServiceRoutes();
         }
 
         JToken Login(Call c)
@@ -149,7 +150,9 @@ namespace AiotCloud
         JObject Service(Call c, string sid)
         {
             var s = Find("services", "sid", sid) ?? throw new CloudError(NoPermission, "no such service: " + sid);
-            Device(c, (string)s["did"]);
+            // A device's service is the device owner's; a mixed service (a chart, no device) is its creator's
+            if (s["did"] != null) Device(c, (string)s["did"]);
+            else if ((string)s["userId"] != (string)c.User["userId"]) throw new CloudError(NoPermission, "no such service: " + sid);
             return s;
         }
 
@@ -162,11 +165,29 @@ namespace AiotCloud
                 .Select(p => new JObject { ["did"] = d["did"], ["attr"] = p.Name, ["value"] = p.Value["value"], ["time"] = p.Value["time"] }));
         }
 
+        const int HistoryLength = 1000;
+
+        /// <summary>The device takes each point's value; each change is kept in its history (the last HistoryLength).</summary>
+        void Take(JObject d, JObject points)
+        {
+            var history = Extra(d, "history");
+            foreach (var p in points.Properties())
+            {
+                d["attrs"][p.Name] = Stamp(p.Value);
+                history.Add(new JObject { ["attr"] = p.Name, ["value"] = d["attrs"][p.Name]["value"], ["time"] = d["attrs"][p.Name]["time"] });
+            }
+            while (history.Count > HistoryLength) history.RemoveAt(0);
+        }
+
+        /// <summary>What the cloud keeps about a device besides its attributes, by did under "deviceData" (history, codes, users, ...).</summary>
+        JObject Extras(JObject d) => (JObject)(Map("deviceData")[(string)d["did"]] ?? (Map("deviceData")[(string)d["did"]] = new JObject()));
+        JArray Extra(JObject d, string key) => (JArray)(Extras(d)[key] ?? (Extras(d)[key] = new JArray()));
+
         /// <summary>A command: the device takes each point's value (602 when it is offline); automations it triggers run.</summary>
         void Write(JObject d, JObject points, int depth = 0)
         {
             if (d.Value<int>("isOnline") != 1) throw new CloudError(DeviceOffline, "device offline: " + d["did"]);
-            foreach (var p in points.Properties()) d["attrs"][p.Name] = Stamp(p.Value);
+            Take(d, points);
             Fire(d, points, depth);
         }
     }

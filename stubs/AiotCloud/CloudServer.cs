@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -40,7 +41,8 @@ namespace AiotCloud
         public const int NoReg = 401, NoLogin = 402, Forbidden = 403, UserExists = 410, WrongPassword = 411, TokenFail = 412,
             DeviceOffline = 602, NoPermission = 603, SameName = 606, NoPosition = 701, PositionInUse = 702, PositionSameName = 703;
 
-        readonly Dictionary<string, (Func<Call, JToken> handler, bool open)> routes = new Dictionary<string, (Func<Call, JToken>, bool)>();
+        readonly Dictionary<string, (Func<Call, JToken> handler, bool open, string key)> routes = new Dictionary<string, (Func<Call, JToken>, bool, string)>();
+        readonly Dictionary<string, Func<Call, JToken>> plainRoutes = new Dictionary<string, Func<Call, JToken>>();
         HttpListener listener;
 
         /// <summary>The whole state (seed.json plus "sessions": token -> userId). Lock it to change it from outside.</summary>
@@ -60,13 +62,16 @@ namespace AiotCloud
             State = JObject.Parse(seed);
             if (State["sessions"] == null) State["sessions"] = new JObject();
             foreach (JObject d in List("devices"))
-                foreach (var p in ((JObject)d["attrs"]).Properties())
-                    if (p.Value.Type != JTokenType.Object) p.Value = Stamp(p.Value);
+                Take(d, new JObject(((JObject)d["attrs"]).Properties().Where(p => p.Value.Type != JTokenType.Object).ToList()));
             AddRoutes();
         }
 
-        /// <summary>Adds or replaces the handler of one API. Open APIs need no signed-in user.</summary>
-        public void Route(string api, Func<Call, JToken> handler, bool open = false) => routes[api] = (handler, open);
+        /// <summary>Adds or replaces the handler of one API. Open APIs need no signed-in user; key names the answer's field
+        /// that holds the result (the app reads "result", one caller reads "data").</summary>
+        public void Route(string api, Func<Call, JToken> handler, bool open = false, string key = "result") => routes[api] = (handler, open, key);
+        /// <summary>Adds the handler of GET calls whose path starts with prefix: services the app reaches by a plain URL,
+        /// without app headers or sign-in (LHPlainRequest). The handler reads the path from Call.Api.</summary>
+        public void RoutePlain(string prefix, Func<Call, JToken> handler) => plainRoutes[prefix] = handler;
 
         public void Start()
         {
@@ -103,7 +108,13 @@ namespace AiotCloud
                 var data = new MemoryStream();
                 req.InputStream.CopyTo(data);
                 byte[] bytes;
-                if (req.HttpMethod == "GET")
+                var plain = plainRoutes.FirstOrDefault(r => req.Url.AbsolutePath.StartsWith(r.Key)).Value;
+                if (req.HttpMethod == "GET" && plain != null)
+                {
+                    bytes = Encoding.UTF8.GetBytes(Envelope(req.Url.AbsolutePath, () => plain(new Call { Api = req.Url.AbsolutePath, Body = new JObject(), Headers = req.Headers })).ToString(Formatting.None));
+                    ctx.Response.ContentType = "application/json; charset=utf-8";
+                }
+                else if (req.HttpMethod == "GET")
                 {
                     // Files the APIs stored (an uploaded avatar), at the URL they answered with.
                     string file;
@@ -154,20 +165,27 @@ namespace AiotCloud
         /// <summary>Answers one call: {"code":0,"message":"ok","result":...} or {"code":N,"message":"..."}.</summary>
         public JObject Answer(string api, NameValueCollection headers, string body, Dictionary<string, byte[]> files = null)
         {
+            string key = routes.TryGetValue(api, out var route) ? route.key : "result";
+            return Envelope(api, () =>
+            {
+                if (route.handler == null) throw new CloudError(404, "no such api: " + api);
+                var app = State["app"];
+                if (headers["Appid"] != (string)app["appId"] || headers["Appkey"] != (string)app["appKey"])
+                    throw new CloudError(Forbidden, "unknown app");
+                var call = new Call { Api = api, Headers = headers, Body = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body) };
+                if (files != null) call.Files = files;
+                if (!route.open) Authorize(call);
+                return route.handler(call);
+            }, key);
+        }
+
+        /// <summary>Runs a handler on the locked state and wraps what it returns, or the error it throws.</summary>
+        JObject Envelope(string api, Func<JToken> run, string key = "result")
+        {
             JObject answer;
             lock (State)
             {
-                try
-                {
-                    if (!routes.TryGetValue(api, out var route)) throw new CloudError(404, "no such api: " + api);
-                    var app = State["app"];
-                    if (headers["Appid"] != (string)app["appId"] || headers["Appkey"] != (string)app["appKey"])
-                        throw new CloudError(Forbidden, "unknown app");
-                    var call = new Call { Api = api, Headers = headers, Body = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body) };
-                    if (files != null) call.Files = files;
-                    if (!route.open) Authorize(call);
-                    answer = new JObject { ["code"] = 0, ["message"] = "ok", ["result"] = route.handler(call) ?? new JObject() };
-                }
+                try { answer = new JObject { ["code"] = 0, ["message"] = "ok", [key] = run() ?? new JObject() }; }
                 catch (CloudError e) { answer = new JObject { ["code"] = e.Code, ["message"] = e.Message }; }
                 catch (JsonException e) { answer = new JObject { ["code"] = 400, ["message"] = "bad json: " + e.Message }; }
                 catch (Exception e) { answer = new JObject { ["code"] = 500, ["message"] = e.GetType().Name + ": " + e.Message }; }
