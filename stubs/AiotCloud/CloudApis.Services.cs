@@ -145,12 +145,16 @@ namespace AiotCloud
             return List("services").Cast<JObject>().Where(s => s["did"] != null ? dids.Contains((string)s["did"]) : (string)s["userId"] == (string)user["userId"]);
         }
 
-        /// <summary>Removes services and their blocks from every panel.</summary>
+        /// <summary>Removes services and their blocks from every panel (which thereby changes).</summary>
         void DropServices(IEnumerable<string> sids)
         {
             var ids = sids.ToList();
             foreach (var s in List("services").Where(s => ids.Contains((string)s["sid"])).ToList()) s.Remove();
-            foreach (var b in Map("blockLayouts").Properties().SelectMany(l => l.Value["blocks"]).Where(b => ids.Contains((string)b["sid"])).ToList()) b.Remove();
+            foreach (var b in Map("blockLayouts").Properties().SelectMany(l => l.Value["blocks"]).Where(b => ids.Contains((string)b["sid"])).ToList())
+            {
+                b.Parent.Parent.Parent["time"] = Now / 1000;
+                b.Remove();
+            }
             foreach (var id in ids) Map("blockLayouts").Remove(id);
         }
 

@@ -76,6 +76,7 @@ namespace AiotCloud
             AddServiceRuleRoutes();
             AddThemeRoutes();
             AddServiceRoutes();
+            AddDevicePageRoutes();
         }
 
         JToken Login(Call c)
