@@ -77,6 +77,7 @@ namespace AiotCloud
             AddThemeRoutes();
             AddServiceRoutes();
             AddDevicePageRoutes();
+            AddMessageRoutes();
         }
 
         JToken Login(Call c)

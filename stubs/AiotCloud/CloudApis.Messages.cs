@@ -1,0 +1,157 @@
+// Stands in for the AIOT cloud server: messages, push subscriptions, home transfer, app update and feedback,
+// J24-J26, J29 (005 LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; 018 LHHomeTransferManager; 008
+// LHACPartnerMatchPhotoViewModel). Notices ("notices") are left by transfers; a transfer ("transfers") waits for the
+// receiver with a code (tcode) for TransferHours, then fails with cause 100. The app update answers from the seed's
+// "latestApp" (by appModel).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Newtonsoft.Json.Linq;
+
+namespace AiotCloud
+{
+    public partial class CloudServer
+    {
+        // The codes LHHomeTransferManager knows
+        const int TransferNotSatisfy = 414, TransferCodeWrong = 418, TransferCodeExpired = 419;
+        const int TransferHours = 24;
+
+        void AddMessageRoutes()
+        {
+            Route("/user/notice/unread/count", c => new JObject { ["count"] = Notices(c.User).Count(n => !(bool)n["isRead"]) });
+            Route("/user/notice/read/all", c => { foreach (var n in Notices(c.User)) n["isRead"] = true; return null; });
+
+            // Push subscriptions of a client: objects (dids, home ids) per pushType
+            Route("/additional/pushmsg/subscribe", c =>
+            {
+                var sub = Subscription(c, true);
+                foreach (var o in (c.Body["object"] ?? new JArray()).Select(o => (string)o).Where(o => !sub["object"].Any(x => (string)x == o)).ToList()) ((JArray)sub["object"]).Add(o);
+                return null;
+            });
+            Route("/additional/pushmsg/unsubscribe", c =>
+            {
+                var sub = Subscription(c, false);
+                var gone = (c.Body["object"] ?? new JArray()).Select(o => (string)o).ToList();
+                foreach (var o in sub?["object"].Where(x => gone.Contains((string)x)).ToList() ?? new List<JToken>()) o.Remove();
+                if (sub != null && !sub["object"].Any()) sub.Remove();
+                return null;
+            });
+
+            // Home transfer: the owner sends a home to a registered account; the receiver confirms it with the code, or rejects it
+            Route("/user/permission/transfer/position/notify", c =>
+            {
+                var home = OwnPosition(c, c.Str("positionId"));
+                if (c.Str("positionType") != "home" || (string)home["homeId"] != c.Str("positionId")) throw new CloudError(NoPosition, "only a home can be sent");
+                var receiver = UserBy(c.Str("targetAccount")) ?? throw new CloudError(NoReg, "account not registered");
+                if (receiver == c.User || Transfers().Any(t => (string)t["objectId"] == (string)home["homeId"] && Pending(t)))
+                    throw new CloudError(TransferNotSatisfy, "cannot send this home now");
+                var t = new JObject
+                {
+                    ["transferId"] = NewId("transfer"), ["objectId"] = home["homeId"], ["objectName"] = home["homeName"], ["ownerId"] = c.User["userId"],
+                    ["receiverId"] = receiver["userId"], ["receiverPhoneNum"] = c.Str("targetAccount"), ["tcode"] = Random.Shared.Next(100000, 1000000).ToString(),
+                    ["status"] = 0, ["cause"] = 0, ["time"] = Now,
+                };
+                Transfers().Add(t);
+                Notice(receiver, "transfer", UserName(c.User) + " sends you the home " + home["homeName"]);
+                return new JObject { ["tcode"] = t["tcode"] };
+            });
+            Route("/user/permission/transfer/position/confirm", c =>
+            {
+                var t = Incoming(c);
+                if ((string)t["tcode"] != c.Str("tcode")) throw new CloudError(TransferCodeWrong, "wrong transfer code");
+                var home = HomeOf((string)t["objectId"]);
+                home["userId"] = c.User["userId"];
+                foreach (var g in List("linkageGroups").Where(g => (string)g["homeId"] == (string)home["homeId"])) g["userId"] = c.User["userId"];
+                Close(t, 1, 0, "received the home " + home["homeName"]);
+                return null;
+            });
+            Route("/user/permission/transfer/position/reject", c =>
+            {
+                var t = Incoming(c);
+                Close(t, -1, 0, "rejected the home " + t["objectName"]);
+                return null;
+            });
+            Route("/user/permission/transfer/query/list", c =>
+            {
+                string uid = (string)c.User["userId"];
+                int start = c.Body.Value<int?>("startCount") ?? 0, end = c.Body.Value<int?>("endCount") ?? int.MaxValue;
+                return new JArray(Transfers().Where(t => (string)t["ownerId"] == uid || (string)t["receiverId"] == uid).Reverse().Skip(start).Take(end - start).Select(t =>
+                {
+                    Pending(t);
+                    var owner = Find("users", "userId", (string)t["ownerId"]);
+                    var when = DateTimeOffset.FromUnixTimeMilliseconds((long)t["time"]).LocalDateTime;
+                    bool isReceiver = (string)t["receiverId"] == uid;
+                    return new JObject
+                    {
+                        ["isReceiver"] = isReceiver ? 1 : 0, ["owner"] = UserName(owner), ["receiver"] = UserName(Find("users", "userId", (string)t["receiverId"])),
+                        ["ownerAvatarUrl"] = owner?["info"]["avatarUrl"], ["receiverPhoneNum"] = t["receiverPhoneNum"], ["tcode"] = isReceiver ? "" : t["tcode"],
+                        ["objectId"] = t["objectId"], ["objectName"] = t["objectName"], ["status"] = t["status"], ["cause"] = t["cause"],
+                        ["deviceCount"] = List("devices").Count(d => (string)HomeOf((string)d["positionId"])?["homeId"] == (string)t["objectId"]),
+                        ["updateDate"] = when.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), ["updateTime"] = when.ToString("HH:mm:ss", CultureInfo.InvariantCulture),
+                    };
+                }));
+            });
+
+            // App update: the latest release of the app's model when it is newer than the version the app runs
+            Route("/ota/appstore/upgrade/query", c =>
+            {
+                var latest = State["latestApp"]?[c.Str("appModel") ?? ""];
+                if (latest == null || !Newer((string)latest["appVersion"], c.Str("appVersion") ?? "0")) return null;
+                return new JObject
+                {
+                    ["appVersion"] = latest["appVersion"], ["updateLog"] = latest["updateLog"], ["downloadURL"] = BaseUrl + latest["downloadPath"],
+                    ["configs"] = new JArray(new JObject { ["key"] = "lowestVersion", ["value"] = latest["lowestVersion"] }),
+                };
+            }, open: true);
+
+            Route("/user/feedback/submit", c =>
+            {
+                var f = new JObject
+                {
+                    ["feedbackId"] = NewId("feedback"), ["userId"] = c.User["userId"], ["type"] = c.Body["type"], ["title"] = c.Str("title"),
+                    ["content"] = string.IsNullOrWhiteSpace(c.Str("content")) ? throw new CloudError(Forbidden, "no content") : c.Str("content"),
+                    ["attachFileUrls"] = c.Body["attachFileUrls"] ?? new JArray(), ["contactInfo"] = c.Str("contactInfo"), ["time"] = Now,
+                };
+                List("feedback").Add(f);
+                return new JObject { ["feedbackId"] = f["feedbackId"] };
+            });
+        }
+
+        IEnumerable<JObject> Notices(JObject user) => List("notices").Cast<JObject>().Where(n => (string)n["userId"] == (string)user["userId"]);
+        void Notice(JObject user, string type, string content) => List("notices").Add(new JObject
+            { ["noticeId"] = NewId("notice"), ["userId"] = user["userId"], ["type"] = type, ["content"] = content, ["time"] = Now, ["isRead"] = false });
+        static string UserName(JObject user) => user == null ? "" : string.IsNullOrEmpty((string)user["info"]["nickName"]) ? (string)user["info"]["userName"] : (string)user["info"]["nickName"];
+
+        JObject Subscription(Call c, bool create)
+        {
+            if (string.IsNullOrEmpty(c.Str("clientId")) || string.IsNullOrEmpty(c.Str("pushType"))) throw new CloudError(Forbidden, "no clientId or pushType");
+            var sub = List("pushSubscriptions").Cast<JObject>().FirstOrDefault(s => (string)s["userId"] == (string)c.User["userId"] && (string)s["clientId"] == c.Str("clientId") && (string)s["pushType"] == c.Str("pushType"));
+            if (sub == null && create) List("pushSubscriptions").Add(sub = new JObject { ["userId"] = c.User["userId"], ["clientId"] = c.Str("clientId"), ["pushType"] = c.Str("pushType"), ["object"] = new JArray() });
+            return sub;
+        }
+
+        JArray Transfers() => List("transfers");
+        /// <summary>Still waiting; one not taken within TransferHours fails now with cause 100.</summary>
+        bool Pending(JToken t)
+        {
+            if ((int)t["status"] == 0 && Now - (long)t["time"] > TransferHours * 3600000L) Close(t, -1, 100, "did not take the home " + t["objectName"] + " in time");
+            return (int)t["status"] == 0;
+        }
+        /// <summary>The transfer of the call's home that waits for the user, else 419 when it expired or 414.</summary>
+        JToken Incoming(Call c)
+        {
+            var ts = Transfers().Where(t => (string)t["objectId"] == c.Str("positionId") && (string)t["receiverId"] == (string)c.User["userId"]).ToList();
+            var open = ts.LastOrDefault(Pending);
+            return open ?? (ts.Any(t => (int)t["cause"] == 100) ? throw new CloudError(TransferCodeExpired, "transfer expired") : throw new CloudError(TransferNotSatisfy, "no transfer waits for you"));
+        }
+        void Close(JToken t, int status, int cause, string what)
+        {
+            t["status"] = status;
+            t["cause"] = cause;
+            t["time"] = Now;
+            var receiver = Find("users", "userId", (string)t["receiverId"]);
+            Notice(Find("users", "userId", (string)t["ownerId"]), "transfer", UserName(receiver) + " " + what);
+        }
+    }
+}
