@@ -45,6 +45,8 @@ namespace AiotCloud
                 Extras(d)["learnUntil"] = Now + 1000L * (c.Body.Value<int?>("timeLen") ?? 30);
                 return new JArray();
             });
+            // LHACControlLearnFuncPageViewModel.CancelLearn names it "dev/ircode/learn/cannel", without the leading slash
+            Route("/dev/ircode/learn/cannel", c => { Extras(Device(c, c.Str("did"))).Remove("learnUntil"); return new JArray(); });
             Route("/dev/ircode/set/update", c => { IrCode(c)["name"] = Name(c, "name"); return null; });
             Route("/dev/ircode/set/delete", c => { IrCode(c).Remove(); return null; });
             // The IR brand service (LHACBrandListViewModel, LHAcPartnerDevicePage: /ir/aclist/<type>; LHDeviceACGateway: /ir/brandici/<brand>/5/1)
