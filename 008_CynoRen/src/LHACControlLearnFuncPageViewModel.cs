@@ -46,7 +46,7 @@ namespace CynoRen
         public void CancelLearn(string did, Action<Boolean, Exception> completionHandler)
         {
 			// This path has no leading slash, unlike the others in this file.
-			var requestUrl = "dev/ircode/learn/cannel";
+			var requestUrl = "/dev/ircode/learn/cannel";
 			var getParams = new Dictionary<string, object>()
 			{
 				{"did", did}
