@@ -29,7 +29,7 @@ namespace CynoRenAndroid
         /// </summary>
         public void GetRadioDatas(TellavioFmReqType type, long value, int page, Action<List<LHFmRadioItemData>> completeAction)
         {
-            if (type == TellavioFmReqType.Rank)
+            if (type == TellavioFmReqType.RankRadio)
             {
                 var param = new Dictionary<string, string> { { "radio_count", "30" } };
                 CommonRequest.GetRankRadios(param, new CateCallBack(rst =>
@@ -41,7 +41,7 @@ namespace CynoRenAndroid
                     LHThread2UIHandler.HandleAction(completeAction, TransToRadioItemDatas((rst as RadioList)?.Radios));
                 }));
             }
-            else if (type == TellavioFmReqType.Category)
+            else if (type == TellavioFmReqType.CategoryRadio)
             {
                 var param = new Dictionary<string, string> { { "radio_category_id", string.Format("{0}", value) } };
                 CommonRequest.GetRadiosByCategory(param, new CateCallBack(rst =>
@@ -49,7 +49,7 @@ namespace CynoRenAndroid
                     completeAction?.Invoke(TransToRadioItemDatas((rst as RadioListByCategory)?.Radios));
                 }));
             }
-            else if (type == TellavioFmReqType.Local)
+            else if (type == TellavioFmReqType.LocalRadio)
             {
                 // radio_type selects the station group: 2 is local and needs province_code, 1 is
                 // national, and 3 is used for every remaining type.
@@ -59,7 +59,7 @@ namespace CynoRenAndroid
                     completeAction?.Invoke(TransToRadioItemDatas((rst as RadioList)?.Radios));
                 }));
             }
-            else if (type == TellavioFmReqType.Country)
+            else if (type == TellavioFmReqType.CountryRadio)
             {
                 var param = new Dictionary<string, string> { { "radio_type", "1" }, { "page", page.ToString() } };
                 CommonRequest.GetRadios(param, new CateCallBack(rst =>
