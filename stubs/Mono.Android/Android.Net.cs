@@ -6,7 +6,7 @@ using Android.Runtime;
 namespace Android.Net
 {
 	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
-	public abstract partial class Uri : Java.Lang.Object
+	public abstract partial class Uri : Java.Lang.Object, Android.OS.IParcelable
 	{
 		sealed class StringUri : Uri
 		{

@@ -28,6 +28,7 @@ namespace Android.Text
 	public static partial class TextUtils
 	{
 		public enum TruncateAt { Start = 0, Middle = 1, End = 2, Marquee = 3 }
+		public static bool IsEmpty (string str) => string.IsNullOrEmpty (str);
 	}
 
 	[Flags] public enum SpanTypes { ExclusiveExclusive = 33, ExclusiveInclusive = 34, InclusiveExclusive = 17, InclusiveInclusive = 18 }
