@@ -78,7 +78,7 @@ namespace AlnoRio
 						int newValue = LHValidation.ToInt(pair, "value");
 
 						controlView?.updateLevelPickValue(newValue);
-						curtainPage?.updateLevelView(newValue);
+						curtainPage?.updateLevelView(newValue, false);
 					}
 					else if (attKey == "status")
 					{

@@ -498,7 +498,7 @@ namespace AlnoRio
                     {
                         rst = LHJsonParser.DictionayToJsonString(result);
                         var linkage = new LHIFTLinkageGroup(result);
-                        LHLinkagePage linkageEditVC = new LHLinkagePage(groupName: "", linkageGroup: linkage);
+                        LHLinkagePage linkageEditVC = new LHLinkagePage(appType: "", linkage: linkage);
                         await this.Navigation.PushAsync(linkageEditVC);
                     }
                     catch (System.Exception e)
