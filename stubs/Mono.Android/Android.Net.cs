@@ -129,7 +129,8 @@ namespace Android.Net.Wifi
 		public Java.Util.BitSet AllowedProtocols { get; } = new Java.Util.BitSet ();
 	}
 
-	/// <summary>The Wi-Fi radio of a device with no access point in range: it keeps its switch and the networks added to it.</summary>
+	/// <summary>The Wi-Fi radio: it keeps its switch and the networks added to it, and joins one of them when an access point
+	/// of that name is in range (AccessPointsInRange, none unless a run puts some there).</summary>
 	[Register ("android/net/wifi/WifiManager", DoNotGenerateAcw = true)]
 	public partial class WifiManager : Java.Lang.Object
 	{
@@ -140,7 +141,9 @@ namespace Android.Net.Wifi
 		public WifiState WifiState => IsWifiEnabled ? WifiState.Enabled : WifiState.Disabled;
 		public WifiInfo ConnectionInfo { get; } = new WifiInfo ();
 		public DhcpInfo DhcpInfo { get; } = new DhcpInfo ();
-		public System.Collections.Generic.IList<ScanResult> ScanResults => new System.Collections.Generic.List<ScanResult> ();
+		/// <summary>The access points around the device, as a run places them.</summary>
+		public static System.Collections.Generic.List<ScanResult> AccessPointsInRange { get; } = new System.Collections.Generic.List<ScanResult> ();
+		public System.Collections.Generic.IList<ScanResult> ScanResults { get { lock (AccessPointsInRange) return AccessPointsInRange.ToArray (); } }
 		public System.Collections.Generic.IList<WifiConfiguration> ConfiguredNetworks { get { lock (configured) return configured.ToArray (); } }
 		public bool SetWifiEnabled (bool enabled) { IsWifiEnabled = enabled; return true; }
 		public bool StartScan () => IsWifiEnabled;
@@ -153,8 +156,23 @@ namespace Android.Net.Wifi
 			}
 		}
 		public bool RemoveNetwork (int netId) { lock (configured) return configured.RemoveAll (c => c.NetworkId == netId) > 0; }
-		/// <summary>The network is remembered; with no access point in range nothing connects.</summary>
-		public bool EnableNetwork (int netId, bool attemptConnect) { lock (configured) return configured.Exists (c => c.NetworkId == netId); }
+		/// <summary>The network is remembered, and joined when an access point of its name is in range.</summary>
+		public bool EnableNetwork (int netId, bool attemptConnect)
+		{
+			WifiConfiguration config;
+			lock (configured) config = configured.Find (c => c.NetworkId == netId);
+			if (config == null)
+				return false;
+			string ssid = config.Ssid?.Trim ('"');
+			ScanResult ap;
+			lock (AccessPointsInRange) ap = AccessPointsInRange.Find (a => a.Ssid == ssid);
+			if (attemptConnect && IsWifiEnabled && ap != null) {
+				ConnectionInfo.SSID = "\"" + ssid + "\"";
+				ConnectionInfo.BSSID = ap.Bssid;
+				ConnectionInfo.NetworkId = netId;
+			}
+			return true;
+		}
 		public bool DisableNetwork (int netId) { lock (configured) return configured.Exists (c => c.NetworkId == netId); }
 		public bool Disconnect () => true;
 		public bool Reconnect () => IsWifiEnabled;
