@@ -28,6 +28,22 @@ namespace BelroTor
             GalnoraAppDownload = 16,
             Device_Graph = 17,
             Message_Cate_List = 18,
+            AIOT_USER_LOG = 19,
+            AIOT_USER_SCENE_AND_LINKAGE = 20,
+            CameraAlarmRecord = 21,
+            aiot_serviceRecord = 22,
+
+            // Other names the app uses for the pages above.
+            AIOT_USER_LINKAGE = Logging_Linkage,
+            AIOT_USER_SCENE = Logging_Scene,
+            LinkageLog = Logging_Linkage,
+            SceneLog = Logging_Scene,
+            Smart_Result_Page = Logging_Linkage,
+            LogUrlType = AIOT_USER_LOG,
+            HelpType = Helping,
+            AIOT_URLTypeAppUpdate = CheckUpdate,
+            Setting_UpdateHistory_aiot = UpdateHistory,
+            AIOT_JREnergy = Device_Wat,
         }
 
 
@@ -40,6 +56,8 @@ namespace BelroTor
         static string URL_Logging_Alarm = $"{h5header}/alarmLog/index";
         static string URL_Logging_Linkage = $"{h5header}/log/index";
         static string URL_Logging_Scene = $"{h5header}/sceneLog/index";
+        static string URL_AIOT_USER_LOG = $"{h5header}/userLog/index";
+        static string URL_AIOT_USER_SCENE_AND_LINKAGE = $"{h5header}/sceneAndLinkageLog/index";
         static string URL_Helping = $"{h5header}/feedback/load-deviceModel";
         static string URL_CheckUpdate = $"{h5header}/firmware/upgrade";
         static string URL_UpdateHistory = $"{h5header}/firmware/history";
@@ -53,6 +71,8 @@ namespace BelroTor
         static string URL_Device_Wat = $"{h5header}/powerCost/index?";
         static string URL_Device_Graph = $"{h5header}/deviceHistory/curve?";
         static string URL_Device_Power = $"{h5header}/power/index?";
+        static string URL_CameraAlarmRecord = $"{h5header}/cameraAlarm/record?";
+        static string URL_aiot_serviceRecord = $"{h5header}/service/record?";
 
         static string URL_Shopping = $"https://store.example/?spm=a222m.7628550.1998338747.2";
         static string URL_Scene_Caption = $"https://cdn-a.example/cdn/aiot-h5/scene/scene.html";
@@ -110,6 +130,18 @@ namespace BelroTor
 
                 case AIOT_URLType.Device_Power:
                     return URL_Device_Power;
+
+                case AIOT_URLType.AIOT_USER_LOG:
+                    return URL_AIOT_USER_LOG;
+
+                case AIOT_URLType.AIOT_USER_SCENE_AND_LINKAGE:
+                    return URL_AIOT_USER_SCENE_AND_LINKAGE;
+
+                case AIOT_URLType.CameraAlarmRecord:
+                    return URL_CameraAlarmRecord;
+
+                case AIOT_URLType.aiot_serviceRecord:
+                    return URL_aiot_serviceRecord;
                 // Any type without a case, including Message_Cate_List, falls back to the home
                 // site address.
                 default:
