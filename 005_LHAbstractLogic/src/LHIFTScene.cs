@@ -22,6 +22,10 @@ namespace LHAbstractLogic
 		public int delayTime { get; set; }
 		public int isNotExist { get; set; }
 		public int serialNum { get; set; }
+		/// <summary>
+		/// Local file of the icon in the current theme; set by RefreshSceneIconPath.
+		/// </summary>
+		public string IconIconPath { get; set; }
 		public LHIFTScene()
 		{
 			// IconUrl gets the default here while IconId is left null; jsonObjectForUpload omits a
@@ -29,6 +33,23 @@ namespace LHAbstractLogic
 			this.IconUrl = "ctrl_scene_default";
 			this.Description = "";
 			this.ActionList = new List<LHIFTAction>();
+		}
+		/// <summary>
+		/// A new scene (no SceneId) made from a recommended scene; the action list is copied so
+		/// that changing it leaves the recommended scene untouched.
+		/// </summary>
+		public LHIFTScene(LHIFTRecomScene recomScene) : this()
+		{
+			this.Name = recomScene.Name;
+			this.Description = recomScene.Description;
+			this.IconUrl = recomScene.IconUrl;
+			this.IconId = recomScene.IconId;
+			this.beginTimeBand = recomScene.beginTimeBand;
+			this.endTimeBand = recomScene.endTimeBand;
+			if (recomScene.ActionList != null)
+			{
+				this.ActionList.AddRange(recomScene.ActionList);
+			}
 		}
 		public LHIFTScene(Dictionary<string, object> rawData)
 		{
@@ -159,6 +180,14 @@ namespace LHAbstractLogic
 		{
 			// A scene not yet created has a null SceneId, so hashing it throws.
 			return this.SceneId.GetHashCode();
+		}
+		/// <summary>
+		/// Scene icons are service icons of the current theme; a scene without one shows the
+		/// default scene icon.
+		/// </summary>
+		public void RefreshSceneIconPath()
+		{
+			this.IconIconPath = LHServiceIconManager.GetFullPath(string.IsNullOrWhiteSpace(this.IconId) ? "ctrl_scene_default" : this.IconId);
 		}
 		public void Save(Action<Exception> completion)
 		{
