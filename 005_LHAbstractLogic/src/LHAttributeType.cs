@@ -85,7 +85,16 @@ namespace LHAbstractLogic
 			lock_delete_uid,//门锁删除成员
 			lock_fing_wrong,//门锁指纹错误
 			lock_psw_wrong,//门锁密码错误
-			lock_card_wrong //门锁门卡错误
+			lock_card_wrong, //门锁门卡错误
+			Sleep, Status,
+			AT_LIGHT_PART_POWER, AT_PULGEEDTAG_ASSIGN_STATE, AT_RELAYSTATE_CONTROL, AT_VP_STATE,
+			AT_SWITCH_CLICK, AT_SWITCH_SHAKE, AT_SWITCH_FREEFALL, AT_SWITCH_TILT, AT_SWITCH_SLIP,
+			AT_WARTERHEATER_SET_STATE, AT_WARTERHEATER_LEAVE_HOME, AT_WARTERHEATER_LEAVE_HOME_STATE,
+			OpenAll, LightScene, LightMute, LightChargingLink, IFTSceneLight, IFTAlarmSwitch,
+			LHAttributeType_AType_Switch, LHAttributeType_AType_OpenDirection,
+			LightTemp, SensorTemp, CoverCurve, LightBrightness, MultiSwitch, SnapStatus, SwitchNumber, SceneFlag,
+			ChannelStatus, ColorfulStatus, MultipleStatus, HeatLevel, CO230, CO2Level, FanSpeed, Noise,
+			MultipleValue, PMFirst, Formaldehyde, WindSpeed, GasDensity
         }
 
 		/// <summary>
@@ -153,6 +162,9 @@ namespace LHAbstractLogic
 				attrs.Add ("lock_fing_wrong");//53
 				attrs.Add ("lock_psw_wrong");//54
 				attrs.Add ("lock_card_wrong");//55
+				// The attributes after lock_card_wrong go by their own names.
+				for (var t = AType.lock_card_wrong + 1; t <= AType.GasDensity; t++)
+					attrs.Add (t.ToString ());
 				return attrs;
 			}
 		}

@@ -47,6 +47,9 @@ namespace LHAbstractLogic
 			Service_attr_subscribe,//订阅属性
 			Home_Transfer_Progress,//转移进度
 			Ircode_Learn_Result,					//学习指令结果
+			ModelId, //设备模板变更
+			Uid,     //用户变更
+			Lang,    //语言变更
 		}
 
 		private static readonly string subscribeApi = "/additional/pushmsg/subscribe";
@@ -289,6 +292,12 @@ namespace LHAbstractLogic
 				{
 					return "ircode_learn_result";
 				}
+			case SegmentType.ModelId:
+				return "model_id";
+			case SegmentType.Uid:
+				return "uid";
+			case SegmentType.Lang:
+				return "lang";
 			default:
 				// ClearSubscribe skips empty strings, but SubscribeAttr and BackgroundMessage
 				// would still use them.

@@ -60,6 +60,9 @@ namespace LHAbstractLogic
                 allNames.Add("S_IFTTT");
                 allNames.Add("S_ALARM");
                 allNames.Add("S_SENSOR_OCCUPANCY");
+                // The types after S_SENSOR_OCCUPANCY up to MSG_CENTER go by their own names.
+                for (var t = SType.S_SENSOR_OCCUPANCY + 1; t < SType.MSG_CENTER; t++)
+                    allNames.Add(t.ToString());
 
                 return allNames;
             }
@@ -108,6 +111,22 @@ namespace LHAbstractLogic
             S_IFTTT,
             S_ALARM,
             S_SENSOR_OCCUPANCY,
+            ST_SWITCH_CLICK, ST_SWITCH_SHAKE, ST_SWITCH_FREEFALL, ST_SWITCH_TILT, ST_SWITCH_SLIP, ST_VP,
+            ST_RELAYSTATE, ST_PULGEEDTAG_ASSIGN, ST_HEATREGULATE, ST_AIR_FLOOR_HEATING_SET, ST_POWER, ST_KEEP,
+            ST_WARTERHEATER, ST_WARTERHEATER_SET, ST_WARTERHEATER_LEAVE_HOME, ST_WARTERHEATER_DELAY_CLOSE,
+            ST_WARTERHEATER_SET_TEMPARETURE,
+            S_HomeSwitchDevice, S_ArraySceneControl, S_SimpleSceneControl, S_ScanButton, T_CurtainJJ, S_RGBCW,
+            BoxServiceType, Automation, Widget, LU_SERVICE_SWITCH, NightlightSensor,
+            LHServiceType_SType_outlet, LHServiceType_SType_relay, LHServiceType_SType_smallFreshAir,
+            LHServiceType_SType_doorLever, LHServiceType_SType_DoubleControl,
+            BtnSensorGateway, BtnSensorSaS, BtnSensorSA1, BtnSensorSA2, BtnSensorSA3, BtnSensorSA4, BtnSensorSA5,
+            ThirdPartyMusic,
+            switchService, bigSwitch, powerPlugSwitch, lifeRelated, directionService, customcolorLightService,
+            colorTemperature, lightService, decimalType, temperatureService, percentService, coloureditService,
+            motor, Cover, motorShade, SlatCurtain, Hunter, floorHeating, fan, Co2, multipleu, multiple, multiswitch,
+            deviceSnap, multiplecolorful, multichannel, multiCurve, sensor, curtain, pulse, customScene, Rgb, Warmer,
+            noise, pm25, Humidity, formaldehyde, wind, Tvoc, CO, ch4gas, m3Gas, lpggas,
+            VRVAirCondition, Panel, SAirQuality,
             MSG_CENTER,
             S_SERVICE_MIX
         };

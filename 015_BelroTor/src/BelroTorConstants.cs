@@ -14,6 +14,15 @@ namespace BelroTor
         /// </summary>
         public static double ScreenWidth = 0;
         public static double ScreenHeight = 0;
+        /// <summary>
+        /// Screen insets kept clear of content: Default at the top, Bot at the bottom. 0 unless
+        /// the platform code sets them.
+        /// </summary>
+        public static class SafeArea
+        {
+            public static double Default = 0;
+            public static double Bot = 0;
+        }
         public static double Max_Y = 0;
 		public static double Density = 0;
         public static readonly double iPhone6_Width = 375.0;

@@ -28,6 +28,10 @@ namespace BelroTor
             GalnoraAppDownload = 16,
             Device_Graph = 17,
             Message_Cate_List = 18,
+            AIOT_USER_SCENE_AND_LINKAGE,
+            Smart_Result_Page,
+            CameraAlarmRecord,
+            AIOT_JREnergy,
         }
 
 
