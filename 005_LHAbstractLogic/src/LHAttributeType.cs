@@ -85,7 +85,23 @@ namespace LHAbstractLogic
 			lock_delete_uid,//门锁删除成员
 			lock_fing_wrong,//门锁指纹错误
 			lock_psw_wrong,//门锁密码错误
-			lock_card_wrong //门锁门卡错误
+			lock_card_wrong, //门锁门卡错误
+			// the names the app pages use: same attributes under their names (aliases), then new ones (named in AttributeName from 56 on)
+			On = on_off, OnOff = on_off, Sleep = curtain_status, OpenAll = curtain_status, Power = fm_status, KeyState = corridor_light_status, // 008 sends AttributeName[0], [9], [37], [38] for these
+			ACSwitch = ac_state, ACState = ac_state, AT_ACPARTNER_STATE = ac_state, Status = switch_status, SwitchStatus = switch_status, AT_SWITCH = switch_status,
+			LHAttributeType_AType_Switch = switch_status, AT_POWER = power_state, IFTAlarmSwitch = alarm_status, AT_MOTORCONTROL_STATE = curtain_status,
+			BRIGHTNESS = brightness_level, LHAttributeType_AType_Brightness = brightness_level, LightBrightness = brightness_level, LightTemp = colour_temperature,
+			AT_MOTION = motion_status, AT_ILLUMINATION = illumination, AT_DOOR_WINDOW = magnet_status, AT_CUBE = cube_status, AT_WATER_LEAK_STATE = leak_status,
+			AT_TEMPERATURE = temperature_value, Temperature = temperature_value, SensorTemp = temperature_value, AT_HUMIDITY = humidity_value, Humidity = humidity_value,
+			AT_AIRPRESSURE = pressure_value, AT_NATGAS_STATE = natgas_alarm, AT_SMOKE_SENSOR_STATE = smoke_alarm, GasDensity = natgas_density, RGB = rgb_value,
+			AT_DOORLOCK_ADD_USER = lock_add_uid, AT_DOORLOCK_L = lock_open_uid, AT_DOORLOCK_ERROR = lock_alarm, AT_DOORLOCK_DELETE_OPT = lock_delete_uid,
+			AT_DOORLOCK_ERR_TD = lock_fing_wrong, AT_DOORLOCK_ERR_PS = lock_psw_wrong, AT_DOORLOCK_ERR_PC = lock_card_wrong,
+			LightScene, LightMute, LightChargingLink, IFTSceneLight, LHAttributeType_AType_OpenDirection,
+			AT_SWITCH_CLICK, AT_SWITCH_SHAKE, AT_SWITCH_FREEFALL, AT_SWITCH_TILT, AT_SWITCH_SLIP, AT_VP_STATE,
+			AT_RELAYSTATE_CONTROL, AT_PLUGSET_STATE, AT_LIGHT_PART_POWER, AT_PULGEEDTAG_ASSIGN_STATE,
+			AT_WARTERHEATER_SET_STATE, AT_WARTERHEATER_LEAVE_HOME, AT_WARTERHEATER_LEAVE_HOME_STATE,
+			CO230, CO2Level, ChannelStatus, ColorfulStatus, CoverCurve, FanSpeed, Formaldehyde, HeatLevel, MultiSwitch,
+			MultipleStatus, MultipleValue, Noise, PMFirst, SceneFlag, SnapStatus, SwitchNumber, WindSpeed
         }
 
 		/// <summary>
@@ -153,6 +169,12 @@ namespace LHAbstractLogic
 				attrs.Add ("lock_fing_wrong");//53
 				attrs.Add ("lock_psw_wrong");//54
 				attrs.Add ("lock_card_wrong");//55
+				attrs.AddRange (new[] { "LightScene", "LightMute", "LightChargingLink", "IFTSceneLight", "LHAttributeType_AType_OpenDirection", //56-60
+					"AT_SWITCH_CLICK", "AT_SWITCH_SHAKE", "AT_SWITCH_FREEFALL", "AT_SWITCH_TILT", "AT_SWITCH_SLIP", "AT_VP_STATE", //61-66
+					"AT_RELAYSTATE_CONTROL", "AT_PLUGSET_STATE", "AT_LIGHT_PART_POWER", "AT_PULGEEDTAG_ASSIGN_STATE", //67-70
+					"AT_WARTERHEATER_SET_STATE", "AT_WARTERHEATER_LEAVE_HOME", "AT_WARTERHEATER_LEAVE_HOME_STATE", //71-73
+					"CO230", "CO2Level", "ChannelStatus", "ColorfulStatus", "CoverCurve", "FanSpeed", "Formaldehyde", "HeatLevel", "MultiSwitch", //74-82
+					"MultipleStatus", "MultipleValue", "Noise", "PMFirst", "SceneFlag", "SnapStatus", "SwitchNumber", "WindSpeed" }); //83-90
 				return attrs;
 			}
 		}

@@ -23,6 +23,7 @@ namespace LHAbstractLogic
 			Play_Previous,
 			Play_Next,
 			Play_Url,
+			fm = Play_Url, pause = Play_Toggle, volume = Play_Volmue, // the names the main FM view uses
 		}
 
 		/// <summary>

@@ -47,6 +47,9 @@ namespace LHAbstractLogic
 			Service_attr_subscribe,//订阅属性
 			Home_Transfer_Progress,//转移进度
 			Ircode_Learn_Result,					//学习指令结果
+			// the names the app uses: same segments (aliases), then segments without a push type yet
+			TransferProgress = Home_Transfer_Progress, TransferResult = Home_Transfer_Result, gateway = Ota_Upgrade_Progress,
+			ModelId, Lang, Uid, led,
 		}
 
 		private static readonly string subscribeApi = "/additional/pushmsg/subscribe";

@@ -10,7 +10,10 @@ namespace LHAbstractLogic
         /// </summary>
         All,
         Device,
-        VirtualDevice
+        VirtualDevice,
+        // the names the add-service pages use for the same filters
+        CommonAll = All, None = All, category = Device, Type = Device, fileCam = Device,
+        Virtual = VirtualDevice, type = VirtualDevice, Time = VirtualDevice, fileMedia = VirtualDevice
     }
 
 }

@@ -66,8 +66,8 @@ namespace LHAbstractLogic
         }
 
         /// <summary>
-        /// MSG_CENTER and S_SERVICE_MIX sit after the list's entries, so no sType string maps to
-        /// them.
+        /// MSG_CENTER, S_SERVICE_MIX and the members after them sit after the list's entries, so no
+        /// sType string maps to them.
         /// </summary>
         public enum SType
         {
@@ -109,7 +109,27 @@ namespace LHAbstractLogic
             S_ALARM,
             S_SENSOR_OCCUPANCY,
             MSG_CENTER,
-            S_SERVICE_MIX
+            S_SERVICE_MIX,
+            // the names the app pages use: same kinds under their names (aliases), then kinds no sType string maps to yet
+            ST_MOTION = S_SENSOR_MOTION, ST_ILLUMINATION = S_SENSOR_ILLUMINATION, ST_MOTION_ILLUMINATION = S_SENSOR_MI, ST_DOOR_WINDOW = S_SENSOR_MAGNET,
+            ST_TEMPERATURE = S_SENSOR_TEMPERATURE, ST_HUMIDITY = S_SENSOR_HUMIDITY, Humidity = S_SENSOR_HUMIDITY, ST_AIRPRESSURE = S_SENSOR_PRESSURE,
+            ST_TEMP_HUMIDITY = S_SENSOR_HT, THPSensorServiceType = S_SENSOR_HTP, ST_CUBE = S_SENSOR_CUBE, ST_SWITCH = S_SENSOR_SWITCH,
+            ST_SMOKE = S_SENSOR_SMOKE, ST_NATGAS = S_SENSOR_NATGAS, ch4gas = S_SENSOR_NATGAS, ST_WATER_LEAK = S_SENSOR_WLEAK,
+            ST_DOORLOCK = S_DOOR_LOCK, smartlock = S_DOOR_LOCK, ST_ACPARTNER_STATE = S_AC, Air_aircondition = S_AC, ST_PLUGSET = S_PLUG,
+            ST_MOTORCONTROL = S_CURTAIN, curtain = S_CURTAIN, Rgb = S_RGB_LIGHT, colorTemperature = S_CT_LIGHT, Fm = S_GW_FM,
+            Scene = S_SCENE, SceneServiceType = S_SCENE, Linkage = S_IFTTT, Automation = S_IFTTT,
+            ST_VP, ST_WEATHER, ST_DOORLOCK_EVENT, ST_SWITCH_CLICK, ST_SWITCH_SHAKE, ST_SWITCH_FREEFALL, ST_SWITCH_TILT, ST_SWITCH_SLIP,
+            ST_RELAYSTATE, ST_POWER, ST_KEEP, ST_HEATREGULATE, ST_PULGEEDTAG_ASSIGN, ST_AIR_FLOOR_HEATING_SET,
+            ST_WARTERHEATER, ST_WARTERHEATER_SET, ST_WARTERHEATER_LEAVE_HOME, ST_WARTERHEATER_DELAY_CLOSE, ST_WARTERHEATER_SET_TEMPARETURE,
+            S_DEFAULT, S_RGBCW, S_ArraySceneControl, S_SimpleSceneControl, S_ScanButton, S_HomeSwitchDevice, T_CurtainJJ,
+            _33 = S_ScanButton, _34 = S_ArraySceneControl, _35 = S_SimpleSceneControl, _36 = S_HomeSwitchDevice,
+            BoxServiceType, LU_SERVICE_SWITCH, Widget, NightlightSensor, CO, Co2, pm25, Tvoc, formaldehyde, noise, wind, lpggas, m3Gas,
+            sensor, motor, Cover, motorShade, SlatCurtain, Hunter, multiCurve, Warmer, fan, floorHeating,
+            multiswitch, multiple, multipleu, multiplecolorful, multichannel, pulse, customScene, deviceSnap,
+            lightService, switchService, temperatureService, percentService, decimalType, directionService, coloureditService,
+            customcolorLightService, bigSwitch, powerPlugSwitch, lifeRelated, linkageGropSetting,
+            BtnSensorGateway, BtnSensorSA1, BtnSensorSA2, BtnSensorSA3, BtnSensorSA4, BtnSensorSA5, BtnSensorSaS, ThirdPartyCurtain, ThirdPartyMusic,
+            LHServiceType_SType_outlet, LHServiceType_SType_relay, LHServiceType_SType_smallFreshAir, LHServiceType_SType_doorLever, LHServiceType_SType_DoubleControl
         };
 
         public SType type;

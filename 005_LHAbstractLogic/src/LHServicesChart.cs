@@ -10,7 +10,10 @@ namespace LHAbstractLogic
         Auto,
         Scene,
         Device,
-        Other
+        Other,
+        // the names the add-service pages use for the same filters
+        CommonAll = All, all = All, FilterDefault = All, Virtual = Scene, Mode = Device, SpecifyType = Device, guardTargetApp = Device,
+        category = Auto, FilterSwitch = Auto, type = Other, FilterAlarm = Other
     }
 
     public enum LHFilterDeviceType
