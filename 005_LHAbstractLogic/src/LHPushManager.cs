@@ -47,9 +47,12 @@ namespace LHAbstractLogic
 			Service_attr_subscribe,//订阅属性
 			Home_Transfer_Progress,//转移进度
 			Ircode_Learn_Result,					//学习指令结果
-			// the names the app uses: same segments (aliases), then segments without a push type yet
+			ModelId, //设备模板变更
+			Uid,     //用户变更
+			Lang,    //语言变更
+			led,
+			// the names the app uses for the same segments
 			TransferProgress = Home_Transfer_Progress, TransferResult = Home_Transfer_Result, gateway = Ota_Upgrade_Progress,
-			ModelId, Lang, Uid, led,
 		}
 
 		private static readonly string subscribeApi = "/additional/pushmsg/subscribe";
@@ -292,6 +295,12 @@ namespace LHAbstractLogic
 				{
 					return "ircode_learn_result";
 				}
+			case SegmentType.ModelId:
+				return "model_id";
+			case SegmentType.Uid:
+				return "uid";
+			case SegmentType.Lang:
+				return "lang";
 			default:
 				// ClearSubscribe skips empty strings, but SubscribeAttr and BackgroundMessage
 				// would still use them.
