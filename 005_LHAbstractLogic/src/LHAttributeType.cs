@@ -86,15 +86,23 @@ namespace LHAbstractLogic
 			lock_fing_wrong,//门锁指纹错误
 			lock_psw_wrong,//门锁密码错误
 			lock_card_wrong, //门锁门卡错误
-			Sleep, Status,
-			AT_LIGHT_PART_POWER, AT_PULGEEDTAG_ASSIGN_STATE, AT_RELAYSTATE_CONTROL, AT_VP_STATE,
-			AT_SWITCH_CLICK, AT_SWITCH_SHAKE, AT_SWITCH_FREEFALL, AT_SWITCH_TILT, AT_SWITCH_SLIP,
+			// the names the app pages use: new ones (named by their own names in AttributeName; the dimmer sends the names of
+			// LHAttributeType_AType_Switch/Brightness as attributes, so they stay unaliased), then same attributes under their names (aliases)
+			LightScene, LHAttributeType_AType_Switch, LHAttributeType_AType_Brightness, LightMute, LightChargingLink, IFTSceneLight, LHAttributeType_AType_OpenDirection,
+			AT_SWITCH_CLICK, AT_SWITCH_SHAKE, AT_SWITCH_FREEFALL, AT_SWITCH_TILT, AT_SWITCH_SLIP, AT_VP_STATE,
+			AT_RELAYSTATE_CONTROL, AT_PLUGSET_STATE, AT_LIGHT_PART_POWER, AT_PULGEEDTAG_ASSIGN_STATE,
 			AT_WARTERHEATER_SET_STATE, AT_WARTERHEATER_LEAVE_HOME, AT_WARTERHEATER_LEAVE_HOME_STATE,
-			OpenAll, LightScene, LightMute, LightChargingLink, IFTSceneLight, IFTAlarmSwitch,
-			LHAttributeType_AType_Switch, LHAttributeType_AType_OpenDirection,
-			LightTemp, SensorTemp, CoverCurve, LightBrightness, MultiSwitch, SnapStatus, SwitchNumber, SceneFlag,
-			ChannelStatus, ColorfulStatus, MultipleStatus, HeatLevel, CO230, CO2Level, FanSpeed, Noise,
-			MultipleValue, PMFirst, Formaldehyde, WindSpeed, GasDensity
+			CO230, CO2Level, ChannelStatus, ColorfulStatus, CoverCurve, FanSpeed, Formaldehyde, HeatLevel, MultiSwitch,
+			MultipleStatus, MultipleValue, Noise, PMFirst, SceneFlag, SnapStatus, SwitchNumber, WindSpeed,
+			On = on_off, OnOff = on_off, Sleep = curtain_status, OpenAll = curtain_status, Power = fm_status, KeyState = corridor_light_status, // 008 sends AttributeName[0], [9], [37], [38] for these
+			ACSwitch = ac_state, ACState = ac_state, AT_ACPARTNER_STATE = ac_state, Status = switch_status, SwitchStatus = switch_status, AT_SWITCH = switch_status,
+			AT_POWER = power_state, IFTAlarmSwitch = alarm_status, AT_MOTORCONTROL_STATE = curtain_status,
+			BRIGHTNESS = brightness_level, LightBrightness = brightness_level, LightTemp = colour_temperature,
+			AT_MOTION = motion_status, AT_ILLUMINATION = illumination, AT_DOOR_WINDOW = magnet_status, AT_CUBE = cube_status, AT_WATER_LEAK_STATE = leak_status,
+			AT_TEMPERATURE = temperature_value, Temperature = temperature_value, SensorTemp = temperature_value, AT_HUMIDITY = humidity_value, Humidity = humidity_value,
+			AT_AIRPRESSURE = pressure_value, AT_NATGAS_STATE = natgas_alarm, AT_SMOKE_SENSOR_STATE = smoke_alarm, GasDensity = natgas_density, RGB = rgb_value,
+			AT_DOORLOCK_ADD_USER = lock_add_uid, AT_DOORLOCK_L = lock_open_uid, AT_DOORLOCK_ERROR = lock_alarm, AT_DOORLOCK_DELETE_OPT = lock_delete_uid,
+			AT_DOORLOCK_ERR_TD = lock_fing_wrong, AT_DOORLOCK_ERR_PS = lock_psw_wrong, AT_DOORLOCK_ERR_PC = lock_card_wrong
         }
 
 		/// <summary>
@@ -163,7 +171,7 @@ namespace LHAbstractLogic
 				attrs.Add ("lock_psw_wrong");//54
 				attrs.Add ("lock_card_wrong");//55
 				// The attributes after lock_card_wrong go by their own names.
-				for (var t = AType.lock_card_wrong + 1; t <= AType.GasDensity; t++)
+				for (var t = AType.lock_card_wrong + 1; Enum.IsDefined (typeof (AType), t); t++)
 					attrs.Add (t.ToString ());
 				return attrs;
 			}

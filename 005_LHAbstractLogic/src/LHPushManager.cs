@@ -50,6 +50,9 @@ namespace LHAbstractLogic
 			ModelId, //设备模板变更
 			Uid,     //用户变更
 			Lang,    //语言变更
+			led,
+			// the names the app uses for the same segments
+			TransferProgress = Home_Transfer_Progress, TransferResult = Home_Transfer_Result, gateway = Ota_Upgrade_Progress,
 		}
 
 		private static readonly string subscribeApi = "/additional/pushmsg/subscribe";
