@@ -89,6 +89,9 @@ namespace AlnoRio.Droid
 			Xamarin.Forms.DependencyService.Register<LHPush_Android>();
 			Xamarin.Forms.DependencyService.Register<LHClipPhoto_Android>();
 			Xamarin.Forms.DependencyService.Register<LHSpeechRecognizer_Android>();
+			Xamarin.Forms.DependencyService.Register<LHSpeechSynthesizer_Android>();
+			Xamarin.Forms.DependencyService.Register<LHWatchSupport_Android>();
+			Xamarin.Forms.DependencyService.Register<LHTodayExtensionDataManager_Android>();
 			MLoadApp = new AlnoRio.App();
 			LoadApplication(MLoadApp);
 
@@ -429,6 +432,21 @@ namespace AlnoRio.Droid
 		}
 
 		public void StopRecognize()
+		{
+		}
+	}
+
+	public class LHSpeechSynthesizer_Android : ILHSpeechSynthesizer
+	{
+		public void SynthesizerInit()
+		{
+		}
+
+		public void StartSpeaking(string script)
+		{
+		}
+
+		public void OnSpeakStop()
 		{
 		}
 	}
