@@ -57,16 +57,6 @@ namespace BelroTor
         /// </summary>
         public static double NavHeightValue = 44;
 
-        /// <summary>
-        /// Screen insets kept clear of content: Default at the top edge, Bot at the bottom. Both
-        /// stay 0 (no notch) unless the platform code sets them.
-        /// </summary>
-        public static class SafeArea
-        {
-            public static double Default = 0;
-            public static double Bot = 0;
-        }
-
         public static Font TitleFont = Font.SystemFontOfSize(DeviceFloat(35, 40, 50), FontAttributes.Bold); //default size
 
 
