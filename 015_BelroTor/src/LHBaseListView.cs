@@ -38,6 +38,15 @@ namespace BelroTor
 
         public Action ReloadTable;
 
+        /// <summary>Rows come in sections, each with a header title (set by pages' XAML).</summary>
+        public bool HasSectionHeaderTitle { get { return IsGroupingEnabled; } set { IsGroupingEnabled = value; } }
+
+        /// <summary>The name of the item property that heads a section (set by pages' XAML).</summary>
+        public string SectionHeaderName { get; set; }
+
+        /// <summary>Pull-to-refresh on or off (set by pages' XAML).</summary>
+        public bool EnableRefresh { get { return IsPullToRefreshEnabled; } set { IsPullToRefreshEnabled = value; } }
+
         public static readonly BindableProperty BlankTipsProperty = BindableProperty.Create("BlankTips", typeof(string), typeof(LHBaseListView), "");
 
         public static readonly BindableProperty AutoDeseletedProperty = BindableProperty.Create("AutoDeseleted", typeof(bool), typeof(LHBaseListView), true);
