@@ -49,7 +49,7 @@ namespace CynoRen {
                         if(null != e1 ){
                             this.ReloadUI(e1,true);
                         }else{
-                            await LHTips.instance.ShowFailed(e2.Message,rugLongFailed: true);
+                            await LHTips.instance.ShowFailed(e2.Message,isModel: true);
                         }
                     }));
                 }
@@ -58,14 +58,14 @@ namespace CynoRen {
             // error.
             viewModel.getElectricSpend(ac.did, AcControlElectricDateType.Month, async (value, error) => {
                 if (error != null){
-                    await LHTips.instance.ShowFailed(error.Message, rugLongFailed: true);
+                    await LHTips.instance.ShowFailed(error.Message, isModel: true);
                 }
                 updateElectricLabel(value, "度", ElectricMonthLabel0);
             });
 
             viewModel.getElectricSpend(ac.did, AcControlElectricDateType.Day, async (value, error) => {
                 if (error != null){
-                    await LHTips.instance.ShowFailed(error.Message, rugLongFailed: true);
+                    await LHTips.instance.ShowFailed(error.Message, isModel: true);
                 }
                 updateElectricLabel(value, "度", ElectricDayLabel0);
             });
@@ -139,7 +139,7 @@ namespace CynoRen {
                     if (null != e1) {
                         this.ReloadUI(e1, true);
                     } else {
-                        await LHTips.instance.ShowFailed(e2.Message, rugLongFailed: true);
+                        await LHTips.instance.ShowFailed(e2.Message, isModel: true);
                     }
                 }));
                 buildGridView();
@@ -538,7 +538,7 @@ namespace CynoRen {
 				if(model.IsEdit){
 					viewModel.IrcodeDelete (model.Irid, async (status,error) => {
 						if (error != null) {
-							await LHTips.instance.ShowFailed (error.Message, rugLongFailed: true );
+							await LHTips.instance.ShowFailed (error.Message, isModel: true );
 						}else{
 							viewModel.ModeList.Remove (model);
 							ReloadUI (viewModel.ModeList,true);
@@ -566,7 +566,7 @@ namespace CynoRen {
 					if (index == count) {
 						// No more learning is offered once the list holds more than 12 entries.
 						if (viewModel.ModeList.Count > 12) {
-                            await LHTips.instance.ShowFailed(LHDeviceResources.Device_ACControl_MaxLimit,rugLongFailed: true);
+                            await LHTips.instance.ShowFailed(LHDeviceResources.Device_ACControl_MaxLimit,isModel: true);
 						}
 						else {
 							var page = new LHACControlLearnFucPage (device, viewModel.ModeList, false);

@@ -171,7 +171,7 @@ namespace CynoRen
 			if(this.curTime != null){
 				model.ChangeDefaultTime(this.curTime);
 			}
-			LHTimePicker lhTp = new LHTimePicker(model.TimeList, LHDeviceResources.ACPartner_Relay_TimeChoose,showSecond:true);
+			LHTimePicker lhTp = new LHTimePicker(model.TimeList, LHDeviceResources.ACPartner_Relay_TimeChoose,hasMainValue:true);
 
 			// Picks below 30 are turned away by the picker and shown as a failure tip instead of
 			// reaching ConfirmAction.
