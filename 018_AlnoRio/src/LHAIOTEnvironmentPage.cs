@@ -59,7 +59,7 @@ namespace AlnoRio
             {
                 PdtStack.Children.Add(new Label()
                 {
-                    Text = string.Format("生产环境 - {0}", AIOTEnvironment.Development),
+                    Text = string.Format("生产环境 - {0}", AIOTEnvironment.Production),
                     HorizontalOptions = LayoutOptions.StartAndExpand,
                     VerticalOptions = LayoutOptions.Center
                 });
@@ -101,7 +101,7 @@ namespace AlnoRio
             }
             else if (sender == PdtCell)
             {
-                CurrentEnvironment = AIOTEnvironment.Development;
+                CurrentEnvironment = AIOTEnvironment.Production;
             }
         }
 
