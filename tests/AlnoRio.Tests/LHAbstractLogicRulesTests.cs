@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using LHAbstractLogic;
 using Xunit;
 
@@ -16,6 +17,17 @@ namespace AlnoRio.Tests
         public void ModelPicksItsDeviceType(string model, Type expected)
         {
             Assert.Equal(expected, LHDeviceAdapter.GetSpecificDeviceByModel(model));
+        }
+
+        [Fact]
+        public void PointTablesAnswerThroughTheAndroidMethodLookup()
+        {
+            TestPlatform.EnsureForms();
+            var plug = new LHDevicePlug(new Dictionary<string, object> { { "did", "dev.plug001" }, { "model", "prisalin.plug.v1" } });
+            Assert.Equal("4.1.85", LHPointMap.FetchPointByAttributeName("isOpened", plug));
+            Assert.Equal("isOpened", LHPointMap.FetchAttributeNameByPoint("4.1.85", plug));
+            var gateway = new LHDeviceGateway(new Dictionary<string, object> { { "did", "dev.gw001" }, { "model", "prisalin.gateway.v3" } });
+            Assert.Equal(typeof(LHPointDeviceGateway), LHPointDeviceBase.FetchPointDeviceType(gateway));
         }
     }
 }
