@@ -9,6 +9,8 @@ using AlnoRio;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+[assembly: XamlResourceId("AlnoRio.src.LHCheckUpdatePage.xaml", "src/LHCheckUpdatePage.xaml", typeof(AlnoRio.LHCheckUpdatePage))]
+
 namespace AlnoRio
 {
     [XamlFilePath("AlnoRio/LHHybrid/LHCheckUpdatePage.xaml")]

@@ -38,7 +38,7 @@ namespace AlnoRio
             }
 
             // The picker works in mireds; ShowMax 3800 gives its range as offsets from 2700.
-            colourTempPicker.PickerType = LHColorPicker.Picker_Type.Mireds;
+            colourTempPicker.PickerType = LHColorPicker.Picker_Type.COLD_WARM;
             colourTempPicker.HeightRequest = 30;
 
             switch (Device.RuntimePlatform)

@@ -6,6 +6,8 @@ using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+[assembly: XamlResourceId("AlnoRio.src.LHMainDimmerControlView.xaml", "src/LHMainDimmerControlView.xaml", typeof(AlnoRio.LHMainDimmerControlView))]
+
 namespace AlnoRio
 {
 	[XamlFilePath("AlnoRio/BelroTor/MainPage/MainPageWidget/LHMainDimmerControlView.xaml")]
