@@ -1,0 +1,18 @@
+using CynoRen;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    public class CynoRenRulesTests
+    {
+        [Theory]
+        [InlineData("67174400", LHSmokeGasSensitivityData.Sensitivity_Type.high)]   // 0x4010000
+        [InlineData("67239936", LHSmokeGasSensitivityData.Sensitivity_Type.medium)] // 0x4020000
+        [InlineData("67305472", LHSmokeGasSensitivityData.Sensitivity_Type.low)]    // 0x4030000
+        [InlineData("not a number", LHSmokeGasSensitivityData.Sensitivity_Type.medium)]
+        public void SmokeGasSensitivityIsTheThirdHexDigitOfTheDeviceValue(string value, LHSmokeGasSensitivityData.Sensitivity_Type expected)
+        {
+            Assert.Equal(expected, LHSmokeGasDeviceManager.ConvertNumToSensivity(value));
+        }
+    }
+}
