@@ -76,7 +76,12 @@ namespace Android.Runtime
 		public static IntPtr FindClass (Type type) => IntPtr.Zero;
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		/// <summary>A static method's id; a Java SDK's singleton accessor (getInstance, getInstanse) gets one that answers a peer.</summary>
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) =>
+			name.StartsWith ("getInstan", StringComparison.Ordinal) && signature.StartsWith ("()L", StringComparison.Ordinal) ? SingletonAccessor : IntPtr.Zero;
+
+		/// <summary>The id of a singleton accessor, and the handle of the peer it answers: the SDK object whose calls go to JNIEnv and stop there.</summary>
+		internal static readonly IntPtr SingletonAccessor = new IntPtr (-2), SingletonPeer = new IntPtr (-3);
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
@@ -122,9 +127,9 @@ namespace Android.Runtime
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => jmethod == SingletonAccessor ? SingletonPeer : IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => jmethod == SingletonAccessor ? SingletonPeer : IntPtr.Zero;
+		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => jmethod == SingletonAccessor ? SingletonPeer : IntPtr.Zero;
 
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => false;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => false;

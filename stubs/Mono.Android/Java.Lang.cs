@@ -1,5 +1,6 @@
 // Stands in for Android: the Java.Lang binding of Mono.Android. Peers wrap no Java object (no Java
-// VM is here): Handle stays IntPtr.Zero and GetObject of a zero handle gives null.
+// VM is here): Handle stays IntPtr.Zero and GetObject of a zero handle gives null; a Java SDK's
+// singleton accessor answers one peer of its class, whose calls go to JNIEnv and stop there.
 using System;
 using System.Threading;
 using Android.Runtime;
@@ -21,9 +22,19 @@ namespace Java.Lang
 
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; }
 
+		static readonly System.Collections.Generic.Dictionary<Type, object> singletons = new System.Collections.Generic.Dictionary<Type, object> ();
+
+		/// <summary>Null, but for the peer a singleton accessor answers: one instance of T for the run.</summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
-			return null;
+			if (handle != JNIEnv.SingletonPeer || typeof (T).IsInterface || typeof (T).IsAbstract)
+				return null;
+			lock (singletons) {
+				if (!singletons.TryGetValue (typeof (T), out var peer))
+					singletons [typeof (T)] = peer = Activator.CreateInstance (typeof (T), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
+						null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
+				return (T) peer;
+			}
 		}
 
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject

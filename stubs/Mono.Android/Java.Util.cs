@@ -12,7 +12,8 @@ namespace Java.Util
 		public Locale (string language) : this (new CultureInfo (language)) { }
 		public Locale (string language, string country) : this (new CultureInfo (language + "-" + country)) { }
 		Locale (CultureInfo c) { culture = c; }
-		public static Locale Default => new Locale (CultureInfo.CurrentCulture);
+		/// <summary>The device's locale: the machine's culture, or en_US (Android's own default) where the machine has none.</summary>
+		public static Locale Default => CultureInfo.CurrentCulture.Name.Length > 0 ? new Locale (CultureInfo.CurrentCulture) : Us;
 		public static Locale Us => new Locale ("en", "US");
 		public static Locale China => new Locale ("zh", "CN");
 		public static Locale SimplifiedChinese => new Locale ("zh", "CN");
