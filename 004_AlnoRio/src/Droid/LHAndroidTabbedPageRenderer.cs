@@ -140,7 +140,7 @@ namespace AlnoRio.Droid
             try
             {
                 var page = Element as LHTabMainPage;
-                if (page.CurrentPage is LHMainPage&&LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme)
+                if (page.CurrentPage is LHMainPage&&LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
                 {
                     _myTabLayout.SetBackgroundColor(Color.ParseColor("#33FFFFFF"));
                     _myTabLayout.SetTabTextColors((int)LHAppThemeManager.Instance.ThemeUnSelectColor.ToAndroid(),(int)Color.White);
@@ -290,7 +290,7 @@ namespace AlnoRio.Droid
                 string fName;
                 if (position == i)
                 {
-                    if(i==0&&LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme)
+                    if(i==0&&LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
                     {
                         fName = LHAppThemeManager.Instance.GetFullPath(lhTabMainPage.itemsBgOnOff[i].Split('.')[0]);
                     }
@@ -301,7 +301,7 @@ namespace AlnoRio.Droid
                 }
                 else
                 {
-                    if (position == 0 && LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme)
+                    if (position == 0 && LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
                     {
                         fName = LHAppThemeManager.Instance.GetFullPath(lhTabMainPage.itemsBgOnOff[i].Split('.')[0]);
                     }
@@ -367,7 +367,7 @@ namespace AlnoRio.Droid
                 // selected under the personal theme.
                 if (i==cur)
                 {
-                    if(LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme&&cur==0)
+                    if(LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme&&cur==0)
                     {
                         text.SetTextColor(Resources.GetColor(Resource.Color.whiteColor));
                     }
@@ -379,7 +379,7 @@ namespace AlnoRio.Droid
                 }
                 else
                 {
-                    if (LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme && cur == 0)
+                    if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme && cur == 0)
                     {
                         text.SetTextColor(Resources.GetColor(Resource.Color.themeUnSelectedColor));
                     }
@@ -433,7 +433,7 @@ namespace AlnoRio.Droid
                         {
                             return;
                         }
-                        if (lhTabMainPage.CurrentPage is LHMainPage && LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme)
+                        if (lhTabMainPage.CurrentPage is LHMainPage && LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
                         {
                             // Must stay in step with the personal-theme branch of initContext.
                             _myTabLayout.SetBackgroundColor(Color.ParseColor("#33FFFFFF"));

@@ -58,7 +58,7 @@ namespace AlnoRio.Droid{
                     try
                     {
                         activity = Context as AppCompatActivity;
-                        if (LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme)
+                        if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
                         {
                             if (isChange)
                             {
@@ -116,7 +116,7 @@ namespace AlnoRio.Droid{
             }
             global::Android.Support.V7.App.AppCompatActivity activity = Context as global::Android.Support.V7.App.AppCompatActivity;
             string curImgUrl = LHAppThemeManager.Instance.BackgroundImgFile;
-            if (LHAppThemeManager.Instance.AppThemeType == ThemeType.PersonalTheme)
+            if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
             {
                 // The cached drawable is reused only while the same file is still selected.
                 if (preBgImgFile == curImgUrl && bgDrawable != null)
