@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using AiotCloud;
 using AndroidHost;
 using Xunit;
@@ -8,7 +7,7 @@ namespace AlnoRio.Tests
 {
     /// <summary>
     /// The program as a user starts it: the cloud stand-in on 127.0.0.1, then the app through the
-    /// Android host (one start per test run), with its files and settings in a fresh folder.
+    /// Android host (one start per test run).
     /// </summary>
     public sealed class AppFixture : IDisposable
     {
@@ -17,19 +16,14 @@ namespace AlnoRio.Tests
 
         public AppFixture()
         {
-            var home = Path.Combine(Path.GetTempPath(), "alnorio-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(home);
-            Environment.SetEnvironmentVariable("HOME", home);
-            Environment.SetEnvironmentVariable("ALNORIO_SETTINGS_FILE", Path.Combine(home, "settings.json"));
+            TestPlatform.EnsureHome();
             Cloud = new CloudServer();
             Cloud.Start();
             Host = Host.Start(Cloud.BaseUrl);
+            TestPlatform.Started();
         }
 
-        public void Dispose()
-        {
-            Cloud.Dispose();
-        }
+        public void Dispose() => Cloud.Dispose();
     }
 
     [CollectionDefinition("app")]
