@@ -1,29 +1,16 @@
-using System;
 using AiotCloud;
 using AndroidHost;
 using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>
-    /// The program as a user starts it: the cloud stand-in on 127.0.0.1, then the app through the
-    /// Android host (one start per test run).
-    /// </summary>
-    public sealed class AppFixture : IDisposable
+    /// <summary>The started program (TestPlatform), for the tests of the jobs.</summary>
+    public sealed class AppFixture
     {
-        public CloudServer Cloud { get; }
-        public Host Host { get; }
+        public CloudServer Cloud => TestPlatform.Cloud;
+        public Host Host => TestPlatform.Host;
 
-        public AppFixture()
-        {
-            TestPlatform.EnsureHome();
-            Cloud = new CloudServer();
-            Cloud.Start();
-            Host = Host.Start(Cloud.BaseUrl);
-            TestPlatform.Started();
-        }
-
-        public void Dispose() => Cloud.Dispose();
+        public AppFixture() { TestPlatform.Start(); }
     }
 
     [CollectionDefinition("app")]

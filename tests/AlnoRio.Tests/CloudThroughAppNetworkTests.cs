@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading;
-using AiotCloud;
 using LHAbstractLogic;
 using LorlaRia;
 using Newtonsoft.Json.Linq;
@@ -14,18 +13,20 @@ namespace AlnoRio.Tests
     /// <summary>The app's own requests and network engine against the cloud stand-in.</summary>
     public class CloudThroughAppNetworkTests : IDisposable
     {
-        readonly CloudServer cloud = new CloudServer();
+        readonly string authId, token;
 
         public CloudThroughAppNetworkTests()
         {
-            TestPlatform.EnsureForms();
-            cloud.Start();
-            LHAIOTEnvironment.AIOTURL_Header = cloud.BaseUrl;
-            LHAuth.Instance.Appid = (string)cloud.State["app"]["appId"];
-            LHAuth.Instance.Appkey = (string)cloud.State["app"]["appKey"];
+            TestPlatform.Start();
+            authId = LHAuth.Instance.AuthId;
+            token = LHAuth.Instance.Token;
         }
 
-        public void Dispose() => cloud.Dispose();
+        public void Dispose()
+        {
+            LHAuth.Instance.AuthId = authId;
+            LHAuth.Instance.Token = token;
+        }
 
         static (Dictionary<string, object> result, Exception error) Send(LHBasePostRequest request)
         {

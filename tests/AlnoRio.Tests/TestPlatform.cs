@@ -1,35 +1,36 @@
 using System;
 using System.IO;
+using AiotCloud;
+using AndroidHost;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>The app's files and settings in a fresh folder, and Forms' Android platform stand-in installed once.</summary>
+    /// <summary>
+    /// The program as a user starts it, once per test run: the app's files and settings in a fresh
+    /// folder, the cloud stand-in on 127.0.0.1, then the app through the Android host.
+    /// </summary>
     static class TestPlatform
     {
-        static bool home, forms;
+        public static CloudServer Cloud { get; private set; }
+        public static Host Host { get; private set; }
 
-        public static void EnsureHome()
+        public static void Start()
         {
-            if (home)
-                return;
-            home = true;
-            var dir = Path.Combine(Path.GetTempPath(), "alnorio-tests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            Environment.SetEnvironmentVariable("HOME", dir);
-            Environment.SetEnvironmentVariable("ALNORIO_SETTINGS_FILE", Path.Combine(dir, "settings.json"));
+            lock (typeof(TestPlatform))
+            {
+                if (Host != null)
+                    return;
+                var dir = Path.Combine(Path.GetTempPath(), "alnorio-tests-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                Environment.SetEnvironmentVariable("HOME", dir);
+                Environment.SetEnvironmentVariable("ALNORIO_SETTINGS_FILE", Path.Combine(dir, "settings.json"));
+                Cloud = new CloudServer();
+                Cloud.Start();
+                Host = Host.Start(Cloud.BaseUrl);
+            }
         }
 
-        /// <summary>For tests that need DependencyService and pages but not the whole start; a no-op once the app runs.</summary>
-        public static void EnsureForms()
-        {
-            EnsureHome();
-            if (forms)
-                return;
-            forms = true;
-            Xamarin.Forms.Forms.Init(new Android.App.Activity(), null);
-        }
-
-        /// <summary>The app has started: Forms is installed by its own activity.</summary>
-        public static void Started() => forms = true;
+        /// <summary>For tests that need DependencyService and pages: the app has started.</summary>
+        public static void EnsureForms() => Start();
     }
 }
