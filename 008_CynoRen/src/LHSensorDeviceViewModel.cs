@@ -81,10 +81,10 @@ namespace CynoRen
             foreach (var temp in list)
             {
                 if (temp.ServiceType.type == LHServiceType.SType.S_SENSOR_HT
-                   || temp.ServiceType.type == LHServiceType.SType.SAirSensor
+                   || temp.ServiceType.type == LHServiceType.SType.S_SENSOR_HTP
                    || temp.ServiceType.type == LHServiceType.SType.SAirQuality
                     || temp.ServiceType.type == LHServiceType.SType.S_SENSOR_MOTION
-                    || temp.ServiceType.type == LHServiceType.SType.SHuamView)
+                    || temp.ServiceType.type == LHServiceType.SType.S_SENSOR_OCCUPANCY)
                 {
                     currentServices.Add(temp);
                 }
@@ -149,7 +149,7 @@ namespace CynoRen
                             // This path keeps only temperature/humidity and air sensors, a
                             // narrower set than the cache filter accepts.
                             if (temp.ServiceType.type == LHServiceType.SType.S_SENSOR_HT
-                               || temp.ServiceType.type == LHServiceType.SType.SAirSensor)
+                               || temp.ServiceType.type == LHServiceType.SType.S_SENSOR_HTP)
                             {
                                 currentServices.Add(temp);
                             }
