@@ -48,6 +48,7 @@ namespace Android.Views
 	{
 		float x, y;
 		MotionEvent (MotionEventActions action, float x, float y) { Action = action; this.x = x; this.y = y; EventTime = SystemClock.UptimeMillis (); }
+		public static MotionEvent Obtain (MotionEvent other) => new MotionEvent (other.Action, other.x, other.y) { DownTime = other.DownTime, EventTime = other.EventTime };
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState) => new MotionEvent (action, x, y) { DownTime = downTime, EventTime = eventTime };
 		public MotionEventActions Action { get; set; }
 		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
@@ -131,6 +132,9 @@ namespace Android.Views
 		IOnTouchListener touchListener;
 		public void SetOnClickListener (IOnClickListener l) { clickListener = l; Clickable = true; }
 		public void SetOnTouchListener (IOnTouchListener l) { touchListener = l; }
+
+		/// <summary>Runs the click listener, as PerformClick does, without the click's side effects.</summary>
+		public bool CallOnClick () => PerformClick ();
 
 		public virtual bool PerformClick ()
 		{
@@ -438,6 +442,8 @@ namespace Android.Views
 		public Color NavigationBarColor { get; private set; }
 		public void SetStatusBarColor (Color color) { StatusBarColor = color; }
 		public void SetNavigationBarColor (Color color) { NavigationBarColor = color; }
+		public Android.Graphics.Drawables.Drawable BackgroundDrawable { get; private set; }
+		public void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable drawable) { BackgroundDrawable = drawable; }
 		public void AddFlags (WindowManagerFlags flags) { Attributes.Flags |= flags; }
 		public void ClearFlags (WindowManagerFlags flags) { Attributes.Flags &= ~flags; }
 		public void SetFlags (WindowManagerFlags flags, WindowManagerFlags mask) { Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask); }

@@ -362,6 +362,7 @@ namespace Java.Lang
 	public sealed partial class Math : Object
 	{
 		public static double ToDegrees (double angrad) => angrad * 180.0 / System.Math.PI;
+		public static float Abs (float f) => System.Math.Abs (f);
 	}
 }
 

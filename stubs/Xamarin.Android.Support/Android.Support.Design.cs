@@ -65,6 +65,7 @@ namespace Android.Support.Design.Widget
 			public bool IsSelected => parent.SelectedTabPosition == Position;
 			public Tab SetText (string text) { Text = text; return this; }
 			public Tab SetIcon (Drawable icon) { Icon = icon; return this; }
+			public Tab SetIcon (int resId) { Icon = parent.Context.Resources.GetDrawable (resId); return this; }
 			public Tab SetCustomView (View view) { CustomView = view; return this; }
 			public void Select () { parent.SelectTab (this); }
 		}

@@ -25,6 +25,8 @@ namespace Xamarin.Forms.Platform.Android
 
 	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup where TElement : VisualElement
 	{
+		public global::Android.Views.ViewGroup ViewGroup => this;
+
 		protected VisualElementRenderer() : this(Forms.Context)
 		{
 		}
