@@ -30,6 +30,23 @@ namespace AlnoRio.Tests
             }
         }
 
+        /// <summary>The seed's user signed in through the app's own sign-in (LHUser), as the sign-in page does.</summary>
+        public static void SignedIn()
+        {
+            Start();
+            if (!string.IsNullOrEmpty(LorlaRia.LHAuth.Instance.Token) && LorlaRia.LHAuth.Instance.AuthId == "u.1001")
+                return;
+            Exception error = null;
+            var done = new System.Threading.ManualResetEventSlim();
+            Host.Invoke(() =>
+            {
+                LHAbstractLogic.LHPhoneAccount.Instance.PhoneNum = "18600000001";
+                LHAbstractLogic.LHUser.instance.LoginWithPassword(LHAbstractLogic.LHPhoneAccount.Instance, "aiot1234", (r, e) => { error = e; done.Set(); });
+            });
+            if (!done.Wait(TimeSpan.FromSeconds(30)) || error != null)
+                throw new InvalidOperationException("sign-in failed: " + error?.Source + " " + error?.Message);
+        }
+
         /// <summary>For tests that need DependencyService and pages: the app has started.</summary>
         public static void EnsureForms() => Start();
     }
