@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using BelroTor;
+using LHPositionCOM;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J07: homes and rooms are added, renamed and deleted through the position pages, and the cloud holds the change.</summary>
+    [Collection("app")]
+    public class HomesAndRoomsTests
+    {
+        readonly AppFixture app;
+
+        public HomesAndRoomsTests(AppFixture app) { this.app = app; }
+
+        JObject CloudHome(Func<JObject, bool> match)
+        {
+            lock (app.Cloud.State) return app.Cloud.List("homes").Cast<JObject>().FirstOrDefault(match);
+        }
+
+        string[] CloudRooms() { lock (app.Cloud.State) return app.Cloud.Find("homes", "homeId", "home.1001")["rooms"].Select(r => (string)r["roomName"]).ToArray(); }
+
+        [Fact]
+        public void HomeAndRoomAreAddedRenamedAndDeleted()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            var wait = TimeSpan.FromSeconds(20);
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+
+            // A new home through the add page: type its name, press the button
+            var add = host.Invoke(() => { var p = new LHHomeAddNewPage(); nav.PushAsync(p); return p; });
+            host.Invoke(() =>
+            {
+                add.FindByName<LHEntry>("EntryCell").Text = "Cottage";
+                ((IButtonController)add.FindByName<Button>("EnterButton")).SendClicked();
+            });
+            Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Cottage") != null && nav.CurrentPage != add, wait), host.Describe());
+
+            // The home list shows it; renamed and deleted from there
+            var homes = host.Invoke(() => { var p = new LHHomeListPage(); nav.PushAsync(p); return p; });
+            var homesVm = (LHHomeListViewModel)homes.BindingContext;
+            LHVirtualPosition Entry(LHHomeListViewModel vm, string name) => vm.HomeList[0].FirstOrDefault(h => h.Name == name);
+            Assert.True(host.WaitFor(() => Entry(homesVm, "Cottage") != null, wait), host.Describe());
+            host.Invoke(() => homesVm.Rename("Chalet", Entry(homesVm, "Cottage")));
+            Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Chalet") != null && Entry(homesVm, "Chalet") != null, wait));
+            host.Invoke(() => homesVm.Delete(Entry(homesVm, "Chalet")));
+            Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Chalet") == null && Entry(homesVm, "Chalet") == null, wait));
+
+            // A room of home.1001: added, renamed, deleted from its room list
+            host.Invoke(() => homesVm.pushRoomPage(homesVm.HomeList[0].First(h => h.Id == "home.1001").RealHome));
+            Assert.True(host.WaitFor(() => nav.CurrentPage is LHRoomListPage, wait), host.Describe());
+            var roomsVm = host.Invoke(() => (LHRoomListViewModel)nav.CurrentPage.BindingContext);
+            LHVirtualPosition Room(string name) => roomsVm.RoomList[0].FirstOrDefault(r => r.Name == name);
+            Assert.True(host.WaitFor(() => Room("Living room") != null && Room("Bedroom") != null, wait));
+            host.Invoke(() => roomsVm.AddNewRoom("home.1001", "Study"));
+            Assert.True(host.WaitFor(() => CloudRooms().Contains("Study") && Room("Study") != null, wait), host.Describe());
+            host.Invoke(() => roomsVm.RenameRoom("Den", Room("Study").RealRoom));
+            Assert.True(host.WaitFor(() => CloudRooms().Contains("Den") && Room("Den") != null, wait));
+            host.Invoke(() => roomsVm.DeleteRoom(Room("Den").RealRoom));
+            Assert.True(host.WaitFor(() => !CloudRooms().Contains("Den") && Room("Den") == null, wait));
+            Assert.Equal(2, CloudRooms().Length);
+
+            host.Invoke(() => nav.PopToRootAsync());
+            Assert.Empty(host.Errors);
+        }
+    }
+}
