@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using LHAbstractLogic;
+using LHIFTCOM;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J21: an automation "motion → plug on" is created, listed, fired, disabled and deleted through the app's linkage model and managers.</summary>
+    [Collection("app")]
+    public class AutomationsTests
+    {
+        readonly AppFixture app;
+
+        public AutomationsTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        /// <summary>Starts an app call on the main thread and waits for its completion.</summary>
+        T Call<T>(Action<Action<T>> start)
+        {
+            T value = default;
+            var done = new ManualResetEventSlim();
+            app.Host.Invoke(() => start(v => { value = v; done.Set(); }));
+            Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer from the app's call");
+            return value;
+        }
+
+        List<LHIFTLinkageGroup> Automations() => Call<List<LHIFTLinkageGroup>>(k =>
+            LHIFTTTRequestManager.QueryPositionLinkageList("home.1001", CompletionHandle: (list, err) => { Assert.Null(err); k(list); }));
+
+        JToken Plug => app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"];
+
+        void Motion(string value) => app.Cloud.Report("dev.motion001", new JObject { ["3.1.85"] = value });
+
+        [Fact]
+        public void AutomationIsCreatedFiredDisabledAndDeleted()
+        {
+            var linkage = new LHIFTLinkage();
+            linkage.conditionList.Add(new LHIFTCondition { triggerDefinitionId = "TD.prisalin.sensor_motion.motion", name = "Motion detected", appType = "prisalin.sensor_motion.v2", appId = "dev.motion001", appName = "Motion sensor" });
+            var on = new LHIFTAction { actionDefinitionId = "AD.prisalin.plug.on", name = "Turn on", appType = "prisalin.plug.v1", appId = "dev.plug001", appName = "Plug" };
+            linkage.actionList.Add(on);
+            linkage.actionScenes.Add(new LHIFTActionScene(on, 0));
+            var group = new LHIFTLinkageGroup { name = "Motion plug on", enable = 1, channel = LHIFTLinkageChannelType.APPS, homeId = "home.1001" };
+            group.linkages = new List<LHIFTLinkage> { LHLinkageEditManager.ProcessLinkageData(linkage) };
+            string id = Call<string>(k => group.CreateAndUpdateLinkage((gid, tips) => k(gid)));
+            Assert.False(string.IsNullOrEmpty(id));
+            var listed = Automations().Single(g => g.linkageGroupId == id);
+            Assert.Equal("Motion plug on", listed.name);
+            Assert.Equal(1, listed.enable);
+            Assert.Equal("dev.motion001", listed.linkages.Single().conditionList.Single().appId);
+            Assert.Equal("AD.prisalin.plug.on", listed.linkages.Single().actionList.Single().actionDefinitionId);
+
+            Motion("0");
+            app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"] = "0";
+            Motion("1");
+            Assert.Equal("1", (string)Plug);
+
+            Assert.True(Call<bool>(k => listed.EnableLinkage(0, (ok, tips) => k(ok))));
+            Assert.Equal(0, Automations().Single(g => g.linkageGroupId == id).enable);
+            Motion("0");
+            app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"] = "0";
+            Motion("1");
+            Assert.Equal("0", (string)Plug);
+
+            Assert.True(Call<bool>(k => listed.DeleteLinkage(k)));
+            Assert.DoesNotContain(Automations(), g => g.linkageGroupId == id);
+            Motion("0");
+            Assert.Empty(app.Host.Errors);
+        }
+    }
+}
