@@ -58,8 +58,9 @@ namespace LHAbstractLogic
 				LHIFTAction lHIFTAction = (LHIFTAction)obj;
 				if (this.actionId == lHIFTAction.actionId && this.appName == lHIFTAction.appName && this.appId == lHIFTAction.appId && this.delayTime == lHIFTAction.delayTime && this.serialNum == lHIFTAction.serialNum && this.beginTimeBand == lHIFTAction.beginTimeBand && this.endTimeBand == lHIFTAction.endTimeBand && this.actionDefinitionId == lHIFTAction.actionDefinitionId)
 				{
-					// A null Params on either side counts as unequal, even when both are null.
-					if(this.Params != null && lHIFTAction.Params!=null && this.Params?.Count == lHIFTAction.Params?.Count){
+					// Both without Params are equal; one without them is not.
+					if (this.Params == null && lHIFTAction.Params == null) { }
+					else if(this.Params != null && lHIFTAction.Params!=null && this.Params?.Count == lHIFTAction.Params?.Count){
 						for (int i = 0; i < this.Params.Count; i++){
 							if (!this.Params[i].Equals(lHIFTAction.Params[i])){
 								return false;

@@ -14,7 +14,7 @@ namespace AlnoRio.Tests
             var steps = new List<LHIFTActionScene>();
             for (int i = 0; i < 3; i++)
             {
-                var action = new LHIFTAction { appId = "a" + i, appName = "n" + i, serialNum = i, Params = new List<LHIFTParams>() };
+                var action = new LHIFTAction { appId = "a" + i, appName = "n" + i, serialNum = i, Params = null }; // as parsed from an answer without "params"
                 actions.Add(action);
                 steps.Add(new LHIFTActionScene { RealData = action, SerialNum = i, Type = LHIFTActionScene.ActionSceneType.ActionSceneType_Action });
             }
@@ -24,6 +24,7 @@ namespace AlnoRio.Tests
             LHLinkageEditManager.RemoveActionScene(linkage, steps[1], s => rebuilt = s);
 
             Assert.Equal(new[] { "a0", "a2" }, linkage.actionList.ConvertAll(a => a.appId));
+            Assert.Equal(new[] { 0, 1 }, linkage.actionList.ConvertAll(a => a.serialNum));
             Assert.Equal(new[] { 0, 1 }, rebuilt.ConvertAll(s => s.SerialNum));
             Assert.Equal(new[] { "a0", "a2" }, rebuilt.ConvertAll(s => ((LHIFTAction)s.RealData).appId));
         }

@@ -49,7 +49,7 @@ namespace LHIFTCOM
                 {
                     var action = actionScenes[i].RealData as LHIFTAction;
                     //find the action in the actionList
-                    int index = actionList.FindIndex(obj => obj.appId == action?.appId && obj.serialNum == i && obj.appName == action?.appName && obj.appType == action?.appType);
+                    int index = actionList.FindIndex(obj => obj.appId == action?.appId && obj.serialNum == action?.serialNum && obj.appName == action?.appName && obj.appType == action?.appType);
                     if (index != -1)
                     {
                         //set the action serialNum
