@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelroTor;
+using LorlaRia;
+using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J02: a wrong password is refused on the sign-in page; the user signs out from the user centre.</summary>
+    [Collection("app")]
+    public class SignOutTests
+    {
+        readonly AppFixture app;
+        static readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+
+        public SignOutTests(AppFixture app) { this.app = app; }
+
+        static IEnumerable<Element> Tree(Element e) =>
+            new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+
+        bool CloudHasSession(string token) { lock (app.Cloud.State) return app.Cloud.State["sessions"][token] != null; }
+
+        static void SignInOn(LHUserLoginMainPage login, string password)
+        {
+            login.FindByName<LHEntry>("UserNameEntry").Text = "18600000001";
+            login.FindByName<LHEntry>("PasswordEntry").Text = password;
+            ((IButtonController)login.FindByName<Button>("LoginBtn")).SendClicked();
+        }
+
+        [Fact]
+        public void WrongPasswordIsRefused()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            string token = LHAuth.Instance.Token;
+            var root = host.Invoke(() => Application.Current.MainPage);
+            int modals = host.Invoke(() => root.Navigation.ModalStack.Count);
+            var login = host.Invoke(() =>
+            {
+                var p = new LHUserLoginMainPage();
+                root.Navigation.PushModalAsync(new LHBaseNavigationPage(p));
+                return p;
+            });
+            host.Invoke(() => SignInOn(login, "wrong-password"));
+
+            // The failure tip shows over the sign-in page, which stays; the old session is untouched
+            // (the cloud's code 411 in the page's error text)
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTips t
+                && Tree(t).OfType<Label>().Any(l => l.Text == "sys.error.411"), wait), host.Describe());
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+            Assert.Same(login, host.Invoke(() => ((NavigationPage)root.Navigation.ModalStack.Last()).CurrentPage));
+            Assert.Equal(token, LHAuth.Instance.Token);
+            Assert.True(CloudHasSession(token));
+
+            host.Invoke(() => root.Navigation.PopModalAsync(false));
+            Assert.True(host.WaitFor(() => root.Navigation.ModalStack.Count == modals, wait));
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void SignOutFromUserCentreEndsTheSession()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            string token = LHAuth.Instance.Token;
+            Assert.True(CloudHasSession(token));
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            int modals = host.Invoke(() => nav.Navigation.ModalStack.Count);
+            var center = host.Invoke(() =>
+            {
+                var p = new LHUserCenterPage((LHTabMainPage)nav.RootPage);
+                nav.PushAsync(p);
+                return p;
+            });
+
+            // "User.Logout", then the confirm button of the popup that asks
+            host.Invoke(() => ((IButtonController)Tree(center).OfType<Button>().Single()).SendClicked());
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, wait), host.Describe());
+            host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == "Confirm")).SendClicked());
+
+            Assert.True(host.WaitFor(() => !CloudHasSession(token), wait), host.Describe());
+            Assert.True(host.WaitFor(() => nav.Navigation.ModalStack.LastOrDefault() is NavigationPage n && n.CurrentPage is LHUserLoginMainPage, wait), host.Describe());
+            Assert.True(string.IsNullOrEmpty(LHAuth.Instance.Token));
+            Assert.True(string.IsNullOrEmpty(LHAbstractLogic.LHUser.instance.UserId));
+            Assert.DoesNotContain(center, host.Invoke(() => nav.Navigation.NavigationStack.ToList()));
+
+            // Signed in again on the page that shows
+            host.Invoke(() => SignInOn((LHUserLoginMainPage)((NavigationPage)nav.Navigation.ModalStack.Last()).CurrentPage, "aiot1234"));
+            Assert.True(host.WaitFor(() => nav.Navigation.ModalStack.Count == modals && !string.IsNullOrEmpty(LHAuth.Instance.Token), wait), host.Describe());
+            TestPlatform.SignedIn();
+            Assert.Empty(host.Errors);
+        }
+    }
+}
