@@ -20,7 +20,7 @@ namespace AlnoRio
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            PwdInput.BecomeFirstResponse.Invoke();
+            PwdInput.BecomeFirstResponse?.Invoke();
         }
 
         void Name_TextChanged(object sender, Xamarin.Forms.TextChangedEventArgs e)
