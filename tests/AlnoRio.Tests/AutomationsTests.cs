@@ -17,15 +17,7 @@ namespace AlnoRio.Tests
 
         public AutomationsTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
 
-        /// <summary>Starts an app call on the main thread and waits for its completion.</summary>
-        T Call<T>(Action<Action<T>> start)
-        {
-            T value = default;
-            var done = new ManualResetEventSlim();
-            app.Host.Invoke(() => start(v => { value = v; done.Set(); }));
-            Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer from the app's call");
-            return value;
-        }
+        static T Call<T>(Action<Action<T>> start) => TestPlatform.Call(start);
 
         List<LHIFTLinkageGroup> Automations() => Call<List<LHIFTLinkageGroup>>(k =>
             LHIFTTTRequestManager.QueryPositionLinkageList("home.1001", CompletionHandle: (list, err) => { Assert.Null(err); k(list); }));

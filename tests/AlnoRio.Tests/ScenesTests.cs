@@ -16,15 +16,7 @@ namespace AlnoRio.Tests
 
         public ScenesTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
 
-        /// <summary>Starts an app call on the main thread and waits for its completion.</summary>
-        T Call<T>(Action<Action<T>> start)
-        {
-            T value = default;
-            var done = new ManualResetEventSlim();
-            app.Host.Invoke(() => start(v => { value = v; done.Set(); }));
-            Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer from the app's call");
-            return value;
-        }
+        static T Call<T>(Action<Action<T>> start) => TestPlatform.Call(start);
 
         List<LHIFTScene> Scenes() => Call<List<LHIFTScene>>(k =>
             LHIFTSceneRequestManager.FetchSceneListForUIByPosition(null, "home.1001", null, (list, err) => { Assert.Null(err); k(list); }));

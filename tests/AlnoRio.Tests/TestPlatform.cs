@@ -47,6 +47,16 @@ namespace AlnoRio.Tests
                 throw new InvalidOperationException("sign-in failed: " + error?.Source + " " + error?.Message);
         }
 
+        /// <summary>Starts an app call on the main thread and waits for its completion.</summary>
+        public static T Call<T>(Action<Action<T>> start)
+        {
+            T value = default;
+            var done = new System.Threading.ManualResetEventSlim();
+            Host.Invoke(() => start(v => { value = v; done.Set(); }));
+            Xunit.Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer from the app's call");
+            return value;
+        }
+
         /// <summary>For tests that need DependencyService and pages: the app has started.</summary>
         public static void EnsureForms() => Start();
     }
