@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Threading;
 using LHAbstractLogic;
 using LHIFTCOM;
 using Newtonsoft.Json.Linq;
