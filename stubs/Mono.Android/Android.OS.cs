@@ -371,12 +371,18 @@ namespace Android.OS
 		public const string DirectoryDownloads = "Download";
 		public static Java.IO.File ExternalStorageDirectory {
 			get {
-				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData), "AndroidHost", "sdcard"));
+				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create), "AndroidHost", "sdcard"));
 				d.Mkdirs ();
 				return d;
 			}
 		}
-		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (ExternalStorageDirectory, type);
+		/// <summary>The shared folders (Download, ...) are there on a device, as on Android.</summary>
+		public static Java.IO.File GetExternalStoragePublicDirectory (string type)
+		{
+			var d = new Java.IO.File (ExternalStorageDirectory, type);
+			d.Mkdirs ();
+			return d;
+		}
 	}
 }
 

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using AlnoRio.Droid;
+using BelroTor;
+using Rg.Plugins.Popup.Pages;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J26: the about page asks the cloud for a newer app, shows its log, and the Android download stores the package.</summary>
+    [Collection("app")]
+    public class AppUpdateTests
+    {
+        readonly AppFixture app;
+        static readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+
+        public AppUpdateTests(AppFixture app) { this.app = app; }
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+
+        [Fact]
+        public void NewerAppIsShownAndItsPackageDownloaded()
+        {
+            TestPlatform.Start();
+            var host = app.Host;
+            string apk = Path.Combine(LHDownloadContants.rootPath, LHDownloadContants.fileName);
+            File.Delete(apk);
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            var before = host.Invoke(() => PopupNavigation.PopupStack.ToList());
+            var about = host.Invoke(() => { var p = new LHAboutPage(); nav.PushAsync(p); return p; });
+
+            // "Check update": the cloud's newer version shows with its update log
+            host.Invoke(() => ((IButtonController)about.FindByName<Button>("checkupdate")).SendClicked());
+            PopupPage Shown() => PopupNavigation.PopupStack.LastOrDefault(p => p is LHAppUpgradeLogPopup && !before.Contains(p));
+            Assert.True(host.WaitFor(() => Shown() != null, wait), host.Describe());
+            Assert.Contains(host.Invoke(() => Tree(Shown()).OfType<Label>().Select(l => l.Text).ToList()), t => t == "New main tab blocks.");
+
+            // Confirm: the package comes from the address the cloud gave, into the phone's download folder
+            host.Invoke(() => ((IButtonController)Tree(Shown()).OfType<Button>().Last()).SendClicked());
+            byte[] served;
+            string model = host.Invoke(() => LHAppVersionManager.FetchAppModel());
+            lock (app.Cloud.State) served = Convert.FromBase64String((string)app.Cloud.State["files"][(string)app.Cloud.State["latestApp"][model]["downloadPath"]]);
+            Assert.True(host.WaitFor(() => File.Exists(apk) && new FileInfo(apk).Length == served.Length, wait), host.Describe());
+            Assert.Equal(served, File.ReadAllBytes(apk));
+            Assert.True(host.WaitFor(() => Shown() == null, wait));
+            host.Invoke(() => nav.PopToRootAsync(false));
+            Assert.Empty(host.Errors);
+        }
+    }
+}
