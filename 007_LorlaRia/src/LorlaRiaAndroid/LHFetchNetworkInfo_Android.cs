@@ -37,11 +37,12 @@ namespace LorlaRiaAndroid
 		}
 
 		/// <summary>
-		/// Without the quotes Android puts around it.
+		/// As Android reports it, in quotes: the Wi-Fi pages take the name from between them and
+		/// match it against the quoted names of the configured networks.
 		/// </summary>
 		public string fetchSSid()
 		{
-			return Wifi?.ConnectionInfo?.SSID?.Trim('"');
+			return Wifi?.ConnectionInfo?.SSID;
 		}
 
 		static string FormatIp(int ip)

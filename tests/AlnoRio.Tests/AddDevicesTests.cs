@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading.Tasks;
+using Android.Net.Wifi;
+using BelroTor;
+using CynoRen;
+using GatewayDevice;
+using LHAbstractLogic;
+using LHFastLink;
+using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>
+    /// J18 and J19: a gateway is fast-linked onto the home Wi-Fi over UDP and joins the cloud; a sub-device
+    /// pairs through a chosen gateway; both then show in the device list. A Wi-Fi without password is refused.
+    /// </summary>
+    [Collection("app")]
+    public class AddDevicesTests
+    {
+        readonly AppFixture app;
+        static readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+
+        public AddDevicesTests(AppFixture app) { this.app = app; }
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+        static void Press(Button b) => ((IButtonController)b).SendClicked();
+        static int Ip(string address) => BitConverter.ToInt32(IPAddress.Parse(address).GetAddressBytes(), 0);
+        static WifiManager Wifi => WifiManager.FromContext(Android.App.Application.Context);
+        string Shown() => app.Host.Describe() + app.Host.Invoke(() => string.Concat(PopupNavigation.PopupStack.Select(p => "\nPopup: " + p.GetType().Name + " " + string.Join(" | ", Tree(p).OfType<Label>().Select(l => l.Text)))));
+
+        T Call<T>(Action<Action<T, Exception>> start)
+        {
+            var done = new TaskCompletionSource<T>();
+            app.Host.Invoke(() => start((r, e) => { if (e != null) done.TrySetException(e); else done.TrySetResult(r); }));
+            Assert.True(done.Task.Wait(wait), "no answer");
+            return done.Task.Result;
+        }
+
+        List<LHDeviceBase> AppList()
+        {
+            Call<List<LHHome>>(cb => LHHome.FetchHomesForUI(cb, ""));
+            var home = app.Host.Invoke(() => LHPositionCache.GetPrimaryHome());
+            return Call<List<LHDeviceBase>>(cb => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(home, cb));
+        }
+
+        /// <summary>The phone is on the home Wi-Fi, with the gateway's own hotspot in range.</summary>
+        void PhoneOnHomeWifi(string hotspot)
+        {
+            lock (WifiManager.AccessPointsInRange)
+            {
+                WifiManager.AccessPointsInRange.RemoveAll(a => a.Ssid == "HomeNet" || a.Ssid.StartsWith("prisalin-gateway"));
+                WifiManager.AccessPointsInRange.Add(new ScanResult { Ssid = "HomeNet", Bssid = "02:11:22:33:44:55", Frequency = 2437, Capabilities = "[WPA2-PSK-CCMP]" });
+                WifiManager.AccessPointsInRange.Add(new ScanResult { Ssid = hotspot, Bssid = "02:66:77:88:99:aa", Frequency = 2437, Capabilities = "[ESS]" });
+            }
+            app.Host.Invoke(() =>
+            {
+                if (!Wifi.ConfiguredNetworks.Any(c => c.Ssid == "\"HomeNet\""))
+                    Wifi.AddNetwork(new WifiConfiguration { Ssid = "\"HomeNet\"", PreSharedKey = "\"secret123\"" });
+                Wifi.EnableNetwork(Wifi.ConfiguredNetworks.First(c => c.Ssid == "\"HomeNet\"").NetworkId, true);
+                Wifi.DhcpInfo.Gateway = Ip("192.168.1.1");
+            });
+        }
+
+        /// <summary>From the add-device page's gateway tile to the Wi-Fi page.</summary>
+        LHAddGatewayWiFiSetPage OpenWifiPage(NavigationPage nav)
+        {
+            var host = app.Host;
+            var add = host.Invoke(() => { var p = new LHAddDevicePage(); nav.PushAsync(p); return p; });
+            host.Invoke(() =>
+            {
+                var tiles = Tree(add).OfType<LHGridCollectionView>().First();
+                var tile = new ContentView { BindingContext = ((LHAddDeviceViewModel)add.BindingContext).GatewayList.First(d => d.GetType() == typeof(LHDeviceGateway)) };
+                typeof(LHGridCollectionView).GetMethod("ContentTaped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tiles, new object[] { tile, EventArgs.Empty });
+            });
+            Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayPage, wait), Shown());
+            host.Invoke(() => Press(Tree(nav.CurrentPage).OfType<Button>().Single()));
+            Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayWiFiSetPage, wait), Shown());
+            return (LHAddGatewayWiFiSetPage)host.Invoke(() => nav.CurrentPage);
+        }
+
+        [Fact]
+        public void GatewayIsLinkedOntoTheHomeWifiAndShowsInTheDeviceList()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            using var gateway = new Gateway(app.Cloud) { Networks = new Dictionary<string, string> { ["HomeNet"] = "secret123" } };
+            gateway.Start();
+            string hotspot = "prisalin-gateway_" + gateway.Mac.Replace(":", "").Substring(8);
+            var hosts = Environment.GetEnvironmentVariable("ALNORIO_HOSTS");
+            Environment.SetEnvironmentVariable("ALNORIO_HOSTS", gateway.HostsEntry("230.0.0.1") + ";" + gateway.HostsEntry("192.168.4.1") + ";" + hosts);
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            try
+            {
+                PhoneOnHomeWifi(hotspot);
+                var wifiPage = OpenWifiPage(nav);
+
+                // The home Wi-Fi the phone is on, with its password
+                Assert.Equal("HomeNet", host.Invoke(() => wifiPage.FindByName<Label>("SSidTitle").Text));
+                host.Invoke(() =>
+                {
+                    wifiPage.FindByName<Entry>("PasswordEntry").Text = "secret123";
+                    Press(wifiPage.FindByName<Button>("nextBtn"));
+                });
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayApiOSPage, wait), Shown());
+                var apPage = (LHAddGatewayApiOSPage)host.Invoke(() => nav.CurrentPage);
+                // On the phone the page is on screen (here the sign-in page of the test run stays above it)
+                host.Invoke(() => ((IPageController)apPage).SendAppearing());
+
+                // The user goes to the Wi-Fi settings, which join the gateway's hotspot (192.168.4.1), and comes back
+                host.Invoke(() => Press(Tree(apPage).OfType<Button>().Single()));
+                Assert.Equal("\"" + hotspot + "\"", host.Invoke(() => Wifi.ConnectionInfo.SSID));
+                host.Invoke(() =>
+                {
+                    Wifi.DhcpInfo.Gateway = Ip("192.168.4.1");
+                    ((IPageController)apPage).SendDisappearing();
+                    ((IPageController)apPage).SendAppearing();
+                });
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayWaitingPage, wait), Shown());
+
+                // The gateway hears the Wi-Fi details over UDP, joins the home Wi-Fi and the cloud for this user
+                Assert.True(host.WaitFor(() => gateway.Online, wait), Shown());
+                Assert.Equal("HomeNet", gateway.Ssid);
+                JObject Cloud() { lock (app.Cloud.State) return (JObject)app.Cloud.Find("devices", "did", gateway.Did)?.DeepClone(); }
+                Assert.Equal("home.1001", (string)Cloud()["positionId"]);
+                Assert.Equal(1, (int)Cloud()["isOnline"]);
+
+                // The phone goes back onto the home Wi-Fi; the app finds the new gateway and asks for its name
+                Assert.True(host.WaitFor(() => Wifi.ConnectionInfo.SSID == "\"HomeNet\"", wait), Shown());
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHDeviceChangeName, TimeSpan.FromSeconds(60)), Shown());
+                Assert.Contains(AppList(), d => d.did == gateway.Did && d is LHDeviceGateway && d.IsOnline);
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
+                host.Invoke(() => nav.PopToRootAsync(false));
+            }
+        }
+
+        [Fact]
+        public void AWifiWithoutPasswordIsRefused()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            PhoneOnHomeWifi("prisalin-gateway_0000");
+            var wifiPage = OpenWifiPage(nav);
+            host.Invoke(() =>
+            {
+                wifiPage.FindByName<Entry>("PasswordEntry").Text = "";
+                Press(wifiPage.FindByName<Button>("nextBtn"));
+            });
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
+                && Tree(t).OfType<Label>().Any(l => l.Text == "No Password"), wait), Shown());
+            Assert.Same(wifiPage, host.Invoke(() => nav.CurrentPage));
+            host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.OfType<LHTipsWithAction>().ToList()) PopupNavigation.RemovePageAsync(p, false); });
+            host.Invoke(() => nav.PopToRootAsync(false));
+            Assert.Empty(host.Errors);
+        }
+    }
+}
