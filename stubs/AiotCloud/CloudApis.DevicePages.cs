@@ -138,6 +138,8 @@ namespace AiotCloud
                 }
                 return DeviceView(d);
             });
+            // Sub-device pairing (LHAddCommonSubDevicesPage): the gateway takes new sub-devices for 60 s (JoinSubDevice)
+            Route("/dev/connect/subdevice/start", c => { Extras(Online(Gateway(c)))["pairUntil"] = Now + 60000; return null; });
             Route("/dev/unbind/gateway", c => { Unbind(c, true); return null; });
             Route("/dev/unbind/subdevice", c => { Unbind(c, false); return null; });
             Route("/dev/replace/move", c =>
@@ -179,6 +181,20 @@ namespace AiotCloud
                 var code = new JObject { ["did"] = did, ["irid"] = NewId("ir"), ["ircode"] = ircode, ["name"] = "" };
                 Extra(d, "ircodes").Add(code);
                 return (string)code["irid"];
+            }
+        }
+
+        /// <summary>A sub-device joined through its gateway: its record (online, in the gateway's place) while the gateway pairs, else null.</summary>
+        public JObject JoinSubDevice(string gatewayDid, string model, string name)
+        {
+            lock (State)
+            {
+                var g = Find("devices", "did", gatewayDid) ?? throw new ArgumentException("no such device: " + gatewayDid);
+                if (!((long?)Extras(g)["pairUntil"] >= Now)) return null;
+                Extras(g).Remove("pairUntil");
+                var d = new JObject { ["did"] = NewId("dev"), ["name"] = name, ["model"] = model, ["parentId"] = gatewayDid, ["isOnline"] = 1, ["positionId"] = g["positionId"], ["attrs"] = new JObject() };
+                List("devices").Add(d);
+                return (JObject)d.DeepClone();
             }
         }
 

@@ -7,6 +7,7 @@
 //    gateway joins that network (one of Networks, when set) and then the cloud, bound to uid.
 //  - {command:"whois", address, port}: answers {command:"iam", mac, model, firmware_version, registered}.
 //  - {command:"register", mac, uid, ...} for its own mac: joins the cloud bound to uid, answers "iam".
+//  - PairSubDevice: a sub-device joins through it while the app has it pairing.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -121,6 +122,10 @@ namespace GatewayDevice
             Online = true;
             Log?.Invoke("gateway: " + Did + " online, user " + uid);
         }
+
+        /// <summary>A sub-device's pairing button is pressed near the gateway: it joins through it while the cloud has
+        /// it pairing (/dev/connect/subdevice/start). Returns the new record, or null.</summary>
+        public JObject PairSubDevice(string model, string name) => cloud.JoinSubDevice(Did, model, name);
 
         void Iam(IPEndPoint to)
         {

@@ -141,6 +141,47 @@ namespace AlnoRio.Tests
             {
                 Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
                 host.Invoke(() => nav.PopToRootAsync(false));
+                lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)?.Remove();
+            }
+        }
+
+        [Fact]
+        public void SubDeviceIsPairedThroughTheChosenGatewayAndShowsInTheDeviceList()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            using var gateway = new Gateway(app.Cloud);
+            gateway.Start();
+            gateway.Join("u.1001", "home.1001");
+            Assert.Contains(AppList(), d => d.did == gateway.Did);
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            JObject sub = null;
+            try
+            {
+                // The home's online gateways to choose from; the new one chosen
+                var choose = host.Invoke(() => { var p = new LHAddSubDeviceChooseGatewayPage("prisalin.sensor_magnet.v2"); nav.PushAsync(p); return p; });
+                var listed = host.Invoke(() => ((LHAddSubDeviceChooseGatewayViewModel)choose.BindingContext).DeviceList.ToList());
+                Assert.Contains(listed, d => d.did == "dev.gw001");
+                host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView").NotifyItemSelected(listed.Single(d => d.did == gateway.Did)));
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddCommonSubDevicesPage, wait), Shown());
+
+                // The page has the gateway take sub-devices; the sensor's button pressed near it pairs it
+                bool Pairing() { lock (app.Cloud.State) return app.Cloud.State["deviceData"]?[gateway.Did]?["pairUntil"] != null; }
+                Assert.True(host.WaitFor(Pairing, wait), Shown());
+                System.Threading.Thread.Sleep(1500);
+                sub = gateway.PairSubDevice("prisalin.sensor_magnet.v2", "Door sensor");
+                Assert.NotNull(sub);
+
+                // The app sees it come into the home and asks for its name; the device list holds it under the gateway
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHDeviceChangeName, wait), Shown());
+                Assert.Contains(AppList(), d => d.did == (string)sub["did"] && d.parentId == gateway.Did && d.IsOnline);
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                host.Invoke(() => nav.PopToRootAsync(false));
+                lock (app.Cloud.State)
+                    foreach (var d in app.Cloud.List("devices").Where(d => (string)d["did"] == gateway.Did || (string)d["parentId"] == gateway.Did).ToList()) d.Remove();
             }
         }
 
