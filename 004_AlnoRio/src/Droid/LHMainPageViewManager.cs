@@ -166,12 +166,12 @@ namespace AlnoRio.Droid
             TextView tv = null, Context context = null, bool hasTheme = false)
         {
             int bgId = 0;
-            if (dataType == LHGridItemDataType.Status) {
-                if (level == LHGridItemDataInfoLevel.Level3) {
+            if (dataType == LHGridItemDataType.LHGridItemDataType_Info) {
+                if (level == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_Alarming) {
                     bgId = Resource.Drawable.LHInfoIconBgOrange512;
-                } else if (level == LHGridItemDataInfoLevel.Level1) {
+                } else if (level == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_On) {
                     bgId = Resource.Drawable.LHInfoIconBgRed512;
-                } else if (level == LHGridItemDataInfoLevel.Level2) {
+                } else if (level == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_Warning) {
                     bgId = Resource.Drawable.LHInfoIconBgYellow512;
                 } else if (hasTheme) {
                     bgId = Resource.Drawable.LHMainPageInfoBackground512;
@@ -182,17 +182,17 @@ namespace AlnoRio.Droid
                     bgId = Resource.Drawable.LHInfoIconBg512;
                 }
             } else {
-                if (level == LHGridItemDataInfoLevel.Level3) {
+                if (level == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_Alarming) {
                     bgId = Resource.Drawable.LHCtrlIconBgOrange512;
                     if (tv != null) {
                         tv.SetTextColor(Color.White);
                     }
-                } else if (level == LHGridItemDataInfoLevel.Level2) {
+                } else if (level == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_Warning) {
                     bgId = Resource.Drawable.LHCtrlIconBgYellow512;
                     if (tv != null) {
                         tv.SetTextColor(Color.White);
                     }
-                } else if (level == LHGridItemDataInfoLevel.Level1) {
+                } else if (level == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_On) {
                     bgId = Resource.Drawable.LHCtrlIconBgRed512;
                     if (tv != null) {
                         tv.SetTextColor(Color.White);

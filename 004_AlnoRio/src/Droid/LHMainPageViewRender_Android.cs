@@ -17,6 +17,7 @@ using AlnoRio.Droid;
 using LorlaRiaAndroid;
 using CynoRenAndroid;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlnoRio.LHMainPageView), typeof(AlnoRio.Droid.LHMainPageViewRender_Android))]
 namespace AlnoRio.Droid
 {
 	/// <summary>
@@ -47,8 +48,8 @@ namespace AlnoRio.Droid
 
 			infodataList = page.InfoDataList;
 			ctrldataList = page.CtrlDataList;
-			infoRecyclerAdapter = new LHRecyclerAdapter(infodataList, LHGridItemDataType.Status);
-			ctrlRecyclerAdapter = new LHRecyclerAdapter(ctrldataList, LHGridItemDataType.Ctrl);
+			infoRecyclerAdapter = new LHRecyclerAdapter(infodataList, LHGridItemDataType.LHGridItemDataType_Info);
+			ctrlRecyclerAdapter = new LHRecyclerAdapter(ctrldataList, LHGridItemDataType.LHGridItemDataType_Ctrl);
 
 			LinearLayout.LayoutParams lp = new LinearLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 			float scale = Resources.DisplayMetrics.Density;
@@ -75,7 +76,7 @@ namespace AlnoRio.Droid
 			infoLabel.TextSize = 16 * scale;
 			infoLabel.SetPadding((int)(6 * scale), 0, 0, 0);
 
-			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.Dark)
+			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
 			{
 				infoLabel.SetTextColor(Color.White);
 			}
@@ -87,7 +88,7 @@ namespace AlnoRio.Droid
 			infoLabel.SetHeight((int)(page.TitleHeight * scale));
 			infoLabel.Gravity = GravityFlags.Center;
 
-			infoRecyclerView = new LHRecyclerView(Context, LHGridItemDataType.Status);
+			infoRecyclerView = new LHRecyclerView(Context, LHGridItemDataType.LHGridItemDataType_Info);
 			// The negative start padding pulls the status grid 5 dp left.
 			infoRecyclerView.SetPaddingRelative((int)(-5 * scale), 0, 0, 0);
 
@@ -110,7 +111,7 @@ namespace AlnoRio.Droid
 			ctrlLabel.TextSize = 16 * scale;
 			ctrlLabel.SetPadding((int)(6 * scale), 0, 0, 0);
 
-			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.Dark)
+			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
 			{
 				ctrlLabel.SetTextColor(Color.White);
 			}
@@ -122,7 +123,7 @@ namespace AlnoRio.Droid
 			ctrlLabel.SetHeight((int)(page.TitleHeight * scale));
 			ctrlLabel.Gravity = GravityFlags.Center;
 
-			ctrlRecyclerView = new LHRecyclerView(Context, LHGridItemDataType.Ctrl);
+			ctrlRecyclerView = new LHRecyclerView(Context, LHGridItemDataType.LHGridItemDataType_Ctrl);
 
 			ctrlRecyclerAdapter.ItemClick += OnCtrlItemClick;
 			ctrlRecyclerAdapter.ItemLongClick += OnCtrlItemLongClick;
@@ -192,7 +193,7 @@ namespace AlnoRio.Droid
 
 		private void RefreshTitle()
 		{
-			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.Dark)
+			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
 			{
 				ctrlLabel.SetTextColor(Color.White);
 				infoLabel.SetTextColor(Color.White);
@@ -260,14 +261,14 @@ namespace AlnoRio.Droid
 			// present; the Find checks stop a second insert on later property changes.
 			if (page.IsRespondEdit)
 			{
-				var itemData = infodataList.Find(obj => obj.DataType == LHGridItemDataType.Title);
+				var itemData = infodataList.Find(obj => obj.DataType == LHGridItemDataType.LHGridItemDataType_Info_Fake);
 				if (itemData == null)
 				{
 					var des = LHGridItemDataBuild.BuildFakeData(true);
 					infodataList.Insert(0, des);
 				}
 
-				itemData = ctrldataList.Find(obj => obj.DataType == LHGridItemDataType.Author);
+				itemData = ctrldataList.Find(obj => obj.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
 				if (itemData == null)
 				{
 					var des = LHGridItemDataBuild.BuildFakeData(false);
@@ -324,7 +325,7 @@ namespace AlnoRio.Droid
 				if (!(Element as LHMainPageView).IsRespondEdit)
 				{
 					ctrldataList[position].ClickAction(ctrldataList[position], position);
-					if (ctrldataList[position].DataType == LHGridItemDataType.Ctrl)
+					if (ctrldataList[position].DataType == LHGridItemDataType.LHGridItemDataType_Ctrl)
 					{
 						// Only real control tiles show a loading state after a tap; other tile
 						// types are left unchanged.
@@ -358,7 +359,7 @@ namespace AlnoRio.Droid
 				return;
 			}
 
-			if (parms.dataType == LHGridItemDataType.Status)
+			if (parms.dataType == LHGridItemDataType.LHGridItemDataType_Info)
 			{
                 // Removing the last tile adds a placeholder so the grid is never empty; the
                 // removal is still reported at the old position.
@@ -395,7 +396,7 @@ namespace AlnoRio.Droid
 		private void RefreshGridItem (LHGridItemData itemData, int index)
 		{
 			try {
-				if (itemData.DataType == LHGridItemDataType.Status) {
+				if (itemData.DataType == LHGridItemDataType.LHGridItemDataType_Info) {
 					for (int i = 0; i < infodataList.Count; i++) {
 						if (infodataList [i].Sid == itemData.Sid) {
 							infodataList [i] = itemData;
@@ -418,7 +419,7 @@ namespace AlnoRio.Droid
 		private void RefreshGirdAll (LHGridItemDataType type)
 		{ 
 			try {
-				if (type == LHGridItemDataType.Status) {
+				if (type == LHGridItemDataType.LHGridItemDataType_Info) {
 					infoRecyclerAdapter.NotifyDataSetChanged ();
 				} else {
 

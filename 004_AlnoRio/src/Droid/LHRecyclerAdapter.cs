@@ -69,10 +69,10 @@ namespace AlnoRio.Droid
 			if (datas [position] == null) { return; }
 
 			//Cell
-			if (dataType == LHGridItemDataType.CELL) {
+			if (dataType == LHGridItemDataType.LHGridItemDataType_Info) {
 				// A group entry inside a cell list shows only the plain page background, as a
 				// filler.
-				if (datas [position].DataType == LHGridItemDataType.GROUP) {
+				if (datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Info_Fake) {
 					myHolder.mContainer.Visibility = ViewStates.Visible;
 					myHolder.mContainer.SetBackgroundResource (Resource.Drawable.LHPageBackgroundAndroid);
 					myHolder.tvTitle.Visibility = ViewStates.Gone;
@@ -117,7 +117,7 @@ namespace AlnoRio.Droid
 				// offline alpha.
 				myHolder.ivIcon.Alpha = 1.0f;
 				//Color
-				if (datas [position].InfoLevel == LHGridItemDataInfoLevel.A && LHAppThemeManager.Instance.AppThemeType == ThemeType.St_Dawa_DayTime) {
+				if (datas [position].InfoLevel == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_Off && LHAppThemeManager.Instance.AppThemeType == ThemeType.Default) {
 					myHolder.tvTitle.SetTextColor (Color.Argb (230, 0, 0, 0));
 					myHolder.tvDetail.SetTextColor (Color.Argb (128, 0, 0, 0));
 					// Cell entries are expected to carry a Service, since it is read here without
@@ -158,19 +158,19 @@ namespace AlnoRio.Droid
 				}
 
 				// In edit mode every non-group cell shows its delete icon.
-				if (this.IsEdit && (datas [position].DataType != LHGridItemDataType.GROUP)) {
+				if (this.IsEdit && (datas [position].DataType != LHGridItemDataType.LHGridItemDataType_Info_Fake)) {
 					myHolder.deleteIcon.Visibility = ViewStates.Visible;
 				} else {
 					myHolder.deleteIcon.Visibility = ViewStates.Gone;
 				}
 
 				myHolder.mContainer.Visibility = ViewStates.Visible;
-				LHMainPageViewManager.SetViewBackground (myHolder.mContainer, dataType, datas [position].InfoLevel, null, context , LHAppThemeManager.Instance.AppThemeType != ThemeType.St_Dawa_DayTime);
+				LHMainPageViewManager.SetViewBackground (myHolder.mContainer, dataType, datas [position].InfoLevel, null, context , LHAppThemeManager.Instance.AppThemeType != ThemeType.Default);
 				return;
 			} 
 
 			//Group
-			if (datas [position].DataType == LHGridItemDataType.EMPTY) {
+			if (datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake) {
 				myHolder.mContainer.Visibility = ViewStates.Visible;
 				myHolder.mContainer.SetBackgroundResource (Resource.Drawable.LHPageBackgroundAndroid);
 				myHolder.tvTitle.Visibility = ViewStates.Gone;
@@ -197,21 +197,21 @@ namespace AlnoRio.Droid
 			// Rotation is reset first, because a recycled holder may still show the flipped arrow.
 			myHolder.miniIcon.Rotation = 0.0f;
 
-			if (datas [position].DataType == LHGridItemDataType.CREATEMARIOSSERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATEYEELIGHTSERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATENOTIFICATIONSERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATECHATSERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATERIPPLESERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATERIMINISERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATEFIREFLIESSERVICE ||
-				datas [position].DataType == LHGridItemDataType.CREATESIRIUSSERVICE ||
-				datas [position].DataType == LHGridItemDataType.GROUPSERVICE) {
+			if (datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Acpartner ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Nightlight ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_RGBlight ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Dimmer ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Curtain ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_Camera ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_FM ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_CT ||
+				datas [position].DataType == LHGridItemDataType.LHGridItemDataType_VRV) {
 				myHolder.miniIcon.Visibility = ViewStates.Visible;
 				// Flipped by 180 degrees while the entry's widget is expanded.
 				if (datas [position].IsShowWidget) {
 					myHolder.miniIcon.Rotation = 180.0f;
 				} 
-				if (datas [position].InfoLevel == LHGridItemDataInfoLevel.A && LHAppThemeManager.Instance.AppThemeType == ThemeType.St_Dawa_DayTime) {
+				if (datas [position].InfoLevel == LHGridItemDataInfoLevel.LHGridItemDataInfoLevel_Off && LHAppThemeManager.Instance.AppThemeType == ThemeType.Default) {
 					myHolder.miniIcon.SetImageResource (Resource.Drawable.LHGroupOpenWithBorderAndroid);
 				} else {
 					myHolder.miniIcon.SetImageResource (Resource.Drawable.LHGroupOpenWidthBorderAndroid);
@@ -231,7 +231,7 @@ namespace AlnoRio.Droid
 			myHolder.ivCover.Visibility = ViewStates.Gone;
 
 			// The cover overlay marks offline services, and only in the day theme.
-			if (datas [position].Service != null && !datas [position].Service.IsOnline && LHAppThemeManager.Instance.AppThemeType == ThemeType.St_Dawa_DayTime) {
+			if (datas [position].Service != null && !datas [position].Service.IsOnline && LHAppThemeManager.Instance.AppThemeType == ThemeType.Default) {
 				myHolder.ivCover.Visibility = ViewStates.Visible;
 			}
 
@@ -246,12 +246,12 @@ namespace AlnoRio.Droid
 			myHolder.mContainer.Visibility = ViewStates.Visible;
 			// Runs before the offline block below, so the offline text colour set there overrides
 			// any colour this call applies to tvTitle.
-			LHMainPageViewManager.SetViewBackground (myHolder.mContainer, dataType, datas [position].InfoLevel, myHolder.tvTitle, context , LHAppThemeManager.Instance.AppThemeType != ThemeType.St_Dawa_DayTime);
+			LHMainPageViewManager.SetViewBackground (myHolder.mContainer, dataType, datas [position].InfoLevel, myHolder.tvTitle, context , LHAppThemeManager.Instance.AppThemeType != ThemeType.Default);
 
 			//IF server is not online
 			if (datas [position].Service != null && !datas [position].Service.IsOnline) {
 				Color textColor;
-				if (LHAppThemeManager.Instance.AppThemeType == ThemeType.St_Dawa_Night){
+				if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme){
 					textColor = Xamarin.Forms.Color.FromRgba(255, 255, 255, 64).ToAndroid();
 				}else{
 					textColor = LHAppConstants.LHLightBlackColor.ToAndroid ();
@@ -275,7 +275,7 @@ namespace AlnoRio.Droid
 			RecyclerView.ViewHolder viewHolder;
 			try{
 			context = parent.Context;
-			if (this.dataType == LHGridItemDataType.CELL) {
+			if (this.dataType == LHGridItemDataType.LHGridItemDataType_Info) {
 				// The parent's context must be a FormsAppCompatActivity. Otherwise the cast yields
 				// null and the Inflate call throws.
 				viewHolder = new MyViewHolder ((context as Xamarin.Forms.Platform.Android.FormsAppCompatActivity).LayoutInflater.Inflate (Resource.Layout.cell_contentview, null), dataType,OnClick, OnLongClick, OnDeleteClick);
@@ -285,7 +285,7 @@ namespace AlnoRio.Droid
 			}catch(System.Exception){
 				GC.Collect();
 				context = parent.Context;
-				if (this.dataType == LHGridItemDataType.CELL) {
+				if (this.dataType == LHGridItemDataType.LHGridItemDataType_Info) {
 					viewHolder = new MyViewHolder ((context as Xamarin.Forms.Platform.Android.FormsAppCompatActivity).LayoutInflater.Inflate (Resource.Layout.cell_contentview, null), dataType,OnClick, OnLongClick, OnDeleteClick);
 				} else {
 					viewHolder = new MyViewHolder ((context as Xamarin.Forms.Platform.Android.FormsAppCompatActivity).LayoutInflater.Inflate (Resource.Layout.group_contentview, null), dataType,OnClick, OnLongClick, OnDeleteClick);
@@ -353,7 +353,7 @@ namespace AlnoRio.Droid
 			public MyViewHolder(View itemView, LHGridItemDataType type,Action<int> clickListener, Action<int> longClickListener , Action<DeleteParms> deleteListener) : base(itemView)
 			{
 				dataType = type;
-				if (type == LHGridItemDataType.CELL) {
+				if (type == LHGridItemDataType.LHGridItemDataType_Info) {
 					mContainer = itemView.FindViewById (Resource.Id.lhCellBackground);
 					ivIcon = itemView.FindViewById<ImageViewAsync> (Resource.Id.lhCellIcon);
 					tvTitle = itemView.FindViewById<TextView> (Resource.Id.lhCellTitle);
@@ -393,7 +393,7 @@ namespace AlnoRio.Droid
 
 				deleteIcon.SetImageResource (Resource.Drawable.deleteDeviceIcon);
 				//SET PARAMETER
-				if (type == LHGridItemDataType.CELL) {
+				if (type == LHGridItemDataType.LHGridItemDataType_Info) {
 					// Fixed size of 171 x 89.3 dp. At density 2 this gives 342 x 178 px.
 					var w = (int)(171 * LHAppConstants.Density);
 					var h = (int)(89.3 * LHAppConstants.Density);

@@ -33,7 +33,7 @@ namespace AlnoRio.Droid
 			{
 				this.dataType = dataType;
 
-				if (dataType == LHGridItemDataType.Logic_grid)
+				if (dataType == LHGridItemDataType.LHGridItemDataType_Info)
 				{
                     //这里的ui是内部定义好的
 					orientation = 0;
