@@ -2,7 +2,7 @@
 // LHServicesChart; 018 LHServiceBlock, LHBlockUpdateManager, LHFavoriteBlockManager). Service types come from the
 // seed ("serviceTypes"); a panel's blocks (a position, a favourite panel or a chart) are kept under "blockLayouts"
 // (panelId -> {time, blocks: [{sid, order}]}), favourite panels under "panels", a block's showLevel and valueUnit
-// on its service.
+// on its service; the user's settings by key (widget and watch services, J28) under the user's "config".
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;
@@ -124,6 +124,16 @@ namespace AiotCloud
                 .Select(p => new JObject { ["panelId"] = p["panelId"], ["name"] = p["name"] })));
             Route("/service/block/panel/service/query/list", c => new JArray(Blocks((string)FavouritePanel(c)["panelId"])
                 .Select(b => ServiceView(Find("services", "sid", (string)b["sid"])))));
+
+            // The user's own settings by key (LHUserDataManager: the widget's and the watch's services), a list as sent
+            Route("/additional/general/config/set", c =>
+            {
+                if (string.IsNullOrEmpty(c.Str("key")) || !(c.Body["value"] is JArray)) throw new CloudError(Forbidden, "a key and a list are needed");
+                var config = (JObject)(c.User["config"] ?? (c.User["config"] = new JObject()));
+                config[c.Str("key")] = c.Body["value"].DeepClone();
+                return null;
+            });
+            Route("/additional/general/config/get", c => new JObject { ["key"] = c.Str("key"), ["value"] = c.User["config"]?[c.Str("key") ?? ""]?.DeepClone() ?? new JArray() });
         }
 
         /// <summary>A service as LHBaseService reads it: its device gives appId, appType, appName, isOnline; iid counts from 1 on the device.</summary>
