@@ -1,0 +1,167 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelroTor;
+using LHAbstractLogic;
+using LHIFTCOM;
+using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J20 on the scene edit page: actions picked from the action list (plug, delay, curtain), tried, saved; recommended scenes listed.</summary>
+    [Collection("app")]
+    public class SceneEditPageTests
+    {
+        readonly AppFixture app;
+        readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+
+        public SceneEditPageTests(AppFixture app)
+        {
+            this.app = app;
+            TestPlatform.SignedIn();
+            // What the main tab loads after sign-in: the homes, then the primary home's devices
+            TestPlatform.Call<List<LHHome>>(k => LHHome.FetchHomesForUI((homes, e) => k(homes), ""));
+            TestPlatform.Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(LHPositionCache.GetPrimaryHome(), (d, e) => k(d)));
+        }
+
+        NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+
+        string Attr(string did, string point) { lock (app.Cloud.State) return (string)app.Cloud.Find("devices", "did", did)["attrs"][point]["value"]; }
+        void SetAttr(string did, string point, string value) { lock (app.Cloud.State) app.Cloud.Find("devices", "did", did)["attrs"][point]["value"] = value; }
+        JObject CloudScene(string name) { lock (app.Cloud.State) return app.Cloud.List("scenes").Cast<JObject>().FirstOrDefault(s => (string)s["name"] == name); }
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+
+        /// <summary>Taps the edit page's "add actions" row, then picks what select chooses from the action list.</summary>
+        void AddAction(LHIFTSceneEditPage edit, Func<LHIFTVirtualDevice, bool> select)
+        {
+            var host = app.Host;
+            host.Invoke(() =>
+            {
+                var table = edit.FindByName<LHBaseTableView>("SceneActionsTableView");
+                ((ITableViewController)table).Model.RowSelected(table.Root[0][0]);
+            });
+            Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneActionListPage, wait), host.Describe());
+            var list = host.Invoke(() => (LHIFTSceneActionListPage)Nav.CurrentPage);
+            LHIFTVirtualDevice item = null;
+            Assert.True(host.WaitFor(() => (item = list.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(select)) != null && !list.viewModel.IsBusy, wait), host.Describe());
+            host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView").NotifyItemSelected(item));
+        }
+
+        /// <summary>On the action page of the device just chosen, picks the action with that definition.</summary>
+        void PickAction(string definitionId)
+        {
+            var host = app.Host;
+            Assert.True(host.WaitFor(() => Nav.CurrentPage is LHLinkageActionPage, wait), host.Describe());
+            host.Invoke(() =>
+            {
+                var page = (LHLinkageActionPage)Nav.CurrentPage;
+                var vm = (LHLinkageActionViewModel)page.BindingContext;
+                page.FindByName<LHBaseListView>("ActionListView").NotifyItemSelected(vm.ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == definitionId));
+            });
+        }
+
+        /// <summary>The delay picker the delay entry opens: minutes and seconds set, confirmed.</summary>
+        void ConfirmDelay(int minutes, int seconds)
+        {
+            var host = app.Host;
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTimePicker, wait), host.Describe());
+            host.Invoke(() =>
+            {
+                var picker = (LHTimePicker)PopupNavigation.PopupStack.Last();
+                var wheels = Tree(picker).OfType<PickerListView>().ToList();
+                wheels[0].PickIndex = minutes;
+                wheels[1].PickIndex = seconds;
+                ((IButtonController)Tree(picker).OfType<LHButton>().Single()).SendClicked();
+            });
+        }
+
+        LHIFTSceneEditPage OpenNewScene(string name)
+        {
+            var edit = app.Host.Invoke(() => { var p = new LHIFTSceneEditPage(); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = name; return p; });
+            Assert.True(app.Host.WaitFor(() => Nav.CurrentPage == edit, wait), app.Host.Describe());
+            return edit;
+        }
+
+        [Fact]
+        public void SceneWithTwoActionsAndADelayIsTriedAndSavedOnTheEditPage()
+        {
+            var host = app.Host;
+            SetAttr("dev.plug001", "4.1.85", "1");
+            SetAttr("dev.curtain001", "1.1.85", "0");
+            var edit = OpenNewScene("Leave home");
+
+            AddAction(edit, d => (d.RealDevice as LHDeviceBase)?.did == "dev.plug001");
+            PickAction("AD.prisalin.plug.off");
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 1, wait), host.Describe());
+            AddAction(edit, d => d.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_DelayTimer);
+            ConfirmDelay(0, 5);
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 2, wait), host.Describe());
+            AddAction(edit, d => (d.RealDevice as LHDeviceBase)?.did == "dev.curtain001");
+            PickAction("AD.prisalin.curtain.open");
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 3, wait), host.Describe());
+            Assert.Equal(new[] { "prisalin.plug.v1", LHDelayTimer.APPTYPE, "prisalin.curtain.v1" }, edit.currentScene.ActionList.Select(a => a.appType));
+            // The table shows the title row and one row per action, the delay as its own cell
+            Assert.Equal(4, host.Invoke(() => edit.FindByName<LHBaseTableView>("SceneActionsTableView").Root[0].Count));
+            Assert.IsType<LHDelayTimeCell>(host.Invoke(() => edit.FindByName<LHBaseTableView>("SceneActionsTableView").Root[0][2]));
+
+            // Tried: the cloud runs the actions on the devices, nothing is stored
+            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("tryBtn")).SendClicked());
+            Assert.True(host.WaitFor(() => Attr("dev.plug001", "4.1.85") == "0" && Attr("dev.curtain001", "1.1.85") == "100", wait), host.Describe());
+            Assert.Null(CloudScene("Leave home"));
+
+            // Saved: the cloud keeps both device actions, the curtain's after the 5 s delay
+            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+            Assert.True(host.WaitFor(() => CloudScene("Leave home") != null && Nav.CurrentPage != edit, TimeSpan.FromSeconds(30)), host.Describe());
+            var saved = CloudScene("Leave home");
+            Assert.Equal(new[] { "AD.prisalin.plug.off", "AD.prisalin.curtain.open" }, saved["content"].Select(a => (string)a["actionDefinitionId"]));
+            Assert.Equal(new[] { "dev.plug001", "dev.curtain001" }, saved["content"].Select(a => (string)a["appId"]));
+            Assert.Equal(new[] { 0, 5 }, saved["content"].Select(a => (int)a["delayTime"]));
+
+            Assert.True(TestPlatform.Call<bool>(k => LHSceneEditManager.DeleteScene(new LHIFTScene { SceneId = (string)saved["sceneId"] }, k)));
+            host.Invoke(() => Nav.PopToRootAsync());
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void ASceneEndingWithADelayIsNotSaved()
+        {
+            var host = app.Host;
+            var edit = OpenNewScene("Delay last");
+            AddAction(edit, d => (d.RealDevice as LHDeviceBase)?.did == "dev.plug001");
+            PickAction("AD.prisalin.plug.on");
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 1, wait), host.Describe());
+            AddAction(edit, d => d.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_DelayTimer);
+            ConfirmDelay(1, 0);
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 2, wait), host.Describe());
+
+            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHTips>().SelectMany(Tree).OfType<Label>().Any(l => l.Text == "Linkage.Edit.Last.Delay"), wait), host.Describe());
+            Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
+            Assert.Null(CloudScene("Delay last"));
+            host.Invoke(() => Nav.PopToRootAsync());
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait));
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void RecommendedScenesAreListedAndOpenInTheEditPage()
+        {
+            var host = app.Host;
+            var page = host.Invoke(() => { var p = new LHIFTRecomSceneListPage(); Nav.PushAsync(p); return p; });
+            var vm = (LHIFTRecomSceneListViewModel)host.Invoke(() => page.BindingContext);
+            LHIFTScene allOff = null;
+            Assert.True(host.WaitFor(() => (allOff = vm.RecomSceneList.SelectMany(g => g).FirstOrDefault(s => s.Name == "All off")) != null, wait), host.Describe());
+            host.Invoke(() => page.FindByName<LHBaseListView>("RecomSceneListView").NotifyItemSelected(allOff));
+            Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
+            var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
+            Assert.Equal("All off", host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text));
+            Assert.Equal(new[] { "AD.prisalin.ctrl_ln2.left_off", "AD.prisalin.plug.off" }, edit.currentScene.ActionList.Select(a => a.actionDefinitionId));
+            host.Invoke(() => Nav.PopToRootAsync());
+            Assert.Empty(host.Errors);
+        }
+    }
+}
