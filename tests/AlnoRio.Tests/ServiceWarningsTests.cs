@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelroTor;
+using LHAbstractLogic;
+using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
+using WelveTro;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J22: a service's warning rules on 013's pages, opened from the service settings of its device: added, changed, deleted.</summary>
+    [Collection("app")]
+    public class ServiceWarningsTests
+    {
+        readonly AppFixture app;
+        readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+
+        public ServiceWarningsTests(AppFixture app)
+        {
+            this.app = app;
+            TestPlatform.SignedIn();
+            // What the app loads after sign-in: service types, homes, the home's devices
+            TestPlatform.Call<List<LHServiceType>>(k => LHServiceRequestManager.FetchServiceTypesUI((t, e) => k(t)));
+            TestPlatform.Call<List<LHHome>>(k => LHHome.FetchHomesForUI((homes, e) => k(homes), ""));
+        }
+
+        NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+        JObject[] CloudRules() { lock (app.Cloud.State) return app.Cloud.List("serviceRules").Cast<JObject>().Where(r => (string)r["sid"] == "svc.ht001").ToArray(); }
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+
+        /// <summary>The warning page of the sensor's temperature service, as the service settings page opens it.</summary>
+        LHWarningSettingPage OpenWarnings()
+        {
+            var host = app.Host;
+            var devices = TestPlatform.Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(LHPositionCache.GetPrimaryHome(), (d, e) => k(d)));
+            var settings = host.Invoke(() => { var p = new LHServiceShowSettingPage(devices.Single(d => d.did == "dev.ht001")); Nav.PushAsync(p); return p; });
+            var vm = host.Invoke(() => (LHServiceShowSettingViewModel)settings.BindingContext);
+            LHServiceShowData colour = null;
+            Assert.True(host.WaitFor(() => (colour = vm.ServiceDataList.SelectMany(g => g).FirstOrDefault(d => d.Name == "Service.Set.Display.Color")) != null, wait), host.Describe());
+            host.Invoke(() => settings.FindByName<LHBaseListView>("SettingListView").NotifyItemSelected(colour));
+            Assert.True(host.WaitFor(() => Nav.CurrentPage is LHWarningSettingPage, wait), host.Describe());
+            return host.Invoke(() => (LHWarningSettingPage)Nav.CurrentPage);
+        }
+
+        /// <summary>
+        /// Runs a test with the sign-in page closed, as it closes itself after signing in (TestPlatform signs in beneath it),
+        /// so that pages pushed on the main navigation appear; the page is put back afterwards for the tests that expect it.
+        /// </summary>
+        void WithoutSignInPage(Action test)
+        {
+            var signIn = app.Host.Invoke(() => Nav.Navigation.ModalStack.LastOrDefault());
+            if (signIn != null)
+                app.Host.Invoke(() => Nav.Navigation.PopModalAsync(false));
+            try { test(); }
+            finally
+            {
+                app.Host.Invoke(() => Nav.PopToRootAsync(false));
+                if (signIn != null)
+                    app.Host.Invoke(() => Nav.Navigation.PushModalAsync(signIn, false));
+            }
+        }
+
+        LHWarningColorSettingPage ColourPage()
+        {
+            Assert.True(app.Host.WaitFor(() => Nav.CurrentPage is LHWarningColorSettingPage, wait), app.Host.Describe());
+            return app.Host.Invoke(() => (LHWarningColorSettingPage)Nav.CurrentPage);
+        }
+
+        static void Tap(View v) => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v);
+        /// <summary>The colour choices blue, orange, red: the 40-wide images under "show colour".</summary>
+        static LHImage[] Colours(Page p) => Tree(p).OfType<LHImage>().Where(i => i.WidthRequest == 40).ToArray();
+        static void Save(Page p) => ((IButtonController)Tree(p).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save)).SendClicked();
+
+        [Fact]
+        public void AWarningRuleIsAddedChangedAndDeleted() => WithoutSignInPage(() =>
+        {
+            var host = app.Host;
+            var warnings = OpenWarnings();
+            var vm = host.Invoke(() => (LHWarningSettingViewModel)warnings.BindingContext);
+            Assert.True(host.WaitFor(() => vm.Rules != null, wait), host.Describe());
+            int before = vm.RuleList.Count;
+
+            // Added: the default rule (temperature and humidity at their minimum) shown orange
+            host.Invoke(() => ((IButtonController)Tree(warnings).OfType<LHButton>().Single()).SendClicked());
+            var add = ColourPage();
+            host.Invoke(() => { Tap(Colours(add)[1]); Save(add); });
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == warnings && vm.RuleList.Count == before + 1, wait), host.Describe());
+            var rule = CloudRules().Last();
+            Assert.Equal(2, (int)rule["showLevel"]);
+            Assert.Equal(new[] { "temperature_value", "humidity_value" }, rule["triggers"].Select(t => (string)t["attr"]));
+            var shown = vm.RuleList.Single(r => r.Identify == (string)rule["ruleId"]);
+            Assert.Equal("custom_c_list_o.png", shown.IconName);
+            Assert.Equal("temperatureabove-20℃ Or humidityabove0%", shown.Desc);
+
+            // Changed: opened from the list, red and "all conditions"
+            host.Invoke(() => warnings.FindByName<LHBaseListView>("WarningListView").NotifyItemSelected(shown));
+            var edit = ColourPage();
+            host.Invoke(() =>
+            {
+                Tap(Colours(edit)[2]);
+                Tap(Tree(edit).OfType<StackLayout>().First(s => s.Children.OfType<LHLabel>().Any(l => l.Text == "All")));
+                Save(edit);
+            });
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == warnings && vm.RuleList.Any(r => r.Identify == (string)rule["ruleId"] && r.IconName == "custom_c_list_r.png"), wait), host.Describe());
+            rule = CloudRules().Single(r => (string)r["ruleId"] == (string)rule["ruleId"]);
+            Assert.Equal(3, (int)rule["showLevel"]);
+            Assert.Equal(1, (int)rule["triggerRelation"]);
+
+            // Deleted from the list's edit mode
+            host.Invoke(() => warnings.FindByName<LHBaseListView>("WarningListView").callBackToDelete(0, vm.RuleList.IndexOf(vm.RuleList.Single(r => r.Identify == (string)rule["ruleId"]))));
+            Assert.True(host.WaitFor(() => vm.RuleList.Count == before && CloudRules().Length == before, wait), host.Describe());
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+            Assert.Empty(host.Errors);
+        });
+
+        [Fact]
+        public void ARuleWithoutConditionsIsNotSaved()
+        {
+            var host = app.Host;
+            var warnings = OpenWarnings();
+            int before = CloudRules().Length;
+            host.Invoke(() => ((IButtonController)Tree(warnings).OfType<LHButton>().Single()).SendClicked());
+            var add = ColourPage();
+            host.Invoke(() =>
+            {
+                // Each condition row's delete button
+                foreach (var cell in Tree(add).OfType<LHBaseTableView>().Single().Root[0].OfType<LHServiceRuleContentCell>().ToList())
+                    ((IButtonController)Tree(cell.View).OfType<LHButton>().Single()).SendClicked();
+                Save(add);
+            });
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHTips>().SelectMany(Tree).OfType<Label>().Any(l => l.Text == "Save Fail"), wait), host.Describe());
+            Assert.Same(add, host.Invoke(() => Nav.CurrentPage));
+            Assert.Equal(before, CloudRules().Length);
+            host.Invoke(() => Nav.PopToRootAsync());
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+            Assert.Empty(host.Errors);
+        }
+    }
+}
