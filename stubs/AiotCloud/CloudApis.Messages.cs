@@ -2,7 +2,9 @@
 // J24-J26, J29 (005 LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; 018 LHHomeTransferManager; 008
 // LHACPartnerMatchPhotoViewModel). Notices ("notices") are left by transfers; a transfer ("transfers") waits for the
 // receiver with a code (tcode) for TransferHours, then fails with cause 100. The app update answers from the seed's
-// "latestApp" (by appModel).
+// "latestApp" (by appModel). Pushes the cloud sends wait under "pushes" ({clientId, message}) for the push service
+// (Getui / Alrinix) to hand to the app: the transfer notice to the receiver's client, progress and result to the
+// clients that subscribed to the home.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -54,6 +56,11 @@ namespace AiotCloud
                 };
                 Transfers().Add(t);
                 Notice(receiver, "transfer", UserName(c.User) + " sends you the home " + home["homeName"]);
+                Push((string)receiver["clientId"], "transfer_position_notify", new JObject
+                {
+                    ["owner"] = UserName(c.User), ["positionId"] = home["homeId"], ["positionName"] = home["homeName"],
+                    ["deviceCount"] = List("devices").Count(d => (string)HomeOf((string)d["positionId"])?["homeId"] == (string)home["homeId"]), ["ownerAvatarUrl"] = c.User["info"]["avatarUrl"],
+                });
                 return new JObject { ["tcode"] = t["tcode"] };
             });
             Route("/user/permission/transfer/position/confirm", c =>
@@ -64,6 +71,8 @@ namespace AiotCloud
                 home["userId"] = c.User["userId"];
                 foreach (var g in List("linkageGroups").Where(g => (string)g["homeId"] == (string)home["homeId"])) g["userId"] = c.User["userId"];
                 Close(t, 1, 0, "received the home " + home["homeName"]);
+                PushSubscribers("transfer_position_progress", (string)home["homeId"], new JObject { ["positionId"] = home["homeId"], ["progress"] = 100 });
+                PushSubscribers("transfer_position_result", (string)home["homeId"], new JObject { ["positionId"] = home["homeId"], ["transferResult"] = 0 });
                 return null;
             });
             Route("/user/permission/transfer/position/reject", c =>
@@ -116,6 +125,18 @@ namespace AiotCloud
                 List("feedback").Add(f);
                 return new JObject { ["feedbackId"] = f["feedbackId"] };
             });
+        }
+
+        /// <summary>A push message {type, code, result} for a client, kept for the push service.</summary>
+        void Push(string clientId, string type, JObject result)
+        {
+            if (!string.IsNullOrEmpty(clientId))
+                List("pushes").Add(new JObject { ["clientId"] = clientId, ["message"] = new JObject { ["type"] = type, ["code"] = 0, ["result"] = result }.ToString(Newtonsoft.Json.Formatting.None), ["time"] = Now });
+        }
+        void PushSubscribers(string pushType, string obj, JObject result)
+        {
+            foreach (var s in List("pushSubscriptions").Where(s => (string)s["pushType"] == pushType && s["object"].Any(o => (string)o == obj)).ToList())
+                Push((string)s["clientId"], pushType, result);
         }
 
         IEnumerable<JObject> Notices(JObject user) => List("notices").Cast<JObject>().Where(n => (string)n["userId"] == (string)user["userId"]);

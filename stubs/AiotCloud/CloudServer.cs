@@ -172,7 +172,7 @@ namespace AiotCloud
                 var app = State["app"];
                 if (headers["Appid"] != (string)app["appId"] || headers["Appkey"] != (string)app["appKey"])
                     throw new CloudError(Forbidden, "unknown app");
-                var call = new Call { Api = api, Headers = headers, Body = string.IsNullOrWhiteSpace(body) ? new JObject() : JObject.Parse(body) };
+                var call = new Call { Api = api, Headers = headers, Body = string.IsNullOrWhiteSpace(body) ? new JObject() : JToken.Parse(body) as JObject ?? new JObject() }; // no parameters come as "null"
                 if (files != null) call.Files = files;
                 if (!route.open) Authorize(call);
                 return route.handler(call);
