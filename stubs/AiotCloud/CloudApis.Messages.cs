@@ -4,7 +4,7 @@
 // receiver with a code (tcode) for TransferHours, then fails with cause 100. The app update answers from the seed's
 // "latestApp" (by appModel). Pushes the cloud sends wait under "pushes" ({clientId, message}) for the push service
 // (Getui / Alrinix) to hand to the app: the transfer notice to the receiver's client, progress and result to the
-// clients that subscribed to the home.
+// clients that subscribed to the home (one that subscribes later gets the last of them).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -28,7 +28,11 @@ namespace AiotCloud
             Route("/additional/pushmsg/subscribe", c =>
             {
                 var sub = Subscription(c, true);
-                foreach (var o in (c.Body["object"] ?? new JArray()).Select(o => (string)o).Where(o => !sub["object"].Any(x => (string)x == o)).ToList()) ((JArray)sub["object"]).Add(o);
+                foreach (var o in (c.Body["object"] ?? new JArray()).Select(o => (string)o).Where(o => !sub["object"].Any(x => (string)x == o)).ToList())
+                {
+                    ((JArray)sub["object"]).Add(o);
+                    if (Map("retainedPushes")[c.Str("pushType") + " " + o] is JObject last) Push(c.Str("clientId"), c.Str("pushType"), last);
+                }
                 return null;
             });
             Route("/additional/pushmsg/unsubscribe", c =>
@@ -133,8 +137,10 @@ namespace AiotCloud
             if (!string.IsNullOrEmpty(clientId))
                 List("pushes").Add(new JObject { ["clientId"] = clientId, ["message"] = new JObject { ["type"] = type, ["code"] = 0, ["result"] = result }.ToString(Newtonsoft.Json.Formatting.None), ["time"] = Now });
         }
+        /// <summary>Pushes to the clients subscribed to pushType for obj; the last one is kept for clients that subscribe later.</summary>
         void PushSubscribers(string pushType, string obj, JObject result)
         {
+            Map("retainedPushes")[pushType + " " + obj] = result;
             foreach (var s in List("pushSubscriptions").Where(s => (string)s["pushType"] == pushType && s["object"].Any(o => (string)o == obj)).ToList())
                 Push((string)s["clientId"], pushType, result);
         }

@@ -161,11 +161,11 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
                     // contents.
                     currentPage.SetRecordListViewIsEmpty(this.RecordData.Count == 0);
 
-                    // Only a full page is shown and advances the window; a short page just
+                    // Every page is shown; only a full page advances the window, a short page just
                     // disables loading more.
+                    this.RecordData.ReplaceRange(tempList);
                     if (list?.Count >= INTERVAL_COUNT)
                     {
-                        this.RecordData.ReplaceRange(tempList);
                         ReAssignCount();
                     }
                     else

@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using AlnoRio.LHLogic;
+using AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans;
+using BelroTor;
+using LHAbstractLogic;
+using LorlaRia;
+using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J25: a home sent to another account from the transfer page, seen in the records, and accepted or refused by that account.</summary>
+    [Collection("app")]
+    public class HomeTransferTests
+    {
+        readonly AppFixture app;
+        readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+        const string ClientId = "cid.h7", OtherPhone = "18600000077", OtherPassword = "other77pw";
+
+        public HomeTransferTests(AppFixture app) { this.app = app; }
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+        IEnumerable<Element> Popups() => app.Host.Invoke(() => PopupNavigation.PopupStack.SelectMany(Tree).ToList());
+        static string Text(string name) => (string)typeof(App).Assembly.GetType("AlnoRio.PrisalinResources").GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        INavigation Nav => app.Host.Invoke(() => Application.Current.MainPage.Navigation);
+
+        /// <summary>The receiving account (its phone's push client is this one) and a home of the seed's user to send, both the test's own.</summary>
+        JObject Setup(string homeName)
+        {
+            TestPlatform.SignedIn();
+            PushService.GetuiClientId(ClientId);
+            Assert.True(app.Host.WaitFor(() => LHPushInfo.Instance.ClientId == ClientId, wait));
+            var home = new JObject { ["homeId"] = "home.h7" + homeName.Length, ["homeName"] = homeName, ["homeDesc"] = "", ["userId"] = "u.1001", ["rooms"] = new JArray() };
+            lock (app.Cloud.State)
+            {
+                if (app.Cloud.Find("users", "userId", "u.h7") == null)
+                    app.Cloud.List("users").Add(new JObject { ["userId"] = "u.h7", ["password"] = OtherPassword, ["clientId"] = ClientId,
+                        ["info"] = new JObject { ["userName"] = OtherPhone, ["phoneNum"] = OtherPhone, ["email"] = "", ["nickName"] = "Bob", ["avatarUrl"] = "",
+                            ["wechatId"] = null, ["wechatNickName"] = null, ["wechatPhotoUrl"] = null, ["facebookId"] = null, ["facebookNickName"] = null, ["facebookPhotoUrl"] = null } });
+                app.Cloud.List("homes").Add(home);
+            }
+            TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), ""));
+            return home;
+        }
+
+        void SignInAsOther()
+        {
+            var error = TestPlatform.Call<Exception>(done =>
+            {
+                LHPhoneAccount.Instance.PhoneNum = OtherPhone;
+                LHUser.instance.LoginWithPassword(LHPhoneAccount.Instance, OtherPassword, (r, e) => done(e));
+            });
+            Assert.Null(error);
+            Assert.Equal("u.h7", LHAuth.Instance.AuthId);
+        }
+
+        /// <summary>The notice push the cloud sent reaches the phone: the receive page opens.</summary>
+        LHReceiveTransferPage ReceivePageFromPush()
+        {
+            Assert.Contains("transfer_position_notify", PushService.DeliverFromCloud(app.Cloud, ClientId));
+            LHReceiveTransferPage page = null;
+            Assert.True(app.Host.WaitFor(() => (page = Nav.NavigationStack.LastOrDefault() as LHReceiveTransferPage) != null, wait), app.Host.Describe());
+            return page;
+        }
+
+        void Press(Page page, string text) => app.Host.Invoke(() => ((IButtonController)Tree(page).OfType<Button>().First(b => b.Text == text)).SendClicked());
+
+        void EnterCode(string code)
+        {
+            LHEntry input = null;
+            Assert.True(app.Host.WaitFor(() => (input = Popups().OfType<LHEntry>().FirstOrDefault()) != null, wait), app.Host.Describe());
+            app.Host.Invoke(() =>
+            {
+                input.Text = code;
+                ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("Confirm"))).SendClicked();
+            });
+        }
+
+        void CleanUp(JObject home)
+        {
+            LHPreferencesHelper.SetStringValue("isShowingPageNow", "NO");
+            TestPlatform.SignedIn();
+            app.Host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); Nav.PopToRootAsync(false); });
+            lock (app.Cloud.State) home.Remove();
+        }
+
+        [Fact]
+        public void HomeIsSentSeenInTheRecordsAndAccepted()
+        {
+            var home = Setup("Gift house");
+            var host = app.Host;
+            try
+            {
+                // The owner picks the home, types the account and confirms
+                var send = host.Invoke(() => { var p = new LHHomeTransferPage(); Nav.PushAsync(p); return p; });
+                host.Invoke(() => { var row = Tree(send).OfType<StackLayout>().First(s => s.GestureRecognizers.Any()); row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row); });
+                Assert.True(host.WaitFor(() => Popups().OfType<PickerListView>().Any(), wait), host.Describe());
+                host.Invoke(() =>
+                {
+                    Popups().OfType<PickerListView>().First().PickIndex = LHPositionCache.GetHomeListCache().FindIndex(h => h.HomeId == (string)home["homeId"]);
+                    ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Popups().OfType<LHTimePicker>().First().ConfirmString)).SendClicked();
+                });
+                Assert.True(host.WaitFor(() => Tree(send).OfType<Label>().Any(l => l.Text == "Gift house"), wait), host.Describe());
+                host.Invoke(() => Tree(send).OfType<LHEntry>().Single().Text = OtherPhone);
+                Press(send, Text("Home_Transfer_Confirm"));
+                Assert.True(host.WaitFor(() => Popups().OfType<Button>().Any(b => b.Text == Text("Home_Transfer_Confirm")), wait), host.Describe());
+                host.Invoke(() => ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("Home_Transfer_Confirm"))).SendClicked());
+                Assert.True(host.WaitFor(() => Nav.NavigationStack.LastOrDefault() is LHHomeTransOperationPage, wait), host.Describe());
+                string tcode;
+                lock (app.Cloud.State) tcode = (string)app.Cloud.List("transfers").Last(t => (string)t["objectId"] == (string)home["homeId"])["tcode"];
+
+                // The records show it as sent, with its code
+                var records = host.Invoke(() => { var p = new LHHomeTransferRecordPage(); Nav.PushAsync(p); return (LHHomeTransferRecordViewModel)p.BindingContext; });
+                Assert.True(host.WaitFor(() => records.RecordData.SelectMany(g => g).Any(r => !r.IsRec && r.Status == 0 && r.RecordInfo == "Gift house (" + tcode + ")"), wait), host.Describe());
+
+                // The other account gets the push, opens the receive page, types the code: the home is theirs
+                SignInAsOther();
+                host.Invoke(() => Nav.PopToRootAsync(false));
+                var receive = ReceivePageFromPush();
+                Assert.Contains("\"Gift house\"", host.Invoke(() => string.Concat(Tree(receive).OfType<Label>().SelectMany(l => l.FormattedText?.Spans.Select(s => s.Text) ?? new string[0]))));
+                Press(receive, Text("Home_Transfer_Confirm_Receice"));
+                EnterCode(tcode);
+                Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)home["userId"] == "u.h7"; }, wait), host.Describe());
+                lock (app.Cloud.State)
+                    Assert.Contains(app.Cloud.List("pushSubscriptions"), s => (string)s["clientId"] == ClientId && (string)s["pushType"] == "transfer_position_result" && s["object"].Any(o => (string)o == (string)home["homeId"]));
+                Assert.Contains("transfer_position_result", PushService.DeliverFromCloud(app.Cloud, ClientId));
+                Assert.True(host.WaitFor(() => Nav.NavigationStack.LastOrDefault() is LHHomeTransResultPage, wait), host.Describe());
+                Assert.Contains(TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), "")), h => h.HomeId == (string)home["homeId"]);
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                CleanUp(home);
+            }
+        }
+
+        [Fact]
+        public void WrongCodeIsRefusedAndTheHomeRejected()
+        {
+            var home = Setup("Spare cabin");
+            var host = app.Host;
+            try
+            {
+                var sent = TestPlatform.Call<Exception>(done => LHHomeTransferManager.TransferPositionNotify((string)home["homeId"], OtherPhone, (r, e) => done(e)));
+                Assert.Null(sent);
+                SignInAsOther();
+                host.Invoke(() => Nav.PopToRootAsync(false));
+                var receive = ReceivePageFromPush();
+
+                // A wrong code: the app says so and keeps asking; the home stays, the result is no longer awaited
+                Press(receive, Text("Home_Transfer_Confirm_Receice"));
+                EnterCode("000000");
+                string wrong = Text("Home_Transfer_Confirm_Code_Error");
+                bool Awaited() { lock (app.Cloud.State) return app.Cloud.List("pushSubscriptions").Any(s => s["object"].Any(o => (string)o == (string)home["homeId"])); }
+                Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == wrong) && !Awaited(), wait), host.Describe());
+                lock (app.Cloud.State) Assert.Equal("u.1001", (string)home["userId"]);
+                host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); });
+
+                // Refused: the transfer fails, the home stays the owner's, the page goes back
+                Press(receive, Text("Home_Transfer_Refused"));
+                Assert.True(host.WaitFor(() => !Nav.NavigationStack.Contains(receive), wait), host.Describe());
+                lock (app.Cloud.State)
+                {
+                    Assert.Equal(-1, (int)app.Cloud.List("transfers").Last(t => (string)t["objectId"] == (string)home["homeId"])["status"]);
+                    Assert.Equal("u.1001", (string)home["userId"]);
+                }
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                CleanUp(home);
+            }
+        }
+    }
+}
