@@ -196,7 +196,7 @@ namespace AlnoRio
 			var data = new LHGridItemData
 			{
 				Identify = "[LHGridData: fake]",
-				DataType = isInfo ? LHGridItemDataType.LHGridItemDataType_Info : LHGridItemDataType.LHGridItemDataType_Ctrl,
+				DataType = isInfo ? LHGridItemDataType.LHGridItemDataType_Info_Fake : LHGridItemDataType.LHGridItemDataType_Ctrl_Fake,
 				DeviceDid = "",
 				Sid = "0",
 				lastEditTime = ""

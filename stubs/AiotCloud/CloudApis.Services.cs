@@ -184,8 +184,9 @@ namespace AiotCloud
         JObject Layout(string panelId) => (JObject)(Map("blockLayouts")[panelId] ?? (Map("blockLayouts")[panelId] = new JObject { ["time"] = 0, ["blocks"] = new JArray() }));
         IEnumerable<JToken> Blocks(string panelId) => Layout(panelId)["blocks"].OrderBy(b => (int)b["order"]);
 
-        /// <summary>Blocks as sent (sid, order), each a service of the user's.</summary>
-        JArray OwnBlocks(Call c, JToken blocks) => new JArray((blocks ?? new JArray()).Select(b =>
+        /// <summary>Blocks as sent (sid, order), each a service of the user's; a block of no service (a service gone, or the
+        /// main page's "add" card, sid "0") is dropped.</summary>
+        JArray OwnBlocks(Call c, JToken blocks) => new JArray((blocks ?? new JArray()).Where(b => Find("services", "sid", (string)b["sid"]) != null).Select(b =>
             new JObject { ["sid"] = Service(c, (string)b["sid"])["sid"], ["order"] = b.Value<int?>("order") ?? 0 }));
 
         JObject BlockView(string sid, JToken order = null)

@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LHAbstractLogic;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J09: the main tab shows the home's blocks from the cloud; a service added to it, and removed again, through LHAddServices2MainPage reaches the cloud's layout and shows after a fresh load.</summary>
+    [Collection("app")]
+    public class MainPageTests
+    {
+        readonly AppFixture app;
+        readonly TimeSpan wait = TimeSpan.FromSeconds(30);
+
+        public MainPageTests(AppFixture app) { this.app = app; }
+
+        string[] CloudBlocks() { lock (app.Cloud.State) return app.Cloud.State["blockLayouts"]["home.1001"]["blocks"].Select(b => (string)b["sid"]).OrderBy(s => s).ToArray(); }
+
+        /// <summary>What the app does once signed in (LHUserLoginMainPage's LoginSuccess, LHTabMainPage.InitForeground): the sign-in page
+        /// goes, service types and homes are fetched, then the main tab refreshes.</summary>
+        internal static void MainTabLoaded(AppFixture app)
+        {
+            TestPlatform.SignedIn();
+            var root = app.Host.Invoke(() => Application.Current.MainPage);
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => { if (root.Navigation.ModalStack.Count > 0) root.Navigation.PopModalAsync(false); return root.Navigation.ModalStack.Count == 0; }), TimeSpan.FromSeconds(10)));
+            TestPlatform.Call<bool>(done => LHStartUpManager.instance.InitDataForegroundAfterFirstLogin(done));
+            var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
+            app.Host.Invoke(() => main.RefreshMainPage());
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !main.IsRefresh && LHServiceCache.FetchServicesCache("home.1001")?.Count > 0), TimeSpan.FromSeconds(30)), app.Host.Describe());
+        }
+
+        [Fact]
+        public void MainPageShowsCloudBlocksAndAnAddedServiceStaysAfterReload()
+        {
+            MainTabLoaded(app);
+            var host = app.Host;
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            var main = host.Invoke(() => App.TabMainPage.mainPage);
+            string[] Shown() => host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList)
+                .Where(d => d.DataType != LHGridItemDataType.LHGridItemDataType_Info_Fake && d.DataType != LHGridItemDataType.LHGridItemDataType_Ctrl_Fake).Select(d => d.Sid).OrderBy(s => s).ToArray());
+            // A fresh load, as after a restart: no blocks kept on the phone
+            void Reload()
+            {
+                host.Invoke(() => { LHBlockCache.SetBlockCache("home.1001", new List<LHServiceBlock>(), 1); main.PullDownRefresh(); });
+                Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh) && Shown().SequenceEqual(CloudBlocks()), wait), string.Join(",", Shown()) + " / " + string.Join(",", CloudBlocks()));
+            }
+            // Edit on the main tab, the add card of the control blocks, pick or drop the curtain, done there; back on the
+            // tabs (Android leaves edit mode there) the main tab shows it and a pull to refresh sends the newer layout
+            void Edit(Action<LHAddServices2MainViewModel> pick, bool shows)
+            {
+                Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh), wait));
+                host.Invoke(() =>
+                {
+                    main.RightItem.ClickAction();
+                    var add = main.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
+                    add.ClickAction(add, 0);
+                });
+                Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServices2MainPage), wait), host.Describe());
+                var page = host.Invoke(() => (LHAddServices2MainPage)nav.CurrentPage);
+                var vm = (LHAddServices2MainViewModel)page.BindingContext;
+                Assert.True(host.WaitFor(() => host.Invoke(() => vm.ServicesList.Any(s => s.Identify == "svc.curtain001")), wait), host.Describe());
+                System.Threading.Thread.Sleep(1100); // a pick takes the user a moment; the layout's times are in seconds
+                host.Invoke(() => { pick(vm); page.BarItems[0].ClickAction(); });
+                Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHTabMainPage && !main.IsEdit && !main.IsRefresh) && Shown().Contains("svc.curtain001") == shows, wait), host.Describe());
+                host.Invoke(() => main.PullDownRefresh());
+                Assert.True(host.WaitFor(() => CloudBlocks().Contains("svc.curtain001") == shows, wait), host.Describe());
+            }
+
+            Reload();
+            Assert.NotEmpty(Shown());
+
+            Edit(vm => vm.AddCellClicked("svc.curtain001"), true);
+            Reload();
+            Assert.Contains("svc.curtain001", Shown());
+
+            Edit(vm => vm.RemoveCellClicked("svc.curtain001"), false);
+            Reload();
+            Assert.DoesNotContain("svc.curtain001", Shown());
+            Assert.Empty(host.Errors);
+        }
+    }
+}
