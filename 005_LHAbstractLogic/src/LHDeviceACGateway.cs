@@ -185,7 +185,7 @@ namespace LHAbstractLogic
 		/// </summary>
 		public void FechRemoteList(Action<List<LHRemoteItem>,Exception> completionHandler, int brandID)
 		{
-			string serverUrl = "https://app-api.vendor.example/api/v1/ir/brandici/" + brandID + "/5/1";
+			string serverUrl = LHAIOTEnvironment.IRURL_Header + "/api/v1/ir/brandici/" + brandID + "/5/1";
 			List<LHRemoteItem> remoteList = new List<LHRemoteItem> ();
 			AddDealRemotes (remoteList, brandID);
 			LHNetworkEngine.SendPlainRequest (serverUrl, new Dictionary<string,object>(), "GET", delegate(Dictionary<string,object> responseData, Exception error) {

@@ -73,8 +73,7 @@ namespace LHAbstractLogic {
 			return LHPointDeviceBase.FetchPointByAttributeName(attr);
 		}
 		/// <summary>
-		/// Reverse lookup. The power-off-memory point maps to "power_off_momory", which is not the
-		/// "power_off_memory" key the forward lookup accepts.
+		/// Reverse lookup: each point gives the name the forward lookup accepts.
 		/// </summary>
 		public static string FetchAttributeNameByPoint(string point){
 			if (point.Equals(OBJECT_BINARY_OUTPUT_status_PROP_PRESENT_VALUE)) {
@@ -90,9 +89,7 @@ namespace LHAbstractLogic {
 				return "energy";	
 			}
 			if (point.Equals(OBJECT_DEVICE_plug_power_off_memory)) {
-				// This returned name does not round-trip: passing it to FetchPointByAttributeName
-				// would go to the base class instead of matching here.
-				return "power_off_momory";	
+				return "power_off_memory";	
 			}
 			if (point.Equals(OBJECT_DEVICE_plug_charge_protect)) {
 				return "charge_protect";	

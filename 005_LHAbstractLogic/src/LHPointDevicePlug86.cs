@@ -76,8 +76,7 @@ namespace LHAbstractLogic {
 		}
 
 		/// <summary>
-		/// Reverse lookup. The power-off-memory point returns "power_off_momory", just as the plain
-		/// plug class does.
+		/// Reverse lookup: each point gives the name the forward lookup accepts, as the plain plug class does.
 		/// </summary>
 		public static string FetchAttributeNameByPoint(string point){
 			if (point.Equals(OBJECT_BINARY_OUTPUT_STATUS_PROP_PRESENT_VALUE)) {
@@ -93,9 +92,7 @@ namespace LHAbstractLogic {
 				return "energy";	
 			}
 			if (point.Equals(OBJECT_DEVICE_plug_power_off_memory)) {
-				// This name is not accepted by this class's FetchPointByAttributeName, which
-				// expects "power_off_memory".
-				return "power_off_momory";	
+				return "power_off_memory";	
 			}
 			if (point.Equals(OBJECT_DEVICE_plug_charge_protect)) {
 				return "charge_protect";	

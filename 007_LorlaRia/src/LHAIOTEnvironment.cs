@@ -39,6 +39,16 @@ namespace LorlaRia
 			set { LHPreferencesHelper.SetStringValue("H5URL_Header", value); }
 		}
 
+		/// <summary>
+		/// The AC partner's IR brand service; a base URL in the setting "IRURL_Header", when not
+		/// empty, is used instead of its own address.
+		/// </summary>
+		public static string IRURL_Header
+		{
+			get { string header = LHPreferencesHelper.GetStringValue("IRURL_Header"); return string.IsNullOrEmpty(header) ? "https://app-api.vendor.example" : header; }
+			set { LHPreferencesHelper.SetStringValue("IRURL_Header", value); }
+		}
+
 		public AIOTEnvironment GetCurrentEnvironment()
 		{
 			return (AIOTEnvironment)LHPreferencesHelper.GetIntValue(EnvironmentKey, 0);

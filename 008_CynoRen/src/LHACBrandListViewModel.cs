@@ -59,7 +59,7 @@ namespace CynoRen
         public void FetchBrandList(Action<Dictionary<string, object>, Exception> completionHandler)
         {
             LHNetworkManager.SendPlainRequestUI
-                    ("https://app-api.vendor.example/api/v1/ir/aclist/"
+                    (LHAIOTEnvironment.IRURL_Header + "/api/v1/ir/aclist/"
                         + DeviceType.ToString(), new Dictionary<string, object>(), "GET",
                         delegate (Dictionary<string, object> responseData, Exception error)
                         {

@@ -245,7 +245,7 @@ namespace CynoRen
 
 		public void FetchBrandList(Action<string, Exception> completionHandler)
 		{
-			LHNetworkEngine.SendPlainRequestUI("https://app-api.vendor.example/api/v1/ir/aclist/" + (int)IRRequestKey.IRQueryType_brandlist, new Dictionary<string, object>(), "GET", (responseData, error) =>
+			LHNetworkEngine.SendPlainRequestUI(LHAIOTEnvironment.IRURL_Header + "/api/v1/ir/aclist/" + (int)IRRequestKey.IRQueryType_brandlist, new Dictionary<string, object>(), "GET", (responseData, error) =>
 			{
 				try
 				{

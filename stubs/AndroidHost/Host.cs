@@ -42,7 +42,7 @@ namespace AndroidHost
 
 		/// <summary>
 		/// Starts the app as Android would and returns once its Forms activity is resumed. The cloud
-		/// base address goes into the app's setting (LHAIOTEnvironment.AIOTURL_Header) first; null
+		/// base address goes into the app's settings (LHAIOTEnvironment.AIOTURL_Header, IRURL_Header) first; null
 		/// keeps the setting as it is. One start per process: a second call returns the running host.
 		/// </summary>
 		public static Host Start(string cloudBaseAddress = null, TimeSpan? timeout = null)
@@ -54,6 +54,8 @@ namespace AndroidHost
 				if (cloudBaseAddress != null)
 				{
 					LorlaRia.LHAIOTEnvironment.AIOTURL_Header = cloudBaseAddress;
+					// The cloud stand-in answers the AC partner's IR brand service too.
+					LorlaRia.LHAIOTEnvironment.IRURL_Header = cloudBaseAddress;
 					// The host the app probes for reachability is, on this machine, the cloud.
 					var hosts = System.Environment.GetEnvironmentVariable("ALNORIO_HOSTS");
 					if (hosts == null || !hosts.Contains("connectivity-check.example="))
@@ -73,6 +75,9 @@ namespace AndroidHost
 		{
 			Looper.PrepareMainLooper();
 			SynchronizationContext.SetSynchronizationContext(new MainSynchronizationContext(_main));
+			// Android's runtime finds an assembly asked for by its file name ("CynoRen.dll") too.
+			AppDomain.CurrentDomain.AssemblyResolve += (sender, e) =>
+				e.Name.Split(',')[0] is var file && file.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? Assembly.Load(file.Substring(0, file.Length - 4)) : null;
 			try
 			{
 				var appAssembly = Assembly.Load("AlnoRio.Droid");

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlnoRio;
+using BelroTor;
+using CynoRen;
+using LHAbstractLogic;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J10 and J11: a wall switch, a plug, a light and a curtain controlled through their own pages.</summary>
+    [Collection("app")]
+    public class SwitchAndCurtainPagesTests
+    {
+        readonly AppFixture app;
+
+        public SwitchAndCurtainPagesTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        static T Call<T>(Action<Action<T>> start) => TestPlatform.Call(start);
+
+        LHDeviceBase Device(string did)
+        {
+            Call<List<LHHome>>(k => LHHome.FetchHomesForUI((r, e) => k(r), ""));
+            var home = app.Host.Invoke(() => LHPositionCache.GetPrimaryHome());
+            return Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(home, (r, e) => k(r))).Single(d => d.did == did);
+        }
+
+        string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]["value"];
+
+        /// <summary>Opens a device's page as the main page does (by the name the device gives) and waits until it is on top.</summary>
+        P Open<P>(LHDeviceBase device, Func<P, bool> ready) where P : Page
+        {
+            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(device));
+            return Shown(ready);
+        }
+
+        NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+
+        P Shown<P>(Func<P, bool> ready) where P : Page
+        {
+            P page = null;
+            Assert.True(app.Host.WaitFor(() => (page = Nav.CurrentPage as P) != null && ready(page), TimeSpan.FromSeconds(20)), app.Host.Describe());
+            return page;
+        }
+
+        static List<LHSwitchCell> Switches(LHDevicePage page) => page.ContentSection.OfType<LHSwitchCell>().ToList();
+
+        void Flip(LHSwitchCell cell) => app.Host.Invoke(() => { cell.SwitchOn = !cell.SwitchOn; cell.NotifySwitched(cell); });
+
+        void Back() => app.Host.Invoke(() => Nav.PopAsync(false));
+
+        /// <summary>The service types the start-up manager caches once signed in; device pages build their switches from them.</summary>
+        void ServiceTypesCached() => Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
+
+        [Fact]
+        public void WallSwitchPlugAndLightAreSwitchedAndDimmedFromTheirPages()
+        {
+            ServiceTypesCached();
+            // Wall switch: its page has a switch per channel (left, right); the left one switches the left relay
+            var sw = Device("dev.sw001");
+            var page = Open<LHCtrlDevicePage>(sw, p => Switches(p).Count == 3);
+            var left = Switches(page)[0];
+            bool on = Point("dev.sw001", "4.1.85") == "1";
+            Assert.Equal(on, left.SwitchOn);
+            Flip(left);
+            Assert.True(app.Host.WaitFor(() => Point("dev.sw001", "4.1.85") == (on ? "0" : "1"), TimeSpan.FromSeconds(10)));
+            Back();
+            page = Open<LHCtrlDevicePage>(sw, p => Switches(p).Count == 3);
+            Assert.Equal(!on, Switches(page)[0].SwitchOn);
+            Back();
+
+            // Plug: its page shows the power read from the plug and switches its power-off memory (a command to the device)
+            var plugPage = Open<LHPlugSettingPage>(Device("dev.plug001"), p => p.powerCell != null && p.powerCell.Detail != "0W");
+            Assert.Equal(Point("dev.plug001", "0.12.85") + "W", plugPage.powerCell.Detail);
+            bool memory = Point("dev.plug001", "8.0.2030") == "1";
+            Assert.Equal(memory, plugPage.memoryCell.SwitchOn);
+            Flip(plugPage.memoryCell);
+            Assert.True(app.Host.WaitFor(() => Point("dev.plug001", "8.0.2030") == (memory ? "0" : "1"), TimeSpan.FromSeconds(10)));
+            Back();
+            plugPage = Open<LHPlugSettingPage>(Device("dev.plug001"), p => p.powerCell != null && p.powerCell.Detail != "0W");
+            Assert.True(app.Host.WaitFor(() => plugPage.memoryCell.SwitchOn == !memory, TimeSpan.FromSeconds(10)));
+            Back();
+
+            // Light: its page switches it on; the main page's light control sets brightness and colour temperature
+            var light = Device("dev.ct001");
+            var lightPage = Open<LHDevicePage>(light, p => Switches(p).Count == 1);
+            Flip(Switches(lightPage)[0]);
+            Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "4.1.85") == (Switches(lightPage)[0].SwitchOn ? "1" : "0"), TimeSpan.FromSeconds(10)));
+            Back();
+            var service = Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((r, e) => k(r), null, null, new List<string> { "dev.ct001" }, null, 0, false)).Single();
+            var view = app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }));
+            app.Host.Invoke(() =>
+            {
+                view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30);
+                view.FindByName<LHColorPicker>("colourTempPicker").SelectProgressAction(1300);
+            });
+            Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
+            var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
+            Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
+            Assert.Empty(app.Host.Errors);
+        }
+    }
+}
