@@ -101,5 +101,68 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
             Assert.Empty(app.Host.Errors);
         }
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(e.LogicalChildren.SelectMany(Tree));
+
+        /// <summary>Opens a curtain's page and its control page through the page's control cell (the last cell).</summary>
+        P Control<P>(string did, Func<P, bool> ready) where P : Page
+        {
+            var settings = Open<LHCurtainSettingPage>(Device(did), p => p.ContentSection.Count > 0);
+            app.Host.Invoke(() => ((ITableViewController)settings.ContentTable).Model.RowSelected(settings.ContentSection.OfType<LHTextCell>().Last()));
+            return Shown(ready);
+        }
+
+        [Fact]
+        public void CurtainsOpenCloseAndMoveToAPositionFromTheirPages()
+        {
+            ServiceTypesCached();
+            var page = Control<LHCurtainControlPage>("dev.curtain001", p => true);
+            var vm = (LHCurtainControlViewModel)page.BindingContext;
+            void Tap(string name) => app.Host.Invoke(() => { var image = page.FindByName<Image>(name); ((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image); });
+            Tap("openImage");
+            Assert.True(app.Host.WaitFor(() => Point("dev.curtain001", "14.2.85") == "1", TimeSpan.FromSeconds(10)));
+            Tap("closeImage");
+            Assert.True(app.Host.WaitFor(() => Point("dev.curtain001", "14.2.85") == "0", TimeSpan.FromSeconds(10)));
+            int level = Point("dev.curtain001", "1.1.85") == "60" ? 40 : 60;
+            app.Host.Invoke(() => page.FindByName<LHSlider>("levelPicker").onKeyUpAction(level));
+            Assert.True(app.Host.WaitFor(() => Point("dev.curtain001", "1.1.85") == level.ToString() && vm.levelProgress == level, TimeSpan.FromSeconds(10)));
+            Back();
+            Back();
+            page = Control<LHCurtainControlPage>("dev.curtain001", p => ((LHCurtainControlViewModel)p.BindingContext).levelProgress == level);
+            Back();
+            Back();
+
+            // A roller blind: its slider runs the other way; the page shows the level read back
+            var roll = Control<LHRollCurtainControlPage>("dev.roll001", p => true);
+            app.Host.Invoke(() => Tree(roll).OfType<LHRollSlider>().Single().onKeyUpAction(30));
+            Assert.True(app.Host.WaitFor(() => Point("dev.roll001", "1.1.85") == "70", TimeSpan.FromSeconds(10)));
+            Back();
+            Back();
+            roll = Control<LHRollCurtainControlPage>("dev.roll001", p => Tree(p).OfType<LHLabel>().Any(l => l.Text == "70%"));
+            Back();
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
+        public void ASwitchOfAnOfflinePlugTurnsBack()
+        {
+            ServiceTypesCached();
+            var plug = Device("dev.plug001");
+            var cloudPlug = app.Cloud.Find("devices", "did", "dev.plug001");
+            string before = Point("dev.plug001", "4.1.85");
+            cloudPlug["isOnline"] = 0;
+            try
+            {
+                var page = Open<LHPlugSettingPage>(plug, p => p.powerCell != null);
+                var power = Switches(page)[0];
+                bool shown = power.SwitchOn;
+                Flip(power);
+                Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => power.SwitchOn) == shown, TimeSpan.FromSeconds(10)));
+                Assert.Equal(before, Point("dev.plug001", "4.1.85"));
+                Back();
+            }
+            finally { cloudPlug["isOnline"] = 1; }
+        }
     }
 }
