@@ -48,11 +48,11 @@ namespace LHAbstractLogic
         public string ToNamePhone(CultureInfo ci, bool isJustName = false)
         {
             var str = Name;
-            if (ci.Name == "zh-CN")
+            if (ci?.Name == "zh-CN")
             {
                 str = CNName;
             }
-            else if (ci.Name == "zh-CNT")
+            else if (ci?.Name == "zh-CNT")
             {
                 str = CNTName;
             }

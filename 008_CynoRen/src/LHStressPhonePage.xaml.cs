@@ -22,6 +22,7 @@ namespace CynoRen
             InitializeComponent();
 
             PhoneEntry.InputTyte = 1;
+            curInfo = info;
 
             SaveBtn.Text = BelroTorLangCode.Instance.save;
 
@@ -60,6 +61,8 @@ namespace CynoRen
         {
             this.OnBack();
             // Runs after OnBack, so the callback fires once the page has been left.
+            curInfo.PhoneNum = PhoneEntry.Text;
+            curInfo.CountryCode = CountryLabel.Text;
             InfoAction?.Invoke(curInfo);
         }
 

@@ -22,6 +22,7 @@ namespace CynoRen
 		public void UpdateUI()
 		{
 			MessageCell.Detail = viewModel.alarmInfo.Content;
+			PhoneCell.Detail = viewModel.alarmInfo.PhoneNum;
 		}
 
 		void FingerCell_Tapped(object sender, EventArgs e)
@@ -40,7 +41,7 @@ namespace CynoRen
 		}
 		async void PhoneCell_Tapped (object sender, EventArgs e)
 		{
-			await Navigation.PushAsync (new LHStressPhonePage (viewModel.alarmInfo));
+			await Navigation.PushAsync (new LHStressPhonePage (viewModel.alarmInfo) { InfoAction = viewModel.SaveAlarmInfo });
 		}
 		void TypeCell_Tapped (object sender, EventArgs e)
 		{

@@ -1,3 +1,4 @@
+using System;
 using BelroTor;
 using Xamarin.Forms;
 using LHAbstractLogic;
@@ -23,10 +24,29 @@ namespace CynoRen
             LHDoorLockMangement.GetAlarmLockInfo((info, exp) =>
             {
                 alarmInfo = info;
+                hasInfo = info != null;
                 if (alarmInfo == null)
                     alarmInfo = new LHLockAlarmInfo { Content = LHDeviceResources.Lock_Stress_Description, NotifyMethod = "t" };
                 curPage.UpdateUI();
             }, curDevice.did);
+        }
+
+        /// <summary>
+        /// The duress contact from the phone page: the lock's first contact is updated, or added when it has none.
+        /// </summary>
+        public void SaveAlarmInfo(LHLockAlarmInfo info)
+        {
+            Action<Exception> done = exp => Device.BeginInvokeOnMainThread(async () =>
+            {
+                if (exp != null)
+                    await LHTips.instance.ShowFailed(exp.Message);
+                else
+                    FetchAlarmInfo();
+            });
+            if (hasInfo)
+                LHDoorLockMangement.UpdateAlarmInfo(done, curDevice.did, info);
+            else
+                LHDoorLockMangement.AddAlarmInfo(done, curDevice.did, info);
         }
     }
 }
