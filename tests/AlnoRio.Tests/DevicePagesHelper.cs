@@ -23,6 +23,8 @@ namespace AlnoRio.Tests
         public static LHDeviceBase Device(string did)
         {
             TestPlatform.SignedIn();
+            // The service types, as the main tab loads them before any page reads a service's type
+            TestPlatform.Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
             TestPlatform.Call<List<LHHome>>(k => LHHome.FetchHomesForUI((r, e) => k(r), ""));
             var home = Host.Invoke(() => LHPositionCache.GetPrimaryHome());
             var devices = TestPlatform.Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(home, (r, e) => k(r)));

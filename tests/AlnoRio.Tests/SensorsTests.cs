@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlnoRio;
+using BelroTor;
+using CynoRen;
+using LHAbstractLogic;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xunit;
+using static AlnoRio.Tests.DevicePages;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J14: the motion, temperature and humidity, and smoke sensor pages with their state and log page; a chart of two sensors' services shows their history from the cloud.</summary>
+    [Collection("app")]
+    public class SensorsTests
+    {
+        readonly AppFixture app;
+
+        public SensorsTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        static string Day(int days) => DateTime.Now.AddDays(days).ToString("yyyy-MM-dd");
+        static string DataRequest => "{\"startDate\":\"" + Day(-1) + "\",\"endDate\":\"" + Day(0) + "\",\"onSuccess\":\"showData\",\"dateType\":0}";
+
+        /// <summary>The device page opened from the list and its log opened from its log cell.</summary>
+        Page Log<T>(string did, string name) where T : Page
+        {
+            var page = Open<T>(Device(did));
+            Assert.Equal(name, Cell(page, DeviceText("Device_Name")).Detail);
+            Tap(Cell(page, BelroTorLangCode.Instance.Log));
+            var log = Shown<LHWebViewPage>();
+            Assert.Equal(name, app.Host.Invoke(() => log.Title));
+            return page;
+        }
+
+        [Fact]
+        public void SensorPagesOpenWithTheirStateAndLog()
+        {
+            var host = app.Host;
+            var ht = Log<LHSensorDevicePage>("dev.ht001", "Temperature and humidity");
+            Assert.Equal(DeviceText("Degrees_Celsius"), Cell(ht, DeviceText("Degrees_Unit")).Detail);
+            Log<LHSensorDevicePage>("dev.motion001", "Motion sensor");
+            var smoke = Log<LHSmokeGasPage>("dev.smoke001", "Smoke sensor");
+            Assert.Equal(Text("LHAbstractLogic", "LHAbstractLogic.LHAbstractLogicResources", "Device_Default_Smoke"), Cell(smoke, DeviceText("Device_Type")).Detail);
+            Home();
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void AChartOfTwoServicesIsCreatedAndShowsTheirValues()
+        {
+            var host = app.Host;
+            app.Cloud.Report("dev.motion001", new JObject { ["3.1.85"] = "1" });
+            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2300" });
+            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2500" });
+            Device("dev.ht001");
+            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001", "dev.motion001" }, null, 0, false));
+            Assert.Equal(2, services.Count);
+
+            Home();
+            var edit = host.Invoke(() => { var p = new LHChartEditPage(new LHServicesChart { ServiceName = "Preview", SubServices = services }, true); Nav.PushAsync(p); return p; });
+            host.Invoke(() => edit.BarItems.Last().ClickAction());
+            Input("Climate");
+            var chart = Shown<LHChartWebViewPage>();
+            JObject Cloud() { lock (app.Cloud.State) return app.Cloud.List("services").Cast<JObject>().FirstOrDefault(s => (string)s["name"] == "Climate"); }
+            Assert.NotNull(Cloud());
+            var script = AskWebView(chart, DataRequest);
+            // The history of each service, temperatures in degrees
+            Assert.StartsWith("H5Invoke('showData'", script);
+            Assert.Contains("{\"value\":\"1\",", script.Substring(script.IndexOf("motion_status")));
+            Assert.Matches("\"temperature_value\":\\[.*\"value\":\"23\".*\"value\":\"25\"", script);
+
+            var list = host.Invoke(() => { var p = new LHChartListPage(); Nav.PushAsync(p); return p; });
+            var vm = (LHChartListViewModel)host.Invoke(() => list.BindingContext);
+            Assert.True(host.WaitFor(() => host.Invoke(() => vm.ServiceList.Any(c => c.ServiceName == "Climate" && c.SubServices.Count == 2)), Wait), host.Describe());
+            Home();
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void AChartOfOneServiceIsRefused()
+        {
+            var host = app.Host;
+            Device("dev.ht001");
+            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001" }, null, 0, false));
+            int charts() { lock (app.Cloud.State) return app.Cloud.List("services").Count(s => (string)s["sType"] == "S_SERVICE_MIX"); }
+            int before = charts();
+            Home();
+            var edit = host.Invoke(() => { var p = new LHChartEditPage(new LHServicesChart { ServiceName = "Preview", SubServices = services }, true); Nav.PushAsync(p); return p; });
+            host.Invoke(() => edit.BarItems.Last().ClickAction());
+            Assert.True(Says(Text("AlnoRio", "AlnoRio.PrisalinResources", "More_Chart_Preview_LeastTwoTip")), host.Describe());
+            Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
+            Assert.Equal(before, charts());
+            host.Invoke(() => ((IButtonController)Popups().OfType<LHButton>().Last()).SendClicked());
+            Home();
+            Assert.Empty(host.Errors);
+        }
+    }
+}
