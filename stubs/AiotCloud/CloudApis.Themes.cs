@@ -1,5 +1,5 @@
 // Stands in for the AIOT cloud server: themes and backgrounds, J23 (018 LHAppThemeManager). The lists come from
-// the seed ("themes", "backgrounds"); each user's choice is kept on the user ("theme", "picId").
+// the seed ("themes", "backgrounds", packages under "files"); each user's choice is kept on the user ("theme", "picId").
 using System.Linq;
 using Newtonsoft.Json.Linq;
 
@@ -9,8 +9,8 @@ namespace AiotCloud
     {
         void AddThemeRoutes()
         {
-            Route("/service/icon/package/query/list", c => List("themes").DeepClone());
-            Route("/service/icon/package/theme/customize/get", c => Find("themes", "theme", (string)c.User["theme"] ?? "default").DeepClone());
+            Route("/service/icon/package/query/list", c => new JArray(List("themes").Select(Theme)));
+            Route("/service/icon/package/theme/customize/get", c => Theme(Find("themes", "theme", (string)c.User["theme"] ?? "default")));
             Route("/service/icon/package/theme/customize/set", c =>
             {
                 c.User["theme"] = Find("themes", "theme", c.Str("theme"))?["theme"] ?? throw new CloudError(Forbidden, "no such theme: " + c.Str("theme"));
@@ -23,6 +23,14 @@ namespace AiotCloud
                 c.User["picId"] = Find("backgrounds", "picId", c.Str("picId"))?["picId"] ?? throw new CloudError(Forbidden, "no such background: " + c.Str("picId"));
                 return null;
             });
+        }
+
+        /// <summary>A theme as LHThemeData reads it: a package kept on this server gets a full downloadURL.</summary>
+        JToken Theme(JToken t)
+        {
+            var v = (JObject)t.DeepClone();
+            if (((string)v["downloadURL"])?.StartsWith("/") == true) v["downloadURL"] = BaseUrl + v["downloadURL"];
+            return v;
         }
 
         /// <summary>A background as LHThemeBgData reads it: picId, picName, picUrl (empty for the default).</summary>

@@ -19,6 +19,8 @@ namespace LorlaRiaAndroid
 
 		static string FullPath(string filename)
 		{
+			if (filename != null && filename.StartsWith(Root + "/"))
+				return filename;
 			return Path.Combine(Root, (filename ?? "").TrimStart('/'));
 		}
 
