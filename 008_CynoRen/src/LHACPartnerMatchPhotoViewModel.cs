@@ -93,7 +93,7 @@ namespace CynoRen
                             await LHTips.instance.ShowFailed(exc.ToString(), 2.0, true);
                             return;
 						}
-                            url1 = LHValidation.ToString(((Dictionary<string, object>)dict["data"]), "url");
+                            url1 = LHValidation.ToString(LHValidation.toDic(dict, "data"), "url");
                             if (backImagePath != null)
                             UploadUrl2();
                         });
@@ -133,7 +133,7 @@ namespace CynoRen
                     await LHTips.instance.ShowFailed(exc2.ToString(), 2.0, true);
                     return;
                 }
-                url2 = LHValidation.ToString(((Dictionary<string, object>)dict2["data"]), "url");
+                url2 = LHValidation.ToString(LHValidation.toDic(dict2, "data"), "url");
 
                 UploadFeedback(url1, url2, (d, e) =>
                 {

@@ -338,9 +338,11 @@ namespace Android.App
 		internal static void StartActivity (Context from, Intent intent, int requestCode)
 		{
 			var type = intent.Component?.Type ?? FindType (intent.Component?.ClassName);
-			if (type == null)
-				return; // no activity of this app answers the intent
 			var caller = from as Activity;
+			if (type == null) { // no activity of this app answers the intent: another app takes it
+				lock (outside) outside.Add (new OutsideRequest (intent, requestCode >= 0 ? caller : null, requestCode));
+				return;
+			}
 			Post (() => Launch (type, intent, caller, requestCode));
 		}
 
@@ -427,6 +429,20 @@ namespace Android.App
 				s.OnStartCommand (intent, 0, ++startId);
 			});
 			return intent.Component;
+		}
+
+		static readonly List<OutsideRequest> outside = new List<OutsideRequest> ();
+		/// <summary>The intents started for other apps (system settings, a vendor's manager, the crop app), oldest first.</summary>
+		public static IReadOnlyList<OutsideRequest> Outside { get { lock (outside) return outside.ToArray (); } }
+
+		/// <summary>An intent another app took; for one started for a result, that app answers the caller through Answer.</summary>
+		public sealed class OutsideRequest
+		{
+			readonly Activity caller;
+			readonly int requestCode;
+			internal OutsideRequest (Intent intent, Activity caller, int requestCode) { Intent = intent; this.caller = caller; this.requestCode = requestCode; }
+			public Intent Intent { get; }
+			public void Answer (Result result, Intent data) { Post (() => { if (caller != null && !caller.destroyed) caller.PerformActivityResult (requestCode, result, data); }); }
 		}
 
 		internal static Type [] RunningServices () { lock (services) return services.Keys.ToArray (); }
@@ -545,10 +561,14 @@ namespace Android.App
 		readonly Context context;
 		readonly Intent intent;
 		readonly int kind;
-		PendingIntent (Context context, Intent intent, int kind) { this.context = context; this.intent = intent; this.kind = kind; }
-		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 0);
-		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 1);
-		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 2);
+		readonly int requestCode;
+		PendingIntent (Context context, Intent intent, int kind, int requestCode) { this.context = context; this.intent = intent; this.kind = kind; this.requestCode = requestCode; }
+		public static PendingIntent GetActivity (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 0, requestCode);
+		public static PendingIntent GetService (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 1, requestCode);
+		public static PendingIntent GetBroadcast (Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent (context, intent, 2, requestCode);
+		/// <summary>As on Android, two are the same when kind, request code and intent (action, component) match: setting an alarm again replaces it.</summary>
+		public override bool Equals (object obj) => obj is PendingIntent p && p.kind == kind && p.requestCode == requestCode && p.intent.Action == intent.Action && p.intent.Component?.ClassName == intent.Component?.ClassName;
+		public override int GetHashCode () => (kind, requestCode, intent.Action, intent.Component?.ClassName).GetHashCode ();
 		public void Send ()
 		{
 			if (kind == 0) context.StartActivity (intent);

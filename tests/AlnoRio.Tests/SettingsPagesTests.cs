@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ActivityThread = Android.App.ActivityThread;
+using CynoRen;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J29: the settings page opens its sub-pages (about with the app's version, permissions with the auto-start settings); feedback with the remote's photos.</summary>
+    [Collection("app")]
+    public class SettingsPagesTests
+    {
+        readonly AppFixture app;
+        readonly TimeSpan wait = TimeSpan.FromSeconds(20);
+
+        public SettingsPagesTests(AppFixture app) { this.app = app; }
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+        INavigation Nav => app.Host.Invoke(() => Application.Current.MainPage.Navigation);
+
+        /// <summary>Taps the settings row named x:Name and returns the page it opened.</summary>
+        Page Open(LHSettingPage settings, string row)
+        {
+            app.Host.Invoke(() =>
+            {
+                var table = settings.FindByName<TableView>("TableView");
+                ((ITableViewController)table).Model.RowSelected(settings.FindByName<Cell>(row));
+            });
+            Page opened = null;
+            Assert.True(app.Host.WaitFor(() => (opened = Nav.NavigationStack.Last()) != settings, wait), app.Host.Describe());
+            app.Host.Invoke(() => Nav.PopAsync(false));
+            Assert.True(app.Host.WaitFor(() => Nav.NavigationStack.Last() == settings, wait));
+            return opened;
+        }
+
+        [Fact]
+        public void SettingsOpenTheirPagesAboutShowsTheVersionAndPermissionsOpenAutoStart()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            string model = LHAppConstants.AndroidPhoneModel;
+            try
+            {
+                // On a phone whose maker keeps apps from starting, the permission row is there too
+                LHAppConstants.AndroidPhoneModel = LHAppConstants.HUAWEI;
+                var settings = host.Invoke(() => { var p = new LHSettingPage("Settings"); Nav.PushAsync(p); return p; });
+                Assert.IsType<LHHomeTransferPage>(Open(settings, "homeReplace"));
+                Assert.IsType<LHChangeThemePage>(Open(settings, "themeChange"));
+                Assert.IsType<LHCheckUpdatePage>(Open(settings, "checkUpdate"));
+
+                var about = Assert.IsType<LHAboutPage>(Open(settings, "about"));
+                string version = new Android.Content.PM.PackageManager().GetPackageInfo(ActivityThread.PackageName, 0).VersionName;
+                Assert.False(string.IsNullOrEmpty(version));
+                Assert.EndsWith(" " + version, host.Invoke(() => about.FindByName<Label>("NameTips").Text));
+
+                var permission = Assert.IsType<LHPermissionPage>(Open(settings, "permission"));
+                Assert.Equal(LHAppConstants.HUAWEI_CH, host.Invoke(() => permission.FindByName<Label>("phoneModel").Text));
+                int before = ActivityThread.Outside.Count;
+                host.Invoke(() => ((IButtonController)permission.FindByName<Button>("fastSet")).SendClicked());
+                Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > before, wait));
+                Assert.Equal(Android.Provider.Settings.ActionSettings, ActivityThread.Outside.Last().Intent.Action);
+                var prefs = Android.App.Application.Context.GetSharedPreferences("prisalin_prefs", Android.Content.FileCreationMode.Private);
+                Assert.True(prefs.GetBoolean("autostart", false));
+
+                // Elsewhere the row is left out
+                LHAppConstants.AndroidPhoneModel = "other";
+                var plain = host.Invoke(() => new LHSettingPage("Settings"));
+                Assert.DoesNotContain(host.Invoke(() => plain.FindByName<Cell>("permission")), host.Invoke(() => plain.FindByName<TableSection>("tablesection")));
+                host.Invoke(() => Nav.PopToRootAsync(false));
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                LHAppConstants.AndroidPhoneModel = model;
+            }
+        }
+
+        string Said() => string.Join(" | ", app.Host.Invoke(() => PopupNavigation.PopupStack.SelectMany(Tree).OfType<Label>().Select(l => l.Text).ToList()));
+        static string DeviceText(string name) => (string)typeof(LHACPartnerMatchPhotoPage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+
+        [Fact]
+        public void FeedbackCarriesBothPhotosAndNeedsTheBackOne()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            int Feedback() { lock (app.Cloud.State) return app.Cloud.List("feedback").Count(f => (string)f["userId"] == "u.1001"); }
+            string Photo(string name) { var p = Path.Combine(Path.GetTempPath(), name + Guid.NewGuid().ToString("N") + ".jpg"); File.WriteAllBytes(p, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 }); return p; }
+            int before = Feedback();
+
+            var page = host.Invoke(() => { var p = new LHACPartnerMatchPhotoPage(); Nav.PushAsync(p); return p; });
+            var model = (LHACPartnerMatchPhotoViewModel)page.BindingContext;
+            var confirm = host.Invoke(() => Tree(page).OfType<Button>().Single());
+
+            // Only the front photo: the app asks for the back one and sends nothing
+            model.FrontImagePath = Photo("front");
+            host.Invoke(() => ((IButtonController)confirm).SendClicked());
+            string need = DeviceText("ACPartner_Brand_Scheme_Photo_NeedReverse");
+            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.SelectMany(Tree).OfType<Label>().Any(l => l.Text == need), wait), Said());
+            Assert.Equal(before, Feedback());
+            host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); });
+
+            // Both photos: uploaded, and one feedback entry names them
+            model.BackImagePath = Photo("back");
+            host.Invoke(() => ((IButtonController)confirm).SendClicked());
+            Assert.True(host.WaitFor(() => Feedback() == before + 1 && !Nav.NavigationStack.Contains(page), wait), host.Describe() + Said());
+            lock (app.Cloud.State)
+            {
+                var f = app.Cloud.List("feedback").Last();
+                Assert.Equal(2, f["attachFileUrls"].Count());
+                Assert.All(f["attachFileUrls"], u => Assert.Contains("/files/upload/", (string)u));
+                Assert.Equal("18600000001", (string)f["contactInfo"]);
+            }
+            Assert.Empty(host.Errors);
+        }
+    }
+}
