@@ -201,7 +201,8 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
                 && Tree(t).OfType<Label>().Any(l => l.Text == "No Password"), wait), Shown());
             Assert.Same(wifiPage, host.Invoke(() => nav.CurrentPage));
-            host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.OfType<LHTipsWithAction>().ToList()) PopupNavigation.RemovePageAsync(p, false); });
+            host.Invoke(() => Press(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single()));
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
             Assert.Empty(host.Errors);
         }

@@ -34,8 +34,6 @@ namespace AlnoRio.Tests
             row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row);
         }
 
-        void CloseTips() => app.Host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.Where(p => p is LHTips || p is LHTipsWithAction || p is LHBottomPopMenu).ToList()) PopupNavigation.RemovePageAsync(p, false); });
-
         T Call<T>(Action<Action<T, Exception>> start)
         {
             var done = new TaskCompletionSource<T>();
@@ -119,7 +117,10 @@ namespace AlnoRio.Tests
             (home, devices) = AppList();
             Assert.DoesNotContain(devices, d => d.did == plugA);
             Assert.Equal("Desk lamp", devices.Single(d => d.did == plugB).name);
-            CloseTips();
+            // The move's progress waits for the cloud's push, which this run has not: cancelled
+            Assert.True(host.WaitFor(() => TopPopup() is LHTipsWithAction && Tree(TopPopup()).OfType<Button>().Any(b => b.Text == BelroTorLangCode.Instance.Cancel), wait), Shown());
+            host.Invoke(() => Press(TopPopup(), BelroTorLangCode.Instance.Cancel));
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.Any(p => p is LHTips || p is LHTipsWithAction), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
 
             // Firmware: the gateway's page shows 1.4.1; its firmware page upgrades to the cloud's latest
@@ -170,7 +171,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => TopPopup() is LHTips t && Tree(t).OfType<Label>().Any(l => l.Text == BelroTorLangCode.Instance.Rename_Format_Error), wait), Shown());
             Assert.Equal("Lamp plug", (string)CloudDevice(plug)["name"]);
             Assert.Equal("Lamp plug", host.Invoke(() => page.nameCellList[0].Detail));
-            CloseTips();
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.Any(p => p is LHTips || p is LHTipsWithAction), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
             lock (app.Cloud.State) app.Cloud.Find("devices", "did", plug).Remove();
             Assert.Empty(host.Errors);
