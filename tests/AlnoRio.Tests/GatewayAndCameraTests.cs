@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using BelroTor;
+using CynoRen;
+using LHAbstractLogic;
+using LHIFTCOM;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xunit;
+using static AlnoRio.Tests.DevicePages;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J15 and J16: the gateway page (light, ringtones, FM favourites, radio search) and the camera page's settings and control page.</summary>
+    [Collection("app")]
+    public class GatewayAndCameraTests
+    {
+        readonly AppFixture app;
+
+        public GatewayAndCameraTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        T Cloud<T>(Func<JObject, T> read) { lock (app.Cloud.State) return read(app.Cloud.State); }
+        string Attr(string did, string point) => Cloud(s => app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"]?.ToString());
+        string[] CloudMusic() => Cloud(s => s["deviceData"]["dev.gw001"]["music"].Select(m => (string)m["musicName"]).ToArray());
+        string[] CloudFm() => Cloud(s => s["deviceData"]["dev.gw001"]["fmFavourites"].Select(m => (string)m["name"]).ToArray());
+
+        static LHIFTParams Ringtone() => new LHIFTParams
+        {
+            paramDesc = "Ringtone", businessType = LHIFTParams.BusinessType.BUSINESS_TYPE_MUSICLIST, defaultValue = "0",
+            enums = new Dictionary<string, object> { ["Police car"] = "0", ["Doorbell"] = "1" },
+        };
+        static LHIFTParams Volume() => new LHIFTParams { businessType = LHIFTParams.BusinessType.BUSINESS_TYPE_VOLUME, minValue = "0", maxValue = "100", defaultValue = "50", value = "50" };
+
+        [Fact]
+        public void GatewayLightRingtonesAndFmFavourites()
+        {
+            var host = app.Host;
+            var gateway = Device("dev.gw001");
+            var page = Open<LHGatewayPage>(gateway);
+
+            // The light: its switch shows the cloud's state and sets it
+            LHSwitchCell light = null;
+            Assert.True(host.WaitFor(() => (light = Cells(page).OfType<LHSwitchCell>().FirstOrDefault()) != null, Wait), host.Describe());
+            bool was = Attr("dev.gw001", "14.7.111") != "0";
+            Assert.Equal(was, host.Invoke(() => light.SwitchOn));
+            Switch(light, !was);
+            Assert.True(host.WaitFor(() => (Attr("dev.gw001", "14.7.111") != "0") == !was, Wait), host.Describe());
+            Switch(light, was);
+            Assert.True(host.WaitFor(() => (Attr("dev.gw001", "14.7.111") != "0") == was, Wait), host.Describe());
+
+            // FM favourites: listed from the cloud; one added (as from a search result) shows when the page opens again, and is removed from the list
+            Tap(Cell(page, DeviceText("FM_Control")));
+            var fm = Shown<LHFmChannelPage>();
+            string[] Favourites(LHFmChannelPage p) => host.Invoke(() => ((LHFmChannelPageViewModel)p.BindingContext).DataSource.SelectMany(g => g).Where(r => !r.IsAdd).Select(r => r.Title).ToArray());
+            Assert.True(host.WaitFor(() => Favourites(fm).SequenceEqual(CloudFm()) && CloudFm().Contains("City FM"), Wait), string.Join(",", Favourites(fm)));
+            Exception error = new Exception("no answer");
+            host.Invoke(() => LHTellavioFmLibManager.Instance.AddCollRadio("dev.gw001", new LHFmRadioItemData { RadioId = 4242, RadioName = "Jazz 24", Rate64Url = "http://127.0.0.1/fm/4242.m3u8" }, e => error = e));
+            Assert.True(host.WaitFor(() => error == null && CloudFm().Contains("Jazz 24"), Wait));
+            host.Invoke(() => Nav.PopAsync(false));
+            Tap(Cell(page, DeviceText("FM_Control")));
+            fm = Shown<LHFmChannelPage>();
+            Assert.True(host.WaitFor(() => Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
+            var list = host.Invoke(() => Tree(fm).OfType<LHBaseListView>().First());
+            int row = Array.IndexOf(Favourites(fm), "Jazz 24") + 1;
+            host.Invoke(() => list.callBackToDelete(0, row));
+            Assert.True(host.WaitFor(() => !CloudFm().Contains("Jazz 24") && !Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
+
+            // Radio search goes to the radio SDK, which ends at the Android stand-in: the page shows no results
+            var status = new LHFmStaus();
+            var search = host.Invoke(() => { var p = new LHRadioSearchPage(gateway, status); Nav.PushAsync(p); return p; });
+            var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
+            host.Invoke(() =>
+            {
+                // The user taps the bar (focused, as the Android platform reports it) and searches
+                ((IElementController)bar).SetValueFromRenderer((BindablePropertyKey)typeof(VisualElement).GetField("IsFocusedPropertyKey", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null), true);
+                bar.Text = "jazz";
+                ((ISearchBarController)bar).OnSearchButtonPressed();
+            });
+            var found = (LHRadioSearchPageViewModel)host.Invoke(() => search.BindingContext);
+            Assert.True(host.WaitFor(() => LHFmRadioCache.FetchSearchHistory()?.Contains("jazz") == true, Wait));
+            Assert.Empty(host.Invoke(() => found.SearchRadios.ToList()));
+            host.Invoke(() => LHTips.instance.OnClose());
+            Home();
+
+            // Ringtones the user recorded on the gateway: listed, renamed, deleted
+            var tones = host.Invoke(() => { var p = new LHLinkageRingTonParamPage(Ringtone(), Volume(), gateway); Nav.PushAsync(p); return p; });
+            var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
+            string[] Recorded() => host.Invoke(() => vm.DataSource.Count == 0 ? new string[0] : vm.DataSource[0].Where(m => !m.IsAdd).Select(m => m.Title).ToArray());
+            Assert.True(host.WaitFor(() => Recorded().Length > 0 && Recorded().SequenceEqual(CloudMusic()), Wait), string.Join(",", Recorded()));
+            string first = Recorded()[0];
+            host.Invoke(() => vm.renameCustomeMusic(1, "Front door"));
+            Assert.True(host.WaitFor(() => CloudMusic()[0] == "Front door" && Recorded()[0] == "Front door", Wait), string.Join(",", Recorded()));
+            int count = CloudMusic().Length;
+            host.Invoke(() => vm.deleteCustomeMusic(1));
+            Assert.True(host.WaitFor(() => CloudMusic().Length == count - 1 && !CloudMusic().Contains("Front door") && !Recorded().Contains("Front door"), Wait), string.Join(",", Recorded()));
+            Home();
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void AnEmptyRingtoneNameOrRadioSearchIsRefused()
+        {
+            var host = app.Host;
+            var gateway = Device("dev.gw001");
+            Home();
+            var tones = host.Invoke(() => { var p = new LHLinkageRingTonParamPage(Ringtone(), Volume(), gateway); Nav.PushAsync(p); return p; });
+            var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
+            Assert.True(host.WaitFor(() => host.Invoke(() => vm.DataSource.Count > 0 && vm.DataSource[0].Count > 1), Wait), host.Describe());
+            var names = CloudMusic();
+            host.Invoke(() => vm.renameCustomeMusic(1, "  "));
+            Assert.Equal(names, CloudMusic());
+            Assert.Equal(names[0], host.Invoke(() => vm.DataSource[0][1].Title));
+
+            var search = host.Invoke(() => { var p = new LHRadioSearchPage(gateway, new LHFmStaus()); Nav.PushAsync(p); return p; });
+            var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
+            host.Invoke(() => { bar.Text = ""; ((ISearchBarController)bar).OnSearchButtonPressed(); });
+            Assert.True(Says(DeviceText("FM_Search_NotEmpty")), host.Describe());
+            Home();
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void CameraPageAndItsControlPageRunTheirControls()
+        {
+            var host = app.Host;
+            var camera = (LHDeviceCameraGateway)Device("dev.cam001");
+            var page = Open<LHCameraPage>(camera);
+            LHSwitchCell Switch(Page p, string title) => Cells(p).OfType<LHSwitchCell>().Single(c => c.Title == title);
+
+            // Settings: the picture's rotation is kept for the next opening; loop recording is sent to the camera
+            Assert.False(host.Invoke(() => Switch(page, DeviceText("Rotate_Image")).SwitchOn));
+            DevicePages.Switch(Switch(page, DeviceText("Rotate_Image")), true);
+            var loop = Switch(page, DeviceText("Loop_Record"));
+            DevicePages.Switch(loop, false);
+            Assert.True(host.WaitFor(() => Attr("dev.cam001", "3.1.85") == "1", Wait), host.Describe());
+            page = Open<LHCameraPage>(camera);
+            Assert.True(host.Invoke(() => Switch(page, DeviceText("Rotate_Image")).SwitchOn));
+            DevicePages.Switch(Switch(page, DeviceText("Rotate_Image")), false);
+
+            // The control page, as the main tab's camera opens it full screen: its camera view keeps the P2P keys; back closes it
+            var ctrl = host.Invoke(() => { var p = new LHCameraCtrlPage(null, "av.1", "pass", "p2p.1") { DeviceID = camera.did }; Nav.PushAsync(p); return p; });
+            Assert.Equal("p2p.1", host.Invoke(() => ctrl.cameraView.p2pID));
+            Assert.True(host.Invoke(() => ctrl.SendBackButtonPressed()));
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == Nav.RootPage, Wait), host.Describe());
+            Home();
+            Assert.Empty(host.Errors);
+        }
+    }
+}
