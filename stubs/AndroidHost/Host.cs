@@ -61,12 +61,6 @@ namespace AndroidHost
 					if (hosts == null || !hosts.Contains("connectivity-check.example="))
 						System.Environment.SetEnvironmentVariable("ALNORIO_HOSTS", "connectivity-check.example=" + new Uri(cloudBaseAddress).Authority + (hosts == null ? "" : ";" + hosts));
 				}
-				// As Mono on Android loads it, an assembly asked for by its file name ("CynoRen.dll") is the assembly of that name
-				AppDomain.CurrentDomain.AssemblyResolve += (s, e) =>
-				{
-					var name = new AssemblyName(e.Name).Name;
-					return name.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? Assembly.Load(name.Substring(0, name.Length - 4)) : null;
-				};
 				var host = new Host();
 				host._thread = new Thread(host.Main) { Name = "main", IsBackground = true };
 				host._thread.Start();

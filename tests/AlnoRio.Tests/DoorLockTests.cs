@@ -83,7 +83,7 @@ namespace AlnoRio.Tests
                 phone.FindByName<LHEntry>("PhoneEntry").Text = "13800000007";
                 ((IButtonController)phone.FindByName<LHButton>("SaveBtn")).SendClicked();
             });
-            Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)app.Cloud.State["deviceData"]["dev.lock001"]["lockAlarms"]?[0]?["phoneNum"] == "13800000007"; }, Wait), host.Describe());
+            Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)app.Cloud.State["deviceData"]["dev.lock001"]["lockAlarms"]?.FirstOrDefault()?["phoneNum"] == "13800000007"; }, Wait), host.Describe());
             host.Invoke(() => Nav.PopAsync(false));
             host.Invoke(() => Nav.PushAsync(new LHUnlockStressMangagePage(door)));
             var again = Shown<LHUnlockStressMangagePage>();
