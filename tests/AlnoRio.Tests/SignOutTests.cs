@@ -45,12 +45,12 @@ namespace AlnoRio.Tests
                 root.Navigation.PushModalAsync(new LHBaseNavigationPage(p));
                 return p;
             });
+            TestPlatform.ForgetTip();
             host.Invoke(() => SignInOn(login, "wrong-password"));
 
             // The failure tip shows over the sign-in page, which stays; the old session is untouched
             // (the cloud's code 411 in the page's error text)
-            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTips t
-                && Tree(t).OfType<Label>().Any(l => l.Text == "sys.error.411"), wait), host.Describe());
+            Assert.True(TestPlatform.TipSaid("sys.error.411"), host.Describe());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             Assert.Same(login, host.Invoke(() => ((NavigationPage)root.Navigation.ModalStack.Last()).CurrentPage));
             Assert.Equal(token, LHAuth.Instance.Token);
