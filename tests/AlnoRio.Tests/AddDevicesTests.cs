@@ -19,7 +19,8 @@ namespace AlnoRio.Tests
 {
     /// <summary>
     /// J18 and J19: a gateway is fast-linked onto the home Wi-Fi over UDP and joins the cloud; a sub-device
-    /// pairs through a chosen gateway; both then show in the device list. A Wi-Fi without password is refused.
+    /// pairs through a chosen gateway; both then show in the device list. A Wi-Fi without password is refused,
+    /// and a gateway that went offline does not pair.
     /// </summary>
     [Collection("app")]
     public class AddDevicesTests
@@ -182,6 +183,41 @@ namespace AlnoRio.Tests
                 host.Invoke(() => nav.PopToRootAsync(false));
                 lock (app.Cloud.State)
                     foreach (var d in app.Cloud.List("devices").Where(d => (string)d["did"] == gateway.Did || (string)d["parentId"] == gateway.Did).ToList()) d.Remove();
+            }
+        }
+
+        [Fact]
+        public void AGatewayThatWentOfflineDoesNotPair()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            using var gateway = new Gateway(app.Cloud);
+            gateway.Start();
+            gateway.Join("u.1001", "home.1001");
+            AppList();
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            try
+            {
+                var choose = host.Invoke(() => { var p = new LHAddSubDeviceChooseGatewayPage("prisalin.sensor_magnet.v2"); nav.PushAsync(p); return p; });
+                // Unplugged after the list was shown: the cloud refuses to pair through it, the page says so
+                lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)["isOnline"] = 0;
+                host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView").NotifyItemSelected(
+                    ((LHAddSubDeviceChooseGatewayViewModel)choose.BindingContext).DeviceList.Single(d => d.did == gateway.Did)));
+                Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
+                    && Tree(t).OfType<Label>().Any(l => l.Text == "sys.error.602"), wait), Shown());
+                Assert.Null(gateway.PairSubDevice("prisalin.sensor_magnet.v2", "Door sensor"));
+
+                // Cancel leaves the page
+                var page = host.Invoke(() => nav.CurrentPage);
+                Assert.IsType<LHAddCommonSubDevicesPage>(page);
+                host.Invoke(() => Press(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == "Cancel")));
+                Assert.True(host.WaitFor(() => nav.CurrentPage != page && !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), Shown());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                host.Invoke(() => nav.PopToRootAsync(false));
+                lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)?.Remove();
             }
         }
 
