@@ -53,7 +53,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void FavouritePanelIsAddedRenamedAndDeletedAndAnEmptyNameIsRefused()
         {
-            MainPageTests.MainTabLoaded(app);
+            using var signedIn = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var main = host.Invoke(() => App.TabMainPage.mainPage);

@@ -19,22 +19,33 @@ namespace AlnoRio.Tests
         string[] CloudBlocks() { lock (app.Cloud.State) return app.Cloud.State["blockLayouts"]["home.1001"]["blocks"].Select(b => (string)b["sid"]).OrderBy(s => s).ToArray(); }
 
         /// <summary>What the app does once signed in (LHUserLoginMainPage's LoginSuccess, LHTabMainPage.InitForeground): the sign-in page
-        /// goes, service types and homes are fetched, then the main tab refreshes.</summary>
-        internal static void MainTabLoaded(AppFixture app)
+        /// goes, service types and homes are fetched, then the main tab refreshes. TestPlatform.SignedIn signs in without that page, which
+        /// so stays up for the other tests: disposing the result puts it back.</summary>
+        internal static IDisposable MainTabLoaded(AppFixture app)
         {
             TestPlatform.SignedIn();
-            var root = app.Host.Invoke(() => Application.Current.MainPage);
-            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => { if (root.Navigation.ModalStack.Count > 0) root.Navigation.PopModalAsync(false); return root.Navigation.ModalStack.Count == 0; }), TimeSpan.FromSeconds(10)));
+            var host = app.Host;
+            var root = host.Invoke(() => Application.Current.MainPage);
+            var modals = host.Invoke(() => root.Navigation.ModalStack.ToList());
+            Assert.True(host.WaitFor(() => host.Invoke(() => { if (root.Navigation.ModalStack.Count > 0) root.Navigation.PopModalAsync(false); return root.Navigation.ModalStack.Count == 0; }), TimeSpan.FromSeconds(10)));
             TestPlatform.Call<bool>(done => LHStartUpManager.instance.InitDataForegroundAfterFirstLogin(done));
-            var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
-            app.Host.Invoke(() => main.RefreshMainPage());
-            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !main.IsRefresh && LHServiceCache.FetchServicesCache("home.1001")?.Count > 0), TimeSpan.FromSeconds(30)), app.Host.Describe());
+            var main = host.Invoke(() => App.TabMainPage.mainPage);
+            host.Invoke(() => main.RefreshMainPage());
+            Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh && LHServiceCache.FetchServicesCache("home.1001")?.Count > 0), TimeSpan.FromSeconds(30)), host.Describe());
+            return new Undo(() => host.Invoke(() => { foreach (var m in modals) root.Navigation.PushModalAsync(m, false); }));
+        }
+
+        sealed class Undo : IDisposable
+        {
+            readonly Action undo;
+            public Undo(Action undo) { this.undo = undo; }
+            public void Dispose() => undo();
         }
 
         [Fact]
         public void MainPageShowsCloudBlocksAndAnAddedServiceStaysAfterReload()
         {
-            MainTabLoaded(app);
+            using var signedIn = MainTabLoaded(app);
             var host = app.Host;
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var main = host.Invoke(() => App.TabMainPage.mainPage);

@@ -38,7 +38,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void SearchCentreFindsServicesByNameAndAnUnknownNameFindsNothing()
         {
-            MainPageTests.MainTabLoaded(app);
+            using var signedIn = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var main = host.Invoke(() => App.TabMainPage.mainPage);
@@ -66,7 +66,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void WidgetAndWatchSettingsSaveTheirServicesToTheCloud()
         {
-            MainPageTests.MainTabLoaded(app);
+            using var signedIn = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             try

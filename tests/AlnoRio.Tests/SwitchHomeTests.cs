@@ -69,16 +69,22 @@ namespace AlnoRio.Tests
             }
             finally
             {
-                SwitchTo(main, "My home");
-                Assert.True(host.WaitFor(() => Shows("My home", "svc.plug001", "dev.plug001"), wait), host.Describe());
-                lock (app.Cloud.State)
+                try
                 {
-                    app.Cloud.Find("homes", "homeId", "home.9001").Remove();
-                    app.Cloud.Find("devices", "did", "dev.plug900").Remove();
-                    app.Cloud.Find("services", "sid", "svc.plug900").Remove();
-                    ((JObject)app.Cloud.State["blockLayouts"]).Remove("home.9001");
+                    SwitchTo(main, "My home");
+                    Assert.True(host.WaitFor(() => Shows("My home", "svc.plug001", "dev.plug001"), wait), host.Describe());
                 }
-                TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), ""));
+                finally
+                {
+                    lock (app.Cloud.State)
+                    {
+                        app.Cloud.Find("homes", "homeId", "home.9001").Remove();
+                        app.Cloud.Find("devices", "did", "dev.plug900").Remove();
+                        app.Cloud.Find("services", "sid", "svc.plug900").Remove();
+                        ((JObject)app.Cloud.State["blockLayouts"]).Remove("home.9001");
+                    }
+                    TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), ""));
+                }
             }
             Assert.Equal("home.1001", host.Invoke(() => LHPositionCache.GetPrimaryHome().HomeId));
             Assert.Empty(host.Errors);
