@@ -45,7 +45,6 @@ namespace AlnoRio.Tests
             host.Invoke(() => main.LeftItem.ClickAction());
             Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHSearchCenterPage), wait), host.Describe());
             var page = host.Invoke(() => (LHSearchCenterPage)nav.CurrentPage);
-            var vm = (LHSearchCenterViewModel)page.BindingContext;
             void Search(string text) => host.Invoke(() =>
             {
                 var bar = page.FindByName<SearchBar>("SearchBar");
@@ -53,12 +52,13 @@ namespace AlnoRio.Tests
                 ((ISearchBarController)bar).OnSearchButtonPressed();
             });
 
+            string[] Listed() => host.Invoke(() => ((IEnumerable<LHSearchServiceList>)page.FindByName<LHBaseListView>("SearchResultList").ItemsSource).SelectMany(g => g).Select(s => s.Name).OrderBy(n => n).ToArray());
             Search("wall switch");
-            Assert.True(host.WaitFor(() => host.Invoke(() => vm.serviceResults.Select(s => s.ServiceId).OrderBy(s => s).SequenceEqual(new[] { "svc.sw001.left", "svc.sw001.right" })), wait), host.Describe());
+            Assert.True(host.WaitFor(() => Listed().SequenceEqual(new[] { "Wall switch left", "Wall switch right" }), wait), host.Describe());
             Assert.False(host.Invoke(() => page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList));
 
             Search("garage door");
-            Assert.True(host.WaitFor(() => host.Invoke(() => vm.serviceResults.Count == 0 && page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList), wait), host.Describe());
+            Assert.True(host.WaitFor(() => Listed().Length == 0 && host.Invoke(() => page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList), wait), host.Describe());
             host.Invoke(() => nav.PopToRootAsync());
             Assert.Empty(host.Errors);
         }
