@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlnoRio;
+using BelroTor;
+using CynoRen;
+using LHAbstractLogic;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J12: the AC partner's brand list, matching, control and learning; a VRV aircon.</summary>
+    [Collection("app")]
+    public class AirConditioningTests
+    {
+        readonly AppFixture app;
+        static readonly TimeSpan wait = TimeSpan.FromSeconds(15);
+
+        public AirConditioningTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        static T Call<T>(Action<Action<T>> start) => TestPlatform.Call(start);
+
+        /// <summary>A text of CynoRen's resources, as its pages show it.</summary>
+        static string R(string name) => (string)typeof(LHCtrlDevicePage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(e.LogicalChildren.SelectMany(Tree));
+
+        LHDeviceBase Device(string did)
+        {
+            Call<List<LHHome>>(k => LHHome.FetchHomesForUI((r, e) => k(r), ""));
+            var home = app.Host.Invoke(() => LHPositionCache.GetPrimaryHome());
+            return Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(home, (r, e) => k(r))).Single(d => d.did == did);
+        }
+
+        NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+
+        P Shown<P>(Func<P, bool> ready) where P : Page
+        {
+            P page = null;
+            Assert.True(app.Host.WaitFor(() => (page = Nav.CurrentPage as P) != null && app.Host.Invoke(() => ready(page)), wait), app.Host.Describe());
+            return page;
+        }
+
+        void Tap(LHDevicePage page, string title) =>
+            app.Host.Invoke(() => ((ITableViewController)page.ContentTable).Model.RowSelected(page.ContentTable.Root.SelectMany(s => s).OfType<LHBaseCell>().First(c => c.Title == title)));
+
+        void Click(Element root, string text) => app.Host.Invoke(() => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked());
+
+        /// <summary>The page appears, as the platform shows it once nothing covers the main pages (the tests leave the start's sign-in page over them).</summary>
+        void Appear(Page page) => app.Host.Invoke(() => ((IPageController)page).SendAppearing());
+
+        void Back() => app.Host.Invoke(() => Nav.PopAsync(false));
+
+        string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"];
+
+        [Fact]
+        public void AcPartnerBrandIsMatchedAndTheAcControlled()
+        {
+            Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
+            var ac = Device("dev.ac001");
+            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(ac));
+            var page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.Count > 1);
+            Tap(page, R("ACPartner_Match_Title"));
+            var brands = Shown<LHACBrandListPage>(p => ((LHACBrandListViewModel)p.BindingContext).DataSource.Count > 0);
+            var vm = (LHACBrandListViewModel)brands.BindingContext;
+            Assert.Equal(new[] { "LG", "Gree", "Midea" }, vm.DataSource.Last().Select(b => b.name));
+            app.Host.Invoke(() => brands.FindByName<LHBaseListView>("CommonListView").NotifyItemSelected(vm.DataSource.Last().Single(b => b.name == "Gree")));
+            Click(brands, BelroTorLangCode.Instance.Confirm);
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), vm.currentBrand?.name + string.Join(",", app.Host.Invoke(() => PopupNavigation.PopupStack.Select(p => p.GetType().Name + ":" + string.Join("/", Tree(p).OfType<Button>().Select(b => b.Text))).ToList())) + R("Device_Page_AcMatch_Can_Show"));
+            Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
+            // The brand's remotes: the app's own one first, then the IR service's (seed: 9701, 9702, 9703)
+            var match = Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/4"));
+            var remoteId = app.Host.Invoke(() => match.FindByName<Label>("RemoteIdLabel"));
+            app.Host.Invoke(() => ((IButtonController)match.FindByName<Button>("NextBtn")).SendClicked());
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => remoteId.Text).EndsWith(" 9701"), wait));
+            app.Host.Invoke(() => ((IButtonController)match.FindByName<Button>("SendCmdBut")).SendClicked());
+            // This remote has no state: the user presses each key the app offers and confirms the AC answered each
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopButtonBox), wait), app.Host.Describe());
+            Assert.Equal("38657", Point("dev.ac001", "8.0.2019")); // remote 9701, as the app sends it (hex digits)
+            var box = app.Host.Invoke(() => PopupNavigation.PopupStack.Last());
+            foreach (var key in new[] { "ACPartner_Brand_Scheme_Pop_PowerOnClose", "ACPartner_Temp_Plus", "ACPartner_Temp_Minus", "ACPartner_Mode" })
+            {
+                Click(box, R(key));
+                Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
+            }
+            Click(box, R("ACPartner_Brand_Scheme_Pop_NoneState_Confirm"));
+            var success = Shown<LHACPartnerMatchSuccessPage>(p => true);
+            Appear(success);
+            app.Host.Invoke(() => ((IButtonController)success.FindByName<Button>("ConfirmBtn")).SendClicked());
+            Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
+            Appear(page);
+            page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHBaseCell>().Any(c => c.Title == R("ACPartner_Match_Title") && ((LHTextCell)c).Detail?.StartsWith("Gree") == true));
+            Assert.Equal("151", Point("dev.ac001", "8.0.2018")); // Gree (97)
+            Assert.Equal("Gree 第2套", app.Host.Invoke(() => page.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().First(c => c.Title == R("ACPartner_Match_Title")).Detail));
+            Assert.Empty(app.Host.Errors);
+        }
+    }
+}
