@@ -41,6 +41,7 @@ namespace Xamarin.Forms
 			DependencyService.RegisterSingleton<ISystemResourcesProvider>(new ResourcesProvider());
 			ResourceManager.Init(activity.GetType().Assembly);
 			Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
+			ExpressionSearch.Default = new AndroidExpressionSearch();
 			IsInitialized = true;
 		}
 	}

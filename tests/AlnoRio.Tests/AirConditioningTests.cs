@@ -96,5 +96,47 @@ namespace AlnoRio.Tests
             Assert.Equal("Gree 第2套", app.Host.Invoke(() => page.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().First(c => c.Title == R("ACPartner_Match_Title")).Detail));
             Assert.Empty(app.Host.Errors);
         }
+
+        /// <summary>The AC partner's page with the match read from the cloud (the match cell shows the brand).</summary>
+        LHAcPartnerDevicePage AcPage(string brand)
+        {
+            Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
+            var ac = Device("dev.ac001");
+            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(ac));
+            var page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.Count > 1);
+            Appear(page);
+            Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().Any(c => c.Title == R("ACPartner_Match_Title") && c.Detail?.StartsWith(brand) == true));
+            return page;
+        }
+
+        [Fact]
+        public void AcPartnerIsControlledFromItsControlPage()
+        {
+            // The AC partner matched to an LG remote that has state (brand 182, remote 18202, as the app writes them)
+            var attrs = app.Cloud.Find("devices", "did", "dev.ac001")["attrs"];
+            foreach (var (point, value) in new[] { ("8.0.2018", "386"), ("8.0.2020", "1"), ("8.0.2019", "98818") })
+                attrs[point] = new Newtonsoft.Json.Linq.JObject { ["value"] = value, ["time"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+            var page = AcPage("LG");
+            Tap(page, R("ACPartner_Control"));
+            var control = Shown<LHACControlPage>(p => ((LHACControlPageViewModel)p.BindingContext).currentState.brand_id != 0);
+            var vm = (LHACControlPageViewModel)control.BindingContext;
+            string state = Point("dev.ac001", "14.10.85");
+            app.Host.Invoke(() => vm.modeTypeList.First(m => m.Title == R("ACPartner_ModeHeat")).ClickAction());
+            Assert.True(app.Host.WaitFor(() => Point("dev.ac001", "14.10.85") != state && vm.currentState.Mode == LHACState.AC_MODE_HEAT, wait));
+            app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single().ScrollEndCallBack(26 - LHACState.AC_MIN_TEMP));
+            Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == 26, wait));
+            app.Host.Invoke(() => vm.windSpeedList.First(m => m.Title == R("ACPartner_WindSpeedHigh")).ClickAction());
+            Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH, wait));
+            Back();
+            // Opened again, the page shows the state the AC partner reports
+            Tap(page, R("ACPartner_Control"));
+            control = Shown<LHACControlPage>(p => p != control && ((LHACControlPageViewModel)p.BindingContext).currentState.WindSpeed == LHACState.AC_SPEED_HIGH);
+            var shown = (LHACControlPageViewModel)control.BindingContext;
+            Assert.Equal((LHACState.AC_MODE_HEAT, 26), app.Host.Invoke(() => (shown.currentState.Mode, shown.currentState.Temp)));
+            Assert.Equal("26", app.Host.Invoke(() => control.FindByName<Label>("TempValue").Text));
+            Back();
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
     }
 }
