@@ -48,15 +48,15 @@ namespace AlnoRio.Tests
 
         void Click(Element root, string text) => app.Host.Invoke(() => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked());
 
-        /// <summary>The page appears, as the platform shows it once nothing covers the main pages (the tests leave the start's sign-in page over them).</summary>
-        void Appear(Page page) => app.Host.Invoke(() => ((IPageController)page).SendAppearing());
+        /// <summary>The page appears (again), as the platform shows it when nothing covers the main pages (the tests leave the start's sign-in page over them).</summary>
+        void Appear(Page page) => app.Host.Invoke(() => { ((IPageController)page).SendDisappearing(); ((IPageController)page).SendAppearing(); });
 
         void Back() => app.Host.Invoke(() => Nav.PopAsync(false));
 
         string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"];
 
         [Fact]
-        public void AcPartnerBrandIsMatchedAndTheAcControlled()
+        public void AcPartnerMatchesABrandFromTheIrBrandService()
         {
             Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
             var ac = Device("dev.ac001");
@@ -134,7 +134,57 @@ namespace AlnoRio.Tests
             var shown = (LHACControlPageViewModel)control.BindingContext;
             Assert.Equal((LHACState.AC_MODE_HEAT, 26), app.Host.Invoke(() => (shown.currentState.Mode, shown.currentState.Temp)));
             Assert.Equal("26", app.Host.Invoke(() => control.FindByName<Label>("TempValue").Text));
+
+            // Learning a key: the last cell of the keys opens the learning page, the AC partner listens and keeps the code it hears
+            Assert.True(app.Host.WaitFor(() => shown.ModeList.Count > 4, wait));
+            int keys = shown.ModeList.Count;
+            app.Host.Invoke(() =>
+            {
+                var add = Tree(control).OfType<View>().First(v => v.BindingContext == shown.ModeList.Last() && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any());
+                add.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(add);
+            });
+            var learning = Shown<LHACControlLearnFucPage>(p => true);
+            string irid = null;
+            Assert.True(app.Host.WaitFor(() => (irid = app.Cloud.HearIr("dev.ac001", "learned-code-1")) != null, wait));
+            app.Host.Invoke(() => ((IButtonController)learning.FindByName<Button>("bottomBtn")).SendClicked());
+            Assert.Same(control, Shown<LHACControlPage>(p => true));
             Back();
+            Tap(page, R("ACPartner_Control"));
+            control = Shown<LHACControlPage>(p => p != control && ((LHACControlPageViewModel)p.BindingContext).ModeList.Count == keys + 1);
+            Assert.Contains(((LHACControlPageViewModel)control.BindingContext).ModeList, m => m.Irid == irid);
+            Back();
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        static IEnumerable<Cell> Cells(Page page) => Tree(page).OfType<TableView>().SelectMany(t => t.Root.SelectMany(s => s));
+
+        string Detail(LHAcPartnerDevicePage page, string title) => app.Host.Invoke(() => Cells(page).OfType<LHTextCell>().First(c => c.Title == title).Detail);
+
+        [Fact]
+        public void AcPartnerQuickCoolAndPowerSaveAreSet()
+        {
+            var page = AcPage("");
+            // Quick cool: chosen on its page, sent to the AC partner, shown on the device page once back
+            Tap(page, R("Device_Page_Quick_Cool_Hot"));
+            var quick = Shown<LHQuickCoolHotSettingPage>(p => true);
+            var choices = ((LHACCoolHotSettingViewModel)quick.BindingContext).CoolHotList;
+            app.Host.Invoke(() => Tree(quick).OfType<LHBaseListView>().Single().NotifyItemSelected(choices.First(c => c.Identify == LHQuickCoolHotType.Cool.ToString())));
+            Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
+            Assert.StartsWith("[1,0,", Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("quick_cool_cfg")));
+            Appear(page);
+            Assert.True(app.Host.WaitFor(() => Detail(page, R("Device_Page_Quick_Cool_Hot")) == R("ACPartner_Device_Quick_Cool_On"), wait));
+
+            // Power save: switched on its page, shown on the device page once back
+            bool on = Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("en_relay_auto_off")) == "1";
+            Tap(page, R("Device_Acpartner_PowerSaveMode"));
+            var save = Shown<LHACPowerSavePage>(p => Cells(p).OfType<LHSwitchCell>().Any(c => c.Title == R("ACPartner_Relay_EchoMode")));
+            var echo = app.Host.Invoke(() => Cells(save).OfType<LHSwitchCell>().First(c => c.Title == R("ACPartner_Relay_EchoMode")));
+            app.Host.Invoke(() => { echo.SwitchOn = !echo.SwitchOn; echo.NotifySwitched(echo); });
+            Assert.True(app.Host.WaitFor(() => Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("en_relay_auto_off")) == (on ? "0" : "1"), wait));
+            Back();
+            Appear(page);
+            Assert.True(app.Host.WaitFor(() => Detail(page, R("Device_Acpartner_PowerSaveMode")) == R(on ? "ACPartner_Device_Off" : "ACPartner_Device_On"), wait));
             Back();
             Assert.Empty(app.Host.Errors);
         }
