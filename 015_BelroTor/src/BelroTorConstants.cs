@@ -66,6 +66,11 @@ namespace BelroTor
 
         public static readonly Color NaviBackgroundColor = Color.Transparent;
 
+        /// <summary>
+        /// The transparent background 008's VRV aircon page gives its labels and buttons.
+        /// </summary>
+        public static readonly Color AppTransparentColor = Color.Transparent;
+
         public static readonly  Color NavigationBarColor = Color.White;
 
         public static readonly Color RectButTextColor = Color.White;

@@ -188,5 +188,51 @@ namespace AlnoRio.Tests
             Back();
             Assert.Empty(app.Host.Errors);
         }
+
+        [Fact]
+        public void VrvSubAirconIsControlledFromItsPage()
+        {
+            // The list of the VRV's sub aircons (the centre page's "more"; the centre page drops the channel count it
+            // reads, so the list is opened here for the VRV's channels), the first controlled from its own page
+            var vrv = Device("dev.vrv001");
+            LHVRVAirconControlPage SubPage(Func<LHVRVAirconControlPage, bool> ready)
+            {
+                var list = app.Host.Invoke(() => new VRVSubAirconListPage(vrv, 3));
+                app.Host.Invoke(() => Nav.PushAsync(list, false));
+                var sub = app.Host.Invoke(() => Tree(list).OfType<LHBaseListView>().Single());
+                app.Host.Invoke(() => sub.NotifyItemSelected(((IEnumerable<SubVRVAircon>)sub.ItemsSource).First()));
+                return Shown(ready);
+            }
+            uint State() => uint.Parse(Point("dev.vrv001", "14.1.85"));
+            var page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "24");
+            void Tap(string name) => app.Host.Invoke(() => { var image = page.FindByName<Image>(name); ((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image); });
+            Tap("IconOpen");
+            Assert.True(app.Host.WaitFor(() => State() >> 28 == 1, wait));
+            Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
+            Tap("IconPlusTemp");
+            Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 25, wait));
+            Assert.Equal("16783360", Point("dev.vrv001", "14.2.85"));
+            Back();
+            Back();
+            page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "25");
+            Assert.Equal("25", app.Host.Invoke(() => page.FindByName<Label>("TempValue").Text));
+            Back();
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
+        public void ConfirmingTheBrandListWithoutABrandDoesNothing()
+        {
+            var page = AcPage("");
+            Tap(page, R("ACPartner_Match_Title"));
+            var brands = Shown<LHACBrandListPage>(p => ((LHACBrandListViewModel)p.BindingContext).DataSource.Count > 0);
+            Click(brands, BelroTorLangCode.Instance.Confirm);
+            System.Threading.Thread.Sleep(500);
+            Assert.Same(brands, Shown<LHACBrandListPage>(p => true));
+            Assert.DoesNotContain(app.Host.Invoke(() => PopupNavigation.PopupStack.ToList()), p => p is LHTipsWithAction);
+            Back();
+            Back();
+        }
     }
 }
