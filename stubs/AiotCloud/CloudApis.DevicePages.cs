@@ -102,7 +102,8 @@ namespace AiotCloud
                 return null;
             });
 
-            // Gateway ringtones the user recorded (multipart "musicFile"); ids follow the gateway's own tones, from 10001
+            // Gateway ringtones the user recorded (multipart "musicFile"); ids follow the gateway's own tones, from 10001; the
+            // gateway takes the file a moment later and pushes its progress and result to the clients subscribed to it
             Route("/dev/music/query", c => Extra(Gateway(c), "music").DeepClone());
             Route("/dev/music/upload", c =>
             {
@@ -110,6 +111,12 @@ namespace AiotCloud
                 string id = (music.Select(m => (int)m["musicId"]).DefaultIfEmpty(10000).Max() + 1).ToString();
                 Store("/files/music/" + c.Str("did") + "/" + id, c, "musicFile");
                 music.Add(new JObject { ["musicId"] = int.Parse(id), ["musicName"] = Name(c, "musicName"), ["musicLength"] = int.Parse(c.Str("musicLength") ?? "0") });
+                string did = c.Str("did");
+                Later(() =>
+                {
+                    PushSubscribers("music_upload_progress", did, new JObject { ["did"] = did, ["musicId"] = id, ["progress"] = 100 });
+                    PushSubscribers("music_upload_result", did, new JObject { ["did"] = did, ["musicId"] = id, ["uploadResult"] = 0 });
+                });
                 return new JObject { ["musicId"] = id };
             });
             Route("/dev/music/rename", c => { Music(c)["musicName"] = Name(c, "newMusicName"); return null; });

@@ -75,8 +75,8 @@ namespace AiotCloud
                 home["userId"] = c.User["userId"];
                 foreach (var g in List("linkageGroups").Where(g => (string)g["homeId"] == (string)home["homeId"])) g["userId"] = c.User["userId"];
                 Close(t, 1, 0, "received the home " + home["homeName"]);
-                PushSubscribers("transfer_position_progress", (string)home["homeId"], new JObject { ["positionId"] = home["homeId"], ["progress"] = 100 });
-                PushSubscribers("transfer_position_result", (string)home["homeId"], new JObject { ["positionId"] = home["homeId"], ["transferResult"] = 0 });
+                PushSubscribers("transfer_position_progress", (string)home["homeId"], new JObject { ["positionId"] = home["homeId"], ["progress"] = 100 }, true);
+                PushSubscribers("transfer_position_result", (string)home["homeId"], new JObject { ["positionId"] = home["homeId"], ["transferResult"] = 0 }, true);
                 return null;
             });
             Route("/user/permission/transfer/position/reject", c =>
@@ -137,13 +137,16 @@ namespace AiotCloud
             if (!string.IsNullOrEmpty(clientId))
                 List("pushes").Add(new JObject { ["clientId"] = clientId, ["message"] = new JObject { ["type"] = type, ["code"] = 0, ["result"] = result }.ToString(Newtonsoft.Json.Formatting.None), ["time"] = Now });
         }
-        /// <summary>Pushes to the clients subscribed to pushType for obj; the last one is kept for clients that subscribe later.</summary>
-        void PushSubscribers(string pushType, string obj, JObject result)
+        /// <summary>Pushes to the clients subscribed to pushType for obj; a retained one is also kept for clients that subscribe later.</summary>
+        void PushSubscribers(string pushType, string obj, JObject result, bool retain = false)
         {
-            Map("retainedPushes")[pushType + " " + obj] = result;
+            if (retain) Map("retainedPushes")[pushType + " " + obj] = result;
             foreach (var s in List("pushSubscriptions").Where(s => (string)s["pushType"] == pushType && s["object"].Any(o => (string)o == obj)).ToList())
                 Push((string)s["clientId"], pushType, result);
         }
+
+        /// <summary>What a device does a moment after the cloud answered (a gateway taking an uploaded file), under the state's lock.</summary>
+        void Later(Action action) => System.Threading.Tasks.Task.Delay(500).ContinueWith(_ => { lock (State) action(); });
 
         IEnumerable<JObject> Notices(JObject user) => List("notices").Cast<JObject>().Where(n => (string)n["userId"] == (string)user["userId"]);
         void Notice(JObject user, string type, string content) => List("notices").Add(new JObject

@@ -1,5 +1,5 @@
-// Stands in for Android: Android.Media. The device has no speaker, microphone or codecs: a recorder
-// creates its output file and records silence, a player opens existing files and plays nothing.
+// Stands in for Android: Android.Media. The device has no speaker or codecs and its microphone hears
+// nothing: a recorder creates its output file and records silence, a player opens existing files and plays nothing.
 using System;
 using Android.Runtime;
 
@@ -12,15 +12,15 @@ namespace Android.Media
 	public enum Encoding { Default = 1, Pcm16bit = 2, Pcm8bit = 3 }
 	public enum RecordState { Stopped = 1, Recording = 3 }
 
-	/// <summary>With no microphone here, recording does not start.</summary>
+	/// <summary>Records silence: the app may record (RECORD_AUDIO is granted here).</summary>
 	[Register ("android/media/AudioRecord", DoNotGenerateAcw = true)]
 	public partial class AudioRecord : Java.Lang.Object
 	{
 		public AudioRecord (AudioSource audioSource, int sampleRateInHz, ChannelIn channelConfig, Encoding audioFormat, int bufferSizeInBytes) { }
-		public RecordState RecordingState => RecordState.Stopped;
-		public void StartRecording () { }
-		public void Stop () { }
-		public void Release () { }
+		public RecordState RecordingState { get; private set; } = RecordState.Stopped;
+		public void StartRecording () { RecordingState = RecordState.Recording; }
+		public void Stop () { RecordingState = RecordState.Stopped; }
+		public void Release () { Stop (); }
 	}
 
 	[Register ("android/media/MediaRecorder", DoNotGenerateAcw = true)]
@@ -28,11 +28,13 @@ namespace Android.Media
 	{
 		string path;
 		bool prepared, started;
+		int bitRate = 12200;
+		DateTime startedAt;
 		public void SetAudioSource (AudioSource audioSource) { }
 		public void SetOutputFormat (OutputFormat outputFormat) { }
 		public void SetAudioEncoder (AudioEncoder audioEncoder) { }
 		public void SetAudioSamplingRate (int samplingRate) { }
-		public void SetAudioEncodingBitRate (int bitRate) { }
+		public void SetAudioEncodingBitRate (int bitRate) { this.bitRate = bitRate; }
 		public void SetOutputFile (string path) { this.path = path; }
 		public void Prepare ()
 		{
@@ -40,8 +42,14 @@ namespace Android.Media
 			System.IO.File.WriteAllBytes (path, new byte [0]);
 			prepared = true;
 		}
-		public void Start () { if (!prepared) throw new Java.Lang.IllegalStateException ("start called in an invalid state"); started = true; }
-		public void Stop () { if (!started) throw new Java.Lang.IllegalStateException ("stop called in an invalid state"); started = false; }
+		public void Start () { if (!prepared) throw new Java.Lang.IllegalStateException ("start called in an invalid state"); started = true; startedAt = DateTime.UtcNow; }
+		/// <summary>The file takes the silence heard since Start, at the encoder's bit rate.</summary>
+		public void Stop ()
+		{
+			if (!started) throw new Java.Lang.IllegalStateException ("stop called in an invalid state");
+			started = false;
+			System.IO.File.WriteAllBytes (path, new byte [(int) ((DateTime.UtcNow - startedAt).TotalSeconds * bitRate / 8)]);
+		}
 		public void Reset () { prepared = started = false; path = null; }
 		public void Release () { Reset (); }
 	}
