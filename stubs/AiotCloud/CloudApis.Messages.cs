@@ -1,5 +1,5 @@
-// Stands in for the AIOT cloud server: messages, push subscriptions, home transfer, app update and feedback,
-// J24-J26, J29 (005 LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; 018 LHHomeTransferManager; 008
+// Stands in for the AIOT cloud server: messages, chat, push subscriptions, home transfer, app update and feedback,
+// J24-J26, J29 (005 LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; 018 LHHomeTransferManager, LHChatCenterViewModel; 008
 // LHACPartnerMatchPhotoViewModel). Notices ("notices") are left by transfers; a transfer ("transfers") waits for the
 // receiver with a code (tcode) for TransferHours, then fails with cause 100. The app update answers from the seed's
 // "latestApp" (by appModel). Pushes the cloud sends wait under "pushes" ({clientId, message}) for the push service
@@ -117,6 +117,14 @@ namespace AiotCloud
                     ["configs"] = new JArray(new JObject { ["key"] = "lowestVersion", ["value"] = latest["lowestVersion"] }),
                 };
             }, open: true);
+
+            // The chat centre's assistant: tells whether each of the user's devices that the words name is online
+            Route("/echo/beta/chat", c =>
+            {
+                string said = c.Str("content") ?? "";
+                var named = Devices(c.User).Where(d => said.Contains((string)d["name"], StringComparison.OrdinalIgnoreCase)).ToList();
+                return new JObject { ["reply"] = named.Count == 0 ? "I heard: " + said : string.Join("; ", named.Select(d => d["name"] + (d.Value<int>("isOnline") == 1 ? " is online" : " is offline"))) };
+            });
 
             Route("/user/feedback/submit", c =>
             {

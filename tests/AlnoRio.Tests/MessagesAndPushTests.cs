@@ -61,7 +61,7 @@ namespace AlnoRio.Tests
         }
     }
 
-    /// <summary>J24: notices counted and marked read; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
+    /// <summary>J24: notices counted and marked read; the chat centre answers; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
     [Collection("app")]
     public class MessagesAndPushTests
     {
@@ -69,6 +69,9 @@ namespace AlnoRio.Tests
         readonly TimeSpan wait = TimeSpan.FromSeconds(20);
 
         public MessagesAndPushTests(AppFixture app) { this.app = app; }
+
+        static System.Collections.Generic.IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+        static string Text(string name) => (string)typeof(App).Assembly.GetType("AlnoRio.PrisalinResources").GetProperty(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
 
         int CloudUnread() { lock (app.Cloud.State) return app.Cloud.List("notices").Count(n => (string)n["userId"] == "u.1001" && !(bool)n["isRead"]); }
 
@@ -89,6 +92,20 @@ namespace AlnoRio.Tests
             Assert.Equal(0, CloudUnread());
             Assert.Equal(0, TestPlatform.Call<int>(done => LHMessageCenterManager.QueryUnReadMessageCount((n, e) => done(n))));
             Assert.Equal(0, LHUser.instance.messageCount);
+        }
+
+        [Fact]
+        public void ChatCentreTypesWhatWasSaidAndTheAssistantsReply()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            var chat = host.Invoke(() => { var p = new LHChatCenter(); Application.Current.MainPage.Navigation.PushAsync(p); return p; });
+            // The recognizer hears the user
+            host.Invoke(() => LHSpeechRecognizer.instance.RecognizedResultAction("Is the plug on?"));
+            Assert.True(host.WaitFor(() => chat.FindByName<Label>("MyTalkTip").Text == "Is the plug on?" && chat.FindByName<Label>("ResponsTip").Text == "Plug is online", wait),
+                host.Invoke(() => chat.FindByName<Label>("MyTalkTip").Text + " / " + chat.FindByName<Label>("ResponsTip").Text));
+            host.Invoke(() => Application.Current.MainPage.Navigation.PopAsync(false));
+            Assert.Empty(host.Errors);
         }
 
         [Fact]
@@ -114,8 +131,10 @@ namespace AlnoRio.Tests
             PushService.GetuiMessage(alarm.Replace(time.ToString(), (time + 1000).ToString()));
             Assert.True(host.WaitFor(() => rows.Count == 2, wait));
             Assert.Same(alarmPage, host.Invoke(() => nav.ModalStack.OfType<LHGatewayAlarmPushPage>().Single()));
-            host.Invoke(() => alarmPage.OnBack());
-            Assert.True(host.WaitFor(() => !nav.ModalStack.Contains(alarmPage), wait), host.Describe());
+            string GatewayAttrs() { lock (app.Cloud.State) return app.Cloud.Find("devices", "did", "dev.gw001")["attrs"].ToString(); }
+            string attrs = GatewayAttrs();
+            host.Invoke(() => ((IButtonController)Tree(alarmPage).OfType<Button>().First(b => b.Text == Text("Push_Alarm_Cancle"))).SendClicked());
+            Assert.True(host.WaitFor(() => !nav.ModalStack.Contains(alarmPage) && GatewayAttrs() != attrs, wait), host.Describe() + GatewayAttrs());
 
             // A door-lock controller asking to be opened, through Alrinix: its page opens, and confirming opens the lock
             const string did = "dev.h7lock";
