@@ -54,12 +54,19 @@ namespace AlnoRio.Tests
             host.Application.RegisterActivityLifecycleCallbacks(resumes);
             var alarm = PendingIntent.GetBroadcast(Ctx, MainActivity.REQUEST_CODE, new Intent().SetAction(LHWakeReceiver.PROTECT_WAKE_ACTION), PendingIntentFlags.UpdateCurrent);
             var alarms = (AlarmManager)Ctx.GetSystemService(Context.AlarmService);
+            int interval = MainActivity.ALARM_INTERVAL;
             try
             {
-                // The alarm goes off at once: the wake receiver brings MainActivity back to the front
+                // The alarm goes off at once and then every ALARM_INTERVAL: each time the wake receiver brings MainActivity
+                // back to the front; cancelled by its REQUEST_CODE, it stops
                 App.isActivePage = false;
+                MainActivity.ALARM_INTERVAL = 300;
                 host.Invoke(() => MainActivity.MActivity.StartAlarmService(MainActivity.MActivity));
-                Assert.True(host.WaitFor(() => resumes.Count == 1 && App.isActivePage, wait), host.Describe());
+                Assert.True(host.WaitFor(() => resumes.Count >= 2 && App.isActivePage, wait), host.Describe());
+                alarms.Cancel(alarm);
+                int woken = resumes.Count;
+                System.Threading.Thread.Sleep(900);
+                Assert.Equal(woken, host.Invoke(() => resumes.Count));
 
                 // With the protect service running (started by its intent) a wake leaves the activity alone
                 host.Invoke(() => Ctx.StartService(new Intent(Ctx, typeof(LHProtectService))));
@@ -68,12 +75,13 @@ namespace AlnoRio.Tests
                 host.Invoke(() => Ctx.SendBroadcast(new Intent(LHWakeReceiver.PROTECT_WAKE_ACTION)));
                 Assert.True(host.WaitFor(() => App.isActivePage, wait));
                 host.Invoke(() => { });
-                Assert.Equal(1, resumes.Count);
+                Assert.Equal(woken, resumes.Count);
                 Assert.Empty(host.Errors);
             }
             finally
             {
                 alarms.Cancel(alarm);
+                MainActivity.ALARM_INTERVAL = interval;
                 host.Invoke(() => Ctx.StopService(new Intent(Ctx, typeof(LHProtectService))));
                 host.Application.UnregisterActivityLifecycleCallbacks(resumes);
                 App.isActivePage = false;
