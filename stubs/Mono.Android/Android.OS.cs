@@ -376,7 +376,13 @@ namespace Android.OS
 				return d;
 			}
 		}
-		public static Java.IO.File GetExternalStoragePublicDirectory (string type) => new Java.IO.File (ExternalStorageDirectory, type);
+		/// <summary>The shared folders (Download, ...) are there on a device, as on Android.</summary>
+		public static Java.IO.File GetExternalStoragePublicDirectory (string type)
+		{
+			var d = new Java.IO.File (ExternalStorageDirectory, type);
+			d.Mkdirs ();
+			return d;
+		}
 	}
 }
 
