@@ -88,6 +88,7 @@ namespace AlnoRio.Tests
             }
         }
 
+        static string Text(string name) => (string)typeof(App).Assembly.GetType("AlnoRio.PrisalinResources").GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
         static string IftText(string name) => (string)typeof(LHDeviceRecordingPage).Assembly.GetType("PRIDATIA.LHIFTResources").GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
         [Fact]
@@ -110,7 +111,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => { mic.OnDown(new MR.Gestures.DownUpEventArgs()); mic.OnUp(new MR.Gestures.DownUpEventArgs()); });
             string tooShort = IftText("Linkage_Record_TipTooShort");
             Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == tooShort), wait), host.Describe());
-            host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); });
+            OpenPopups.CloseAll();
 
             // Held for two seconds: recorded to a file, played back, stopped
             host.Invoke(() => mic.OnDown(new MR.Gestures.DownUpEventArgs()));
@@ -163,7 +164,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() => ((ITableViewController)center.FindByName<TableView>("UserTable")).Model.RowSelected(center.FindByName<Cell>("PhotoCell")));
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHActionSheetPopup>().Any(), wait), host.Describe());
                 int asked = ActivityThread.Outside.Count;
-                host.Invoke(() => LHActionSheetPopup.instance.ActionSheetClickAtIndex(1));
+                host.Invoke(() => ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("User_Center_ChangePhoto_PickPhoto"))).SendClicked());
 
                 // MediaClipActivity asks the crop app; the crop app writes the square photo and answers
                 Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > asked && ActivityThread.Activities.Any(a => a is MediaClipActivity), wait), host.Describe());
@@ -184,7 +185,8 @@ namespace AlnoRio.Tests
             {
                 System.Environment.SetEnvironmentVariable("ALNORIO_MEDIA_FILE", null);
                 lock (app.Cloud.State) app.Cloud.Find("users", "userId", "u.1001")["info"]["avatarUrl"] = avatar;
-                host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); Nav.PopToRootAsync(false); });
+                OpenPopups.CloseAll();
+                host.Invoke(() => Nav.PopToRootAsync(false));
             }
         }
     }

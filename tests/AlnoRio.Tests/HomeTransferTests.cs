@@ -85,7 +85,8 @@ namespace AlnoRio.Tests
         {
             LHPreferencesHelper.SetStringValue("isShowingPageNow", "NO");
             TestPlatform.SignedIn();
-            app.Host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); Nav.PopToRootAsync(false); });
+            OpenPopups.CloseAll();
+            app.Host.Invoke(() => Nav.PopToRootAsync(false));
             lock (app.Cloud.State) home.Remove();
         }
 
@@ -159,7 +160,7 @@ namespace AlnoRio.Tests
                 bool Awaited() { lock (app.Cloud.State) return app.Cloud.List("pushSubscriptions").Any(s => s["object"].Any(o => (string)o == (string)home["homeId"])); }
                 Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == wrong) && !Awaited(), wait), host.Describe());
                 lock (app.Cloud.State) Assert.Equal("u.1001", (string)home["userId"]);
-                host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); });
+                OpenPopups.CloseAll();
 
                 // Refused: the transfer fails, the home stays the owner's, the page goes back
                 Press(receive, Text("Home_Transfer_Refused"));

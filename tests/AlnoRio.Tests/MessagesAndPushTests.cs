@@ -61,6 +61,18 @@ namespace AlnoRio.Tests
         }
     }
 
+    static class OpenPopups
+    {
+        /// <summary>Closes the popups left open, from the top, each tip through its own close so it knows it is gone.</summary>
+        public static void CloseAll() => TestPlatform.Host.Invoke(() =>
+        {
+            foreach (var p in Rg.Plugins.Popup.Services.PopupNavigation.PopupStack.Reverse().ToList())
+                if (p == LHTips.instance) LHTips.instance.OnClose();
+                else if (p == LHTipsWithAction.instance) LHTipsWithAction.instance.OnClose(false);
+                else Rg.Plugins.Popup.Services.PopupNavigation.RemovePageAsync(p, false);
+        });
+    }
+
     /// <summary>J24: notices counted and marked read; the chat centre answers; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
     [Collection("app")]
     public class MessagesAndPushTests

@@ -102,7 +102,7 @@ namespace AlnoRio.Tests
             string need = DeviceText("ACPartner_Brand_Scheme_Photo_NeedReverse");
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.SelectMany(Tree).OfType<Label>().Any(l => l.Text == need), wait), Said());
             Assert.Equal(before, Feedback());
-            host.Invoke(() => { foreach (var p in PopupNavigation.PopupStack.ToList()) PopupNavigation.RemovePageAsync(p, false); });
+            OpenPopups.CloseAll();
 
             // Both photos: uploaded, and one feedback entry names them
             model.BackImagePath = Photo("back");
