@@ -179,6 +179,7 @@ namespace AlnoRio.Tests
                 lock (app.Cloud.State)
                     Assert.Equal(Convert.ToBase64String(new byte[] { 0xFF, 0xD8, 9, 9, 0xFF, 0xD9 }), (string)app.Cloud.State["files"][new Uri(Avatar()).AbsolutePath]);
                 Assert.True(host.WaitFor(() => LHUser.instance.UserIcon == Avatar(), wait));
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
                 Assert.Empty(host.Errors);
             }
             finally

@@ -160,7 +160,9 @@ namespace AlnoRio.Tests
                 bool Awaited() { lock (app.Cloud.State) return app.Cloud.List("pushSubscriptions").Any(s => s["object"].Any(o => (string)o == (string)home["homeId"])); }
                 Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == wrong) && !Awaited(), wait), host.Describe());
                 lock (app.Cloud.State) Assert.Equal("u.1001", (string)home["userId"]);
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
                 OpenPopups.CloseAll();
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.Any(), wait), host.Describe());
 
                 // Refused: the transfer fails, the home stays the owner's, the page goes back
                 Press(receive, Text("Home_Transfer_Refused"));
