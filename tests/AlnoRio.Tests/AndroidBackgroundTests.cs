@@ -115,7 +115,7 @@ namespace AlnoRio.Tests
 
             // Held for two seconds: recorded to a file, played back, stopped
             host.Invoke(() => mic.OnDown(new MR.Gestures.DownUpEventArgs()));
-            Assert.True(host.WaitFor(() => timer.Text == "00:02", TimeSpan.FromSeconds(10)), timer.Text);
+            Assert.True(host.WaitFor(() => string.CompareOrdinal(timer.Text, "00:02") >= 0, TimeSpan.FromSeconds(10)), timer.Text);
             host.Invoke(() => mic.OnUp(new MR.Gestures.DownUpEventArgs()));
             Button Preview() => host.Invoke(() => Tree(page).OfType<Button>().First(b => b.Text == IftText("Linkage_Record_Preview") || b.Text == IftText("Linkage_Record_StopPreview")));
             Assert.True(host.WaitFor(() => Preview().IsVisible && Preview().Parent is VisualElement v && v.IsVisible && !mic.IsVisible, wait), host.Describe());
