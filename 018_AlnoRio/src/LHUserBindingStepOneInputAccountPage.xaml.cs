@@ -20,7 +20,7 @@ namespace AlnoRio
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            UserNameEntry.BecomeFirstResponse();
+            UserNameEntry.BecomeFirstResponse?.Invoke();
         }
         #endregion
         #region Event

@@ -25,7 +25,7 @@ namespace AlnoRio
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            IndentifyEntry.BecomeFirstResponse();
+            IndentifyEntry.BecomeFirstResponse?.Invoke();
         }
         #endregion
 

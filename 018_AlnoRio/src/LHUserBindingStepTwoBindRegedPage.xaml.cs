@@ -21,7 +21,7 @@ namespace AlnoRio
         	base.OnAppearing();
         	// Runs on every appearance, so the password field takes focus again on return to this
         	// page.
-        	PasswordEntry.BecomeFirstResponse();
+        	PasswordEntry.BecomeFirstResponse?.Invoke();
         }
 
         void OnNext(object sender, EventArgs args)

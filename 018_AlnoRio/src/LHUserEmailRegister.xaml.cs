@@ -45,7 +45,7 @@ namespace AlnoRio
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
-			UserNameEntry.BecomeFirstResponse();
+			UserNameEntry.BecomeFirstResponse?.Invoke();
 		}
 
 		void OnChooseCountry(object sender, EventArgs e)

@@ -44,7 +44,7 @@ namespace AlnoRio
 		protected override void OnAppearing()
 		{
 			base.OnAppearing();
-			this.UserNameEntry.BecomeFirstResponse();
+			this.UserNameEntry.BecomeFirstResponse?.Invoke();
 		}
 
 		private void OnChooseCountry(object sender, System.EventArgs e)

@@ -30,7 +30,7 @@ namespace AlnoRio
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            PwdInput.BecomeFirstResponse.Invoke();
+            PwdInput.BecomeFirstResponse?.Invoke();
         }
 
         /// <summary>

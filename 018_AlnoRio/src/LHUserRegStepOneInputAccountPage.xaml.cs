@@ -44,7 +44,7 @@ namespace AlnoRio
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            UserNameEntry.BecomeFirstResponse.Invoke();
+            UserNameEntry.BecomeFirstResponse?.Invoke();
         }
 
         void OnChooseCountry(object sender, System.EventArgs e)

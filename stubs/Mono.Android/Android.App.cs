@@ -338,10 +338,25 @@ namespace Android.App
 		internal static void StartActivity (Context from, Intent intent, int requestCode)
 		{
 			var type = intent.Component?.Type ?? FindType (intent.Component?.ClassName);
-			if (type == null)
+			if (type == null) {
+				if (intent.Action == "com.android.camera.action.CROP" && from is Activity cropCaller && requestCode >= 0)
+					Post (() => Crop (cropCaller, intent, requestCode));
 				return; // no activity of this app answers the intent
+			}
 			var caller = from as Activity;
 			Post (() => Launch (type, intent, caller, requestCode));
+		}
+
+		/// <summary>The device's gallery answering a crop request: the user keeps the whole picture, which is
+		/// written to the "output" file; Ok with the output, or Canceled when the picture is not there.</summary>
+		static void Crop (Activity caller, Intent intent, int requestCode)
+		{
+			string source = intent.Data?.Path, output = (intent.GetParcelableExtra ("output") as Android.Net.Uri)?.Path;
+			bool ok = source != null && output != null && System.IO.File.Exists (source = System.Uri.UnescapeDataString (source));
+			if (ok)
+				System.IO.File.Copy (source, System.Uri.UnescapeDataString (output), true);
+			if (!caller.destroyed)
+				caller.PerformActivityResult (requestCode, ok ? Result.Ok : Result.Canceled, ok ? new Intent ().SetData (intent.GetParcelableExtra ("output") as Android.Net.Uri) : null);
 		}
 
 		static void Launch (Type type, Intent intent, Activity caller, int requestCode)

@@ -371,7 +371,7 @@ namespace Android.OS
 		public const string DirectoryDownloads = "Download";
 		public static Java.IO.File ExternalStorageDirectory {
 			get {
-				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData), "AndroidHost", "sdcard"));
+				var d = new Java.IO.File (System.IO.Path.Combine (System.Environment.GetFolderPath (System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create), "AndroidHost", "sdcard"));
 				d.Mkdirs ();
 				return d;
 			}

@@ -99,6 +99,14 @@ namespace Xamarin.Forms.Platform.Android
 					e.Page.SendAppearing();
 				};
 				nav.Popped += (s, e) => Replaced(nav, e.Page);
+				// As the navigation renderer, a page leaves once its fragment transaction ran (a later
+				// turn of the main looper), not within the PopAsync call
+				((INavigationPageController)nav).PopRequested += (s, e) =>
+				{
+					var left = new TaskCompletionSource<bool>();
+					Device.BeginInvokeOnMainThread(() => left.SetResult(true));
+					e.Task = left.Task;
+				};
 				nav.PoppedToRoot += (s, e) => Replaced(nav, (e as PoppedToRootEventArgs)?.PoppedPages.LastOrDefault());
 			}
 			if (element is TabbedPage tabs)

@@ -1,0 +1,126 @@
+using System.Linq;
+using System.Windows.Input;
+using BelroTor;
+using Com.Tencent.MM.Sdk.Openapi;
+using LHAbstractLogic;
+using LorlaRia;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+using static AlnoRio.Tests.AccountSteps;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J05: an e-mail bound to the account from the user centre (LHUserEmailBindPage, LHBindStatusPage); WeChat sign-in through the WeChat app.</summary>
+    [Collection("app")]
+    public class AccountBindingTests
+    {
+        readonly AppFixture app;
+
+        public AccountBindingTests(AppFixture app) { this.app = app; }
+
+        /// <summary>The user centre opened, and its e-mail row tapped.</summary>
+        (LHUserCenterPage, LHUserEmailBindPage) OpenEmailBinding()
+        {
+            var host = app.Host;
+            var center = OpenModal(host.Invoke(() => new LHUserCenterPage((LHTabMainPage)((NavigationPage)Application.Current.MainPage).RootPage)));
+            Tap(host.Invoke(() => center.FindByName<LHTextCell>("EmailCell")));
+            Assert.True(host.WaitFor(() => center.Navigation.NavigationStack.Last() is LHUserEmailBindPage, Wait), Shown());
+            return (center, host.Invoke(() => (LHUserEmailBindPage)center.Navigation.NavigationStack.Last()));
+        }
+
+        [Fact]
+        public void EmailIsBoundWithItsAuthCode()
+        {
+            var host = app.Host;
+            const string phone = "18600000066", email = "bound66@example.com";
+            string userId = NewCloudUser(app.Cloud, phone, "bind1111");
+            try
+            {
+                Assert.Null(SignIn(phone, "bind1111"));
+                var (center, bind) = OpenEmailBinding();
+                Assert.True(string.IsNullOrEmpty(host.Invoke(() => center.FindByName<LHTextCell>("EmailCell").Detail)));
+                host.Invoke(() => bind.FindByName<LHEntry>("EmailEntry").Text = email);
+                Click(bind.FindByName<Button>("IdentifyBtn"));
+                Assert.True(host.WaitFor(() => AuthCode(app.Cloud, email) != null && PopupsGone(), Wait), Shown());
+                host.Invoke(() => bind.FindByName<LHEntry>("CodeEntry").Text = AuthCode(app.Cloud, email));
+                Click(bind.FindByName<Button>("BlindBtn"));
+
+                Assert.True(host.WaitFor(() => bind.Navigation.NavigationStack.LastOrDefault() is LHBindStatusPage && PopupsGone(), Wait), Shown());
+                var status = host.Invoke(() => (LHBindStatusPage)bind.Navigation.NavigationStack.Last());
+                Assert.Equal(Text("User_Bind_BindSuccess"), host.Invoke(() => status.FindByName<Label>("StatusTips").Text));
+                Assert.Equal(email, (string)CloudUser(app.Cloud, userId)["info"]["email"]);
+
+                // Done: back on the user centre, which shows the bound e-mail
+                Click(status.FindByName<Button>("CompleteBtn"));
+                Assert.True(host.WaitFor(() => center.Navigation.NavigationStack.LastOrDefault() == center, Wait), Shown());
+                Assert.Equal(email, host.Invoke(() => center.FindByName<LHTextCell>("EmailCell").Detail));
+                CloseModal();
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                TestPlatform.SignedIn();
+            }
+        }
+
+        [Fact]
+        public void EmailOfAnotherAccountIsRefused()
+        {
+            var host = app.Host;
+            const string phone = "18600000065";
+            string userId = NewCloudUser(app.Cloud, phone, "bind2222");
+            try
+            {
+                Assert.Null(SignIn(phone, "bind2222"));
+                var (center, bind) = OpenEmailBinding();
+                host.Invoke(() => bind.FindByName<LHEntry>("EmailEntry").Text = "user@example.com");
+                Click(bind.FindByName<Button>("IdentifyBtn"));
+                string taken = Text("User_Bind_AlreadyBinded");
+                Assert.True(host.WaitFor(() => PopupTexts().Contains(taken), Wait), Shown());
+                Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
+                Assert.Null(AuthCode(app.Cloud, "user@example.com"));
+                Assert.Null((string)CloudUser(app.Cloud, userId)["info"]["email"]);
+                CloseModal();
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                TestPlatform.SignedIn();
+            }
+        }
+
+        [Fact]
+        public void WeChatSignsNobodyInUnlessWeChatAnswers()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            string token = LHAuth.Instance.Token;
+            var login = OpenModal(host.Invoke(() => new LHUserLoginMainPage()));
+            ICommand wechat = host.Invoke(() => ((LHUserLoginMainViewModel)login.BindingContext).WechatLoginCommand);
+            try
+            {
+                // No WeChat app on the phone: the page says so
+                host.Invoke(() => wechat.Execute("wechat login"));
+                string none = Text("NoWechat");
+                Assert.True(host.WaitFor(() => PopupTexts().Contains(none), Wait), Shown());
+                Click(PopupButtons().Last());
+                Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
+
+                // WeChat asks its user, who refuses: the answer comes back through WXEntryActivity and nobody is signed in
+                WXApp.Installed = true;
+                host.Invoke(() => wechat.Execute("wechat login"));
+                Assert.True(host.WaitFor(() => { try { WXApp.Answer(null); return true; } catch (System.InvalidOperationException) { return false; } }, Wait), Shown());
+                Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
+                Assert.Same(login, host.Invoke(() => ((NavigationPage)Application.Current.MainPage.Navigation.ModalStack.Last()).CurrentPage));
+                Assert.Equal(token, LHAuth.Instance.Token);
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                WXApp.Installed = false;
+                CloseModal();
+            }
+        }
+    }
+}

@@ -1,0 +1,90 @@
+using System.Linq;
+using BelroTor;
+using LorlaRia;
+using Xamarin.Forms;
+using Xunit;
+using static AlnoRio.Tests.AccountSteps;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J04: a forgotten password is reset with the cloud's auth code, then changed while signed in; each old one stops working.</summary>
+    [Collection("app")]
+    public class PasswordTests
+    {
+        readonly AppFixture app;
+
+        public PasswordTests(AppFixture app) { this.app = app; }
+
+        [Fact]
+        public void ForgottenPasswordIsResetWithAuthCodeThenChanged()
+        {
+            var host = app.Host;
+            const string phone = "18600000077";
+            string userId = NewCloudUser(app.Cloud, phone, "first111");
+            try
+            {
+                // Forgotten: the code the cloud sent, then the new password
+                var forget = OpenModal(host.Invoke(() => new LHUserForgetPwdPage()));
+                host.Invoke(() => forget.FindByName<LHEntry>("UserNameEntry").Text = phone);
+                Click(forget.FindByName<Button>("IdentifyBtn"));
+                Assert.True(host.WaitFor(() => AuthCode(app.Cloud, phone) != null && forget.FindByName<Button>("IdentifyBtn").Text.EndsWith("s"), Wait), Shown());
+                host.Invoke(() => forget.FindByName<LHEntry>("IdentifyCodeEntry").Text = AuthCode(app.Cloud, phone));
+                Click(forget.FindByName<Button>("NetxBtn"));
+                Assert.True(host.WaitFor(() => forget.Navigation.NavigationStack.LastOrDefault() is LHUserForgetSetNewPwdPage, Wait), Shown());
+                var set = host.Invoke(() => (LHUserForgetSetNewPwdPage)forget.Navigation.NavigationStack.Last());
+                Assert.Equal(phone, host.Invoke(() => set.FindByName<Label>("UserNameLabel").Text));
+                host.Invoke(() => set.FindByName<LHEntry>("PwdInput").Text = "second22");
+                Click(set.FindByName<Button>("NextBtn"));
+                Assert.True(host.WaitFor(() => forget.Navigation.NavigationStack.Count == 1 && PopupsGone(), Wait), Shown());
+                Assert.Null(AuthCode(app.Cloud, phone));
+                CloseModal();
+                Assert.Equal("411", SignIn(phone, "first111"));
+                Assert.Null(SignIn(phone, "second22"));
+                Assert.Equal(userId, LHAuth.Instance.AuthId);
+
+                // Changed while signed in, on the page the user centre opens
+                var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+                var change = host.Invoke(() => { var p = new LHUserChangePasswordPage(); nav.PushAsync(p); return p; });
+                host.Invoke(() =>
+                {
+                    change.FindByName<LHEntry>("UserInput").Text = "second22";
+                    change.FindByName<LHEntry>("PwdInput").Text = "third333";
+                });
+                Click(change.FindByName<Button>("OKbtn"));
+                Assert.True(host.WaitFor(() => !nav.Navigation.NavigationStack.Contains(change) && PopupsGone(), Wait), Shown());
+                Assert.Equal("411", SignIn(phone, "second22"));
+                Assert.Null(SignIn(phone, "third333"));
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                TestPlatform.SignedIn();
+            }
+        }
+
+        [Fact]
+        public void WrongOldPasswordIsRefused()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            string spassword = (string)CloudUser(app.Cloud, "u.1001")["spassword"];
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            var change = host.Invoke(() => { var p = new LHUserChangePasswordPage(); nav.PushAsync(p); return p; });
+            host.Invoke(() =>
+            {
+                change.FindByName<LHEntry>("UserInput").Text = "not-my-password";
+                change.FindByName<LHEntry>("PwdInput").Text = "whatever1";
+            });
+            Click(change.FindByName<Button>("OKbtn"));
+
+            string refused = Text("sys_error_411_original");
+            Assert.True(host.WaitFor(() => PopupTexts().Contains(refused), Wait), Shown());
+            Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
+            Assert.Same(change, host.Invoke(() => nav.Navigation.NavigationStack.Last()));
+            Assert.Equal(spassword, (string)CloudUser(app.Cloud, "u.1001")["spassword"]);
+            Assert.Null(SignIn("18600000001", "aiot1234"));
+            host.Invoke(() => nav.PopAsync(false));
+            Assert.Empty(host.Errors);
+        }
+    }
+}
