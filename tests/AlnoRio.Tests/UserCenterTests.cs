@@ -77,6 +77,7 @@ namespace AlnoRio.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("ALNORIO_MEDIA_FILE", null);
+                File.Delete(photo);
                 TestPlatform.SignedIn();
             }
         }
