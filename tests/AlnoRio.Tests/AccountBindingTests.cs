@@ -33,7 +33,7 @@ namespace AlnoRio.Tests
         public void EmailIsBoundWithItsAuthCode()
         {
             var host = app.Host;
-            const string phone = "18600000066", email = "bound66@example.com";
+            const string phone = "18600000166", email = "bound66@example.com";
             string userId = NewCloudUser(app.Cloud, phone, "bind1111");
             try
             {
@@ -68,7 +68,7 @@ namespace AlnoRio.Tests
         public void EmailOfAnotherAccountIsRefused()
         {
             var host = app.Host;
-            const string phone = "18600000065";
+            const string phone = "18600000165";
             string userId = NewCloudUser(app.Cloud, phone, "bind2222");
             try
             {

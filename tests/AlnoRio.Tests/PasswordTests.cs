@@ -19,7 +19,7 @@ namespace AlnoRio.Tests
         public void ForgottenPasswordIsResetWithAuthCodeThenChanged()
         {
             var host = app.Host;
-            const string phone = "18600000077";
+            const string phone = "18600000177";
             string userId = NewCloudUser(app.Cloud, phone, "first111");
             try
             {

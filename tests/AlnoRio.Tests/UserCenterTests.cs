@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using ActivityThread = Android.App.ActivityThread;
 using BelroTor;
 using LHAbstractLogic;
 using Rg.Plugins.Popup.Services;
@@ -22,7 +23,7 @@ namespace AlnoRio.Tests
         public void ProfileShowsAndNicknameAndAvatarAreChanged()
         {
             var host = app.Host;
-            const string phone = "18600000055";
+            const string phone = "18600000155";
             string userId = NewCloudUser(app.Cloud, phone, "mine5555");
             lock (app.Cloud.State) app.Cloud.Find("users", "userId", userId)["info"]["nickName"] = "Fifty-five";
             string photo = Path.Combine(Path.GetTempPath(), "avatar-" + Guid.NewGuid().ToString("N") + ".jpg");
@@ -56,12 +57,19 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => PopupsGone() && (string)CloudUser(app.Cloud, userId)["info"]["nickName"] == "Mine 55", Wait), Shown());
                 Assert.Equal("Mine 55", host.Invoke(() => Cell("NicknameCell").Detail));
 
-                // Avatar: the photo picked from the gallery, cropped, uploaded
+                // Avatar: a photo picked from the gallery, cropped, uploaded
                 Tap(Cell("PhotoCell"));
                 string pick = Text("User_Center_ChangePhoto_PickPhoto");
                 Button pickBtn = null;
                 Assert.True(host.WaitFor(() => (pickBtn = PopupButtons().FirstOrDefault(b => b.Text == pick)) != null, Wait), Shown());
+                int asked = ActivityThread.Outside.Count;
                 Click(pickBtn);
+                // The phone's crop app takes MediaClipActivity's request; its user keeps the whole picture
+                Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > asked, Wait), Shown());
+                var crop = ActivityThread.Outside.Last();
+                Assert.Equal("com.android.camera.action.CROP", crop.Intent.Action);
+                File.Copy(crop.Intent.Data.Path, ((Android.Net.Uri)crop.Intent.GetParcelableExtra("output")).Path, true);
+                crop.Answer(Android.App.Result.Ok, null);
                 Assert.True(host.WaitFor(() => !string.IsNullOrEmpty((string)CloudUser(app.Cloud, userId)["info"]["avatarUrl"]) && PopupsGone(), Wait), Shown());
                 string url = (string)CloudUser(app.Cloud, userId)["info"]["avatarUrl"];
                 lock (app.Cloud.State) Assert.Equal(Convert.ToBase64String(bytes), (string)app.Cloud.State["files"][new Uri(url).AbsolutePath]);
