@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AlnoRio;
+using BelroTor;
+using CynoRen;
+using LHAbstractLogic;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J12: the AC partner's brand list, matching, control and learning; a VRV aircon.</summary>
+    [Collection("app")]
+    public class AirConditioningTests
+    {
+        readonly AppFixture app;
+        static readonly TimeSpan wait = TimeSpan.FromSeconds(15);
+
+        public AirConditioningTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        static T Call<T>(Action<Action<T>> start) => TestPlatform.Call(start);
+
+        /// <summary>A text of CynoRen's resources, as its pages show it.</summary>
+        static string R(string name) => (string)typeof(LHCtrlDevicePage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(e.LogicalChildren.SelectMany(Tree));
+
+        LHDeviceBase Device(string did)
+        {
+            Call<List<LHHome>>(k => LHHome.FetchHomesForUI((r, e) => k(r), ""));
+            var home = app.Host.Invoke(() => LHPositionCache.GetPrimaryHome());
+            return Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(home, (r, e) => k(r))).Single(d => d.did == did);
+        }
+
+        NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+
+        P Shown<P>(Func<P, bool> ready) where P : Page
+        {
+            P page = null;
+            Assert.True(app.Host.WaitFor(() => (page = Nav.CurrentPage as P) != null && app.Host.Invoke(() => ready(page)), wait), app.Host.Describe());
+            return page;
+        }
+
+        void Tap(LHDevicePage page, string title) =>
+            app.Host.Invoke(() => ((ITableViewController)page.ContentTable).Model.RowSelected(page.ContentTable.Root.SelectMany(s => s).OfType<LHBaseCell>().First(c => c.Title == title)));
+
+        void Click(Element root, string text) => app.Host.Invoke(() => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked());
+
+        /// <summary>The page appears (again), as the platform shows it when nothing covers the main pages (the tests leave the start's sign-in page over them).</summary>
+        void Appear(Page page) => app.Host.Invoke(() => { ((IPageController)page).SendDisappearing(); ((IPageController)page).SendAppearing(); });
+
+        void Back() => app.Host.Invoke(() => Nav.PopAsync(false));
+
+        string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"];
+
+        [Fact]
+        public void AcPartnerMatchesABrandFromTheIrBrandService()
+        {
+            Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
+            var ac = Device("dev.ac001");
+            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(ac));
+            var page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.Count > 1);
+            Tap(page, R("ACPartner_Match_Title"));
+            var brands = Shown<LHACBrandListPage>(p => ((LHACBrandListViewModel)p.BindingContext).DataSource.Count > 0);
+            var vm = (LHACBrandListViewModel)brands.BindingContext;
+            Assert.Equal(new[] { "LG", "Gree", "Midea" }, vm.DataSource.Last().Select(b => b.name));
+            app.Host.Invoke(() => brands.FindByName<LHBaseListView>("CommonListView").NotifyItemSelected(vm.DataSource.Last().Single(b => b.name == "Gree")));
+            Click(brands, BelroTorLangCode.Instance.Confirm);
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), vm.currentBrand?.name + string.Join(",", app.Host.Invoke(() => PopupNavigation.PopupStack.Select(p => p.GetType().Name + ":" + string.Join("/", Tree(p).OfType<Button>().Select(b => b.Text))).ToList())) + R("Device_Page_AcMatch_Can_Show"));
+            Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
+            // The brand's remotes: the app's own one first, then the IR service's (seed: 9701, 9702, 9703)
+            var match = Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/4"));
+            var remoteId = app.Host.Invoke(() => match.FindByName<Label>("RemoteIdLabel"));
+            app.Host.Invoke(() => ((IButtonController)match.FindByName<Button>("NextBtn")).SendClicked());
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => remoteId.Text).EndsWith(" 9701"), wait));
+            app.Host.Invoke(() => ((IButtonController)match.FindByName<Button>("SendCmdBut")).SendClicked());
+            // This remote has no state: the user presses each key the app offers and confirms the AC answered each
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopButtonBox), wait), app.Host.Describe());
+            Assert.Equal("38657", Point("dev.ac001", "8.0.2019")); // remote 9701, as the app sends it (hex digits)
+            var box = app.Host.Invoke(() => PopupNavigation.PopupStack.Last());
+            foreach (var key in new[] { "ACPartner_Brand_Scheme_Pop_PowerOnClose", "ACPartner_Temp_Plus", "ACPartner_Temp_Minus", "ACPartner_Mode" })
+            {
+                Click(box, R(key));
+                Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
+            }
+            Click(box, R("ACPartner_Brand_Scheme_Pop_NoneState_Confirm"));
+            var success = Shown<LHACPartnerMatchSuccessPage>(p => true);
+            Appear(success);
+            app.Host.Invoke(() => ((IButtonController)success.FindByName<Button>("ConfirmBtn")).SendClicked());
+            Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
+            Appear(page);
+            page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHBaseCell>().Any(c => c.Title == R("ACPartner_Match_Title") && ((LHTextCell)c).Detail?.StartsWith("Gree") == true));
+            Assert.Equal("151", Point("dev.ac001", "8.0.2018")); // Gree (97)
+            Assert.Equal("Gree 第2套", app.Host.Invoke(() => page.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().First(c => c.Title == R("ACPartner_Match_Title")).Detail));
+            Assert.Empty(app.Host.Errors);
+        }
+
+        /// <summary>The AC partner's page with the match read from the cloud (the match cell shows the brand).</summary>
+        LHAcPartnerDevicePage AcPage(string brand)
+        {
+            Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
+            var ac = Device("dev.ac001");
+            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(ac));
+            var page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.Count > 1);
+            Appear(page);
+            Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().Any(c => c.Title == R("ACPartner_Match_Title") && c.Detail?.StartsWith(brand) == true));
+            return page;
+        }
+
+        [Fact]
+        public void AcPartnerIsControlledFromItsControlPage()
+        {
+            // The AC partner matched to an LG remote that has state (brand 182, remote 18202, as the app writes them)
+            var attrs = app.Cloud.Find("devices", "did", "dev.ac001")["attrs"];
+            foreach (var (point, value) in new[] { ("8.0.2018", "386"), ("8.0.2020", "1"), ("8.0.2019", "98818") })
+                attrs[point] = new Newtonsoft.Json.Linq.JObject { ["value"] = value, ["time"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+            var page = AcPage("LG");
+            Tap(page, R("ACPartner_Control"));
+            var control = Shown<LHACControlPage>(p => ((LHACControlPageViewModel)p.BindingContext).currentState.brand_id != 0);
+            var vm = (LHACControlPageViewModel)control.BindingContext;
+            string state = Point("dev.ac001", "14.10.85");
+            app.Host.Invoke(() => vm.modeTypeList.First(m => m.Title == R("ACPartner_ModeHeat")).ClickAction());
+            Assert.True(app.Host.WaitFor(() => Point("dev.ac001", "14.10.85") != state && vm.currentState.Mode == LHACState.AC_MODE_HEAT, wait));
+            app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single().ScrollEndCallBack(26 - LHACState.AC_MIN_TEMP));
+            Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == 26, wait));
+            app.Host.Invoke(() => vm.windSpeedList.First(m => m.Title == R("ACPartner_WindSpeedHigh")).ClickAction());
+            Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH, wait));
+            Back();
+            // Opened again, the page shows the state the AC partner reports
+            Tap(page, R("ACPartner_Control"));
+            control = Shown<LHACControlPage>(p => p != control && ((LHACControlPageViewModel)p.BindingContext).currentState.WindSpeed == LHACState.AC_SPEED_HIGH);
+            var shown = (LHACControlPageViewModel)control.BindingContext;
+            Assert.Equal((LHACState.AC_MODE_HEAT, 26), app.Host.Invoke(() => (shown.currentState.Mode, shown.currentState.Temp)));
+            Assert.Equal("26", app.Host.Invoke(() => control.FindByName<Label>("TempValue").Text));
+
+            // Learning a key: the last cell of the keys opens the learning page, the AC partner listens and keeps the code it hears
+            Assert.True(app.Host.WaitFor(() => shown.ModeList.Count > 4, wait));
+            int keys = shown.ModeList.Count;
+            app.Host.Invoke(() =>
+            {
+                var add = Tree(control).OfType<View>().First(v => v.BindingContext == shown.ModeList.Last() && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any());
+                add.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(add);
+            });
+            var learning = Shown<LHACControlLearnFucPage>(p => true);
+            string irid = null;
+            Assert.True(app.Host.WaitFor(() => (irid = app.Cloud.HearIr("dev.ac001", "learned-code-1")) != null, wait));
+            app.Host.Invoke(() => ((IButtonController)learning.FindByName<Button>("bottomBtn")).SendClicked());
+            Assert.Same(control, Shown<LHACControlPage>(p => true));
+            Back();
+            Tap(page, R("ACPartner_Control"));
+            control = Shown<LHACControlPage>(p => p != control && ((LHACControlPageViewModel)p.BindingContext).ModeList.Count == keys + 1);
+            Assert.Contains(((LHACControlPageViewModel)control.BindingContext).ModeList, m => m.Irid == irid);
+            Back();
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        static IEnumerable<Cell> Cells(Page page) => Tree(page).OfType<TableView>().SelectMany(t => t.Root.SelectMany(s => s));
+
+        string Detail(LHAcPartnerDevicePage page, string title) => app.Host.Invoke(() => Cells(page).OfType<LHTextCell>().First(c => c.Title == title).Detail);
+
+        [Fact]
+        public void AcPartnerQuickCoolAndPowerSaveAreSet()
+        {
+            var page = AcPage("");
+            // Quick cool: chosen on its page, sent to the AC partner, shown on the device page once back
+            Tap(page, R("Device_Page_Quick_Cool_Hot"));
+            var quick = Shown<LHQuickCoolHotSettingPage>(p => true);
+            var choices = ((LHACCoolHotSettingViewModel)quick.BindingContext).CoolHotList;
+            app.Host.Invoke(() => Tree(quick).OfType<LHBaseListView>().Single().NotifyItemSelected(choices.First(c => c.Identify == LHQuickCoolHotType.Cool.ToString())));
+            Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
+            Assert.StartsWith("[1,0,", Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("quick_cool_cfg")));
+            Appear(page);
+            Assert.True(app.Host.WaitFor(() => Detail(page, R("Device_Page_Quick_Cool_Hot")) == R("ACPartner_Device_Quick_Cool_On"), wait));
+
+            // Power save: switched on its page, shown on the device page once back
+            bool on = Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("en_relay_auto_off")) == "1";
+            Tap(page, R("Device_Acpartner_PowerSaveMode"));
+            var save = Shown<LHACPowerSavePage>(p => Cells(p).OfType<LHSwitchCell>().Any(c => c.Title == R("ACPartner_Relay_EchoMode")));
+            var echo = app.Host.Invoke(() => Cells(save).OfType<LHSwitchCell>().First(c => c.Title == R("ACPartner_Relay_EchoMode")));
+            app.Host.Invoke(() => { echo.SwitchOn = !echo.SwitchOn; echo.NotifySwitched(echo); });
+            Assert.True(app.Host.WaitFor(() => Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("en_relay_auto_off")) == (on ? "0" : "1"), wait));
+            Back();
+            Appear(page);
+            Assert.True(app.Host.WaitFor(() => Detail(page, R("Device_Acpartner_PowerSaveMode")) == R(on ? "ACPartner_Device_Off" : "ACPartner_Device_On"), wait));
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
+        public void VrvSubAirconIsControlledFromItsPage()
+        {
+            // The list of the VRV's sub aircons (the centre page's "more"; the centre page drops the channel count it
+            // reads, so the list is opened here for the VRV's channels), the first controlled from its own page
+            var vrv = Device("dev.vrv001");
+            LHVRVAirconControlPage SubPage(Func<LHVRVAirconControlPage, bool> ready)
+            {
+                var list = app.Host.Invoke(() => new VRVSubAirconListPage(vrv, 3));
+                app.Host.Invoke(() => Nav.PushAsync(list, false));
+                var sub = app.Host.Invoke(() => Tree(list).OfType<LHBaseListView>().Single());
+                app.Host.Invoke(() => sub.NotifyItemSelected(((IEnumerable<SubVRVAircon>)sub.ItemsSource).First()));
+                return Shown(ready);
+            }
+            uint State() => uint.Parse(Point("dev.vrv001", "14.1.85"));
+            var page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "24");
+            void Tap(string name) => app.Host.Invoke(() => { var image = page.FindByName<Image>(name); ((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image); });
+            Tap("IconOpen");
+            Assert.True(app.Host.WaitFor(() => State() >> 28 == 1, wait));
+            Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
+            Tap("IconPlusTemp");
+            Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 25, wait));
+            Assert.Equal("16783360", Point("dev.vrv001", "14.2.85"));
+            Back();
+            Back();
+            page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "25");
+            Assert.Equal("25", app.Host.Invoke(() => page.FindByName<Label>("TempValue").Text));
+            Back();
+            Back();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
+        public void ConfirmingTheBrandListWithoutABrandDoesNothing()
+        {
+            var page = AcPage("");
+            Tap(page, R("ACPartner_Match_Title"));
+            var brands = Shown<LHACBrandListPage>(p => ((LHACBrandListViewModel)p.BindingContext).DataSource.Count > 0);
+            Click(brands, BelroTorLangCode.Instance.Confirm);
+            System.Threading.Thread.Sleep(500);
+            Assert.Same(brands, Shown<LHACBrandListPage>(p => true));
+            Assert.DoesNotContain(app.Host.Invoke(() => PopupNavigation.PopupStack.ToList()), p => p is LHTipsWithAction);
+            Back();
+            Back();
+        }
+    }
+}
