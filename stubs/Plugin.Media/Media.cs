@@ -1,5 +1,5 @@
 // Stands in for Plugin.Media (CrossMedia.Current): no camera and no gallery here; taking or
-// picking a photo hands back (a copy of) the image file that ALNORIO_MEDIA_FILE names, or null (cancelled)
+// picking a photo hands back the image file that ALNORIO_MEDIA_FILE names, or null (cancelled)
 // when it names none. A taken photo is stored, as the camera would, under
 // AlnoRio/Pictures/<Directory>/<Name> in the user's local app data.
 using System;
@@ -73,15 +73,10 @@ namespace Plugin.Media
             return Task.FromResult(new MediaFile(path));
         }
 
-        /// <summary>As on Android, a picked photo is handed back as the app's own copy (which the app may delete).</summary>
         public Task<MediaFile> PickPhotoAsync(PickMediaOptions options = null)
         {
             var source = Source;
-            if (source == null)
-                return Task.FromResult<MediaFile>(null);
-            var path = Path.Combine(Path.GetTempPath(), "IMG_" + Guid.NewGuid().ToString("N") + Path.GetExtension(source));
-            File.Copy(source, path, true);
-            return Task.FromResult(new MediaFile(path));
+            return Task.FromResult(source == null ? null : new MediaFile(source));
         }
     }
 }

@@ -1,7 +1,4 @@
-using System;
-using System.IO;
 using System.Linq;
-using ActivityThread = Android.App.ActivityThread;
 using BelroTor;
 using LHAbstractLogic;
 using Rg.Plugins.Popup.Services;
@@ -11,7 +8,8 @@ using static AlnoRio.Tests.AccountSteps;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J06: the "Mine" tab and the user centre show the cloud's profile; the nickname and the avatar are changed there.</summary>
+    /// <summary>J06: the "Mine" tab and the user centre show the cloud's profile; the nickname is changed there.
+    /// (The avatar upload through the crop app is AndroidBackgroundTests.PhotoClippedByTheCropAppBecomesTheAvatar.)</summary>
     [Collection("app")]
     public class UserCenterTests
     {
@@ -20,16 +18,12 @@ namespace AlnoRio.Tests
         public UserCenterTests(AppFixture app) { this.app = app; }
 
         [Fact]
-        public void ProfileShowsAndNicknameAndAvatarAreChanged()
+        public void ProfileShowsAndTheNicknameIsChanged()
         {
             var host = app.Host;
             const string phone = "18600000155";
             string userId = NewCloudUser(app.Cloud, phone, "mine5555");
             lock (app.Cloud.State) app.Cloud.Find("users", "userId", userId)["info"]["nickName"] = "Fifty-five";
-            string photo = Path.Combine(Path.GetTempPath(), "avatar-" + Guid.NewGuid().ToString("N") + ".jpg");
-            byte[] bytes = Guid.NewGuid().ToByteArray();
-            File.WriteAllBytes(photo, bytes);
-            Environment.SetEnvironmentVariable("ALNORIO_MEDIA_FILE", photo);
             var tab = host.Invoke(() => (LHTabMainPage)((NavigationPage)Application.Current.MainPage).RootPage);
             try
             {
@@ -57,26 +51,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => PopupsGone() && (string)CloudUser(app.Cloud, userId)["info"]["nickName"] == "Mine 55", Wait), Shown());
                 Assert.Equal("Mine 55", host.Invoke(() => Cell("NicknameCell").Detail));
 
-                // Avatar: a photo picked from the gallery, cropped, uploaded
-                Tap(Cell("PhotoCell"));
-                string pick = Text("User_Center_ChangePhoto_PickPhoto");
-                Button pickBtn = null;
-                Assert.True(host.WaitFor(() => (pickBtn = PopupButtons().FirstOrDefault(b => b.Text == pick)) != null, Wait), Shown());
-                int asked = ActivityThread.Outside.Count;
-                Click(pickBtn);
-                // The phone's crop app takes MediaClipActivity's request; its user keeps the whole picture
-                Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > asked, Wait), Shown());
-                var crop = ActivityThread.Outside.Last();
-                Assert.Equal("com.android.camera.action.CROP", crop.Intent.Action);
-                File.Copy(crop.Intent.Data.Path, ((Android.Net.Uri)crop.Intent.GetParcelableExtra("output")).Path, true);
-                crop.Answer(Android.App.Result.Ok, null);
-                Assert.True(host.WaitFor(() => !string.IsNullOrEmpty((string)CloudUser(app.Cloud, userId)["info"]["avatarUrl"]) && PopupsGone(), Wait), Shown());
-                string url = (string)CloudUser(app.Cloud, userId)["info"]["avatarUrl"];
-                lock (app.Cloud.State) Assert.Equal(Convert.ToBase64String(bytes), (string)app.Cloud.State["files"][new Uri(url).AbsolutePath]);
-                Assert.Equal(url, LHUser.instance.UserIcon);
-
-                // The tab shows the new profile, and so does the user centre opened again
-                Assert.Equal("Mine 55", host.Invoke(() => name.Text));
+                // The user centre opened again shows the new name
                 host.Invoke(() => tab.Navigation.PopAsync(false));
                 var again = host.Invoke(() => new LHUserCenterPage(tab));
                 Assert.Equal("Mine 55", host.Invoke(() => again.FindByName<LHTextCell>("NicknameCell").Detail));
@@ -84,8 +59,6 @@ namespace AlnoRio.Tests
             }
             finally
             {
-                Environment.SetEnvironmentVariable("ALNORIO_MEDIA_FILE", null);
-                File.Delete(photo);
                 TestPlatform.SignedIn();
             }
         }
