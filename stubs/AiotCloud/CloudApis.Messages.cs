@@ -1,10 +1,11 @@
 // Stands in for the AIOT cloud server: messages, push subscriptions, home transfer, app update and feedback,
 // J24-J26, J29 (005 LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; 018 LHHomeTransferManager; 008
-// LHACPartnerMatchPhotoViewModel). Notices ("notices") are left by transfers; a transfer ("transfers") waits for the
+// LHACPartnerMatchPhotoViewModel; LHDeviceBase's point subscriptions). Notices ("notices") are left by transfers; a transfer ("transfers") waits for the
 // receiver with a code (tcode) for TransferHours, then fails with cause 100. The app update answers from the seed's
 // "latestApp" (by appModel). Pushes the cloud sends wait under "pushes" ({clientId, message}) for the push service
 // (Getui / Alrinix) to hand to the app: the transfer notice to the receiver's client, progress and result to the
-// clients that subscribed to the home (one that subscribes later gets the last of them).
+// clients that subscribed to the home (one that subscribes later gets the last of them), a device's new point values to
+// the clients that subscribed to those points.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -41,6 +42,22 @@ namespace AiotCloud
                 var gone = (c.Body["object"] ?? new JArray()).Select(o => (string)o).ToList();
                 foreach (var o in sub?["object"].Where(x => gone.Contains((string)x)).ToList() ?? new List<JToken>()) o.Remove();
                 if (sub != null && !sub["object"].Any()) sub.Remove();
+                return null;
+            });
+
+            // Subscriptions of a client to points of a device: each new value of one is pushed to it (dev_resource_subscribe)
+            Route("/res/subscribe/option", c =>
+            {
+                var sub = PointSubscription(c, true);
+                foreach (var o in (c.Body["option"] ?? new JArray()).Select(o => (string)o).Where(o => !sub["option"].Any(x => (string)x == o)).ToList()) ((JArray)sub["option"]).Add(o);
+                return null;
+            });
+            Route("/res/unsubscribe/option", c =>
+            {
+                var sub = PointSubscription(c, false);
+                var gone = (c.Body["option"] ?? new JArray()).Select(o => (string)o).ToList();
+                foreach (var o in sub?["option"].Where(x => gone.Contains((string)x)).ToList() ?? new List<JToken>()) o.Remove();
+                if (sub != null && !sub["option"].Any()) sub.Remove();
                 return null;
             });
 
@@ -143,6 +160,21 @@ namespace AiotCloud
             Map("retainedPushes")[pushType + " " + obj] = result;
             foreach (var s in List("pushSubscriptions").Where(s => (string)s["pushType"] == pushType && s["object"].Any(o => (string)o == obj)).ToList())
                 Push((string)s["clientId"], pushType, result);
+        }
+
+        /// <summary>A device's new value of a point, pushed to the clients subscribed to it.</summary>
+        void PushPoint(JObject d, string point)
+        {
+            foreach (var s in List("pointSubscriptions").Where(s => (string)s["did"] == (string)d["did"] && s["option"].Any(o => (string)o == point)).ToList())
+                Push((string)s["clientId"], "dev_resource_subscribe", new JObject { ["did"] = d["did"], ["resourceId"] = point, ["value"] = d["attrs"][point]["value"], ["time"] = d["attrs"][point]["time"] });
+        }
+        JObject PointSubscription(Call c, bool create)
+        {
+            var d = Device(c, c.Str("did"));
+            if (string.IsNullOrEmpty(c.Str("clientId"))) throw new CloudError(Forbidden, "no clientId");
+            var sub = List("pointSubscriptions").Cast<JObject>().FirstOrDefault(s => (string)s["clientId"] == c.Str("clientId") && (string)s["did"] == (string)d["did"]);
+            if (sub == null && create) List("pointSubscriptions").Add(sub = new JObject { ["userId"] = c.User["userId"], ["clientId"] = c.Str("clientId"), ["did"] = d["did"], ["option"] = new JArray() });
+            return sub;
         }
 
         IEnumerable<JObject> Notices(JObject user) => List("notices").Cast<JObject>().Where(n => (string)n["userId"] == (string)user["userId"]);

@@ -177,6 +177,7 @@ namespace AiotCloud
             {
                 d["attrs"][p.Name] = Stamp(p.Value);
                 history.Add(new JObject { ["attr"] = p.Name, ["value"] = d["attrs"][p.Name]["value"], ["time"] = d["attrs"][p.Name]["time"] });
+                PushPoint(d, p.Name);
             }
             while (history.Count > HistoryLength) history.RemoveAt(0);
         }
@@ -190,7 +191,17 @@ namespace AiotCloud
         {
             if (d.Value<int>("isOnline") != 1) throw new CloudError(DeviceOffline, "device offline: " + d["did"]);
             Take(d, points);
+            Respond(d, points);
             Fire(d, points, depth);
+        }
+
+        /// <summary>What a device does on a command besides taking it: a smoke or gas sensor keeps the sensitivity written to it
+        /// (write_info 14.1.85) and, asked to read (want_read 4.1.85 = 1), reports the one it holds (read_info 13.2.85).</summary>
+        void Respond(JObject d, JObject points)
+        {
+            if (!((string)d["model"]).Contains(".sensor_smoke.") && !((string)d["model"]).Contains(".sensor_natgas.")) return;
+            if (points["14.1.85"] != null) Extras(d)["sensitivity"] = Stamp(points["14.1.85"])["value"];
+            if ((string)Stamp(points["4.1.85"] ?? "")["value"] == "1" && Extras(d)["sensitivity"] != null) Take(d, new JObject { ["13.2.85"] = Extras(d)["sensitivity"] });
         }
     }
 }

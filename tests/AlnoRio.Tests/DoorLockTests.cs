@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using BelroTor;
 using CynoRen;
 using LHAbstractLogic;
@@ -41,11 +40,19 @@ namespace AlnoRio.Tests
             string[] Names() => host.Invoke(() => vm.DoorUserList.Select(u => u.UserName).OrderBy(n => n).ToArray());
             Assert.True(host.WaitFor(() => Names().SequenceEqual(new[] { "Dad", "Mom" }), Wait), string.Join(",", Names()));
 
-            // A new finger: the add page waits for the lock's report [user, uid], then the user is named and saved
+            // A new finger: the add page subscribes to the lock's report [user, uid] when it appears (the sign-in page, which
+            // TestPlatform signs in beneath, closed as it closes itself); the finger enrolled at the lock reports it, the cloud
+            // pushes it through the push service, then the user is named and saved
+            PushService.GetuiClientId("cid.lock");
+            Assert.True(host.WaitFor(() => LHPushInfo.Instance.ClientId == "cid.lock", Wait));
+            var signIn = host.Invoke(() => Nav.Navigation.ModalStack.LastOrDefault());
+            if (signIn != null)
+                host.Invoke(() => Nav.Navigation.PopModalAsync(false));
             host.Invoke(() => users.BarItems[0].ClickAction());
             var adding = Shown<LHAddDoorUserPage>();
-            var added = (Action<LHLockUserData>)typeof(LHAddDoorUserPage).GetField("CallBackAction", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(adding);
-            host.Invoke(() => adding.Navigation.PushAsync(new LHAddDoorSuccessPage(door, LHUidType.Fingerprint, 2, "65539", added)));
+            Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return app.Cloud.List("pointSubscriptions").Any(s => (string)s["clientId"] == "cid.lock" && (string)s["did"] == "dev.lock001" && s["option"].Any(o => (string)o == "13.9.85")); }, Wait), host.Describe());
+            app.Cloud.Report("dev.lock001", new JObject { ["13.9.85"] = "[2,65539]" });
+            Assert.Contains("dev_resource_subscribe", PushService.DeliverFromCloud(app.Cloud, "cid.lock"));
             var success = Shown<LHAddDoorSuccessPage>();
             host.Invoke(() =>
             {
@@ -53,6 +60,8 @@ namespace AlnoRio.Tests
                 ((IButtonController)success.FindByName<LHButton>("SaveBtn")).SendClicked();
             });
             Assert.True(host.WaitFor(() => CloudName("65539") == "Grandpa" && Names().Contains("Grandpa"), Wait), host.Describe());
+            if (signIn != null)
+                host.Invoke(() => Nav.Navigation.PushModalAsync(signIn, false));
             host.Invoke(() => { if (Nav.CurrentPage == adding) Nav.PopAsync(false); });
 
             host.Invoke(() => vm.Rename("65539", "Grandad"));

@@ -12,7 +12,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J14: the motion, temperature and humidity, and smoke sensor pages with their state and log page; a chart of two sensors' services shows their history from the cloud.</summary>
+    /// <summary>J14: the motion, temperature and humidity, smoke and gas sensor pages with their state and log page (the gas sensor's with its history); a chart of two sensors' services shows their history from the cloud.</summary>
     [Collection("app")]
     public class SensorsTests
     {
@@ -43,6 +43,21 @@ namespace AlnoRio.Tests
             Log<LHSensorDevicePage>("dev.motion001", "Motion sensor");
             var smoke = Log<LHSmokeGasPage>("dev.smoke001", "Smoke sensor");
             Assert.Equal(Text("LHAbstractLogic", "LHAbstractLogic.LHAbstractLogicResources", "Device_Default_Smoke"), Cell(smoke, DeviceText("Device_Type")).Detail);
+
+            // The smoke sensor's installation place, read from the sensor (want_read, then the read_info it reports): low sensitivity
+            host.Invoke(() => Nav.PopAsync(false));
+            Tap(Cell(smoke, DeviceText("Device_Installation_Place")));
+            var place = Shown<LHSensitivitySettingPage>();
+            var rows = host.Invoke(() => ((LHSensivitySettingViewModel)place.BindingContext).SensitivityTypeList);
+            Assert.True(host.WaitFor(() => host.Invoke(() => rows.Where(r => r.ActionIcon == "ld_0.png").Select(r => r.Identify).SequenceEqual(new[] { 3 })), Wait), host.Describe());
+            lock (app.Cloud.State) Assert.Equal("67305472", (string)app.Cloud.Find("devices", "did", "dev.smoke001")["attrs"]["13.2.85"]["value"]);
+
+            // The gas sensor's log lists the cloud's history of its density (the seeded value, then a reported one) and its alarm level
+            app.Cloud.Report("dev.gas001", new JObject { ["0.1.85"] = "30" });
+            Log<LHSmokeGasPage>("dev.gas001", "Gas sensor");
+            var script = AskWebView(Shown<LHWebViewPage>(), DataRequest);
+            Assert.Matches("\"natgas_density\":\\[.*\"value\":\"12\".*\"value\":\"30\"", script);
+            Assert.Contains("\"alertVal\":1", script);
             Home();
             Assert.Empty(host.Errors);
         }
