@@ -50,10 +50,12 @@ namespace AlnoRio.Tests
                 host.Invoke(() => Nav.Navigation.PopModalAsync(false));
             host.Invoke(() => users.BarItems[0].ClickAction());
             var adding = Shown<LHAddDoorUserPage>();
-            Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return app.Cloud.List("pointSubscriptions").Any(s => (string)s["clientId"] == "cid.lock" && (string)s["did"] == "dev.lock001" && s["option"].Any(o => (string)o == "13.9.85")); }, Wait), host.Describe());
+            bool Waiting() { lock (app.Cloud.State) return app.Cloud.List("pointSubscriptions").Any(s => (string)s["clientId"] == "cid.lock" && (string)s["did"] == "dev.lock001" && s["option"].Any(o => (string)o == "13.9.85")); }
+            Assert.True(host.WaitFor(Waiting, Wait), host.Describe());
             app.Cloud.Report("dev.lock001", new JObject { ["13.9.85"] = "[2,65539]" });
             Assert.Contains("dev_resource_subscribe", PushService.DeliverFromCloud(app.Cloud, "cid.lock"));
             var success = Shown<LHAddDoorSuccessPage>();
+            Assert.True(host.WaitFor(() => !Waiting(), Wait), "the add page still listens");
             host.Invoke(() =>
             {
                 success.FindByName<LHEntry>("NameEntry").Text = "Grandpa";
