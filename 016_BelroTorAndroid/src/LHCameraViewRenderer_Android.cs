@@ -13,6 +13,7 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHCameraView), typeof(BelroTorAndroid.LHCameraViewRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

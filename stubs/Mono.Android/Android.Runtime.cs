@@ -76,9 +76,9 @@ namespace Android.Runtime
 		public static IntPtr FindClass (Type type) => IntPtr.Zero;
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
-		/// <summary>A static method's id; a Java SDK's singleton accessor (getInstance, getInstanse) gets one that answers a peer.</summary>
+		/// <summary>A static method's id; a Java SDK's singleton accessor (getInstance, getInstanse, getInstant(context, handler)) gets one that answers a peer.</summary>
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) =>
-			name.StartsWith ("getInstan", StringComparison.Ordinal) && signature.StartsWith ("()L", StringComparison.Ordinal) ? SingletonAccessor : IntPtr.Zero;
+			name.StartsWith ("getInstan", StringComparison.Ordinal) && signature.Contains (")L") ? SingletonAccessor : IntPtr.Zero;
 
 		/// <summary>The id of a singleton accessor, and the handle of the peer it answers: the SDK object whose calls go to JNIEnv and stop there.</summary>
 		internal static readonly IntPtr SingletonAccessor = new IntPtr (-2), SingletonPeer = new IntPtr (-3);

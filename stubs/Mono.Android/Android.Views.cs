@@ -77,7 +77,13 @@ namespace Android.Views
 		public View (Context context, IAttributeSet attrs) : this (context) { }
 		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context) { }
 		public View (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : this (context) { }
-		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		/// <summary>A Java peer. A Java SDK's view builds its content in its own Java constructor; here it is built from the
+		/// app's layout made for it: a &lt;merge&gt; whose tools:parentTag names the view's Java class.</summary>
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+			if (this is ViewGroup g && AppResources.OwnLayout (GetType ()) is System.Xml.Linq.XElement xml)
+				new LayoutInflater (Context = Android.App.Application.Context).Merge (xml, g);
+		}
 
 		public Context Context { get; }
 		public virtual int Id { get; set; } = -1;
@@ -544,6 +550,8 @@ namespace Android.Views
 			return v;
 		}
 
+		internal void Merge (XElement xml, ViewGroup root) { foreach (var c in xml.Elements ()) Build (c, root); }
+
 		void Build (XElement e, ViewGroup parent)
 		{
 			if (e.Name.LocalName == "include") {
@@ -629,6 +637,35 @@ namespace Android.Views
 				}
 			}
 			return null;
+		}
+
+		static System.Collections.Generic.Dictionary<string, XElement> own;
+
+		/// <summary>The layout of a Java SDK's view (a binding outside android/ and java/): the app's &lt;merge&gt; layout whose tools:parentTag is its class.</summary>
+		internal static XElement OwnLayout (Type type)
+		{
+			RegisterAttribute reg = null;
+			for (var t = type; t != null && reg == null; t = t.BaseType)
+				if (Attribute.GetCustomAttribute (t, typeof (RegisterAttribute), false) is RegisterAttribute r && r.DoNotGenerateAcw)
+					reg = r;
+			if (reg == null || reg.Name.StartsWith ("android/") || reg.Name.StartsWith ("java/"))
+				return null;
+			if (own == null) {
+				XNamespace tools = "http://schemas.android.com/tools";
+				var found = new System.Collections.Generic.Dictionary<string, XElement> ();
+				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+					if (asm.IsDynamic) continue;
+					foreach (var r in asm.GetManifestResourceNames ())
+						if (r.Contains ("layout.") && (r.EndsWith (".axml", StringComparison.OrdinalIgnoreCase) || r.EndsWith (".xml", StringComparison.OrdinalIgnoreCase)))
+							using (var s = asm.GetManifestResourceStream (r)) {
+								var root = XDocument.Load (s).Root;
+								if (root.Name.LocalName == "merge" && (string) root.Attribute (tools + "parentTag") is string tag)
+									found [tag.Replace ('.', '/')] = root;
+							}
+				}
+				own = found;
+			}
+			return own.TryGetValue (reg.Name, out var xml) ? xml : null;
 		}
 
 		/// <summary>A layout's tag: a framework view ("TextView", "View"), or a full Java or managed class name.</summary>

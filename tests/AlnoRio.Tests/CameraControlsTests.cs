@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using AlnoRio;
+using BelroTor;
+using BelroTorAndroid;
+using LHAbstractLogic;
+using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using static AlnoRio.Tests.DevicePages;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>J16: the camera's live view, drawn by its registered renderer, and its controls.</summary>
+    [Collection("app")]
+    public class CameraControlsTests
+    {
+        readonly AppFixture app;
+
+        public CameraControlsTests(AppFixture app) { this.app = app; TestPlatform.SignedIn(); }
+
+        string Attr(string point) { lock (app.Cloud.State) return app.Cloud.Find("devices", "did", "dev.cam001")["attrs"][point]?["value"]?.ToString(); }
+
+        [Fact]
+        public void TheCameraViewStartsItsP2PSessionWithTheCloudsKeysAndSleepsAndWakesFromItsControl()
+        {
+            var host = app.Host;
+            string Point(string name) => LHPointDeviceCamera.FetchPointByAttributeName(name);
+            lock (app.Cloud.State)
+            {
+                var attrs = (JObject)app.Cloud.Find("devices", "did", "dev.cam001")["attrs"];
+                foreach (var (name, value) in new[] { ("avID", "av.cam001"), ("avPass", "pass.cam001"), ("p2p_id", "p2p.cam001") })
+                    attrs[Point(name)] = new JObject { ["value"] = value, ["time"] = 1 };
+            }
+            var camera = (LHDeviceCameraGateway)Device("dev.cam001");
+            Open<CynoRen.LHCameraPage>(camera);
+
+            // The main tab's camera panel, opened by its widget manager as a tap on the camera's tile opens it; its camera
+            // view drawn by the renderer that Forms' registry gives for it
+            var container = host.Invoke(() => new RelativeLayout());
+            var manager = host.Invoke(() =>
+            {
+                var m = new LHMainPageWidgetManager(App.TabMainPage.mainPage, container, LHMainPageWidgetType.LHMainPageWidgetType_CameraControl) { isShowWithAnimation = false, isCloseWithAnimation = false };
+                m.AddMainPageWidget(new LHGridItemData { DataType = LHGridItemDataType.LHGridItemDataType_Camera, Service = new LHBaseService { AppId = camera.did, AppType = camera.model } });
+                var renderer = (ViewRenderer)Activator.CreateInstance(Registrar.Registered.GetHandlerType(typeof(LHCameraView)));
+                renderer.SetElement(m.MainCameraControlView.FindByName<LHCameraView>("cameraView"));
+                return m;
+            });
+            var panel = host.Invoke(() => manager.MainCameraControlView);
+            // The keys read from the cloud start the P2P session and video, which end at the Android stand-in
+            Assert.True(host.WaitFor(() => LHCameraViewRenderer_Android.p2p_id == "p2p.cam001", Wait), host.Describe() + string.Join("\n", host.Errors));
+            Assert.Equal(("av.cam001", "pass.cam001"), (LHCameraViewRenderer_Android.userName, LHCameraViewRenderer_Android.passWord));
+
+            // Sleep: the camera is told to stop its video, the panel shows it sleeping; a second tap wakes it
+            void TapSleep() => host.Invoke(() => { var l = panel.FindByName<StackLayout>("sleepLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+            var title = host.Invoke(() => panel.FindByName<Label>("loadingTitle"));
+            TapSleep();
+            Assert.True(host.WaitFor(() => Attr(Point("video_status")) == "0", Wait), host.Describe());
+            Assert.True(host.WaitFor(() => host.Invoke(() => title.Text == Text("AlnoRio", "AlnoRio.PrisalinResources", "Camera_Status_Sleep")), Wait), host.Describe());
+            TapSleep();
+            Assert.True(host.WaitFor(() => Attr(Point("video_status")) == "1", Wait), host.Describe());
+
+            // Closing the panel stops the video
+            host.Invoke(() => { var l = panel.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+            Assert.True(host.WaitFor(() => host.Invoke(() => container.Children.Count == 0 && manager.MainCameraControlView == null), Wait), host.Describe());
+            Home();
+            Assert.Empty(host.Errors);
+        }
+    }
+}
