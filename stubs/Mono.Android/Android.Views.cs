@@ -639,8 +639,6 @@ namespace Android.Views
 			return null;
 		}
 
-		static System.Collections.Generic.Dictionary<string, XElement> own;
-
 		/// <summary>The layout of a Java SDK's view (a binding outside android/ and java/): the app's &lt;merge&gt; layout whose tools:parentTag is its class.</summary>
 		internal static XElement OwnLayout (Type type)
 		{
@@ -650,22 +648,18 @@ namespace Android.Views
 					reg = r;
 			if (reg == null || reg.Name.StartsWith ("android/") || reg.Name.StartsWith ("java/"))
 				return null;
-			if (own == null) {
-				XNamespace tools = "http://schemas.android.com/tools";
-				var found = new System.Collections.Generic.Dictionary<string, XElement> ();
-				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
-					if (asm.IsDynamic) continue;
-					foreach (var r in asm.GetManifestResourceNames ())
-						if (r.Contains ("layout.") && (r.EndsWith (".axml", StringComparison.OrdinalIgnoreCase) || r.EndsWith (".xml", StringComparison.OrdinalIgnoreCase)))
-							using (var s = asm.GetManifestResourceStream (r)) {
-								var root = XDocument.Load (s).Root;
-								if (root.Name.LocalName == "merge" && (string) root.Attribute (tools + "parentTag") is string tag)
-									found [tag.Replace ('.', '/')] = root;
-							}
-				}
-				own = found;
+			XNamespace tools = "http://schemas.android.com/tools";
+			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+				if (asm.IsDynamic) continue;
+				foreach (var r in asm.GetManifestResourceNames ())
+					if (r.Contains ("layout.") && (r.EndsWith (".axml", StringComparison.OrdinalIgnoreCase) || r.EndsWith (".xml", StringComparison.OrdinalIgnoreCase)))
+						using (var s = asm.GetManifestResourceStream (r)) {
+							var root = XDocument.Load (s).Root;
+							if (root.Name.LocalName == "merge" && ((string) root.Attribute (tools + "parentTag"))?.Replace ('.', '/') == reg.Name)
+								return root;
+						}
 			}
-			return own.TryGetValue (reg.Name, out var xml) ? xml : null;
+			return null;
 		}
 
 		/// <summary>A layout's tag: a framework view ("TextView", "View"), or a full Java or managed class name.</summary>
