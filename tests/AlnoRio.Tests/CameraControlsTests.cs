@@ -28,12 +28,6 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             string Point(string name) => LHPointDeviceCamera.FetchPointByAttributeName(name);
-            lock (app.Cloud.State)
-            {
-                var attrs = (JObject)app.Cloud.Find("devices", "did", "dev.cam001")["attrs"];
-                foreach (var (name, value) in new[] { ("avID", "av.cam001"), ("avPass", "pass.cam001"), ("p2p_id", "p2p.cam001") })
-                    attrs[Point(name)] = new JObject { ["value"] = value, ["time"] = 1 };
-            }
             var camera = (LHDeviceCameraGateway)Device("dev.cam001");
             Open<CynoRen.LHCameraPage>(camera);
 
