@@ -100,6 +100,7 @@ namespace AlnoRio.Tests
                 lock (app.Cloud.State) app.Cloud.List("panels").Clear();
                 host.Invoke(() => nav.PopToRootAsync());
             }
+            Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
             Assert.Empty(host.Errors);
         }
     }

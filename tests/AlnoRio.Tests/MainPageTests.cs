@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using BelroTor;
 using LHAbstractLogic;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -89,6 +91,7 @@ namespace AlnoRio.Tests
             Edit(vm => vm.RemoveCellClicked("svc.curtain001"), false);
             Reload();
             Assert.DoesNotContain("svc.curtain001", Shown());
+            Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
             Assert.Empty(host.Errors);
         }
     }

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using BelroTor;
 using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -60,6 +61,7 @@ namespace AlnoRio.Tests
             Search("garage door");
             Assert.True(host.WaitFor(() => Listed().Length == 0 && host.Invoke(() => page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList), wait), host.Describe());
             host.Invoke(() => nav.PopToRootAsync());
+            Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
             Assert.Empty(host.Errors);
         }
 
@@ -108,6 +110,7 @@ namespace AlnoRio.Tests
                 ForgetConfig("Dalvorix-WatchKey");
                 host.Invoke(() => nav.PopToRootAsync());
             }
+            Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
             Assert.Empty(host.Errors);
         }
     }
