@@ -51,6 +51,13 @@ namespace AlnoRio.Tests
         /// <summary>The page appears (again), as the platform shows it when nothing covers the main pages (the tests leave the start's sign-in page over them).</summary>
         void Appear(Page page) => app.Host.Invoke(() => { ((IPageController)page).SendDisappearing(); ((IPageController)page).SendAppearing(); });
 
+        /// <summary>Each tip that closes itself on a timer has closed, so its timer cannot close a later test's tip.</summary>
+        void TipsClosed(TimeSpan? timers = null)
+        {
+            if (timers != null) System.Threading.Thread.Sleep(timers.Value);
+            Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), app.Host.Describe());
+        }
+
         void Back() => app.Host.Invoke(() => Nav.PopAsync(false));
 
         string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"];
@@ -94,6 +101,7 @@ namespace AlnoRio.Tests
             page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHBaseCell>().Any(c => c.Title == R("ACPartner_Match_Title") && ((LHTextCell)c).Detail?.StartsWith("Gree") == true));
             Assert.Equal("151", Point("dev.ac001", "8.0.2018")); // Gree (97)
             Assert.Equal("Gree 第2套", app.Host.Invoke(() => page.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().First(c => c.Title == R("ACPartner_Match_Title")).Detail));
+            TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
 
@@ -154,6 +162,7 @@ namespace AlnoRio.Tests
             Assert.Contains(((LHACControlPageViewModel)control.BindingContext).ModeList, m => m.Irid == irid);
             Back();
             Back();
+            TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
 
@@ -186,6 +195,7 @@ namespace AlnoRio.Tests
             Appear(page);
             Assert.True(app.Host.WaitFor(() => Detail(page, R("Device_Acpartner_PowerSaveMode")) == R(on ? "ACPartner_Device_Off" : "ACPartner_Device_On"), wait));
             Back();
+            TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
 
@@ -206,6 +216,7 @@ namespace AlnoRio.Tests
             uint State() => uint.Parse(Point("dev.vrv001", "14.1.85"));
             var page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "24");
             void Tap(string name) => app.Host.Invoke(() => { var image = page.FindByName<Image>(name); ((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image); });
+            var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // the power key shows a loading tip that closes itself after 5 s
             Tap("IconOpen");
             Assert.True(app.Host.WaitFor(() => State() >> 28 == 1, wait));
             Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
@@ -218,6 +229,7 @@ namespace AlnoRio.Tests
             Assert.Equal("25", app.Host.Invoke(() => page.FindByName<Label>("TempValue").Text));
             Back();
             Back();
+            TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
             Assert.Empty(app.Host.Errors);
         }
 
@@ -233,6 +245,7 @@ namespace AlnoRio.Tests
             Assert.DoesNotContain(app.Host.Invoke(() => PopupNavigation.PopupStack.ToList()), p => p is LHTipsWithAction);
             Back();
             Back();
+            TipsClosed();
         }
     }
 }
