@@ -75,7 +75,7 @@ namespace AlnoRio.Tests
             Assert.Equal(new[] { "LG", "Gree", "Midea" }, vm.DataSource.Last().Select(b => b.name));
             app.Host.Invoke(() => brands.FindByName<LHBaseListView>("CommonListView").NotifyItemSelected(vm.DataSource.Last().Single(b => b.name == "Gree")));
             Click(brands, BelroTorLangCode.Instance.Confirm);
-            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), vm.currentBrand?.name + string.Join(",", app.Host.Invoke(() => PopupNavigation.PopupStack.Select(p => p.GetType().Name + ":" + string.Join("/", Tree(p).OfType<Button>().Select(b => b.Text))).ToList())) + R("Device_Page_AcMatch_Can_Show"));
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), app.Host.Describe());
             Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
             // The brand's remotes: the app's own one first, then the IR service's (seed: 9701, 9702, 9703)
             var match = Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/4"));

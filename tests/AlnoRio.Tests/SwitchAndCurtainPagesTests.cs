@@ -86,7 +86,7 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => plugPage.memoryCell.SwitchOn == !memory, TimeSpan.FromSeconds(10)));
             Back();
 
-            // Light: its page switches it on; the main page's light control sets brightness and colour temperature
+            // Light: its page (the one the device names) switches it; the main page's light control sets brightness and colour temperature
             var light = Device("dev.ct001");
             var lightPage = Open<LHDevicePage>(light, p => Switches(p).Count == 1);
             Flip(Switches(lightPage)[0]);
