@@ -217,8 +217,10 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "No trigger"; return p; });
             Pick(edit, 1, "dev.plug001", "AD.prisalin.plug.on");
+            using var tips = new TipsHeard(host);
             host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
-            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHTips>().SelectMany(Tree).OfType<Label>().Any(l => l.Text == "Linkage.NoCondition"), wait), host.Describe());
+            // What the app's tip (LHTips) says
+            Assert.True(host.WaitFor(() => tips.Said("Linkage.NoCondition"), wait), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
             Assert.Null(CloudGroup("No trigger"));
             host.Invoke(() => Nav.PopToRootAsync());

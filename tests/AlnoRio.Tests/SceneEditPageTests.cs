@@ -138,8 +138,10 @@ namespace AlnoRio.Tests
             ConfirmDelay(1, 0);
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 2, wait), host.Describe());
 
+            using var tips = new TipsHeard(host);
             host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
-            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHTips>().SelectMany(Tree).OfType<Label>().Any(l => l.Text == "Linkage.Edit.Last.Delay"), wait), host.Describe());
+            // What the app's tip (LHTips) says
+            Assert.True(host.WaitFor(() => tips.Said("Linkage.Edit.Last.Delay"), wait), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
             Assert.Null(CloudScene("Delay last"));
             host.Invoke(() => Nav.PopToRootAsync());

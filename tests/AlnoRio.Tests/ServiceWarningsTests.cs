@@ -124,6 +124,7 @@ namespace AlnoRio.Tests
             int before = CloudRules().Length;
             host.Invoke(() => ((IButtonController)Tree(warnings).OfType<LHButton>().Single()).SendClicked());
             var add = ColourPage();
+            using var tips = new TipsHeard(host);
             host.Invoke(() =>
             {
                 // Each condition row's delete button
@@ -131,7 +132,8 @@ namespace AlnoRio.Tests
                     ((IButtonController)Tree(cell.View).OfType<LHButton>().Single()).SendClicked();
                 Save(add);
             });
-            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHTips>().SelectMany(Tree).OfType<Label>().Any(l => l.Text == "Save Fail"), wait), host.Describe());
+            // What the app's tip (LHTips) says
+            Assert.True(host.WaitFor(() => tips.Said("Save Fail"), wait), host.Describe());
             Assert.Same(add, host.Invoke(() => Nav.CurrentPage));
             Assert.Equal(before, CloudRules().Length);
             host.Invoke(() => Nav.PopToRootAsync());
