@@ -102,7 +102,8 @@ namespace AiotCloud
                 return null;
             });
 
-            // Gateway ringtones the user recorded (multipart "musicFile"); ids follow the gateway's own tones, from 10001
+            // Gateway ringtones the user recorded (multipart "musicFile"); ids follow the gateway's own tones, from 10001; the
+            // gateway takes the file a moment later and pushes its progress and result to the clients subscribed to it
             Route("/dev/music/query", c => Extra(Gateway(c), "music").DeepClone());
             Route("/dev/music/upload", c =>
             {
@@ -110,6 +111,12 @@ namespace AiotCloud
                 string id = (music.Select(m => (int)m["musicId"]).DefaultIfEmpty(10000).Max() + 1).ToString();
                 Store("/files/music/" + c.Str("did") + "/" + id, c, "musicFile");
                 music.Add(new JObject { ["musicId"] = int.Parse(id), ["musicName"] = Name(c, "musicName"), ["musicLength"] = int.Parse(c.Str("musicLength") ?? "0") });
+                string did = c.Str("did");
+                Later(() =>
+                {
+                    PushSubscribers("music_upload_progress", did, new JObject { ["did"] = did, ["musicId"] = id, ["progress"] = 100 });
+                    PushSubscribers("music_upload_result", did, new JObject { ["did"] = did, ["musicId"] = id, ["uploadResult"] = 0 });
+                });
                 return new JObject { ["musicId"] = id };
             });
             Route("/dev/music/rename", c => { Music(c)["musicName"] = Name(c, "newMusicName"); return null; });
@@ -138,6 +145,8 @@ namespace AiotCloud
                 }
                 return DeviceView(d);
             });
+            // Sub-device pairing (LHAddCommonSubDevicesPage): the gateway takes new sub-devices for 60 s (JoinSubDevice)
+            Route("/dev/connect/subdevice/start", c => { Extras(Online(Gateway(c)))["pairUntil"] = Now + 60000; return null; });
             Route("/dev/unbind/gateway", c => { Unbind(c, true); return null; });
             Route("/dev/unbind/subdevice", c => { Unbind(c, false); return null; });
             Route("/dev/replace/move", c =>
@@ -179,6 +188,20 @@ namespace AiotCloud
                 var code = new JObject { ["did"] = did, ["irid"] = NewId("ir"), ["ircode"] = ircode, ["name"] = "" };
                 Extra(d, "ircodes").Add(code);
                 return (string)code["irid"];
+            }
+        }
+
+        /// <summary>A sub-device joined through its gateway: its record (online, in the gateway's place) while the gateway pairs, else null.</summary>
+        public JObject JoinSubDevice(string gatewayDid, string model, string name)
+        {
+            lock (State)
+            {
+                var g = Find("devices", "did", gatewayDid) ?? throw new ArgumentException("no such device: " + gatewayDid);
+                if (!((long?)Extras(g)["pairUntil"] >= Now)) return null;
+                Extras(g).Remove("pairUntil");
+                var d = new JObject { ["did"] = NewId("dev"), ["name"] = name, ["model"] = model, ["parentId"] = gatewayDid, ["isOnline"] = 1, ["positionId"] = g["positionId"], ["attrs"] = new JObject() };
+                List("devices").Add(d);
+                return (JObject)d.DeepClone();
             }
         }
 
