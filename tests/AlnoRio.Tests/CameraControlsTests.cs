@@ -4,7 +4,6 @@ using AlnoRio;
 using BelroTor;
 using BelroTorAndroid;
 using LHAbstractLogic;
-using Newtonsoft.Json.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
