@@ -64,6 +64,7 @@ namespace Xamarin.Forms.Platform.Android
 		protected override void OnPause()
 		{
 			_paused = true;
+			Platform?.Hide();
 			_application?.SendSleep();
 			base.OnPause();
 		}

@@ -61,6 +61,15 @@ namespace Xamarin.Forms.Platform.Android
 			TopPage?.SendAppearing();
 		}
 
+		/// <summary>The activity is paused: its page disappears, as Forms does on Android, and appears again on Show.</summary>
+		internal void Hide()
+		{
+			if (!_shown)
+				return;
+			_shown = false;
+			TopPage?.SendDisappearing();
+		}
+
 		/// <summary>Back: the top page handles it, else the top modal page is closed.</summary>
 		internal bool SendBackButtonPressed()
 		{
