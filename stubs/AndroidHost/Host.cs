@@ -64,7 +64,7 @@ namespace AndroidHost
 				var host = new Host();
 				host._thread = new Thread(host.Main) { Name = "main", IsBackground = true };
 				host._thread.Start();
-				if (!host._shown.Task.Wait(timeout ?? TimeSpan.FromSeconds(60)))
+				if (!host._shown.Task.Wait(timeout ?? TimeSpan.FromSeconds(180)))
 					throw new TimeoutException("The app showed no Forms activity in time.");
 				host.Activity = host._shown.Task.Result;
 				return s_running = host;
