@@ -32,18 +32,29 @@ namespace AlnoRio.Tests
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
 
         /// <summary>The warning page of the sensor's temperature service, as the service settings page opens it.</summary>
-        LHWarningSettingPage OpenWarnings()
+        LHWarningSettingPage OpenWarnings() => (LHWarningSettingPage)OpenFromSettings("Service.Set.Display.Color");
+
+        /// <summary>The page that the sensor's service settings open from the row of this name.</summary>
+        Page OpenFromSettings(string row)
         {
             var host = app.Host;
             var devices = TestPlatform.Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(LHPositionCache.GetPrimaryHome(), (d, e) => k(d)));
             var settings = host.Invoke(() => { var p = new LHServiceShowSettingPage(devices.Single(d => d.did == "dev.ht001")); Nav.PushAsync(p); return p; });
             var vm = host.Invoke(() => (LHServiceShowSettingViewModel)settings.BindingContext);
             LHServiceShowData colour = null;
-            Assert.True(host.WaitFor(() => (colour = vm.ServiceDataList.SelectMany(g => g).FirstOrDefault(d => d.Name == "Service.Set.Display.Color")) != null, wait), host.Describe());
+            Assert.True(host.WaitFor(() => (colour = vm.ServiceDataList.SelectMany(g => g).FirstOrDefault(d => d.Name == row)) != null, wait), host.Describe());
             host.Invoke(() => settings.FindByName<LHBaseListView>("SettingListView").NotifyItemSelected(colour));
-            Assert.True(host.WaitFor(() => Nav.CurrentPage is LHWarningSettingPage, wait), host.Describe());
-            return host.Invoke(() => (LHWarningSettingPage)Nav.CurrentPage);
+            Assert.True(host.WaitFor(() => Nav.CurrentPage != settings, wait), host.Describe());
+            return host.Invoke(() => Nav.CurrentPage);
         }
+
+        [Fact]
+        public void TheServiceIconPageOpensFromTheServiceSettings() => WithoutSignInPage(() =>
+        {
+            var page = Assert.IsType<LHServiceSettingPage>(OpenFromSettings("Service.Replace.Icon"));
+            Assert.NotNull(app.Host.Invoke(() => ((LHServiceSettingViewModel)page.BindingContext).ServiceIconList));
+            Assert.Empty(app.Host.Errors);
+        });
 
         /// <summary>
         /// Runs a test with the sign-in page closed, as it closes itself after signing in (TestPlatform signs in beneath it),
