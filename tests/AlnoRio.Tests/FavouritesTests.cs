@@ -75,7 +75,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServicesToFavouritePage), wait), host.Describe());
                 var pick = host.Invoke(() => (LHAddServicesToFavouritePage)nav.CurrentPage);
                 Assert.True(host.WaitFor(() => host.Invoke(() => pick.viewModel.FavouriteServiceList.Any(s => s.Identify == "svc.plug001")), wait), host.Describe());
-                host.Invoke(() => { pick.viewModel.AddCellClicked("svc.plug001"); pick.BarItems[0].ClickAction(); });
+                host.Invoke(() => { SearchWidgetWatchTests.PressRow(pick.BaseFavouriteServiceListView, "svc.plug001"); pick.BarItems[0].ClickAction(); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == panel && panel.mainPageView.CtrlDataList.Any(d => d.Sid == "svc.plug001")), wait), host.Describe());
 
                 // Saved: an empty name is refused (the prompt stays, nothing is sent), then it is named

@@ -61,7 +61,7 @@ namespace AlnoRio.Tests
             }
             // Edit on the main tab, the add card of the control blocks, pick or drop the curtain, done there; back on the
             // tabs (Android leaves edit mode there) the main tab shows it and a pull to refresh sends the newer layout
-            void Edit(Action<LHAddServices2MainViewModel> pick, bool shows)
+            void Edit(bool shows)
             {
                 Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh), wait));
                 host.Invoke(() =>
@@ -75,7 +75,7 @@ namespace AlnoRio.Tests
                 var vm = (LHAddServices2MainViewModel)page.BindingContext;
                 Assert.True(host.WaitFor(() => host.Invoke(() => vm.ServicesList.Any(s => s.Identify == "svc.curtain001")), wait), host.Describe());
                 System.Threading.Thread.Sleep(1100); // a pick takes the user a moment; the layout's times are in seconds
-                host.Invoke(() => { pick(vm); page.BarItems[0].ClickAction(); });
+                host.Invoke(() => { SearchWidgetWatchTests.PressRow(page.FindByName<LHBaseListView>("ServiceListView"), "svc.curtain001"); page.BarItems[0].ClickAction(); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHTabMainPage && !main.IsEdit && !main.IsRefresh) && Shown().Contains("svc.curtain001") == shows, wait), host.Describe());
                 host.Invoke(() => main.PullDownRefresh());
                 Assert.True(host.WaitFor(() => CloudBlocks().Contains("svc.curtain001") == shows, wait), host.Describe());
@@ -84,11 +84,11 @@ namespace AlnoRio.Tests
             Reload();
             Assert.NotEmpty(Shown());
 
-            Edit(vm => vm.AddCellClicked("svc.curtain001"), true);
+            Edit(true);
             Reload();
             Assert.Contains("svc.curtain001", Shown());
 
-            Edit(vm => vm.RemoveCellClicked("svc.curtain001"), false);
+            Edit(false);
             Reload();
             Assert.DoesNotContain("svc.curtain001", Shown());
             Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());

@@ -19,8 +19,30 @@ namespace AlnoRio.Tests
 
         public SearchWidgetWatchTests(AppFixture app) { this.app = app; }
 
-        /// <summary>Taps the grid's card of the item matching pick: the grid reports the tap of a card bound to it (its cards have no template here).</summary>
-        void TapCard(Page page, Func<object, bool> pick) => app.Host.Invoke(() =>
+        /// <summary>The rows a list shows, made by its item template.</summary>
+        internal static IEnumerable<Cell> Rows(ListView list) => list.IsGroupingEnabled
+            ? Enumerable.Range(0, list.TemplatedItems.Count).SelectMany(g => ((ITemplatedItemsList<Cell>)list.TemplatedItems).GetGroup(g))
+            : list.TemplatedItems;
+
+        /// <summary>Presses the add or remove button of the row of the service sid.</summary>
+        internal static void PressRow(ListView list, string sid)
+        {
+            var cell = Rows(list).OfType<LHEditServiceCell>().First(c => c.Identify == sid);
+            cell.NotifyButtonClicked(cell.BindingContext);
+        }
+
+        /// <summary>Taps the widget grid's card of the item matching pick.</summary>
+        void TapCard(Page page, Func<object, bool> pick)
+        {
+            var grid = app.Host.Invoke(() => page.FindByName<LHGridCollectionView>("GridView"));
+            View card = null;
+            Assert.True(app.Host.WaitFor(() => (card = app.Host.Invoke(() => grid.Children.FirstOrDefault(c => pick(c.BindingContext)))) != null, wait), app.Host.Describe());
+            app.Host.Invoke(() => card.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(card));
+        }
+
+        /// <summary>Taps the watch grid's card of the item matching pick: the grid reports the tap of a card bound to it
+        /// (LHWatchMainPage.xaml, as it came, gives the grid no card template).</summary>
+        void TapWatchCard(Page page, Func<object, bool> pick) => app.Host.Invoke(() =>
         {
             var grid = page.FindByName<LHGridCollectionView>("GridView");
             var item = grid.ItemsSource.Cast<object>().First(pick);
@@ -53,7 +75,7 @@ namespace AlnoRio.Tests
                 ((ISearchBarController)bar).OnSearchButtonPressed();
             });
 
-            string[] Listed() => host.Invoke(() => ((IEnumerable<LHSearchServiceList>)page.FindByName<LHBaseListView>("SearchResultList").ItemsSource).SelectMany(g => g).Select(s => s.Name).OrderBy(n => n).ToArray());
+            string[] Listed() => host.Invoke(() => Rows(page.FindByName<LHBaseListView>("SearchResultList")).Cast<LHSearchCell>().Select(c => c.Title).OrderBy(n => n).ToArray());
             Search("wall switch");
             Assert.True(host.WaitFor(() => Listed().SequenceEqual(new[] { "Wall switch left", "Wall switch right" }), wait), host.Describe());
             Assert.False(host.Invoke(() => page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList));
@@ -80,10 +102,8 @@ namespace AlnoRio.Tests
                 TapCard(widget, o => o is LHWidgetService s && s.widgetType == LHWidgetService.ADD_TYPE);
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHWidgetPlusServicePage), wait), host.Describe());
                 var plus = host.Invoke(() => (LHWidgetPlusServicePage)nav.CurrentPage);
-                var plusVm = (LHWidgetPlusServiceViewModel)plus.BindingContext;
-                Assert.Contains("svc.ht001", host.Invoke(() => plusVm.ServicesList.SelectMany(g => g).Select(s => s.Identify).ToList()));
-                host.Invoke(() => { plusVm.AddCellClicked("svc.ht001"); plus.BarItems[0].ClickAction(); });
-                Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == widget && widgetVm.ShowWidgetServiceList.Any(s => s.ServiceId == "svc.ht001")), wait), host.Describe());
+                host.Invoke(() => { PressRow((ListView)plus.Content, "svc.ht001"); plus.BarItems[0].ClickAction(); });
+                Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == widget && widget.FindByName<LHGridCollectionView>("GridView").Children.Any(c => (c.BindingContext as LHWidgetService)?.ServiceId == "svc.ht001")), wait), host.Describe());
                 host.Invoke(() => widget.BarItems[0].ClickAction());
                 Assert.True(host.WaitFor(() => CloudConfig("WidgetKey").SequenceEqual(new[] { "svc.ht001" }) && host.Invoke(() => nav.CurrentPage != widget), wait), host.Describe());
                 var again = host.Invoke(() => new LHWidgetSettingPage());
@@ -92,12 +112,12 @@ namespace AlnoRio.Tests
                 // Watch: the same through its own picker and key
                 var watch = host.Invoke(() => { var p = new LHWatchMainPage(); nav.PushAsync(p); return p; });
                 var watchVm = (LHWatchMainPageViewModel)watch.BindingContext;
-                TapCard(watch, o => o is LHWatchService s && s.widgetType == LHWatchService.ADD_TYPE);
+                TapWatchCard(watch, o => o is LHWatchService s && s.widgetType == LHWatchService.ADD_TYPE);
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHWatchEditPage), wait), host.Describe());
                 var edit = host.Invoke(() => (LHWatchEditPage)nav.CurrentPage);
                 var editVm = (LHWatchEditPageViewModel)edit.BindingContext;
                 Assert.True(host.WaitFor(() => host.Invoke(() => editVm.ServiceList.SelectMany(g => g).Any(s => s.Identify == "svc.plug001")), wait), host.Describe());
-                host.Invoke(() => { editVm.AddCellClicked("svc.plug001", "home.1001"); edit.BarItems[0].ClickAction(); });
+                host.Invoke(() => { PressRow(edit.FindByName<ListView>("ServiceListView"), "svc.plug001"); edit.BarItems[0].ClickAction(); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == watch && watchVm.ServiceList.Any(s => s.ServiceId == "svc.plug001")), wait), host.Describe());
                 host.Invoke(() => watch.BarItems[0].ClickAction());
                 Assert.True(host.WaitFor(() => CloudConfig("Dalvorix-WatchKey").SequenceEqual(new[] { "svc.plug001" }) && host.Invoke(() => nav.CurrentPage != watch), wait), host.Describe());
