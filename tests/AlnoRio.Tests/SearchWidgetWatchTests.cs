@@ -79,6 +79,19 @@ namespace AlnoRio.Tests
             Search("wall switch");
             Assert.True(host.WaitFor(() => Listed().SequenceEqual(new[] { "Wall switch left", "Wall switch right" }), wait), host.Describe());
             Assert.False(host.Invoke(() => page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList));
+            // The right switch's row switch, flipped as its renderer does, commands the device; flipped again, back
+            string Right() { lock (app.Cloud.State) return (string)app.Cloud.Find("devices", "did", "dev.sw001")["attrs"]["4.2.85"]["value"]; }
+            foreach (var _ in new[] { 1, 2 })
+            {
+                var was = Right();
+                host.Invoke(() =>
+                {
+                    var row = Rows(page.FindByName<LHBaseListView>("SearchResultList")).Cast<LHSearchCell>().First(c => c.Title == "Wall switch right");
+                    row.SwitchOn = !row.SwitchOn;
+                    row.NotifySwitched(row);
+                });
+                Assert.True(host.WaitFor(() => Right() != was, wait), host.Describe());
+            }
 
             Search("garage door");
             Assert.True(host.WaitFor(() => Listed().Length == 0 && host.Invoke(() => page.FindByName<LHBaseListView>("SearchResultList").IsEmptyList), wait), host.Describe());
