@@ -4,7 +4,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>The started program (TestPlatform), for the tests of the jobs.</summary>
+    /// <summary>The started program (TestPlatform), for every test: the collection starts it before its first test runs.</summary>
     public sealed class AppFixture
     {
         public CloudServer Cloud => TestPlatform.Cloud;

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
+    [Collection("app")]
     public class BelroTorAndroidRulesTests
     {
         [Fact]

@@ -11,6 +11,7 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>The bindings' own rules: one Java listener per view or player, shared by its events, and the push SDK's action codes.</summary>
+    [Collection("app")]
     public class BindingsRulesTests
     {
         class SeekbarSeen : ColorSeekbar

@@ -11,6 +11,7 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>The app's own requests and network engine against the cloud stand-in.</summary>
+    [Collection("app")]
     public class CloudThroughAppNetworkTests : IDisposable
     {
         readonly string authId, token;

@@ -3,6 +3,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
+    [Collection("app")]
     public class CynoRenRulesTests
     {
         [Theory]

@@ -4,6 +4,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
+    [Collection("app")]
     public class LorlaRiaRulesTests
     {
         [Fact]

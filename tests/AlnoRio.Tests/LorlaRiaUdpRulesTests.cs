@@ -10,6 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
+    [Collection("app")]
     public class LorlaRiaUdpRulesTests
     {
         [Fact]

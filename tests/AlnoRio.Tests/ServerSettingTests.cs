@@ -5,6 +5,7 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>J27: the user picks the cloud on the environment page.</summary>
+    [Collection("app")]
     public class ServerSettingTests
     {
         [Fact]

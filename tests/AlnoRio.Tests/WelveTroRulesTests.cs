@@ -5,6 +5,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
+    [Collection("app")]
     public class WelveTroRulesTests
     {
         [Fact]
