@@ -45,12 +45,12 @@ namespace AlnoRio.Tests
                 root.Navigation.PushModalAsync(new LHBaseNavigationPage(p));
                 return p;
             });
-            TestPlatform.ForgetTip();
+            using var tips = new TipsHeard(host);
             host.Invoke(() => SignInOn(login, "wrong-password"));
 
             // The failure tip shows over the sign-in page, which stays; the old session is untouched
             // (the cloud's code 411 in the page's error text)
-            Assert.True(TestPlatform.TipSaid("sys.error.411"), host.Describe());
+            Assert.True(host.WaitFor(() => tips.Said("sys.error.411"), wait), host.Describe());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             Assert.Same(login, host.Invoke(() => ((NavigationPage)root.Navigation.ModalStack.Last()).CurrentPage));
             Assert.Equal(token, LHAuth.Instance.Token);

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using AiotCloud;
 using AndroidHost;
 
@@ -57,20 +56,6 @@ namespace AlnoRio.Tests
             Xunit.Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer from the app's call");
             return value;
         }
-
-        /// <summary>Forgets the text of the app's one shared tip (LHTips.instance), so that TipSaid sees only what comes next.</summary>
-        public static void ForgetTip() => Host.Invoke(() => BelroTor.LHTips.instance.Content = null);
-
-        /// <summary>
-        /// The shared tip has shown this text since ForgetTip. Read from the tip's content, not the popup
-        /// stack: each tip starts its own close timer, so an earlier tip's timer may close it at once.
-        /// </summary>
-        public static bool TipSaid(string text) => Host.WaitFor(() => Host.Invoke(() =>
-            BelroTor.LHTips.instance.Content is Xamarin.Forms.View v && Labels(v).Contains(text)), TimeSpan.FromSeconds(20));
-
-        static System.Collections.Generic.IEnumerable<string> Labels(Xamarin.Forms.Element e) =>
-            System.Linq.Enumerable.SelectMany(((Xamarin.Forms.IElementController)e).LogicalChildren, Labels)
-                .Concat(e is Xamarin.Forms.Label l ? new[] { l.Text } : new string[0]);
 
         /// <summary>For tests that need DependencyService and pages: the app has started.</summary>
         public static void EnsureForms() => Start();
