@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>The bindings' own rules: one Java listener per view or player, shared by its events, and the push SDK's action codes.</summary>
+    /// <summary>The bindings' own rules: one Java listener per view or player, shared by its events, the push SDK's action codes, and the network library's check of a Java object's type.</summary>
     [Collection("app")]
     public class BindingsRulesTests
     {
@@ -82,6 +82,14 @@ namespace AlnoRio.Tests
             {
                 LorlaRia.LHPreferencesHelper.SetStringValue("ClientId", before);
             }
+        }
+
+        [Fact]
+        public void TheNetworkLibraryRefusesAJavaObjectThatIsNotItsHttpGetBeforeWrappingIt()
+        {
+            var invoker = typeof(Com.Bratelix.Network.HostManager).GetNestedType("IHttpGetInvoker", System.Reflection.BindingFlags.NonPublic);
+            var thrown = Assert.Throws<System.Reflection.TargetInvocationException>(() => Activator.CreateInstance(invoker, new object[] { new IntPtr(42), JniHandleOwnership.DoNotTransfer }));
+            Assert.Contains("com.bratelix.network.HostManager.HttpGet", Assert.IsType<InvalidCastException>(thrown.InnerException).Message);
         }
     }
 }

@@ -37,10 +37,14 @@ namespace AlnoRio.Tests
             });
         }
 
+        /// <summary>As the user waits for the loading tip to go before the next tap: the tip closes the top popup when its work ends.</summary>
+        void TipsClosed() => Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), app.Host.Describe());
+
         /// <summary>Picks a panel in the list (as its renderer reports a row tap), then the bottom menu's entry with that title.</summary>
         void Menu(LHFavoriteManagePage manage, LHFavoritePanelInfo panel, string entry)
         {
             var host = app.Host;
+            TipsClosed();
             host.Invoke(() => manage.FindByName<LHBaseListView>("FavoriteListView").NotifyItemSelected(panel));
             Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopMenu), wait), host.Describe() + host.Invoke(() => string.Join(",", PopupNavigation.PopupStack.Select(p => p.GetType().Name))) + string.Join("|", host.Errors));
             host.Invoke(() =>
@@ -60,6 +64,7 @@ namespace AlnoRio.Tests
             try
             {
                 // The top menu's favourites button opens the manage page; its add item a main page for the new panel
+                TipsClosed();
                 host.Invoke(() => main.CenterItem.ClickAction());
                 Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.Contains(LHPositionTopMenuDataManager.Menu)), wait), host.Describe());
                 host.Invoke(() => ((IButtonController)Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().ElementAt(1)).SendClicked());
@@ -71,6 +76,7 @@ namespace AlnoRio.Tests
                 var panel = host.Invoke(() => (LHMainPage)nav.CurrentPage);
 
                 // Its add card lists the home's services; the plug is picked
+                Assert.True(host.WaitFor(() => host.Invoke(() => panel.mainPageView.CtrlDataList.Any(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake)), wait), host.Describe());
                 host.Invoke(() => { var add = panel.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake); add.ClickAction(add, 0); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServicesToFavouritePage), wait), host.Describe());
                 var pick = host.Invoke(() => (LHAddServicesToFavouritePage)nav.CurrentPage);
@@ -79,6 +85,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == panel && panel.mainPageView.CtrlDataList.Any(d => d.Sid == "svc.plug001")), wait), host.Describe());
 
                 // Saved: an empty name is refused (the prompt stays, nothing is sent), then it is named
+                TipsClosed();
                 host.Invoke(() => panel.RightItem.ClickAction());
                 Answer("");
                 Assert.True(host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction && nav.CurrentPage == panel));
@@ -100,7 +107,7 @@ namespace AlnoRio.Tests
                 lock (app.Cloud.State) app.Cloud.List("panels").Clear();
                 host.Invoke(() => nav.PopToRootAsync());
             }
-            Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
+            TipsClosed();
             Assert.Empty(host.Errors);
         }
     }

@@ -154,11 +154,11 @@ namespace AlnoRio.Tests
                 var receive = ReceivePageFromPush();
 
                 // A wrong code: the app says so and keeps asking; the home stays, the result is no longer awaited
+                using var tips = new TipsHeard(host);
                 Press(receive, Text("Home_Transfer_Confirm_Receice"));
                 EnterCode("000000");
-                string wrong = Text("Home_Transfer_Confirm_Code_Error");
                 bool Awaited() { lock (app.Cloud.State) return app.Cloud.List("pushSubscriptions").Any(s => s["object"].Any(o => (string)o == (string)home["homeId"])); }
-                Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == wrong) && !Awaited(), wait), host.Describe());
+                Assert.True(host.WaitFor(() => tips.Said(Text("Home_Transfer_Confirm_Code_Error")) && !Awaited(), wait), host.Describe());
                 lock (app.Cloud.State) Assert.Equal("u.1001", (string)home["userId"]);
                 Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
                 OpenPopups.CloseAll();

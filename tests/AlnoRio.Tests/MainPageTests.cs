@@ -33,7 +33,8 @@ namespace AlnoRio.Tests
             TestPlatform.Call<bool>(done => LHStartUpManager.instance.InitDataForegroundAfterFirstLogin(done));
             var main = host.Invoke(() => App.TabMainPage.mainPage);
             host.Invoke(() => main.RefreshMainPage());
-            Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh && LHServiceCache.FetchServicesCache("home.1001")?.Count > 0), TimeSpan.FromSeconds(30)), host.Describe());
+            Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh && LHServiceCache.FetchServicesCache("home.1001")?.Count > 0
+                && !PopupNavigation.PopupStack.OfType<LHTips>().Any()), TimeSpan.FromSeconds(30)), host.Describe());
             return new Undo(() => host.Invoke(() => { foreach (var m in modals) root.Navigation.PushModalAsync(m, false); }));
         }
 
