@@ -135,6 +135,9 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == 26, wait));
             app.Host.Invoke(() => vm.windSpeedList.First(m => m.Title == R("ACPartner_WindSpeedHigh")).ClickAction());
             Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH, wait));
+            // Each command has reached the AC partner, whose state the page reads when it opens again
+            bool Holds() { var s = new LHACState("dev.ac001"); if (!uint.TryParse(Point("dev.ac001", "14.10.85"), out var cmd)) return false; s.getACStateFromShortCmd(cmd); return (s.Mode, s.Temp, s.WindSpeed) == (LHACState.AC_MODE_HEAT, 26, LHACState.AC_SPEED_HIGH); }
+            Assert.True(app.Host.WaitFor(Holds, wait), Point("dev.ac001", "14.10.85"));
             Back();
             // Opened again, the page shows the state the AC partner reports
             Tap(page, R("ACPartner_Control"));
