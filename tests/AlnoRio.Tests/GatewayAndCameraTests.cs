@@ -91,7 +91,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Recorded().Length > 0 && Recorded().SequenceEqual(CloudMusic()), Wait), string.Join(",", Recorded()));
             string first = Recorded()[0];
             host.Invoke(() => vm.renameCustomeMusic(1, "Front door"));
-            Assert.True(host.WaitFor(() => CloudMusic()[0] == "Front door" && Recorded()[0] == "Front door", Wait), string.Join(",", Recorded()));
+            Assert.True(host.WaitFor(() => CloudMusic()[0] == "Front door" && Recorded().FirstOrDefault() == "Front door", Wait), string.Join(",", Recorded()));
             int count = CloudMusic().Length;
             host.Invoke(() => vm.deleteCustomeMusic(1));
             Assert.True(host.WaitFor(() => CloudMusic().Length == count - 1 && !CloudMusic().Contains("Front door") && !Recorded().Contains("Front door"), Wait), string.Join(",", Recorded()));

@@ -43,7 +43,7 @@ namespace AlnoRio.Tests
             // The home list shows it; renamed and deleted from there
             var homes = host.Invoke(() => { var p = new LHHomeListPage(); nav.PushAsync(p); return p; });
             var homesVm = (LHHomeListViewModel)homes.BindingContext;
-            LHVirtualPosition Entry(LHHomeListViewModel vm, string name) => vm.HomeList[0].FirstOrDefault(h => h.Name == name);
+            LHVirtualPosition Entry(LHHomeListViewModel vm, string name) => vm.HomeList.FirstOrDefault()?.FirstOrDefault(h => h.Name == name);
             Assert.True(host.WaitFor(() => Entry(homesVm, "Cottage") != null, wait), host.Describe());
             host.Invoke(() => homesVm.Rename("Chalet", Entry(homesVm, "Cottage")));
             Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Chalet") != null && Entry(homesVm, "Chalet") != null, wait));
@@ -54,7 +54,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => homesVm.pushRoomPage(homesVm.HomeList[0].First(h => h.Id == "home.1001").RealHome));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHRoomListPage, wait), host.Describe());
             var roomsVm = host.Invoke(() => (LHRoomListViewModel)nav.CurrentPage.BindingContext);
-            LHVirtualPosition Room(string name) => roomsVm.RoomList[0].FirstOrDefault(r => r.Name == name);
+            LHVirtualPosition Room(string name) => roomsVm.RoomList.FirstOrDefault()?.FirstOrDefault(r => r.Name == name);
             Assert.True(host.WaitFor(() => Room("Living room") != null && Room("Bedroom") != null, wait));
             host.Invoke(() => roomsVm.AddNewRoom("home.1001", "Study"));
             Assert.True(host.WaitFor(() => CloudRooms().Contains("Study") && Room("Study") != null, wait), host.Describe());

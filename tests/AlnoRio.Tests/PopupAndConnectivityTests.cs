@@ -45,7 +45,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Attic() != null && !host.Invoke(() => PopupNavigation.PopupStack.Contains(popup)), wait), host.Describe());
 
             var vm = (LHHomeListViewModel)homes.BindingContext;
-            Assert.True(host.WaitFor(() => vm.HomeList[0].Any(h => h.Name == "Attic"), wait));
+            Assert.True(host.WaitFor(() => vm.HomeList.FirstOrDefault()?.Any(h => h.Name == "Attic") == true, wait));
             host.Invoke(() => vm.Delete(vm.HomeList[0].First(h => h.Name == "Attic")));
             Assert.True(host.WaitFor(() => Attic() == null, wait));
             host.Invoke(() => nav.PopAsync());
