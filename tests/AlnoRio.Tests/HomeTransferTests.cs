@@ -127,8 +127,8 @@ namespace AlnoRio.Tests
                 Press(receive, Text("Home_Transfer_Confirm_Receice"));
                 EnterCode(tcode);
                 Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)home["userId"] == "u.h7"; }, wait), host.Describe());
-                lock (app.Cloud.State)
-                    Assert.Contains(app.Cloud.List("pushSubscriptions"), s => (string)s["clientId"] == ClientId && (string)s["pushType"] == "transfer_position_result" && s["object"].Any(o => (string)o == (string)home["homeId"]));
+                // The result is awaited (its subscription may reach the cloud after the confirm; the cloud keeps the result for it)
+                Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return app.Cloud.List("pushSubscriptions").Any(s => (string)s["clientId"] == ClientId && (string)s["pushType"] == "transfer_position_result" && s["object"].Any(o => (string)o == (string)home["homeId"])); }, wait));
                 Assert.Contains("transfer_position_result", PushService.DeliverFromCloud(app.Cloud, ClientId));
                 Assert.True(host.WaitFor(() => Nav.NavigationStack.LastOrDefault() is LHHomeTransResultPage, wait), host.Describe());
                 Assert.Contains(TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), "")), h => h.HomeId == (string)home["homeId"]);
