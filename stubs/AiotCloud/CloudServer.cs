@@ -109,7 +109,12 @@ namespace AiotCloud
                 req.InputStream.CopyTo(data);
                 byte[] bytes;
                 var plain = plainRoutes.FirstOrDefault(r => req.Url.AbsolutePath.StartsWith(r.Key)).Value;
-                if (req.HttpMethod == "GET" && plain != null)
+                if (req.HttpMethod == "GET" && req.Url.AbsolutePath.StartsWith("/sns/"))
+                {
+                    bytes = Encoding.UTF8.GetBytes(WeChatAnswer(req.Url.AbsolutePath, req.QueryString).ToString(Formatting.None));
+                    ctx.Response.ContentType = "application/json; charset=utf-8";
+                }
+                else if (req.HttpMethod == "GET" && plain != null)
                 {
                     bytes = Encoding.UTF8.GetBytes(Envelope(req.Url.AbsolutePath, () => plain(new Call { Api = req.Url.AbsolutePath, Body = new JObject(), Headers = req.Headers })).ToString(Formatting.None));
                     ctx.Response.ContentType = "application/json; charset=utf-8";

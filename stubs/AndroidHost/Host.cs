@@ -56,6 +56,8 @@ namespace AndroidHost
 					LorlaRia.LHAIOTEnvironment.AIOTURL_Header = cloudBaseAddress;
 					// The cloud stand-in answers the AC partner's IR brand service too.
 					LorlaRia.LHAIOTEnvironment.IRURL_Header = cloudBaseAddress;
+					// WeChat's sign-in server (api.weixin.qq.com, asked by LHWeiXinUser) is the cloud stand-in's /sns/ routes here.
+					System.Net.WebRequest.RegisterPrefix("https://api.weixin.qq.com/", new Redirect(cloudBaseAddress));
 					// The host the app probes for reachability is, on this machine, the cloud.
 					var hosts = System.Environment.GetEnvironmentVariable("ALNORIO_HOSTS");
 					if (hosts == null || !hosts.Contains("connectivity-check.example="))
@@ -177,6 +179,14 @@ namespace AndroidHost
 		}
 
 		public void Dispose() => Stop();
+
+		/// <summary>Creates the request for a URL of another host at the same path and query on this machine.</summary>
+		class Redirect : System.Net.IWebRequestCreate
+		{
+			readonly string _base;
+			public Redirect(string baseAddress) { _base = baseAddress.TrimEnd('/'); }
+			public System.Net.WebRequest Create(Uri uri) => System.Net.WebRequest.CreateHttp(_base + uri.PathAndQuery);
+		}
 
 		class Watcher : Java.Lang.Object, Android.App.Application.IActivityLifecycleCallbacks
 		{
