@@ -36,6 +36,7 @@ namespace AlnoRio
 
             // The shared phone account is what later steps read, so it is set before the check.
             LHPhoneAccount.Instance.PhoneNum = UserName;
+            LHPhoneAccount.Instance.AccountType = "phoneNum";
             await LHTips.instance.ShowLoading(PrisalinResources.User_Bind_Checking, true);
             LHUser.instance.IsOtherAccountBinded(LHPhoneAccount.Instance, async (result, err) =>
              {
