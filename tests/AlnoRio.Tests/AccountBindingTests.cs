@@ -90,6 +90,64 @@ namespace AlnoRio.Tests
             }
         }
 
+        /// <summary>The sign-in page's WeChat button pressed, and the WeChat app's user agreeing with the code WeChat issued.</summary>
+        LHUserLoginMainPage WeChatSignIn(string code)
+        {
+            var host = app.Host;
+            Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
+            var login = OpenModal(host.Invoke(() => new LHUserLoginMainPage()));
+            host.Invoke(() => ((LHUserLoginMainViewModel)login.BindingContext).WechatLoginCommand.Execute("wechat login"));
+            Assert.True(host.WaitFor(() => { try { WXApp.Answer(code); return true; } catch (System.InvalidOperationException) { return false; } }, Wait), Shown());
+            return login;
+        }
+
+        [Fact]
+        public void WeChatUserIsBoundToANewPhoneAndSignedIn()
+        {
+            var host = app.Host;
+            const string phone = "18600000167", unionId = "union.t167";
+            TestPlatform.SignedIn();
+            WXApp.Installed = true;
+            try
+            {
+                // Not bound yet: the cloud answers 401 and the binding asks for a phone, a new one here
+                var login = WeChatSignIn(app.Cloud.WeChatCode(unionId, "Wei"));
+                Assert.True(host.WaitFor(() => login.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepOneInputAccountPage && PopupsGone(), Wait), Shown());
+                var one = host.Invoke(() => (LHUserBindingStepOneInputAccountPage)login.Navigation.NavigationStack.Last());
+                host.Invoke(() => one.FindByName<LHEntry>("UserNameEntry").Text = phone);
+                Click(host.Invoke(() => Tree(one).OfType<Button>().Last()));
+                string empty = Text("User_Bind_EmptyAccount");
+                Assert.True(host.WaitFor(() => PopupTexts().Contains(empty), Wait), Shown());
+                Click(PopupButtons().Last());
+                Assert.True(host.WaitFor(() => one.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepTwoBindNotRegPage && PopupsGone(), Wait), Shown());
+
+                // The phone's auth code and a password register the phone with the WeChat user bound, and sign it in
+                var two = host.Invoke(() => (LHUserBindingStepTwoBindNotRegPage)one.Navigation.NavigationStack.Last());
+                Click(two.FindByName<Button>("fetchCodeBtn"));
+                Assert.True(host.WaitFor(() => AuthCode(app.Cloud, phone) != null && PopupsGone(), Wait), Shown());
+                host.Invoke(() => { two.FindByName<LHEntry>("IndentifyEntry").Text = AuthCode(app.Cloud, phone); two.FindByName<LHEntry>("PasswordEntry").Text = "wechat67"; });
+                Click(host.Invoke(() => Tree(two).OfType<Button>().Last()));
+                Assert.True(host.WaitFor(() => two.Navigation.NavigationStack.LastOrDefault() is LHPositionCOM.LHHomeAddNewPage, Wait), Shown());
+                string userId;
+                lock (app.Cloud.State) userId = (string)app.Cloud.List("users").First(u => (string)u["info"]["phoneNum"] == phone)["userId"];
+                Assert.Equal(unionId, (string)CloudUser(app.Cloud, userId)["info"]["wechatId"]);
+                Assert.Equal("Wei", (string)CloudUser(app.Cloud, userId)["info"]["wechatNickName"]);
+                Assert.Equal(userId, LHAuth.Instance.AuthId);
+                CloseModal();
+
+                // Bound now: the same WeChat user signs in at once, and the sign-in page goes
+                TestPlatform.SignedIn();
+                login = WeChatSignIn(app.Cloud.WeChatCode(unionId, "Wei"));
+                Assert.True(host.WaitFor(() => LHAuth.Instance.AuthId == userId && !Application.Current.MainPage.Navigation.ModalStack.Any(m => m is NavigationPage n && n.RootPage == login), Wait), Shown());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                WXApp.Installed = false;
+                TestPlatform.SignedIn();
+            }
+        }
+
         [Fact]
         public void WeChatSignsNobodyInUnlessWeChatAnswers()
         {
