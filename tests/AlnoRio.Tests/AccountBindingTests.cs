@@ -117,7 +117,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() => one.FindByName<LHEntry>("UserNameEntry").Text = phone);
                 Click(host.Invoke(() => Tree(one).OfType<Button>().Last()));
                 string empty = Text("User_Bind_EmptyAccount");
-                Assert.True(host.WaitFor(() => PopupTexts().Contains(empty), Wait), Shown());
+                Assert.True(host.WaitFor(() => PopupTexts().Contains(empty) && !PopupNavigation.PopupStack.OfType<LHTips>().Any(), Wait), Shown());
                 Click(PopupButtons().Last());
                 Assert.True(host.WaitFor(() => one.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepTwoBindNotRegPage && PopupsGone(), Wait), Shown());
 
