@@ -55,7 +55,8 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHRoomListPage, wait), host.Describe());
             var roomsVm = host.Invoke(() => (LHRoomListViewModel)nav.CurrentPage.BindingContext);
             LHVirtualPosition Room(string name) => roomsVm.RoomList.FirstOrDefault()?.FirstOrDefault(r => r.Name == name);
-            Assert.True(host.WaitFor(() => Room("Living room") != null && Room("Bedroom") != null, wait));
+            // Its rooms are loaded (a refresh asked while the first one runs is dropped, as the spinner still turns)
+            Assert.True(host.WaitFor(() => Room("Living room") != null && Room("Bedroom") != null && !roomsVm.IsBusy, wait));
             host.Invoke(() => roomsVm.AddNewRoom("home.1001", "Study"));
             Assert.True(host.WaitFor(() => CloudRooms().Contains("Study") && Room("Study") != null, wait), host.Describe());
             host.Invoke(() => roomsVm.RenameRoom("Den", Room("Study").RealRoom));
