@@ -26,6 +26,8 @@ namespace AlnoRio.Tests
         void SwitchTo(LHMainPage main, string homeName)
         {
             var host = app.Host;
+            // The title opens the menu only once the page has ended its refresh
+            Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh && !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
             host.Invoke(() => main.CenterItem.ClickAction());
             var menu = LHPositionTopMenuDataManager.Menu;
             Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.Contains(menu)), wait), host.Describe());
