@@ -131,20 +131,20 @@ namespace AlnoRio.Tests
             string state = Point("dev.ac001", "14.10.85");
             app.Host.Invoke(() => vm.modeTypeList.First(m => m.Title == R("ACPartner_ModeHeat")).ClickAction());
             Assert.True(app.Host.WaitFor(() => Point("dev.ac001", "14.10.85") != state && vm.currentState.Mode == LHACState.AC_MODE_HEAT, wait));
-            app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single().ScrollEndCallBack(26 - LHACState.AC_MIN_TEMP));
-            Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == 26, wait));
+            // Each command reaches the AC partner before the next (a later one carries the whole state), and the page reads its state when it opens again
+            LHACState Cloud() { var s = new LHACState("dev.ac001"); s.getACStateFromShortCmd(uint.Parse(Point("dev.ac001", "14.10.85"))); return s; }
+            int temp = Cloud().Temp == 26 ? 25 : 26;
+            app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single().ScrollEndCallBack(temp - LHACState.AC_MIN_TEMP));
+            Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == temp && Cloud().Temp == temp, wait), Point("dev.ac001", "14.10.85"));
             app.Host.Invoke(() => vm.windSpeedList.First(m => m.Title == R("ACPartner_WindSpeedHigh")).ClickAction());
-            Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH, wait));
-            // Each command has reached the AC partner, whose state the page reads when it opens again
-            bool Holds() { var s = new LHACState("dev.ac001"); if (!uint.TryParse(Point("dev.ac001", "14.10.85"), out var cmd)) return false; s.getACStateFromShortCmd(cmd); return (s.Mode, s.Temp, s.WindSpeed) == (LHACState.AC_MODE_HEAT, 26, LHACState.AC_SPEED_HIGH); }
-            Assert.True(app.Host.WaitFor(Holds, wait), Point("dev.ac001", "14.10.85"));
+            Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH && (Cloud().Mode, Cloud().Temp, Cloud().WindSpeed) == (LHACState.AC_MODE_HEAT, temp, LHACState.AC_SPEED_HIGH), wait), Point("dev.ac001", "14.10.85"));
             Back();
             // Opened again, the page shows the state the AC partner reports
             Tap(page, R("ACPartner_Control"));
             control = Shown<LHACControlPage>(p => p != control && ((LHACControlPageViewModel)p.BindingContext).currentState.WindSpeed == LHACState.AC_SPEED_HIGH);
             var shown = (LHACControlPageViewModel)control.BindingContext;
-            Assert.Equal((LHACState.AC_MODE_HEAT, 26), app.Host.Invoke(() => (shown.currentState.Mode, shown.currentState.Temp)));
-            Assert.Equal("26", app.Host.Invoke(() => control.FindByName<Label>("TempValue").Text));
+            Assert.Equal((LHACState.AC_MODE_HEAT, temp), app.Host.Invoke(() => (shown.currentState.Mode, shown.currentState.Temp)));
+            Assert.Equal(temp.ToString(), app.Host.Invoke(() => control.FindByName<Label>("TempValue").Text));
 
             // Learning a key: the last cell of the keys opens the learning page, the AC partner listens and keeps the code it hears
             Assert.True(app.Host.WaitFor(() => shown.ModeList.Count > 4, wait));

@@ -64,9 +64,7 @@ namespace AlnoRio.Tests
             try
             {
                 // The top menu's favourites button opens the manage page; its add item a main page for the new panel
-                TipsClosed();
-                host.Invoke(() => main.CenterItem.ClickAction());
-                Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.Contains(LHPositionTopMenuDataManager.Menu)), wait), host.Describe());
+                MainPageTests.OpenTopMenu(main);
                 host.Invoke(() => ((IButtonController)Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().ElementAt(1)).SendClicked());
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHFavoriteManagePage), wait), host.Describe());
                 var manage = host.Invoke(() => (LHFavoriteManagePage)nav.CurrentPage);

@@ -38,6 +38,18 @@ namespace AlnoRio.Tests
             return new Undo(() => host.Invoke(() => { foreach (var m in modals) root.Navigation.PushModalAsync(m, false); }));
         }
 
+        /// <summary>Taps the main page's title once it is not refreshing (the title does nothing while the page refreshes): the top menu shows.</summary>
+        internal static void OpenTopMenu(LHMainPage main)
+        {
+            var host = TestPlatform.Host;
+            bool tapped = false;
+            Assert.True(host.WaitFor(() =>
+            {
+                if (!tapped && !main.IsRefresh && !PopupNavigation.PopupStack.OfType<LHTips>().Any()) { main.CenterItem.ClickAction(); tapped = true; }
+                return tapped && PopupNavigation.PopupStack.Contains(LHPositionCOM.LHPositionTopMenuDataManager.Menu);
+            }, TimeSpan.FromSeconds(30)), host.Describe());
+        }
+
         sealed class Undo : IDisposable
         {
             readonly Action undo;

@@ -26,11 +26,8 @@ namespace AlnoRio.Tests
         void SwitchTo(LHMainPage main, string homeName)
         {
             var host = app.Host;
-            // The title opens the menu only once the page has ended its refresh
-            Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh && !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe());
-            host.Invoke(() => main.CenterItem.ClickAction());
+            MainPageTests.OpenTopMenu(main);
             var menu = LHPositionTopMenuDataManager.Menu;
-            Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.Contains(menu)), wait), host.Describe());
             List<LHTextActionCell> Cells(int table) => host.Invoke(() => ((StackLayout)menu.Content).Children.OfType<RelativeLayout>().Last()
                 .Children.OfType<LHBaseTableView>().ElementAt(table).Root.SelectMany(s => s).Cast<LHTextActionCell>().ToList());
             var home = Cells(0).Single(c => c.Title == homeName);
