@@ -187,7 +187,8 @@ namespace AlnoRio.Tests
             var open = host.Invoke(() => settings.FindByName<LHSwitchCell>("OpenCell"));
             Assert.True(host.Invoke(() => open.SwitchOn));
             host.Invoke(() => { open.SwitchOn = false; open.NotifySwitched(null); });
-            Assert.True(host.WaitFor(() => (int)CloudGroup("Evening motion")["enable"] == 0, wait), host.Describe());
+            // Its saving tip goes before the switch is turned again (a turn while it saves is dropped)
+            Assert.True(host.WaitFor(() => (int)CloudGroup("Evening motion")["enable"] == 0 && !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             host.Invoke(() => { open.SwitchOn = true; open.NotifySwitched(null); });
             Assert.True(host.WaitFor(() => (int)CloudGroup("Evening motion")["enable"] == 1, wait), host.Describe());
             host.Invoke(() => Nav.PopToRootAsync(false));
