@@ -83,10 +83,12 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var (page, vm, grids) = OpenThemes();
             string before = LHAppThemeManager.Instance.CurrentThemeName, cloudBefore = CloudUser("theme");
-            host.Invoke(() => { Tap(grids[0], t => ((LHThemeData)t).theme == "forest"); Save(page); });
-            // The download fails: its progress popup closes and nothing is set
+            // The download fails: its progress popup (seen however briefly) closes and nothing is set
             bool shown = false;
-            Assert.True(host.WaitFor(() => (shown |= PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any()) && !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), host.Describe());
+            EventHandler seen = (s, e) => shown = true;
+            host.Invoke(() => { LHTipsWithAction.instance.Appearing += seen; Tap(grids[0], t => ((LHThemeData)t).theme == "forest"); Save(page); });
+            Assert.True(host.WaitFor(() => shown && !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), host.Describe());
+            host.Invoke(() => LHTipsWithAction.instance.Appearing -= seen);
             Assert.Same(page, host.Invoke(() => Nav.CurrentPage));
             Assert.Equal(before, LHAppThemeManager.Instance.CurrentThemeName);
             Assert.Equal(cloudBefore, CloudUser("theme"));
