@@ -101,26 +101,8 @@ namespace AlnoRio.Tests
             return Current<LHLinkageSettingsPage>();
         }
 
-        /// <summary>
-        /// Runs a test with the sign-in page closed, as it closes itself after signing in (TestPlatform signs in beneath it),
-        /// so that pages pushed on the main navigation appear; the page is put back afterwards for the tests that expect it.
-        /// </summary>
-        void WithoutSignInPage(Action test)
-        {
-            var signIn = app.Host.Invoke(() => Nav.Navigation.ModalStack.LastOrDefault());
-            if (signIn != null)
-                app.Host.Invoke(() => Nav.Navigation.PopModalAsync(false));
-            try { test(); }
-            finally
-            {
-                app.Host.Invoke(() => Nav.PopToRootAsync(false));
-                if (signIn != null)
-                    app.Host.Invoke(() => Nav.Navigation.PushModalAsync(signIn, false));
-            }
-        }
-
         [Fact]
-        public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => WithoutSignInPage(() =>
+        public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => TestPlatform.WithoutSignInPage(() =>
         {
             var host = app.Host;
             var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "Evening motion"; return p; });

@@ -37,14 +37,11 @@ namespace AlnoRio.Tests
             });
         }
 
-        /// <summary>As the user waits for the loading tip to go before the next tap: the tip closes the top popup when its work ends.</summary>
-        void TipsClosed() => Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), app.Host.Describe());
-
         /// <summary>Picks a panel in the list (as its renderer reports a row tap), then the bottom menu's entry with that title.</summary>
         void Menu(LHFavoriteManagePage manage, LHFavoritePanelInfo panel, string entry)
         {
             var host = app.Host;
-            TipsClosed();
+            TestPlatform.TipsClosed();
             host.Invoke(() => manage.FindByName<LHBaseListView>("FavoriteListView").NotifyItemSelected(panel));
             Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopMenu), wait), host.Describe() + host.Invoke(() => string.Join(",", PopupNavigation.PopupStack.Select(p => p.GetType().Name))) + string.Join("|", host.Errors));
             host.Invoke(() =>
@@ -83,7 +80,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == panel && panel.mainPageView.CtrlDataList.Any(d => d.Sid == "svc.plug001")), wait), host.Describe());
 
                 // Saved: an empty name is refused (the prompt stays, nothing is sent), then it is named
-                TipsClosed();
+                TestPlatform.TipsClosed();
                 host.Invoke(() => panel.RightItem.ClickAction());
                 Answer("");
                 Assert.True(host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction && nav.CurrentPage == panel));
@@ -105,7 +102,7 @@ namespace AlnoRio.Tests
                 lock (app.Cloud.State) app.Cloud.List("panels").Clear();
                 host.Invoke(() => nav.PopToRootAsync());
             }
-            TipsClosed();
+            TestPlatform.TipsClosed();
             Assert.Empty(host.Errors);
         }
     }

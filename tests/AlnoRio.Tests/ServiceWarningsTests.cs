@@ -49,30 +49,12 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
-        public void TheServiceIconPageOpensFromTheServiceSettings() => WithoutSignInPage(() =>
+        public void TheServiceIconPageOpensFromTheServiceSettings() => TestPlatform.WithoutSignInPage(() =>
         {
             var page = Assert.IsType<LHServiceSettingPage>(OpenFromSettings("Service.Replace.Icon"));
             Assert.NotNull(app.Host.Invoke(() => ((LHServiceSettingViewModel)page.BindingContext).ServiceIconList));
             Assert.Empty(app.Host.Errors);
         });
-
-        /// <summary>
-        /// Runs a test with the sign-in page closed, as it closes itself after signing in (TestPlatform signs in beneath it),
-        /// so that pages pushed on the main navigation appear; the page is put back afterwards for the tests that expect it.
-        /// </summary>
-        void WithoutSignInPage(Action test)
-        {
-            var signIn = app.Host.Invoke(() => Nav.Navigation.ModalStack.LastOrDefault());
-            if (signIn != null)
-                app.Host.Invoke(() => Nav.Navigation.PopModalAsync(false));
-            try { test(); }
-            finally
-            {
-                app.Host.Invoke(() => Nav.PopToRootAsync(false));
-                if (signIn != null)
-                    app.Host.Invoke(() => Nav.Navigation.PushModalAsync(signIn, false));
-            }
-        }
 
         LHWarningColorSettingPage ColourPage()
         {
@@ -86,7 +68,7 @@ namespace AlnoRio.Tests
         static void Save(Page p) => ((IButtonController)Tree(p).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save)).SendClicked();
 
         [Fact]
-        public void AWarningRuleIsAddedChangedAndDeleted() => WithoutSignInPage(() =>
+        public void AWarningRuleIsAddedChangedAndDeleted() => TestPlatform.WithoutSignInPage(() =>
         {
             var host = app.Host;
             var warnings = OpenWarnings();

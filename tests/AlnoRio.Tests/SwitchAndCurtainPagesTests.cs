@@ -49,9 +49,6 @@ namespace AlnoRio.Tests
 
         void Flip(LHSwitchCell cell) => app.Host.Invoke(() => { cell.SwitchOn = !cell.SwitchOn; cell.NotifySwitched(cell); });
 
-        /// <summary>Each tip that closes itself on a timer has closed, so its timer cannot close a later test's tip.</summary>
-        void TipsClosed() => Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => Rg.Plugins.Popup.Services.PopupNavigation.PopupStack.OfType<LHTips>().Any()), TimeSpan.FromSeconds(15)), app.Host.Describe());
-
         void Back() => app.Host.Invoke(() => Nav.PopAsync(false));
 
         /// <summary>The service types the start-up manager caches once signed in; device pages build their switches from them.</summary>
@@ -102,7 +99,7 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
             var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
             Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
-            TipsClosed();
+            TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
 
@@ -145,7 +142,7 @@ namespace AlnoRio.Tests
             roll = Control<LHRollCurtainControlPage>("dev.roll001", p => Tree(p).OfType<LHLabel>().Any(l => l.Text == "70%"));
             Back();
             Back();
-            TipsClosed();
+            TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
 
@@ -166,7 +163,7 @@ namespace AlnoRio.Tests
                 Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => power.SwitchOn) == shown, TimeSpan.FromSeconds(10)));
                 Assert.Equal(before, Point("dev.plug001", "4.1.85"));
                 Back();
-                TipsClosed();
+                TestPlatform.TipsClosed();
             }
             finally { cloudPlug["isOnline"] = 1; }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using AiotCloud;
 using AndroidHost;
 
@@ -59,5 +60,27 @@ namespace AlnoRio.Tests
 
         /// <summary>For tests that need DependencyService and pages: the app has started.</summary>
         public static void EnsureForms() => Start();
+
+        /// <summary>As the user waits for the app's tip (LHTips) to go before the next tap: its close pops the top popup, whichever it is.</summary>
+        public static void TipsClosed() => Xunit.Assert.True(Host.WaitFor(() => !Rg.Plugins.Popup.Services.PopupNavigation.PopupStack.OfType<BelroTor.LHTips>().Any(), TimeSpan.FromSeconds(30)), Host.Describe());
+
+        /// <summary>
+        /// Runs a test with the sign-in page closed, as it closes itself after signing in (SignedIn signs in beneath it),
+        /// so that pages pushed on the main navigation appear; the page is put back afterwards for the tests that expect it.
+        /// </summary>
+        public static void WithoutSignInPage(Action test)
+        {
+            var nav = Host.Invoke(() => (Xamarin.Forms.NavigationPage)Xamarin.Forms.Application.Current.MainPage);
+            var signIn = Host.Invoke(() => nav.Navigation.ModalStack.LastOrDefault());
+            if (signIn != null)
+                Host.Invoke(() => nav.Navigation.PopModalAsync(false));
+            try { test(); }
+            finally
+            {
+                Host.Invoke(() => nav.PopToRootAsync(false));
+                if (signIn != null)
+                    Host.Invoke(() => nav.Navigation.PushModalAsync(signIn, false));
+            }
+        }
     }
 }
