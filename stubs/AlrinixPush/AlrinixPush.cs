@@ -1,7 +1,8 @@
 // Stands in for the Alrinix push SDK (Com.Bratelix.Alrinix.Sdk): no push server here, so
-// registering reaches nobody. What arrives is what is broadcast to the app: a message or a
-// command result under "key_message" / "key_command" with the SDK's actions, which
-// PushMessageReceiver hands to its callbacks.
+// registering answers at once, as the SDK does once its server has: the "register" command's
+// result (code 0, a registration id of its own making) broadcast to the app. What arrives is
+// what is broadcast to the app: a message or a command result under "key_message" /
+// "key_command" with the SDK's actions, which PushMessageReceiver hands to its callbacks.
 using System.Collections.Generic;
 using Android.Content;
 
@@ -9,8 +10,15 @@ namespace Com.Bratelix.Alrinix.Sdk
 {
     public static class AlriNixClient
     {
+        /// <summary>The registration id the last register made (the SDK's getRegId).</summary>
+        public static string RegId { get; private set; }
+
         public static void RegisterPush(Context context, string appId, string appKey)
         {
+            RegId = System.Convert.ToBase64String(System.Guid.NewGuid().ToByteArray()).TrimEnd('=').Replace('/', '_').Replace('+', '-');
+            var intent = new Intent(PushMessageReceiver.ReceiveMessage);
+            intent.PutExtra("key_command", new AlriNixCommandMessage { Command = "register", CommandArguments = new List<string> { RegId }, ResultCode = 0 });
+            context.SendBroadcast(intent);
         }
 
         public static void UnregisterPush(Context context)

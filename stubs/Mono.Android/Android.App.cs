@@ -662,11 +662,15 @@ namespace Android.App
 		public virtual void SetContentView (View view) { ContentView = view; }
 		public void SetCancelable (bool flag) { Cancelable = flag; }
 		public void SetCanceledOnTouchOutside (bool cancel) { CanceledOnTouchOutside = cancel; }
-		public virtual void Show () { IsShowing = true; }
+		static readonly List<Dialog> showing = new List<Dialog> ();
+		/// <summary>The dialogs on screen, oldest first; a run presses a button of one's ContentView (PerformClick) as a user does.</summary>
+		public static IReadOnlyList<Dialog> Showing { get { lock (showing) return showing.ToArray (); } }
+		public virtual void Show () { if (IsShowing) return; IsShowing = true; lock (showing) showing.Add (this); }
 		public virtual void Dismiss ()
 		{
 			if (!IsShowing) return;
 			IsShowing = false;
+			lock (showing) showing.Remove (this);
 			DismissEvent?.Invoke (this, EventArgs.Empty);
 		}
 		public virtual void Cancel () { Dismiss (); }

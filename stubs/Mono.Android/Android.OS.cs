@@ -1,5 +1,5 @@
 // Stands in for Android: Android.OS. Bundle keeps its values; Looper and Handler are a real message
-// loop (the host turns the main looper); Build describes a plain device.
+// loop (the host turns the main looper); Build describes a plain device, of the make $ALNORIO_PHONE_MAKE names.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -333,8 +333,9 @@ namespace Android.OS
 	[Register ("android/os/Build", DoNotGenerateAcw = true)]
 	public partial class Build : Java.Lang.Object
 	{
-		public static string Brand => "generic";
-		public static string Manufacturer => "generic";
+		/// <summary>The phone's make: $ALNORIO_PHONE_MAKE (such as "HUAWEI"), else "generic".</summary>
+		public static string Brand => System.Environment.GetEnvironmentVariable ("ALNORIO_PHONE_MAKE") ?? "generic";
+		public static string Manufacturer => Brand;
 		public static string Model => "Linux";
 		public static string Device => "generic";
 		public static string Product => "generic";

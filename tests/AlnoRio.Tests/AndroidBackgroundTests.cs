@@ -96,8 +96,6 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
-            PushService.GetuiClientId("cid.h7");
-            Assert.True(host.WaitFor(() => LHPushInfo.Instance.ClientId == "cid.h7", wait));
             TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), ""));
             var gateway = (LHDeviceGateway)TestPlatform.Call<List<LHDeviceBase>>(done => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(LHPositionCache.GetPrimaryHome(), (d, e) => done(d))).Single(d => d.did == "dev.gw001");
             JArray Music() { lock (app.Cloud.State) return (JArray)app.Cloud.State["deviceData"]?["dev.gw001"]?["music"] ?? new JArray(); }
@@ -130,7 +128,7 @@ namespace AlnoRio.Tests
             var upload = host.Invoke(() => Nav.NavigationStack.Last());
             string musicId = (string)Music().Last()["musicId"];
             Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return app.Cloud.List("pushes").Any(p => ((string)p["message"]).Contains("music_upload_result")); }, wait));
-            Assert.Contains("music_upload_result", PushService.DeliverFromCloud(app.Cloud, "cid.h7"));
+            Assert.Contains("music_upload_result", PushService.DeliverFromCloud(app.Cloud, LHPushInfo.Instance.ClientId));
             var name = host.Invoke(() => Tree(upload).OfType<LHEntry>().Single());
             Assert.True(host.WaitFor(() => name.Parent is VisualElement v && v.IsVisible, wait), host.Describe());
             host.Invoke(() =>

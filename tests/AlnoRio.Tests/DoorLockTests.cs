@@ -43,17 +43,16 @@ namespace AlnoRio.Tests
             // A new finger: the add page subscribes to the lock's report [user, uid] when it appears (the sign-in page, which
             // TestPlatform signs in beneath, closed as it closes itself); the finger enrolled at the lock reports it, the cloud
             // pushes it through the push service, then the user is named and saved
-            PushService.GetuiClientId("cid.lock");
-            Assert.True(host.WaitFor(() => LHPushInfo.Instance.ClientId == "cid.lock", Wait));
+            string clientId = LHPushInfo.Instance.ClientId;
             var signIn = host.Invoke(() => Nav.Navigation.ModalStack.LastOrDefault());
             if (signIn != null)
                 host.Invoke(() => Nav.Navigation.PopModalAsync(false));
             host.Invoke(() => users.BarItems[0].ClickAction());
             var adding = Shown<LHAddDoorUserPage>();
-            bool Waiting() { lock (app.Cloud.State) return app.Cloud.List("pointSubscriptions").Any(s => (string)s["clientId"] == "cid.lock" && (string)s["did"] == "dev.lock001" && s["option"].Any(o => (string)o == "13.9.85")); }
+            bool Waiting() { lock (app.Cloud.State) return app.Cloud.List("pointSubscriptions").Any(s => (string)s["clientId"] == clientId && (string)s["did"] == "dev.lock001" && s["option"].Any(o => (string)o == "13.9.85")); }
             Assert.True(host.WaitFor(Waiting, Wait), host.Describe());
             app.Cloud.Report("dev.lock001", new JObject { ["13.9.85"] = "[2,65539]" });
-            Assert.Contains("dev_resource_subscribe", PushService.DeliverFromCloud(app.Cloud, "cid.lock"));
+            Assert.Contains("dev_resource_subscribe", PushService.DeliverFromCloud(app.Cloud, clientId));
             var success = Shown<LHAddDoorSuccessPage>();
             Assert.True(host.WaitFor(() => !Waiting(), Wait), "the add page still listens");
             host.Invoke(() =>

@@ -20,7 +20,9 @@ namespace AlnoRio.Tests
     {
         readonly AppFixture app;
         readonly TimeSpan wait = TimeSpan.FromSeconds(20);
-        const string ClientId = "cid.h7", OtherPhone = "18600000077", OtherPassword = "other77pw";
+        const string OtherPhone = "18600000077", OtherPassword = "other77pw";
+        /// <summary>The phone's push client id, which the push SDK gave the app at its start.</summary>
+        static string ClientId => LHPushInfo.Instance.ClientId;
 
         public HomeTransferTests(AppFixture app) { this.app = app; }
 
@@ -33,8 +35,6 @@ namespace AlnoRio.Tests
         JObject Setup(string homeName)
         {
             TestPlatform.SignedIn();
-            PushService.GetuiClientId(ClientId);
-            Assert.True(app.Host.WaitFor(() => LHPushInfo.Instance.ClientId == ClientId, wait));
             var home = new JObject { ["homeId"] = "home.h7" + homeName.Length, ["homeName"] = homeName, ["homeDesc"] = "", ["userId"] = "u.1001", ["rooms"] = new JArray() };
             lock (app.Cloud.State)
             {

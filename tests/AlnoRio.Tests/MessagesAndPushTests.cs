@@ -23,14 +23,6 @@ namespace AlnoRio.Tests
             TestPlatform.Host.Invoke(() => Android.App.Application.Context.SendBroadcast(intent));
         }
 
-        public static void GetuiClientId(string clientId)
-        {
-            var b = new Bundle();
-            b.PutInt("action", Com.Valbedor.Sdk.PushConsts.GetClientid);
-            b.PutString("clientid", clientId);
-            Getui(b);
-        }
-
         public static void GetuiMessage(string json)
         {
             var b = new Bundle();
@@ -73,7 +65,7 @@ namespace AlnoRio.Tests
         });
     }
 
-    /// <summary>J24: notices counted and marked read; the chat centre answers; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
+    /// <summary>J24: notices counted and marked read; the chat centre answers; the push SDK's client id is the app's; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
     [Collection("app")]
     public class MessagesAndPushTests
     {
@@ -127,9 +119,10 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var nav = host.Invoke(() => Application.Current.MainPage.Navigation);
 
-            // Getui registers the client; the app keeps its id
-            PushService.GetuiClientId("cid.h7");
-            Assert.True(host.WaitFor(() => LHPushInfo.Instance.ClientId == "cid.h7", wait));
+            // The push SDK registered the phone at the app's start: the app keeps the id it made and reported it at sign-in
+            string clientId = "MI" + AlriNixClient.RegId;
+            Assert.Equal(clientId, LHPushInfo.Instance.ClientId);
+            Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)app.Cloud.Find("users", "userId", "u.1001")["clientId"] == clientId; }, wait));
 
             // A gateway alarm: the alarm page opens with the alarm's text; the same push again adds no row
             long time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();

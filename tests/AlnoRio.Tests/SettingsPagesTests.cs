@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J29: the settings page opens its sub-pages (about with the app's version, permissions with the auto-start settings); feedback with the remote's photos.</summary>
+    /// <summary>J29: the settings page opens its sub-pages (about with the app's version, permissions, on a phone of a named make, with its maker's auto-start settings); feedback with the remote's photos.</summary>
     [Collection("app")]
     public class SettingsPagesTests
     {
@@ -43,11 +43,13 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
-            string model = LHAppConstants.AndroidPhoneModel;
+            string model = LHAppConstants.AndroidPhoneModel, make = Environment.GetEnvironmentVariable("ALNORIO_PHONE_MAKE");
             try
             {
-                // On a phone whose maker keeps apps from starting, the permission row is there too
-                LHAppConstants.AndroidPhoneModel = LHAppConstants.HUAWEI;
+                // On a phone whose maker keeps apps from starting, the permission row is there too: a HUAWEI phone,
+                // whose model MainActivity keeps at its start
+                Environment.SetEnvironmentVariable("ALNORIO_PHONE_MAKE", "HUAWEI");
+                LHAppConstants.AndroidPhoneModel = AlnoRio.Droid.LHAutoStartTool.GetPhoneModel();
                 var settings = host.Invoke(() => { var p = new LHSettingPage("Settings"); Nav.PushAsync(p); return p; });
                 Assert.IsType<LHHomeTransferPage>(Open(settings, "homeReplace"));
                 Assert.IsType<LHChangeThemePage>(Open(settings, "themeChange"));
@@ -63,7 +65,7 @@ namespace AlnoRio.Tests
                 int before = ActivityThread.Outside.Count;
                 host.Invoke(() => ((IButtonController)permission.FindByName<Button>("fastSet")).SendClicked());
                 Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > before, wait));
-                Assert.Equal(Android.Provider.Settings.ActionSettings, ActivityThread.Outside.Last().Intent.Action);
+                Assert.Equal("com.huawei.systemmanager", ActivityThread.Outside.Last().Intent.Component.PackageName);
                 var prefs = Android.App.Application.Context.GetSharedPreferences("prisalin_prefs", Android.Content.FileCreationMode.Private);
                 Assert.True(prefs.GetBoolean("autostart", false));
 
@@ -77,6 +79,7 @@ namespace AlnoRio.Tests
             finally
             {
                 LHAppConstants.AndroidPhoneModel = model;
+                Environment.SetEnvironmentVariable("ALNORIO_PHONE_MAKE", make);
             }
         }
 

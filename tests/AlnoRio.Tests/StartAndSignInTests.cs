@@ -37,5 +37,22 @@ namespace AlnoRio.Tests
             Assert.False(string.IsNullOrEmpty(LHPreferencesHelper.GetStringValue("Token")));
             Assert.Empty(host.Errors);
         }
+
+        [Fact]
+        public void TheAutoStartPromptOfTheFirstStartIsConfirmedAndOpensTheSettings()
+        {
+            var host = app.Host;
+            // At its first start the app asks to be let start by itself; the user confirms
+            var dialog = host.Invoke(() => Android.App.Dialog.Showing.OfType<Android.App.AlertDialog>().Single());
+            var view = dialog.ContentView;
+            Assert.Equal(AlnoRio.LHAppConstants.CustomDialog_Message, host.Invoke(() => view.FindViewById<Android.Widget.TextView>(AlnoRio.Droid.Resource.Id.tvMessage).Text));
+            int before = Android.App.ActivityThread.Outside.Count;
+            host.Invoke(() => view.FindViewById<Android.Widget.Button>(AlnoRio.Droid.Resource.Id.btnConfirm).PerformClick());
+            Assert.Empty(Android.App.Dialog.Showing);
+            // The phone's settings open (a phone of no named make has no auto-start screen) and the prompt is not asked again
+            Assert.Equal(Android.Provider.Settings.ActionSettings, Assert.Single(Android.App.ActivityThread.Outside.Skip(before)).Intent.Action);
+            Assert.True(AlnoRio.Droid.LHAutoStartTool.GetAutoSartStatus());
+            Assert.Empty(host.Errors);
+        }
     }
 }
