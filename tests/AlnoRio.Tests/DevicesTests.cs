@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using BelroTor;
 using CynoRen;
 using LHAbstractLogic;
+using Xamarin.Forms;
 using Xunit;
 
 namespace AlnoRio.Tests
@@ -49,6 +51,19 @@ namespace AlnoRio.Tests
             Assert.Equal(to.ToString(), Cloud());
             Assert.Equal(to.ToString(), (string)((Dictionary<string, object>)after["isOpened"])["value"]);
             Assert.Equal(to.ToString(), Read());
+
+            // The device tab lists the devices in their groups; the plug's row opens the plug's page
+            var host = app.Host;
+            var tab = host.Invoke(() => App.TabMainPage.deviceListPage);
+            var list = host.Invoke(() => tab.FindByName<LHDeviceListView>("DeviceListView").deviceListView);
+            host.Invoke(() => tab.RefreshOnBackground(true));
+            Cell row = null;
+            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => c.BindingContext is LHPositionDevice d && d.did == "dev.plug001"))) != null, TimeSpan.FromSeconds(30)), host.Describe());
+            Assert.Equal(plug.name, host.Invoke(() => ((LHEditDeviceCell)row).Title));
+            host.Invoke(() => list.NotifyItemSelected(row.BindingContext));
+            var nav = host.Invoke(() => Xamarin.Forms.Application.Current.MainPage.Navigation);
+            Assert.True(host.WaitFor(() => host.Invoke(() => nav.NavigationStack.Last()) is LHPlugSettingPage, TimeSpan.FromSeconds(30)), host.Describe());
+            host.Invoke(() => nav.PopToRootAsync(false));
             Assert.Empty(app.Host.Errors);
         }
     }

@@ -116,8 +116,9 @@ namespace AlnoRio.Tests
                 lock (app.Cloud.State) tcode = (string)app.Cloud.List("transfers").Last(t => (string)t["objectId"] == (string)home["homeId"])["tcode"];
 
                 // The records show it as sent, with its code
-                var records = host.Invoke(() => { var p = new LHHomeTransferRecordPage(); Nav.PushAsync(p); return (LHHomeTransferRecordViewModel)p.BindingContext; });
-                Assert.True(host.WaitFor(() => records.RecordData.SelectMany(g => g).Any(r => !r.IsRec && r.Status == 0 && r.RecordInfo == "Gift house (" + tcode + ")"), wait), host.Describe());
+                var records = host.Invoke(() => { var p = new LHHomeTransferRecordPage(); Nav.PushAsync(p); return p.FindByName<LHBaseListView>("RecordListView"); });
+                Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(records).OfType<LHRecordCell>().Any(c => ((LHRecordDataViewModel)c.BindingContext).Status == 0
+                    && Tree(c.View).OfType<Label>().Any(l => l.Text == "Gift house (" + tcode + ")"))), wait), host.Describe());
 
                 // The other account gets the push, opens the receive page, types the code: the home is theirs
                 SignInAsOther();

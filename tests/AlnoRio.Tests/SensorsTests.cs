@@ -86,9 +86,17 @@ namespace AlnoRio.Tests
             Assert.Contains("{\"value\":\"1\",", script.Substring(script.IndexOf("motion_status")));
             Assert.Matches("\"temperature_value\":\\[.*\"value\":\"23\".*\"value\":\"25\"", script);
 
-            var list = host.Invoke(() => { var p = new LHChartListPage(); Nav.PushAsync(p); return p; });
-            var vm = (LHChartListViewModel)host.Invoke(() => list.BindingContext);
-            Assert.True(host.WaitFor(() => host.Invoke(() => vm.ServiceList.Any(c => c.ServiceName == "Climate" && c.SubServices.Count == 2)), Wait), host.Describe());
+            // The chart list, opened by its row on the "Mine" tab, has the chart's row, which opens the chart
+            Home();
+            Tap(Cell(host.Invoke(() => ((LHTabMainPage)Nav.RootPage).userCenter), Text("AlnoRio", "AlnoRio.PrisalinResources", "More_Chart")));
+            var listPage = Shown<LHChartListPage>();
+            var list = host.Invoke(() => listPage.FindByName<LHBaseListView>("ChartListView"));
+            Cell row = null;
+            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => ((LHTextActionCell)c).Title == "Climate"))) != null, Wait), host.Describe());
+            Assert.Equal(2, host.Invoke(() => ((LHServicesChart)row.BindingContext).SubServices.Count));
+            host.Invoke(() => list.NotifyItemSelected(row.BindingContext));
+            var opened = Shown<LHChartWebViewPage>();
+            Assert.Equal("Climate", host.Invoke(() => opened.Title));
             Home();
             Assert.Empty(host.Errors);
         }

@@ -23,13 +23,13 @@ namespace AlnoRio.Tests
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
         INavigation Nav => app.Host.Invoke(() => Application.Current.MainPage.Navigation);
 
-        /// <summary>Taps the settings row named x:Name and returns the page it opened.</summary>
-        Page Open(LHSettingPage settings, string row)
+        /// <summary>Taps the settings row titled by the resource key and returns the page it opened.</summary>
+        Page Open(LHSettingPage settings, string key)
         {
             app.Host.Invoke(() =>
             {
                 var table = settings.FindByName<TableView>("TableView");
-                ((ITableViewController)table).Model.RowSelected(settings.FindByName<Cell>(row));
+                ((ITableViewController)table).Model.RowSelected(table.Root.SelectMany(s => s).OfType<BelroTor.LHTextCell>().Single(c => c.Title == AccountSteps.Text(key)));
             });
             Page opened = null;
             Assert.True(app.Host.WaitFor(() => (opened = Nav.NavigationStack.Last()) != settings, wait), app.Host.Describe());
@@ -49,16 +49,16 @@ namespace AlnoRio.Tests
                 // On a phone whose maker keeps apps from starting, the permission row is there too
                 LHAppConstants.AndroidPhoneModel = LHAppConstants.HUAWEI;
                 var settings = host.Invoke(() => { var p = new LHSettingPage("Settings"); Nav.PushAsync(p); return p; });
-                Assert.IsType<LHHomeTransferPage>(Open(settings, "homeReplace"));
-                Assert.IsType<LHChangeThemePage>(Open(settings, "themeChange"));
-                Assert.IsType<LHCheckUpdatePage>(Open(settings, "checkUpdate"));
+                Assert.IsType<LHHomeTransferPage>(Open(settings, "Home_Transfer"));
+                Assert.IsType<LHChangeThemePage>(Open(settings, "Theme_EntranceTitle"));
+                Assert.IsType<LHCheckUpdatePage>(Open(settings, "More_Setting_CheckUpdate"));
 
-                var about = Assert.IsType<LHAboutPage>(Open(settings, "about"));
+                var about = Assert.IsType<LHAboutPage>(Open(settings, "More_Setting_About"));
                 string version = new Android.Content.PM.PackageManager().GetPackageInfo(ActivityThread.PackageName, 0).VersionName;
                 Assert.False(string.IsNullOrEmpty(version));
                 Assert.EndsWith(" " + version, host.Invoke(() => about.FindByName<Label>("NameTips").Text));
 
-                var permission = Assert.IsType<LHPermissionPage>(Open(settings, "permission"));
+                var permission = Assert.IsType<LHPermissionPage>(Open(settings, "More_Setting_Permission"));
                 Assert.Equal(LHAppConstants.HUAWEI_CH, host.Invoke(() => permission.FindByName<Label>("phoneModel").Text));
                 int before = ActivityThread.Outside.Count;
                 host.Invoke(() => ((IButtonController)permission.FindByName<Button>("fastSet")).SendClicked());

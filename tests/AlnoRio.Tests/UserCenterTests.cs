@@ -34,6 +34,10 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => tab.Navigation.NavigationStack.LastOrDefault() is LHUserCenterPage, Wait), Shown());
                 var center = host.Invoke(() => (LHUserCenterPage)tab.Navigation.NavigationStack.Last());
                 LHTextCell Cell(string n) => host.Invoke(() => center.FindByName<LHTextCell>(n));
+                // The rows of the user centre and of the "Mine" tab bear their titles
+                string[] Titles(Page page) => host.Invoke(() => Tree(page).OfType<TableView>().SelectMany(t => t.Root.SelectMany(r => r)).OfType<LHTextCell>().Select(c => c.Title).ToArray());
+                Assert.Subset(Titles(center).ToHashSet(), new[] { "User_Center_ChangePhoto", "User_Nickname", "User_PhoneNum", "User_Email", "User_ChangePwd" }.Select(Text).ToHashSet());
+                Assert.Subset(Titles(tab.userCenter).ToHashSet(), new[] { "Log", "More_Chart", "More_Help", "More_Setting" }.Select(Text).ToHashSet());
                 Assert.Equal("Fifty-five", host.Invoke(() => Cell("NicknameCell").Detail));
                 Assert.Equal(phone, host.Invoke(() => Cell("PhoneNumCell").Detail));
 
