@@ -73,7 +73,11 @@ namespace AlnoRio.Tests
             var brands = Shown<LHACBrandListPage>(p => ((LHACBrandListViewModel)p.BindingContext).DataSource.Count > 0);
             var vm = (LHACBrandListViewModel)brands.BindingContext;
             Assert.Equal(new[] { "LG", "Gree", "Midea" }, vm.DataSource.Last().Select(b => b.name));
-            app.Host.Invoke(() => brands.FindByName<LHBaseListView>("CommonListView").NotifyItemSelected(vm.DataSource.Last().Single(b => b.name == "Gree")));
+            // The brand is picked by its row, which then shows its check
+            var brandList = app.Host.Invoke(() => brands.FindByName<LHBaseListView>("CommonListView"));
+            List<LHTextActionCell> Gree() => app.Host.Invoke(() => SearchWidgetWatchTests.Rows(brandList).OfType<LHTextActionCell>().Where(c => c.Title == "Gree").ToList());
+            app.Host.Invoke(() => brandList.NotifyItemSelected(Gree().Last().BindingContext));
+            Assert.True(app.Host.WaitFor(() => Gree().Last().ActionIcon == "ld_0.png", wait), app.Host.Describe());
             Click(brands, BelroTorLangCode.Instance.Confirm);
             Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), app.Host.Describe());
             Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
@@ -180,8 +184,8 @@ namespace AlnoRio.Tests
             // Quick cool: chosen on its page, sent to the AC partner, shown on the device page once back
             Tap(page, R("Device_Page_Quick_Cool_Hot"));
             var quick = Shown<LHQuickCoolHotSettingPage>(p => true);
-            var choices = ((LHACCoolHotSettingViewModel)quick.BindingContext).CoolHotList;
-            app.Host.Invoke(() => Tree(quick).OfType<LHBaseListView>().Single().NotifyItemSelected(choices.First(c => c.Identify == LHQuickCoolHotType.Cool.ToString())));
+            var choices = app.Host.Invoke(() => Tree(quick).OfType<LHBaseListView>().Single());
+            app.Host.Invoke(() => choices.NotifyItemSelected(SearchWidgetWatchTests.Rows(choices).OfType<LHTextActionCell>().Single(c => c.Title == R("Device_Page_Quick_Cool")).BindingContext));
             Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
             Assert.StartsWith("[1,0,", Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("quick_cool_cfg")));
             Appear(page);
@@ -234,6 +238,37 @@ namespace AlnoRio.Tests
             Back();
             TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
             Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
+        public void VrvWidgetOfTheMainPageTurnsOnAndStepsTheTemperature()
+        {
+            // The main page's VRV widget (built as LHMainPageWidgetManager builds it) for the whole VRV, off at 24 degrees
+            var vrv = Device("dev.vrv001");
+            app.Cloud.Report("dev.vrv001", new Newtonsoft.Json.Linq.JObject { ["14.255.85"] = (24 << 8).ToString() });
+            uint State() => uint.Parse(Point("dev.vrv001", "14.255.85"));
+            var view = app.Host.Invoke(() => new AlnoRio.LHMainVRVView(vrv, new LHVRVAirconStatus(vrv) { IsVRVCenter = true }));
+            void TapOn(View v) => app.Host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
+            try
+            {
+                var power = app.Host.Invoke(() => view.FindByName<Image>("AcIconClose"));
+                Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => power.IsVisible), wait), app.Host.Describe());
+                TapOn(power);
+                Assert.True(app.Host.WaitFor(() => State() >> 28 == 1 && app.Host.Invoke(() => view.FindByName<Label>("AcTemp").Text) == "24", wait), app.Host.Describe());
+                var steps = app.Host.Invoke(() => view.FindByName<StackLayout>("OnArea").Children.OfType<Image>().ToList());
+                var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // a step shows a loading tip that closes itself after 5 s
+                TapOn(steps.Last());
+                Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 25 && app.Host.Invoke(() => view.FindByName<Label>("AcTemp").Text) == "25", wait), app.Host.Describe());
+                TipsClosed();
+                TapOn(steps.First());
+                Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 24, wait), app.Host.Describe());
+                TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
+                Assert.Empty(app.Host.Errors);
+            }
+            finally
+            {
+                app.Cloud.Report("dev.vrv001", new Newtonsoft.Json.Linq.JObject { ["14.255.85"] = "0" });
+            }
         }
 
         [Fact]

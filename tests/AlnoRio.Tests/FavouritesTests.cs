@@ -37,12 +37,13 @@ namespace AlnoRio.Tests
             });
         }
 
-        /// <summary>Picks a panel in the list (as its renderer reports a row tap), then the bottom menu's entry with that title.</summary>
+        /// <summary>Picks a panel's row in the list by its name (as its renderer reports a row tap), then the bottom menu's entry with that title.</summary>
         void Menu(LHFavoriteManagePage manage, LHFavoritePanelInfo panel, string entry)
         {
             var host = app.Host;
             TestPlatform.TipsClosed();
-            host.Invoke(() => manage.FindByName<LHBaseListView>("FavoriteListView").NotifyItemSelected(panel));
+            var list = host.Invoke(() => manage.FindByName<LHBaseListView>("FavoriteListView"));
+            host.Invoke(() => list.NotifyItemSelected(SearchWidgetWatchTests.Rows(list).OfType<LHTextActionCell>().Single(c => c.Title == panel.name).BindingContext));
             Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopMenu), wait), host.Describe() + host.Invoke(() => string.Join(",", PopupNavigation.PopupStack.Select(p => p.GetType().Name))) + string.Join("|", host.Errors));
             host.Invoke(() =>
             {

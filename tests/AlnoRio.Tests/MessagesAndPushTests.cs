@@ -116,7 +116,9 @@ namespace AlnoRio.Tests
             host.Invoke(() => LHSpeechRecognizer.instance.RecognizedResultAction("Is the plug on?"));
             Assert.True(host.WaitFor(() => chat.FindByName<Label>("MyTalkTip").Text == "Is the plug on?" && chat.FindByName<Label>("ResponsTip").Text == "Plug is online", wait),
                 host.Invoke(() => chat.FindByName<Label>("MyTalkTip").Text + " / " + chat.FindByName<Label>("ResponsTip").Text));
-            host.Invoke(() => Application.Current.MainPage.Navigation.PopAsync(false));
+            // Its close button leaves it
+            host.Invoke(() => ((IButtonController)Tree(chat).OfType<ImageButton>().Single()).SendClicked());
+            Assert.True(host.WaitFor(() => host.Invoke(() => !Application.Current.MainPage.Navigation.NavigationStack.Contains(chat)), wait), host.Describe());
             Assert.Empty(host.Errors);
         }
 
