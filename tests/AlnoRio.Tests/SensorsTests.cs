@@ -48,8 +48,8 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopAsync(false));
             Tap(Cell(smoke, DeviceText("Device_Installation_Place")));
             var place = Shown<LHSensitivitySettingPage>();
-            var rows = host.Invoke(() => ((LHSensivitySettingViewModel)place.BindingContext).SensitivityTypeList);
-            Assert.True(host.WaitFor(() => host.Invoke(() => rows.Where(r => r.ActionIcon == "ld_0.png").Select(r => r.Identify).SequenceEqual(new[] { 3 })), Wait), host.Describe());
+            var rows = host.Invoke(() => Tree(place).OfType<LHBaseListView>().Single());
+            Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().Where(r => r.ActionIcon == "ld_0.png").Select(r => r.Title).SequenceEqual(new[] { DeviceText("No_Smoke_Area_Title") })), Wait), host.Describe());
             lock (app.Cloud.State) Assert.Equal("67305472", (string)app.Cloud.Find("devices", "did", "dev.smoke001")["attrs"]["13.2.85"]["value"]);
 
             // The gas sensor's log lists the cloud's history of its density (the seeded value, then a reported one) and its alarm level
