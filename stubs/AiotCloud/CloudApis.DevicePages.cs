@@ -162,6 +162,13 @@ namespace AiotCloud
                 DropServices(List("services").Where(s => (string)s["did"] == (string)now["did"]).Select(s => (string)s["sid"]).ToList());
                 foreach (var s in List("services").Where(s => (string)s["did"] == (string)old["did"])) s["did"] = now["did"];
                 if (c.Str("remove") == "1") Drop(new[] { old });
+                // The move ends a moment later: its progress and result go to the client that asked (LHDeviceBase.ReplaceDevice)
+                string client = c.Str("clientId"), rdid = c.Str("rdid"), ndid = c.Str("ndid");
+                Later(() =>
+                {
+                    Push(client, "device_replace_progress", new JObject { ["rdid"] = rdid, ["ndid"] = ndid, ["progress"] = 100 });
+                    Push(client, "device_replace_result", new JObject { ["rdid"] = rdid, ["ndid"] = ndid, ["replaceResult"] = 0 });
+                });
                 return null;
             });
 
@@ -173,6 +180,13 @@ namespace AiotCloud
                 var d = Online(Device(c, c.Str("did")));
                 var latest = FirmwareView(d)["upgradeFirmware"] ?? throw new CloudError(Forbidden, "firmware up to date");
                 d["firmwareVersion"] = latest["firmwareVersion"];
+                // The device takes the firmware a moment later and pushes its progress and result to the clients subscribed to it
+                string did = (string)d["did"];
+                Later(() =>
+                {
+                    PushSubscribers("ota_upgrade_progress", did, new JObject { ["did"] = did, ["progress"] = 100 });
+                    PushSubscribers("ota_upgrade_result", did, new JObject { ["did"] = did, ["upgradeResult"] = 0 });
+                });
                 return null;
             });
         }

@@ -5,7 +5,8 @@
 // "latestApp" (by appModel). Pushes the cloud sends wait under "pushes" ({clientId, message}) for the push service
 // (Getui / Alrinix) to hand to the app: the transfer notice to the receiver's client, progress and result to the
 // clients that subscribed to the home (one that subscribes later gets the last of them), a device's new point values to
-// the clients that subscribed to those points.
+// the clients that subscribed to those points or to the service attributes they hold. What the user does in the app
+// (/additional/app/life/track) is kept under "lifeTrack".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -46,18 +47,36 @@ namespace AiotCloud
             });
 
             // Subscriptions of a client to points of a device: each new value of one is pushed to it (dev_resource_subscribe)
-            Route("/res/subscribe/option", c =>
+            Route("/res/subscribe/option", c => { Subscribe(PointSubscription(c, c.Str("did"), true), c.Body["option"]); return null; });
+            Route("/res/unsubscribe/option", c => { Unsubscribe(PointSubscription(c, c.Str("did"), false), c.Body["option"]); return null; });
+            // The same for several devices at once (LHDeviceBase.DeviceListSubscribe): items [{did, option}]
+            Route("/res/subscribe/batch/option", c =>
             {
-                var sub = PointSubscription(c, true);
-                foreach (var o in (c.Body["option"] ?? new JArray()).Select(o => (string)o).Where(o => !sub["option"].Any(x => (string)x == o)).ToList()) ((JArray)sub["option"]).Add(o);
+                foreach (var item in c.Body["items"] ?? new JArray()) Subscribe(PointSubscription(c, (string)item["did"], true), item["option"]);
                 return null;
             });
-            Route("/res/unsubscribe/option", c =>
+            Route("/res/unsubscribe/batch/option", c =>
             {
-                var sub = PointSubscription(c, false);
-                var gone = (c.Body["option"] ?? new JArray()).Select(o => (string)o).ToList();
-                foreach (var o in sub?["option"].Where(x => gone.Contains((string)x)).ToList() ?? new List<JToken>()) o.Remove();
-                if (sub != null && !sub["option"].Any()) sub.Remove();
+                foreach (var item in c.Body["items"] ?? new JArray()) Unsubscribe(PointSubscription(c, (string)item["did"], false), item["option"]);
+                return null;
+            });
+            // Subscriptions of a client to attributes of services (LHBaseService): each new value is pushed to it (service_attr_subscribe)
+            Route("/service/attribute/subscribe", c =>
+            {
+                foreach (var item in c.Body["data"] ?? new JArray()) Subscribe(ServiceSubscription(c, (string)item["sid"], true), item["attrs"]);
+                return null;
+            });
+            Route("/service/attribute/unsubscribe", c =>
+            {
+                foreach (var item in c.Body["data"] ?? new JArray()) Unsubscribe(ServiceSubscription(c, (string)item["sid"], false), item["attrs"]);
+                return null;
+            });
+            // What the user does in the app (pages seen, buttons, app start and stop), kept per user (the last HistoryLength)
+            Route("/additional/app/life/track", c =>
+            {
+                var track = List("lifeTrack");
+                track.Add(new JObject { ["userId"] = c.User["userId"], ["clientId"] = c.Str("clientId"), ["page"] = c.Str("page"), ["button"] = c.Str("button"), ["action"] = c.Str("action"), ["time"] = c.Str("time") });
+                while (track.Count > HistoryLength) track.RemoveAt(0);
                 return null;
             });
 
@@ -170,19 +189,36 @@ namespace AiotCloud
                 Push((string)s["clientId"], pushType, result);
         }
 
-        /// <summary>A device's new value of a point, pushed to the clients subscribed to it.</summary>
+        /// <summary>A device's new value of a point, pushed to the clients subscribed to it, and to those subscribed to a service attribute it holds.</summary>
         void PushPoint(JObject d, string point)
         {
             foreach (var s in List("pointSubscriptions").Where(s => (string)s["did"] == (string)d["did"] && s["option"].Any(o => (string)o == point)).ToList())
                 Push((string)s["clientId"], "dev_resource_subscribe", new JObject { ["did"] = d["did"], ["resourceId"] = point, ["value"] = d["attrs"][point]["value"], ["time"] = d["attrs"][point]["time"] });
+            foreach (var svc in List("services").Where(s => (string)s["did"] == (string)d["did"]).ToList())
+                foreach (var attr in ((JObject)svc["attrs"] ?? new JObject()).Properties().Where(a => (string)a.Value == point))
+                    foreach (var s in List("serviceSubscriptions").Where(s => (string)s["sid"] == (string)svc["sid"] && s["option"].Any(o => (string)o == attr.Name)).ToList())
+                        Push((string)s["clientId"], "service_attr_subscribe", new JObject { ["sid"] = svc["sid"], ["attr"] = attr.Name, ["value"] = d["attrs"][point]["value"], ["time"] = d["attrs"][point]["time"] });
         }
-        JObject PointSubscription(Call c, bool create)
+        /// <summary>The call's client's subscription to points of a device (created if asked).</summary>
+        JObject PointSubscription(Call c, string did, bool create) => ClientSubscription(c, "pointSubscriptions", "did", (string)Device(c, did)["did"], create);
+        /// <summary>The call's client's subscription to attributes of a service (created if asked).</summary>
+        JObject ServiceSubscription(Call c, string sid, bool create) => ClientSubscription(c, "serviceSubscriptions", "sid", (string)Service(c, sid)["sid"], create);
+        JObject ClientSubscription(Call c, string list, string key, string id, bool create)
         {
-            var d = Device(c, c.Str("did"));
             if (string.IsNullOrEmpty(c.Str("clientId"))) throw new CloudError(Forbidden, "no clientId");
-            var sub = List("pointSubscriptions").Cast<JObject>().FirstOrDefault(s => (string)s["clientId"] == c.Str("clientId") && (string)s["did"] == (string)d["did"]);
-            if (sub == null && create) List("pointSubscriptions").Add(sub = new JObject { ["userId"] = c.User["userId"], ["clientId"] = c.Str("clientId"), ["did"] = d["did"], ["option"] = new JArray() });
+            var sub = List(list).Cast<JObject>().FirstOrDefault(s => (string)s["clientId"] == c.Str("clientId") && (string)s[key] == id);
+            if (sub == null && create) List(list).Add(sub = new JObject { ["userId"] = c.User["userId"], ["clientId"] = c.Str("clientId"), [key] = id, ["option"] = new JArray() });
             return sub;
+        }
+        static void Subscribe(JObject sub, JToken options)
+        {
+            foreach (var o in (options ?? new JArray()).Select(o => (string)o).Where(o => !sub["option"].Any(x => (string)x == o)).ToList()) ((JArray)sub["option"]).Add(o);
+        }
+        static void Unsubscribe(JObject sub, JToken options)
+        {
+            var gone = (options ?? new JArray()).Select(o => (string)o).ToList();
+            foreach (var o in sub?["option"].Where(x => gone.Contains((string)x)).ToList() ?? new List<JToken>()) o.Remove();
+            if (sub != null && !sub["option"].Any()) sub.Remove();
         }
 
         /// <summary>What a device does a moment after the cloud answered (a gateway taking an uploaded file), under the state's lock.</summary>

@@ -190,9 +190,29 @@ namespace AiotCloud
         void Write(JObject d, JObject points, int depth = 0)
         {
             if (d.Value<int>("isOnline") != 1) throw new CloudError(DeviceOffline, "device offline: " + d["did"]);
+            points = Settle(d, points);
             Take(d, points);
             Respond(d, points);
             Fire(d, points, depth);
+        }
+
+        /// <summary>What a device makes of a command before it takes it: a curtain's setting (cfg_param 14.3.85) comes as
+        /// LHDeviceCtrlCurtain.ControlCurtainPrivateProperty writes it, a JSON array holding 14 characters whose first four are a hex
+        /// mask of the two-character fields it sets (1 stroke limit, 2 polarity, 4 status, 8 manual, 0x10 total time); the curtain
+        /// sets those fields, keeps the others and holds the plain 14 characters with no mask, as initPrivateProperty reads them.</summary>
+        static JObject Settle(JObject d, JObject points)
+        {
+            if (!((string)d["model"]).Contains(".curtain.") || points["14.3.85"] == null) return points;
+            string sent = (string)Stamp(points["14.3.85"])["value"];
+            if (sent.StartsWith("[")) sent = (string)JArray.Parse(sent).FirstOrDefault();
+            if (sent == null || sent.Length != 14 || !int.TryParse(sent.Substring(0, 4), System.Globalization.NumberStyles.HexNumber, null, out int mask))
+                throw new CloudError(Forbidden, "bad curtain setting: " + points["14.3.85"]);
+            var held = ("0000" + ((string)d["attrs"]["14.3.85"]?["value"] ?? "").PadRight(14, '0').Substring(4)).ToCharArray();
+            for (int f = 0; f < 5; f++)
+                if ((mask & (1 << f)) != 0) { held[4 + 2 * f] = sent[4 + 2 * f]; held[5 + 2 * f] = sent[5 + 2 * f]; }
+            var settled = (JObject)points.DeepClone();
+            settled["14.3.85"] = new string(held);
+            return settled;
         }
 
         /// <summary>What a device does on a command besides taking it: a smoke or gas sensor keeps the sensitivity written to it
