@@ -29,19 +29,21 @@ namespace AlnoRio.Tests
             string Point(string name) => LHPointDeviceCamera.FetchPointByAttributeName(name);
             var camera = (LHDeviceCameraGateway)Device("dev.cam001");
             Open<CynoRen.LHCameraPage>(camera);
+            Home();
 
-            // The main tab's camera panel, opened by its widget manager as a tap on the camera's tile opens it; its camera
-            // view drawn by the renderer that Forms' registry gives for it
-            var container = host.Invoke(() => new RelativeLayout());
-            var manager = host.Invoke(() =>
+            // The camera's tile on the main tab opens its panel; its camera view drawn by the renderer that Forms' registry gives for it
+            using var mainTab = MainPageTests.MainTabLoaded(app);
+            var main = host.Invoke(() => App.TabMainPage.mainPage);
+            LHGridItemData tile = null;
+            Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.cam001")) != null), Wait), host.Describe());
+            var panel = host.Invoke(() =>
             {
-                var m = new LHMainPageWidgetManager(App.TabMainPage.mainPage, container, LHMainPageWidgetType.LHMainPageWidgetType_CameraControl) { isShowWithAnimation = false, isCloseWithAnimation = false };
-                m.AddMainPageWidget(new LHGridItemData { DataType = LHGridItemDataType.LHGridItemDataType_Camera, Service = new LHBaseService { AppId = camera.did, AppType = camera.model } });
+                tile.ClickAction(tile, main.mainPageView.CtrlDataList.IndexOf(tile));
+                var p = Tree(main).OfType<LHMainCameraControlView>().Single();
                 var renderer = (ViewRenderer)Activator.CreateInstance(Registrar.Registered.GetHandlerType(typeof(LHCameraView)));
-                renderer.SetElement(m.MainCameraControlView.FindByName<LHCameraView>("cameraView"));
-                return m;
+                renderer.SetElement(p.FindByName<LHCameraView>("cameraView"));
+                return p;
             });
-            var panel = host.Invoke(() => manager.MainCameraControlView);
             // The keys read from the cloud start the P2P session and video, which end at the Android stand-in
             Assert.True(host.WaitFor(() => LHCameraViewRenderer_Android.p2p_id == "p2p.cam001", Wait), host.Describe() + string.Join("\n", host.Errors));
             Assert.Equal(("av.cam001", "pass.cam001"), (LHCameraViewRenderer_Android.userName, LHCameraViewRenderer_Android.passWord));
@@ -57,7 +59,7 @@ namespace AlnoRio.Tests
 
             // Closing the panel stops the video
             host.Invoke(() => { var l = panel.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
-            Assert.True(host.WaitFor(() => host.Invoke(() => container.Children.Count == 0 && manager.MainCameraControlView == null), Wait), host.Describe());
+            Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainCameraControlView>().Any()), Wait), host.Describe());
             Home();
             Assert.Empty(host.Errors);
         }

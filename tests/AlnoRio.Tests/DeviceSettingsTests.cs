@@ -71,6 +71,8 @@ namespace AlnoRio.Tests
             AddCloudDevice(gw, "Hall gateway", "prisalin.gateway.v3", "", "home.1001", "1.4.1");
             AddCloudDevice(plugA, "Desk plug", "prisalin.plug.v1", gw, "room.2001");
             AddCloudDevice(plugB, "Spare plug", "prisalin.plug.v1", gw, "room.2001");
+            PushService.GetuiClientId("cid.j17");
+            Assert.True(host.WaitFor(() => LHPushInfo.Instance.ClientId == "cid.j17", wait));
             var (home, devices) = AppList();
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var page = host.Invoke(() => { var p = new LHDevicePage(devices.Single(d => d.did == plugA), home); nav.PushAsync(p); return p; });
@@ -117,9 +119,10 @@ namespace AlnoRio.Tests
             (home, devices) = AppList();
             Assert.DoesNotContain(devices, d => d.did == plugA);
             Assert.Equal("Desk lamp", devices.Single(d => d.did == plugB).name);
-            // The move's progress waits for the cloud's push, which this run has not: cancelled
+            // The move's progress waits for the cloud's pushes; with its result the progress goes and the result page shows
             Assert.True(host.WaitFor(() => TopPopup() is LHTipsWithAction && Tree(TopPopup()).OfType<Button>().Any(b => b.Text == BelroTorLangCode.Instance.Cancel), wait), Shown());
-            host.Invoke(() => Press(TopPopup(), BelroTorLangCode.Instance.Cancel));
+            Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, "cid.j17").Contains("device_replace_result"), wait));
+            Assert.True(host.WaitFor(() => nav.CurrentPage is LHDeviceReplaceResultPage, wait), Shown());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.Any(p => p is LHTips || p is LHTipsWithAction), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
 
@@ -135,6 +138,10 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Tree(firmware).OfType<Label>().Any(l => l.Text == "1.4.7"), wait), Shown());
             host.Invoke(() => Press(firmware, "Device.Firmware.UpdateNow"));
             Assert.True(host.WaitFor(() => (string)CloudDevice(gw)["firmwareVersion"] == "1.4.7", wait), Shown());
+            // The gateway's progress and result come as pushes to the page, which then shows the firmware up to date
+            Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, "cid.j17").Contains("ota_upgrade_result"), wait));
+            string upToDate = (string)typeof(LHDeviceFirmwarePage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty("Device_Firmware_UpTodate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
+            Assert.True(host.WaitFor(() => host.Invoke(() => Tree(firmware).OfType<Label>().Any(l => l.Text == upToDate)), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
             OpenGateway();
             Assert.True(host.WaitFor(() => FirmwareCell()?.Detail == "1.4.7", wait), Shown());

@@ -55,7 +55,7 @@ namespace AlnoRio.Tests
         void ServiceTypesCached() => Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
 
         [Fact]
-        public void WallSwitchPlugAndLightAreSwitchedAndDimmedFromTheirPages()
+        public void WallSwitchPlugAndLightsAreSwitchedDimmedAndColouredFromTheirPages()
         {
             ServiceTypesCached();
             // Wall switch: its page has a switch per channel (left, right); the left one switches the left relay
@@ -99,6 +99,16 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
             var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
             Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
+
+            // Colour light: once its control has read the light, a colour picked there is sent with the brightness in its top byte
+            var rgb = Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((r, e) => k(r), null, null, new List<string> { "dev.rgb001" }, null, 0, false)).Single();
+            var rgbView = app.Host.Invoke(() => new LHMainRGBLightControlView(new LHGridItemData { Service = rgb }));
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => rgbView.Content is RelativeLayout), TimeSpan.FromSeconds(10)));
+            int bright = int.Parse(Point("dev.rgb001", "14.1.85")), red = 0xFF0000 + (bright << 24);
+            app.Host.Invoke(() => rgbView.FindByName<LHColorPicker>("colorPicker").SelectColorAction(0xFF0000));
+            Assert.True(app.Host.WaitFor(() => Point("dev.rgb001", "14.2.85") == red.ToString(), TimeSpan.FromSeconds(10)));
+            var rgbShown = (AlnoRio.LHViewModel.MainViewModel.LHMainRGBLightViewModel)app.Host.Invoke(() => new LHMainRGBLightControlView(new LHGridItemData { Service = rgb }).BindingContext);
+            Assert.True(app.Host.WaitFor(() => rgbShown.argbValue == red, TimeSpan.FromSeconds(10)));
             TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
@@ -141,6 +151,29 @@ namespace AlnoRio.Tests
             Back();
             roll = Control<LHRollCurtainControlPage>("dev.roll001", p => Tree(p).OfType<LHLabel>().Any(l => l.Text == "70%"));
             Back();
+            Back();
+            TestPlatform.TipsClosed();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
+        public void TheCurtainsSettingReadsBackAsWritten()
+        {
+            ServiceTypesCached();
+            // The curtain holds its setting: not reversed, a total time of 7 s; reversing it on its page writes the polarity alone,
+            // and read again the setting is reversed with the same total time
+            app.Cloud.Report("dev.curtain001", new Newtonsoft.Json.Linq.JObject { ["14.3.85"] = "00000000000107" });
+            var curtain = (LHDeviceCtrlCurtain)Device("dev.curtain001");
+            var settings = Open<LHCurtainSettingPage>(curtain, p => p.ContentSection.Count > 0 && !curtain.polarity && curtain.totalTime == 7);
+            string reverse = (string)typeof(LHCurtainSettingPage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty("MainPage_Curtain_Reverse", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            Flip(Switches(settings).Single(c => c.Title == reverse));
+            Assert.True(app.Host.WaitFor(() => curtain.polarity, TimeSpan.FromSeconds(10)), Point("dev.curtain001", "14.3.85"));
+            TestPlatform.TipsClosed();
+            Back();
+            var again = (LHDeviceCtrlCurtain)Device("dev.curtain001");
+            again.polarity = false;
+            again.totalTime = 0;
+            Open<LHCurtainSettingPage>(again, p => p.ContentSection.Count > 0 && again.polarity && again.totalTime == 7);
             Back();
             TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
