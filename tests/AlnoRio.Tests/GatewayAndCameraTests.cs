@@ -13,7 +13,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J15 and J16: the gateway page (light, ringtones, FM favourites, radio search) and the camera page's settings and control page.</summary>
+    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites, radio search) and the camera page's settings and control page.</summary>
     [Collection("app")]
     public class GatewayAndCameraTests
     {
@@ -84,9 +84,22 @@ namespace AlnoRio.Tests
             host.Invoke(() => LHTips.instance.OnClose());
             Home();
 
-            // Ringtones the user recorded on the gateway: listed, renamed, deleted
-            var tones = host.Invoke(() => { var p = new LHLinkageRingTonParamPage(Ringtone(), Volume(), gateway); Nav.PushAsync(p); return p; });
+            // The gateway's ringtones, reached as an automation's action: on the edit page, THEN, the gateway, "play a ringtone"
+            TestPlatform.Call<bool>(k => LHIFTApplication.FetchTemplates(() => k(true)));
+            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); return p; });
+            host.Invoke(() => { var table = Tree(edit).OfType<TableView>().First(); ((ITableViewController)table).Model.RowSelected(table.Root[1][0]); });
+            var apps = Shown<LHLinkageAdapterApplicationPage>();
+            LHIFTVirtualDevice gatewayApp = null;
+            Assert.True(host.WaitFor(() => (gatewayApp = apps.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(d => (d.RealDevice as LHDeviceBase)?.did == "dev.gw001")) != null, Wait), host.Describe());
+            host.Invoke(() => apps.FindByName<LHBaseListView>("HomeDeviceListView").NotifyItemSelected(gatewayApp));
+            var actions = Shown<LHLinkageActionPage>();
+            host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView").NotifyItemSelected(
+                ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == "AD.prisalin.gateway.ringtone")));
+            var tones = Shown<LHLinkageRingTonParamPage>();
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
+            // The gateway's own tones, as its action names them
+            Assert.True(host.WaitFor(() => host.Invoke(() => vm.DataSource.Count == 2 && vm.DataSource[1].Select(m => m.Title).SequenceEqual(new[] { "Police car", "Doorbell", "Knock" })), Wait), host.Describe());
+            // Ringtones the user recorded on the gateway: listed, renamed, deleted
             string[] Recorded() => host.Invoke(() => vm.DataSource.Count == 0 ? new string[0] : vm.DataSource[0].Where(m => !m.IsAdd).Select(m => m.Title).ToArray());
             Assert.True(host.WaitFor(() => Recorded().Length > 0 && Recorded().SequenceEqual(CloudMusic()), Wait), string.Join(",", Recorded()));
             string first = Recorded()[0];
@@ -95,6 +108,9 @@ namespace AlnoRio.Tests
             int count = CloudMusic().Length;
             host.Invoke(() => vm.deleteCustomeMusic(1));
             Assert.True(host.WaitFor(() => CloudMusic().Length == count - 1 && !CloudMusic().Contains("Front door") && !Recorded().Contains("Front door"), Wait), string.Join(",", Recorded()));
+            // The add row leads to recording a new one
+            host.Invoke(() => vm.SelectedItem(vm.DataSource[0].First(m => m.IsAdd)));
+            Shown<LHDeviceRecordingPage>();
             Home();
             Assert.Empty(host.Errors);
         }
