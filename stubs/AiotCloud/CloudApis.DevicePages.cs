@@ -3,7 +3,8 @@
 // and FM pages; 011 ringtone pages). Logs and charts are read from each device's history of attribute changes; IR
 // codes, lock users and alarms, FM favourites, music and the LAN key are kept per device under "deviceData". The IR
 // brand service ("irBrands" in the seed) answers plain GETs with gzip+base64 JSON, as LHGzipParser reads it. Firmware
-// comes from the seed ("firmwares", the latest per model).
+// comes from the seed ("firmwares", the latest per model). A device replace and a firmware update end with their progress
+// and result pushed (device_replace_*, ota_upgrade_*).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
