@@ -12,7 +12,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J16: the camera's live view, drawn by its registered renderer, and its controls.</summary>
+    /// <summary>J16: the camera's live view, opened from its tile on the main tab and drawn by its registered renderer, its controls and full screen page.</summary>
     [Collection("app")]
     public class CameraControlsTests
     {
@@ -57,7 +57,13 @@ namespace AlnoRio.Tests
             TapSleep();
             Assert.True(host.WaitFor(() => Attr(Point("video_status")) == "1", Wait), host.Describe());
 
-            // Closing the panel stops the video
+            // Its full screen key opens the camera's control page for the same camera
+            host.Invoke(() => { var l = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+            var full = Shown<CynoRen.LHCameraCtrlPage>();
+            Assert.Equal(camera.did, host.Invoke(() => full.DeviceID));
+            host.Invoke(() => Nav.PopAsync(false));
+
+            // Closing the panel removes it
             host.Invoke(() => { var l = panel.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
             Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainCameraControlView>().Any()), Wait), host.Describe());
             Home();
