@@ -422,11 +422,7 @@ namespace LHIFTCOM
                                                                   {
                                                                       return 45;
                                                                   }));
-            LinkageListView.ItemTemplate = new DataTemplate(() =>
-            {
-                LHSwitchCell cell = new LHSwitchCell();
-                return cell;
-            });
+            LinkageListView.ItemTemplate = CreateLinkageCellTemplate();
             ((ICollection<View>)ContentCanvas.Children).Add(LinkageListView);
 
             NoLinkageLabel.TextColor = Color.Gray;

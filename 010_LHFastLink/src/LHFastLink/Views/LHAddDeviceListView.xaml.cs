@@ -32,7 +32,7 @@ namespace LHFastLink.Views
             this.AddListView.AfterChildAddAction = addRemainingShadow;
 
             this.AddListView.ItemsSource = list;
-            this.AddListView.ItemTemplate = new DataTemplate(typeof(LHDeviceBase));
+            this.AddListView.ItemTemplate = new DataTemplate(typeof(LHAddDeviceItemView));
             
             // Posting to the main thread shows the title only after the grid has been built in
             // this constructor.
