@@ -69,17 +69,23 @@ namespace AlnoRio.Tests
             });
         }
 
+        /// <summary>On the add-device page, the tile of the device that pick chooses, showing its name, tapped.</summary>
+        void TapTile(NavigationPage nav, Func<LHDeviceBase, bool> pick)
+        {
+            var host = app.Host;
+            var add = host.Invoke(() => { var p = new LHAddDevicePage(); nav.PushAsync(p); return p; });
+            View tile = null;
+            Assert.True(host.WaitFor(() => (tile = host.Invoke(() => Tree(add).OfType<LHFastLink.Views.LHAddDeviceItemView>()
+                .Select(t => t.FindByName<View>("item_detail")).FirstOrDefault(d => d.BindingContext is LHDeviceBase b && pick(b)))) != null, wait), Shown());
+            Assert.Equal(((LHDeviceBase)tile.BindingContext).name, host.Invoke(() => Tree(tile).OfType<Label>().Single().Text));
+            host.Invoke(() => tile.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(tile));
+        }
+
         /// <summary>From the add-device page's gateway tile to the Wi-Fi page.</summary>
         LHAddGatewayWiFiSetPage OpenWifiPage(NavigationPage nav)
         {
             var host = app.Host;
-            var add = host.Invoke(() => { var p = new LHAddDevicePage(); nav.PushAsync(p); return p; });
-            host.Invoke(() =>
-            {
-                var tiles = Tree(add).OfType<LHGridCollectionView>().First();
-                var tile = new ContentView { BindingContext = ((LHAddDeviceViewModel)add.BindingContext).GatewayList.First(d => d.GetType() == typeof(LHDeviceGateway)) };
-                typeof(LHGridCollectionView).GetMethod("ContentTaped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tiles, new object[] { tile, EventArgs.Empty });
-            });
+            TapTile(nav, d => d.GetType() == typeof(LHDeviceGateway));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayPage, wait), Shown());
             host.Invoke(() => Press(Tree(nav.CurrentPage).OfType<Button>().Single()));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayWiFiSetPage, wait), Shown());
@@ -159,11 +165,15 @@ namespace AlnoRio.Tests
             JObject sub = null;
             try
             {
-                // The home's online gateways to choose from; the new one chosen
-                var choose = host.Invoke(() => { var p = new LHAddSubDeviceChooseGatewayPage("prisalin.sensor_magnet.v2"); nav.PushAsync(p); return p; });
-                var listed = host.Invoke(() => ((LHAddSubDeviceChooseGatewayViewModel)choose.BindingContext).DeviceList.ToList());
-                Assert.Contains(listed, d => d.did == "dev.gw001");
-                host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView").NotifyItemSelected(listed.Single(d => d.did == gateway.Did)));
+                // From the door sensor's tile: the home's online gateways to choose from, by name; the new one chosen
+                TapTile(nav, d => d is LHDeviceSensorMagnet);
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddSubDeviceChooseGatewayPage, wait), Shown());
+                var choose = host.Invoke(() => (LHAddSubDeviceChooseGatewayPage)nav.CurrentPage);
+                var rows = host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView"));
+                List<LHTextCell> Listed() => host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().ToList());
+                Assert.True(host.WaitFor(() => Listed().Any(c => ((LHDeviceBase)c.BindingContext).did == gateway.Did), wait), Shown());
+                Assert.Contains(Listed(), c => ((LHDeviceBase)c.BindingContext).did == "dev.gw001" && c.Title == ((LHDeviceBase)c.BindingContext).name);
+                host.Invoke(() => rows.NotifyItemSelected(Listed().Single(c => ((LHDeviceBase)c.BindingContext).did == gateway.Did).BindingContext));
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddCommonSubDevicesPage, wait), Shown());
 
                 // The page has the gateway take sub-devices; the sensor's button pressed near it pairs it

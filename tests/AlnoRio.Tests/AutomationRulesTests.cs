@@ -52,9 +52,12 @@ namespace AlnoRio.Tests
             var host = app.Host;
             host.Invoke(() => Tap(Table(edit), Table(edit).Root[section][0]));
             var list = Current<LHLinkageAdapterApplicationPage>();
-            LHIFTVirtualDevice device = null;
-            Assert.True(host.WaitFor(() => (device = list.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(d => (d.RealDevice as LHDeviceBase)?.did == did)) != null, wait), host.Describe());
-            host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView").NotifyItemSelected(device));
+            var rows = host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView"));
+            // The picker's row of the device, named as the device is
+            LHTextCell row = null;
+            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().FirstOrDefault(c => (((LHIFTVirtualDevice)c.BindingContext).RealDevice as LHDeviceBase)?.did == did))) != null, wait), host.Describe());
+            Assert.Equal(host.Invoke(() => ((LHDeviceBase)((LHIFTVirtualDevice)row.BindingContext).RealDevice).name), host.Invoke(() => row.Title));
+            host.Invoke(() => rows.NotifyItemSelected(row.BindingContext));
             if (section == 0)
             {
                 var triggers = Current<LHLinkageTriggerPage>();

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using LHAbstractLogic;
 using LHIFTCOM;
+using BelroTor;
 using Newtonsoft.Json.Linq;
+using Xamarin.Forms;
 using Xunit;
 
 namespace AlnoRio.Tests
@@ -24,6 +26,33 @@ namespace AlnoRio.Tests
         JToken Plug => app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"];
 
         void Motion(string value) => app.Cloud.Report("dev.motion001", new JObject { ["3.1.85"] = value });
+
+        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
+
+        void SwitchedOffOnItsRow(string id, string name)
+        {
+            var host = app.Host;
+            // The homes, as the main tab loads them after sign-in
+            TestPlatform.Call<List<LHHome>>(k => LHHome.FetchHomesForUI((homes, e) => k(homes), ""));
+            var tabs = host.Invoke(() => App.TabMainPage);
+            var shown = host.Invoke(() => tabs.CurrentPage);
+            var page = host.Invoke(() => tabs.CurrentPage = tabs.linkageListPage);
+            try
+            {
+                var list = host.Invoke(() => Tree(page).OfType<LHBaseListView>().First());
+                host.Invoke(() => list.RefreshCommand.Execute(null));
+                // The row shows its name and its switch, on; the switch turned off (the list may refill meanwhile, so found and turned at once)
+                Assert.True(host.WaitFor(() => host.Invoke(() =>
+                {
+                    var row = SearchWidgetWatchTests.Rows(list).OfType<LHSwitchCell>().FirstOrDefault(c => c.Identify == id && c.Title == name && c.SwitchOn);
+                    if (row != null) { row.SwitchOn = false; row.NotifySwitched(null); }
+                    return row != null;
+                }), TimeSpan.FromSeconds(20)), host.Describe());
+                Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (int)app.Cloud.Find("linkageGroups", "linkageGroupId", id)["enable"] == 0; }, TimeSpan.FromSeconds(20)), host.Describe());
+                TestPlatform.TipsClosed();
+            }
+            finally { host.Invoke(() => tabs.CurrentPage = shown); }
+        }
 
         [Fact]
         public void AutomationIsCreatedFiredDisabledAndDeleted()
@@ -48,7 +77,8 @@ namespace AlnoRio.Tests
             Motion("1");
             Assert.Equal("1", (string)Plug);
 
-            Assert.True(Call<bool>(k => listed.EnableLinkage(0, (ok, tips) => k(ok))));
+            // Its row on the automations tab: its name and its switch, on; turned off there
+            TestPlatform.WithoutSignInPage(() => SwitchedOffOnItsRow(id, "Motion plug on"));
             Assert.Equal(0, Automations().Single(g => g.linkageGroupId == id).enable);
             Motion("0");
             app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"] = "0";

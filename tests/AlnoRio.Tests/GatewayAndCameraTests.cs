@@ -87,8 +87,13 @@ namespace AlnoRio.Tests
             // Ringtones the user recorded on the gateway: listed, renamed, deleted
             var tones = host.Invoke(() => { var p = new LHLinkageRingTonParamPage(Ringtone(), Volume(), gateway); Nav.PushAsync(p); return p; });
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
-            string[] Recorded() => host.Invoke(() => vm.DataSource.Count == 0 ? new string[0] : vm.DataSource[0].Where(m => !m.IsAdd).Select(m => m.Title).ToArray());
+            // What the page lists: the rows of its recordings section (after its add row), then the system tones
+            var rows = host.Invoke(() => tones.FindByName<LHBaseListView>("CommonListView"));
+            string[] Listed(int section) => host.Invoke(() => rows.TemplatedItems.Count <= section ? new string[0]
+                : ((ITemplatedItemsList<Cell>)rows.TemplatedItems).GetGroup(section).OfType<LHTextActionCell>().Where(c => !((LHVirtualMusicParam)c.BindingContext).IsAdd).Select(c => c.Title).ToArray());
+            string[] Recorded() => Listed(0);
             Assert.True(host.WaitFor(() => Recorded().Length > 0 && Recorded().SequenceEqual(CloudMusic()), Wait), string.Join(",", Recorded()));
+            Assert.Equal(new[] { "Police car", "Doorbell" }, Listed(1));
             string first = Recorded()[0];
             host.Invoke(() => vm.renameCustomeMusic(1, "Front door"));
             Assert.True(host.WaitFor(() => CloudMusic()[0] == "Front door" && Recorded().FirstOrDefault() == "Front door", Wait), string.Join(",", Recorded()));

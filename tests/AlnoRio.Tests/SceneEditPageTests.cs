@@ -46,9 +46,13 @@ namespace AlnoRio.Tests
             });
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneActionListPage, wait), host.Describe());
             var list = host.Invoke(() => (LHIFTSceneActionListPage)Nav.CurrentPage);
-            LHIFTVirtualDevice item = null;
-            Assert.True(host.WaitFor(() => (item = list.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(select)) != null && !list.viewModel.IsBusy, wait), host.Describe());
-            host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView").NotifyItemSelected(item));
+            var rows = host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView"));
+            // The picker's row of the device, named as the device is
+            LHTextCell row = null;
+            Assert.True(host.WaitFor(() => !list.viewModel.IsBusy && (row = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().FirstOrDefault(c => select((LHIFTVirtualDevice)c.BindingContext)))) != null, wait), host.Describe());
+            Assert.Equal(((LHIFTVirtualDevice)row.BindingContext).Name, host.Invoke(() => row.Title));
+            Assert.False(string.IsNullOrEmpty(host.Invoke(() => row.Title)));
+            host.Invoke(() => rows.NotifyItemSelected(row.BindingContext));
         }
 
         /// <summary>On the action page of the device just chosen, picks the action with that definition.</summary>

@@ -31,8 +31,9 @@ namespace LHFastLink.Views
             this.AddListView.BeforeChildAddAction = handle_itemAdd;
             this.AddListView.AfterChildAddAction = addRemainingShadow;
 
-            this.AddListView.ItemsSource = list;
+            // The template goes first: setting ItemsSource builds the tiles from it.
             this.AddListView.ItemTemplate = new DataTemplate(typeof(LHAddDeviceItemView));
+            this.AddListView.ItemsSource = list;
             
             // Posting to the main thread shows the title only after the grid has been built in
             // this constructor.
