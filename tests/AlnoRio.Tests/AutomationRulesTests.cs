@@ -53,11 +53,11 @@ namespace AlnoRio.Tests
             host.Invoke(() => Tap(Table(edit), Table(edit).Root[section][0]));
             var list = Current<LHLinkageAdapterApplicationPage>();
             var rows = host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView"));
-            // The picker's row of the device, named as the device is
-            LHTextCell row = null;
-            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().FirstOrDefault(c => (((LHIFTVirtualDevice)c.BindingContext).RealDevice as LHDeviceBase)?.did == did))) != null, wait), host.Describe());
-            Assert.Equal(host.Invoke(() => ((LHDeviceBase)((LHIFTVirtualDevice)row.BindingContext).RealDevice).name), host.Invoke(() => row.Title));
-            host.Invoke(() => rows.NotifyItemSelected(row.BindingContext));
+            // The picker's row of the device, titled with its name
+            LHIFTVirtualDevice device = null;
+            Assert.True(host.WaitFor(() => (device = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
+                .Where(c => c.BindingContext is LHIFTVirtualDevice d && d.RealDevice is LHDeviceBase b && b.did == did && !string.IsNullOrEmpty(c.Title) && c.Title == b.name).Select(c => (LHIFTVirtualDevice)c.BindingContext).FirstOrDefault())) != null, wait), host.Describe());
+            host.Invoke(() => rows.NotifyItemSelected(device));
             if (section == 0)
             {
                 var triggers = Current<LHLinkageTriggerPage>();
@@ -67,8 +67,14 @@ namespace AlnoRio.Tests
             else
             {
                 var actions = Current<LHLinkageActionPage>();
-                host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView").NotifyItemSelected(
-                    ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == definitionId)));
+                // Its row, titled with the action's name
+                host.Invoke(() =>
+                {
+                    var rows = actions.FindByName<LHBaseListView>("ActionListView");
+                    var row = SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().First(c => ((LHVirtualAction)c.BindingContext).realAction.actionDefinitionId == definitionId);
+                    Assert.Equal(((LHVirtualAction)row.BindingContext).realAction.name, row.Title);
+                    rows.NotifyItemSelected(row.BindingContext);
+                });
             }
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit, wait), host.Describe());
         }
@@ -201,7 +207,12 @@ namespace AlnoRio.Tests
         public void AnAutomationWithoutATriggerIsNotSaved()
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "No trigger"; return p; });
+            // A blank automation, from the recommended automations' custom button (where the list's add goes)
+            var recommended = host.Invoke(() => { var p = new LHIFTRecomLinkListPage(); Nav.PushAsync(p); return p; });
+            var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
+            host.Invoke(() => ((IButtonController)Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
+            var edit = Current<LHLinkagePage>();
+            host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = "No trigger");
             Pick(edit, 1, "dev.plug001", "AD.prisalin.plug.on");
             using var tips = new TipsHeard(host);
             host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());

@@ -47,12 +47,11 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneActionListPage, wait), host.Describe());
             var list = host.Invoke(() => (LHIFTSceneActionListPage)Nav.CurrentPage);
             var rows = host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView"));
-            // The picker's row of the device, named as the device is
-            LHTextCell row = null;
-            Assert.True(host.WaitFor(() => !list.viewModel.IsBusy && (row = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().FirstOrDefault(c => select((LHIFTVirtualDevice)c.BindingContext)))) != null, wait), host.Describe());
-            Assert.Equal(((LHIFTVirtualDevice)row.BindingContext).Name, host.Invoke(() => row.Title));
-            Assert.False(string.IsNullOrEmpty(host.Invoke(() => row.Title)));
-            host.Invoke(() => rows.NotifyItemSelected(row.BindingContext));
+            // The picker's row of the device, titled with its name
+            LHIFTVirtualDevice item = null;
+            Assert.True(host.WaitFor(() => !list.viewModel.IsBusy && (item = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
+                .Where(c => c.BindingContext is LHIFTVirtualDevice d && select(d) && !string.IsNullOrEmpty(c.Title) && c.Title == d.Name).Select(c => (LHIFTVirtualDevice)c.BindingContext).FirstOrDefault())) != null, wait), host.Describe());
+            host.Invoke(() => rows.NotifyItemSelected(item));
         }
 
         /// <summary>On the action page of the device just chosen, picks the action with that definition.</summary>
@@ -60,11 +59,13 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHLinkageActionPage, wait), host.Describe());
+            // Its row, titled with the action's name
             host.Invoke(() =>
             {
-                var page = (LHLinkageActionPage)Nav.CurrentPage;
-                var vm = (LHLinkageActionViewModel)page.BindingContext;
-                page.FindByName<LHBaseListView>("ActionListView").NotifyItemSelected(vm.ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == definitionId));
+                var rows = ((LHLinkageActionPage)Nav.CurrentPage).FindByName<LHBaseListView>("ActionListView");
+                var row = SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().Single(c => ((LHVirtualAction)c.BindingContext).realAction.actionDefinitionId == definitionId);
+                Assert.Equal(((LHVirtualAction)row.BindingContext).realAction.name, row.Title);
+                rows.NotifyItemSelected(row.BindingContext);
             });
         }
 
@@ -83,10 +84,17 @@ namespace AlnoRio.Tests
             });
         }
 
+        /// <summary>A blank scene, from the recommended scenes' custom button (where the scene list's add goes), named.</summary>
         LHIFTSceneEditPage OpenNewScene(string name)
         {
-            var edit = app.Host.Invoke(() => { var p = new LHIFTSceneEditPage(); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = name; return p; });
-            Assert.True(app.Host.WaitFor(() => Nav.CurrentPage == edit, wait), app.Host.Describe());
+            var host = app.Host;
+            var list = host.Invoke(() => { var p = new LHIFTRecomSceneListPage(); Nav.PushAsync(p); return p; });
+            var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Scene_Add_Custom");
+            host.Invoke(() => ((IButtonController)Tree(list).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
+            Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
+            var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
+            Assert.Empty(edit.currentScene.ActionList);
+            host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = name);
             return edit;
         }
 
@@ -158,10 +166,11 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             var page = host.Invoke(() => { var p = new LHIFTRecomSceneListPage(); Nav.PushAsync(p); return p; });
-            var vm = (LHIFTRecomSceneListViewModel)host.Invoke(() => page.BindingContext);
+            var rows = host.Invoke(() => page.FindByName<LHBaseListView>("RecomSceneListView"));
+            // Its row, titled with its name
             LHIFTScene allOff = null;
-            Assert.True(host.WaitFor(() => (allOff = vm.RecomSceneList.SelectMany(g => g).FirstOrDefault(s => s.Name == "All off")) != null, wait), host.Describe());
-            host.Invoke(() => page.FindByName<LHBaseListView>("RecomSceneListView").NotifyItemSelected(allOff));
+            Assert.True(host.WaitFor(() => (allOff = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().Where(c => c.Title == "All off").Select(c => c.BindingContext as LHIFTScene).FirstOrDefault())) != null, wait), host.Describe());
+            host.Invoke(() => rows.NotifyItemSelected(allOff));
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
             var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
             Assert.Equal("All off", host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text));

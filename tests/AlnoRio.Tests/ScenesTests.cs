@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J20: a scene is created, run, renamed and deleted through the app's scene model and manager.</summary>
+    /// <summary>J20: a scene is created, renamed and deleted through the app's scene model and manager, and run from its row of the scene list.</summary>
     [Collection("app")]
     public class ScenesTests
     {
