@@ -176,6 +176,7 @@ namespace AlnoRio.Tests
             // Disabled and enabled with its settings switch
             var settings = Settings(id);
             var open = host.Invoke(() => settings.FindByName<LHSwitchCell>("OpenCell"));
+            Assert.Equal(DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "LinkageSettings_Open_Linkage"), host.Invoke(() => open.Title));
             Assert.True(host.Invoke(() => open.SwitchOn));
             host.Invoke(() => { open.SwitchOn = false; open.NotifySwitched(null); });
             // Its saving tip goes before the switch is turned again (a turn while it saves is dropped)
