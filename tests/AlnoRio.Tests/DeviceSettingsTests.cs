@@ -71,8 +71,7 @@ namespace AlnoRio.Tests
             AddCloudDevice(gw, "Hall gateway", "prisalin.gateway.v3", "", "home.1001", "1.4.1");
             AddCloudDevice(plugA, "Desk plug", "prisalin.plug.v1", gw, "room.2001");
             AddCloudDevice(plugB, "Spare plug", "prisalin.plug.v1", gw, "room.2001");
-            PushService.GetuiClientId("cid.j17");
-            Assert.True(host.WaitFor(() => LHPushInfo.Instance.ClientId == "cid.j17", wait));
+            string clientId = LHPushInfo.Instance.ClientId; // from the push SDK at start
             var (home, devices) = AppList();
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var page = host.Invoke(() => { var p = new LHDevicePage(devices.Single(d => d.did == plugA), home); nav.PushAsync(p); return p; });
@@ -121,7 +120,7 @@ namespace AlnoRio.Tests
             Assert.Equal("Desk lamp", devices.Single(d => d.did == plugB).name);
             // The move's progress waits for the cloud's pushes; with its result the progress goes and the result page shows
             Assert.True(host.WaitFor(() => TopPopup() is LHTipsWithAction && Tree(TopPopup()).OfType<Button>().Any(b => b.Text == BelroTorLangCode.Instance.Cancel), wait), Shown());
-            Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, "cid.j17").Contains("device_replace_result"), wait));
+            Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, clientId).Contains("device_replace_result"), wait));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHDeviceReplaceResultPage, wait), Shown());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.Any(p => p is LHTips || p is LHTipsWithAction), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
@@ -139,7 +138,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => Press(firmware, "Device.Firmware.UpdateNow"));
             Assert.True(host.WaitFor(() => (string)CloudDevice(gw)["firmwareVersion"] == "1.4.7", wait), Shown());
             // The gateway's progress and result come as pushes to the page, which then shows the firmware up to date
-            Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, "cid.j17").Contains("ota_upgrade_result"), wait));
+            Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, clientId).Contains("ota_upgrade_result"), wait));
             string upToDate = (string)typeof(LHDeviceFirmwarePage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty("Device_Firmware_UpTodate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
             Assert.True(host.WaitFor(() => host.Invoke(() => Tree(firmware).OfType<Label>().Any(l => l.Text == upToDate)), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));

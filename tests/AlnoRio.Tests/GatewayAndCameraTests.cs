@@ -97,10 +97,12 @@ namespace AlnoRio.Tests
                 ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == "AD.prisalin.gateway.ringtone")));
             var tones = Shown<LHLinkageRingTonParamPage>();
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
-            // The gateway's own tones, as its action names them
-            Assert.True(host.WaitFor(() => host.Invoke(() => vm.DataSource.Count == 2 && vm.DataSource[1].Select(m => m.Title).SequenceEqual(new[] { "Police car", "Doorbell", "Knock" })), Wait), host.Describe());
-            // Ringtones the user recorded on the gateway: listed, renamed, deleted
-            string[] Recorded() => host.Invoke(() => vm.DataSource.Count == 0 ? new string[0] : vm.DataSource[0].Where(m => !m.IsAdd).Select(m => m.Title).ToArray());
+            // What the page lists: the rows of its recordings section (after its add row), then the gateway's own tones, as its action names them
+            var rows = host.Invoke(() => tones.FindByName<LHBaseListView>("CommonListView"));
+            string[] Listed(int section) => host.Invoke(() => rows.TemplatedItems.Count <= section ? new string[0]
+                : ((ITemplatedItemsList<Cell>)rows.TemplatedItems).GetGroup(section).OfType<LHTextActionCell>().Where(c => !((LHVirtualMusicParam)c.BindingContext).IsAdd).Select(c => c.Title).ToArray());
+            string[] Recorded() => Listed(0);
+            Assert.True(host.WaitFor(() => Listed(1).SequenceEqual(new[] { "Police car", "Doorbell", "Knock" }), Wait), string.Join(",", Listed(1)));
             Assert.True(host.WaitFor(() => Recorded().Length > 0 && Recorded().SequenceEqual(CloudMusic()), Wait), string.Join(",", Recorded()));
             string first = Recorded()[0];
             host.Invoke(() => vm.renameCustomeMusic(1, "Front door"));
