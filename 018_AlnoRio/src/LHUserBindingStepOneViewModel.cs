@@ -49,7 +49,7 @@ namespace AlnoRio
                      {//need register binding 
                          LHTipsWithAction.instance.ShowTipsWithTwoButton(PrisalinResources.User_Bind_EmptyAccount, ()=>
                          {
-                             page.Navigation.PushAsync(new LHUserBindingStepTwoBindNotRegPage(UserName));
+                             page.Navigation.PushAsync(new LHUserBindingStepTwoBindNotRegPage(UserName, loginAction));
                          });
                          
                      }

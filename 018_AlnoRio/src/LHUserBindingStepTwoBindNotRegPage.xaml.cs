@@ -14,10 +14,10 @@ namespace AlnoRio
         /// <summary>
         /// phone is not used; the number shown comes from LHPhoneAccount.Instance.
         /// </summary>
-        public LHUserBindingStepTwoBindNotRegPage (string phone)
+        public LHUserBindingStepTwoBindNotRegPage (string phone, Action loginAction)
         {
 			InitializeComponent ();
-            BindingContext = viewModel = new LHUserBindingStepTwoBindNotRegViewModel(this);
+            BindingContext = viewModel = new LHUserBindingStepTwoBindNotRegViewModel(this, loginAction);
             UserNameEntry.Text = LHPhoneAccount.Instance.PhoneNum;
 		}
 

@@ -34,10 +34,12 @@ namespace AlnoRio
         }
 
         private LHUserBindingStepTwoBindNotRegPage currentPage;
+        private Action loginAction;
 
-        public LHUserBindingStepTwoBindNotRegViewModel(LHUserBindingStepTwoBindNotRegPage page) : base(page)
+        public LHUserBindingStepTwoBindNotRegViewModel(LHUserBindingStepTwoBindNotRegPage page, Action action) : base(page)
         {
             currentPage = page;
+            loginAction = action;
             Title = PrisalinResources.User_Bind_Title;
             // Read once at construction from the number set in step one.
             userName = LHPhoneAccount.Instance.PhoneNum;
@@ -66,7 +68,7 @@ namespace AlnoRio
                     {
                         if (error == null)
                         {
-                            await currentPage.Navigation.PushAsync(new LHHomeAddNewPage());
+                            LHTipsWithAction.instance.ShowTipsWithInputOneBtn(PrisalinResources.User_Bind_BindRegSuccess, PrisalinResources.Home_AddNew_Hint, name => addNewHome(name, async () => { loginAction?.Invoke(); await App.LHRootNavigationPage.PopModalAsync(false); }), null, PrisalinResources.Home_Default);
                         }
                         else
                         {

@@ -207,15 +207,13 @@ namespace AlnoRio
                     if (error == null)
                     {
                         await BelroTor.LHTips.instance.OnClose();
+                        Logout();
                     }
                     else
                     {
                         await BelroTor.LHTips.instance.ShowFailed(error.Message);
                     }
                 });
-                // Logout starts right after the unbind request is sent, without waiting for its
-                // callback.
-                Logout();
             });
         }
 

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Input;
 using BelroTor;
 using Com.Tencent.MM.Sdk.Openapi;
@@ -90,6 +93,52 @@ namespace AlnoRio.Tests
             }
         }
 
+        [Fact]
+        public void WeChatIsUnboundFromTheUserCentreAndTheUserSignedOut()
+        {
+            var host = app.Host;
+            const string phone = "18600000168";
+            string userId = NewCloudUser(app.Cloud, phone, "unbind68");
+            lock (app.Cloud.State) app.Cloud.Find("users", "userId", userId)["info"]["wechatId"] = "union.t168";
+            // The cloud holds its answer to the unbind a moment, as a slow network would; a sign-out sent meanwhile is seen before the answer
+            var calls = new List<string>();
+            var signedOut = new ManualResetEventSlim();
+            var log = app.Cloud.Log;
+            app.Cloud.Log = line =>
+            {
+                if (!line.StartsWith("/user/unbind/account") && !line.StartsWith("/user/logout")) return;
+                lock (calls) calls.Add(line);
+                if (line.StartsWith("/user/logout")) signedOut.Set();
+                else if (!signedOut.Wait(TimeSpan.FromSeconds(1))) lock (calls) calls.Add("unbind answered");
+            };
+            try
+            {
+                Assert.Null(SignIn(phone, "unbind68"));
+                string token = LHAuth.Instance.Token;
+                var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+                int modals = host.Invoke(() => nav.Navigation.ModalStack.Count);
+                var center = host.Invoke(() => { var p = new LHUserCenterPage((LHTabMainPage)nav.RootPage); nav.PushAsync(p); return p; });
+
+                // The WeChat row tapped and the unbind confirmed: the cloud unbinds, then the user is signed out to the sign-in page
+                Tap(host.Invoke(() => center.FindByName<TableSection>("Section0").OfType<LHTextActionCell>().Single()));
+                string ask = Text("User_Info_UnbindTips");
+                Assert.True(host.WaitFor(() => PopupTexts().Contains(ask), Wait), Shown());
+                Click(PopupButtons().Last());
+                Assert.True(host.WaitFor(() => nav.Navigation.ModalStack.Count == modals + 1 && ((NavigationPage)nav.Navigation.ModalStack.Last()).CurrentPage is LHUserLoginMainPage && PopupsGone(), Wait), Shown());
+                Assert.Null((string)CloudUser(app.Cloud, userId)["info"]["wechatId"]);
+                lock (app.Cloud.State) Assert.Null(app.Cloud.State["sessions"][token]);
+                lock (calls) Assert.Equal(new[] { "/user/unbind/account -> 0", "unbind answered", "/user/logout -> 0" }, calls);
+                Assert.True(string.IsNullOrEmpty(LHAuth.Instance.Token));
+                CloseModal();
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                app.Cloud.Log = log;
+                TestPlatform.SignedIn();
+            }
+        }
+
         /// <summary>The sign-in page's WeChat button pressed, and the WeChat app's user agreeing with the code WeChat issued.</summary>
         LHUserLoginMainPage WeChatSignIn(string code)
         {
@@ -108,38 +157,48 @@ namespace AlnoRio.Tests
             const string phone = "18600000167", unionId = "union.t167";
             TestPlatform.SignedIn();
             WXApp.Installed = true;
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             try
             {
-                // Not bound yet: the cloud answers 401 and the binding asks for a phone, a new one here
-                var login = WeChatSignIn(app.Cloud.WeChatCode(unionId, "Wei"));
-                Assert.True(host.WaitFor(() => login.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepOneInputAccountPage && PopupsGone(), Wait), Shown());
-                var one = host.Invoke(() => (LHUserBindingStepOneInputAccountPage)login.Navigation.NavigationStack.Last());
-                host.Invoke(() => one.FindByName<LHEntry>("UserNameEntry").Text = phone);
-                Click(host.Invoke(() => Tree(one).OfType<Button>().Last()));
-                string empty = Text("User_Bind_EmptyAccount");
-                Assert.True(host.WaitFor(() => PopupTexts().Contains(empty) && !PopupNavigation.PopupStack.OfType<LHTips>().Any(), Wait), Shown());
-                Click(PopupButtons().Last());
-                Assert.True(host.WaitFor(() => one.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepTwoBindNotRegPage && PopupsGone(), Wait), Shown());
+                TestPlatform.WithoutSignInPage(() =>
+                {
+                    // Not bound yet: the cloud answers 401 and the binding asks for a phone, a new one here
+                    var login = WeChatSignIn(app.Cloud.WeChatCode(unionId, "Wei"));
+                    Assert.True(host.WaitFor(() => login.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepOneInputAccountPage && PopupsGone(), Wait), Shown());
+                    var one = host.Invoke(() => (LHUserBindingStepOneInputAccountPage)login.Navigation.NavigationStack.Last());
+                    host.Invoke(() => one.FindByName<LHEntry>("UserNameEntry").Text = phone);
+                    Click(host.Invoke(() => Tree(one).OfType<Button>().Last()));
+                    string empty = Text("User_Bind_EmptyAccount");
+                    Assert.True(host.WaitFor(() => PopupTexts().Contains(empty) && !PopupNavigation.PopupStack.OfType<LHTips>().Any(), Wait), Shown());
+                    Click(PopupButtons().Last());
+                    Assert.True(host.WaitFor(() => one.Navigation.NavigationStack.LastOrDefault() is LHUserBindingStepTwoBindNotRegPage && PopupsGone(), Wait), Shown());
 
-                // The phone's auth code and a password register the phone with the WeChat user bound, and sign it in
-                var two = host.Invoke(() => (LHUserBindingStepTwoBindNotRegPage)one.Navigation.NavigationStack.Last());
-                Click(two.FindByName<Button>("fetchCodeBtn"));
-                Assert.True(host.WaitFor(() => AuthCode(app.Cloud, phone) != null && PopupsGone(), Wait), Shown());
-                host.Invoke(() => { two.FindByName<LHEntry>("IndentifyEntry").Text = AuthCode(app.Cloud, phone); two.FindByName<LHEntry>("PasswordEntry").Text = "wechat67"; });
-                Click(host.Invoke(() => Tree(two).OfType<Button>().Last()));
-                Assert.True(host.WaitFor(() => two.Navigation.NavigationStack.LastOrDefault() is LHPositionCOM.LHHomeAddNewPage, Wait), Shown());
-                string userId;
-                lock (app.Cloud.State) userId = (string)app.Cloud.List("users").First(u => (string)u["info"]["phoneNum"] == phone)["userId"];
-                Assert.Equal(unionId, (string)CloudUser(app.Cloud, userId)["info"]["wechatId"]);
-                Assert.Equal("Wei", (string)CloudUser(app.Cloud, userId)["info"]["wechatNickName"]);
-                Assert.Equal(userId, LHAuth.Instance.AuthId);
-                CloseModal();
+                    // The phone's auth code and a password register the phone with the WeChat user bound, and sign it in
+                    var two = host.Invoke(() => (LHUserBindingStepTwoBindNotRegPage)one.Navigation.NavigationStack.Last());
+                    Click(two.FindByName<Button>("fetchCodeBtn"));
+                    Assert.True(host.WaitFor(() => AuthCode(app.Cloud, phone) != null && PopupsGone(), Wait), Shown());
+                    host.Invoke(() => { two.FindByName<LHEntry>("IndentifyEntry").Text = AuthCode(app.Cloud, phone); two.FindByName<LHEntry>("PasswordEntry").Text = "wechat67"; });
+                    Click(host.Invoke(() => Tree(two).OfType<Button>().Last()));
+                    string named = Text("User_Bind_BindRegSuccess");
+                    Assert.True(host.WaitFor(() => PopupTexts().Contains(named), Wait), Shown());
+                    string userId;
+                    lock (app.Cloud.State) userId = (string)app.Cloud.List("users").First(u => (string)u["info"]["phoneNum"] == phone)["userId"];
+                    Assert.Equal(unionId, (string)CloudUser(app.Cloud, userId)["info"]["wechatId"]);
+                    Assert.Equal("Wei", (string)CloudUser(app.Cloud, userId)["info"]["wechatNickName"]);
+                    Assert.Equal(userId, LHAuth.Instance.AuthId);
 
-                // Bound now: the same WeChat user signs in at once, and the sign-in page goes
-                TestPlatform.SignedIn();
-                login = WeChatSignIn(app.Cloud.WeChatCode(unionId, "Wei"));
-                Assert.True(host.WaitFor(() => LHAuth.Instance.AuthId == userId && !Application.Current.MainPage.Navigation.ModalStack.Any(m => m is NavigationPage n && n.RootPage == login), Wait), Shown());
-                Assert.Empty(host.Errors);
+                    // The first home named: the home is saved, the sign-in closes and the main tabs show
+                    host.Invoke(() => Tree(PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Last()).OfType<LHEntry>().Single().Text = "Wei's home");
+                    Click(PopupButtons().Last());
+                    Assert.True(host.WaitFor(() => PopupsGone() && !nav.Navigation.ModalStack.Any() && nav.CurrentPage is LHTabMainPage, Wait), Shown());
+                    lock (app.Cloud.State) Assert.Contains(app.Cloud.List("homes"), h => (string)h["userId"] == userId && (string)h["homeName"] == "Wei's home");
+
+                    // Bound now: the same WeChat user signs in at once, and the sign-in page goes
+                    TestPlatform.SignedIn();
+                    login = WeChatSignIn(app.Cloud.WeChatCode(unionId, "Wei"));
+                    Assert.True(host.WaitFor(() => LHAuth.Instance.AuthId == userId && !Application.Current.MainPage.Navigation.ModalStack.Any(m => m is NavigationPage n && n.RootPage == login), Wait), Shown());
+                    Assert.Empty(host.Errors);
+                });
             }
             finally
             {
