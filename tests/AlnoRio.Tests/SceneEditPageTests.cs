@@ -137,30 +137,34 @@ namespace AlnoRio.Tests
             var list = host.Invoke(() => tab.deviceListPage.FindByName<LHSceneListView>("SceneListView"));
             var scenes = (LHSceneListViewModel)host.Invoke(() => list.BindingContext);
             bool Listed() => host.Invoke(() => scenes.MySceneList.SelectMany(g => g).Any(s => s.SceneId == scene.SceneId));
-            try
+            // With no sign-in page over them, the pages appear and disappear as the user goes
+            TestPlatform.WithoutSignInPage(() =>
             {
-                // The device tab's scene list, and the scene opened from it
-                host.Invoke(() => { tab.CurrentPage = tab.deviceListPage; tab.deviceListPage.SwitchTitle.SelectedAction(1); });
-                Assert.True(host.WaitFor(() => Listed() && !scenes.IsBusy, wait), host.Describe());
-                host.Invoke(() => list.sceneListView.NotifyItemSelected(scenes.MySceneList.SelectMany(g => g).First(s => s.SceneId == scene.SceneId)));
-                Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
-                var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
+                try
+                {
+                    // The device tab's scene list, and the scene opened from it
+                    host.Invoke(() => { tab.CurrentPage = tab.deviceListPage; tab.deviceListPage.SwitchTitle.SelectedAction(1); });
+                    Assert.True(host.WaitFor(() => Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
+                    host.Invoke(() => list.sceneListView.NotifyItemSelected(scenes.MySceneList.SelectMany(g => g).First(s => s.SceneId == scene.SceneId)));
+                    Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), AccountSteps.Shown());
+                    var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
 
-                // Its settings (the gear), delete, confirmed: back on the scene list, which no longer shows it
-                host.Invoke(() => edit.BarItems.Last().ClickAction());
-                Assert.True(host.WaitFor(() => Nav.CurrentPage is LHSceneSettingPage, wait), host.Describe());
-                host.Invoke(() => ((IButtonController)((LHSceneSettingPage)Nav.CurrentPage).FindByName<Button>("DeleteBtn")).SendClicked());
-                Assert.True(host.WaitFor(() => AccountSteps.PopupButtons().Any(), wait), host.Describe());
-                AccountSteps.Click(AccountSteps.PopupButtons().Last());
-                Assert.True(host.WaitFor(() => CloudScene("Gone soon") == null && Nav.CurrentPage == tab && !Listed() && !scenes.IsBusy, wait), host.Describe());
-                Assert.Same(tab.deviceListPage, host.Invoke(() => tab.CurrentPage));
-                Assert.True(host.WaitFor(AccountSteps.PopupsGone, wait), host.Describe());
-                Assert.Empty(host.Errors);
-            }
-            finally
-            {
-                host.Invoke(() => { tab.deviceListPage.SwitchTitle.SelectedAction(0); tab.CurrentPage = tab.Children[0]; Nav.PopToRootAsync(); });
-            }
+                    // Its settings (the gear), delete, confirmed: back on the scene list, which no longer shows it
+                    host.Invoke(() => edit.BarItems.Last().ClickAction());
+                    Assert.True(host.WaitFor(() => Nav.CurrentPage is LHSceneSettingPage, wait), AccountSteps.Shown());
+                    host.Invoke(() => ((IButtonController)((LHSceneSettingPage)Nav.CurrentPage).FindByName<Button>("DeleteBtn")).SendClicked());
+                    Assert.True(host.WaitFor(() => AccountSteps.PopupButtons().Any(), wait), AccountSteps.Shown());
+                    AccountSteps.Click(AccountSteps.PopupButtons().Last());
+                    Assert.True(host.WaitFor(() => CloudScene("Gone soon") == null && Nav.CurrentPage == tab && !Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
+                    Assert.Same(tab.deviceListPage, host.Invoke(() => tab.CurrentPage));
+                    Assert.True(host.WaitFor(AccountSteps.PopupsGone, wait), AccountSteps.Shown());
+                    Assert.Empty(host.Errors);
+                }
+                finally
+                {
+                    host.Invoke(() => { tab.deviceListPage.SwitchTitle.SelectedAction(0); tab.CurrentPage = tab.Children[0]; Nav.PopToRootAsync(); });
+                }
+            });
         }
 
         [Fact]

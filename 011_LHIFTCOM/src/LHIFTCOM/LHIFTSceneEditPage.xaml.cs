@@ -109,7 +109,7 @@ namespace LHIFTCOM
 			// On Android the table is reloaded on every appearance so edits made on pushed pages
 			// show up when returning.
 			if (Device.RuntimePlatform == Device.Android)
-				SceneActionsTableView?.ReloadTable();
+				SceneActionsTableView?.ReloadTable?.Invoke();
 		}
 
 		void BuildSubView()

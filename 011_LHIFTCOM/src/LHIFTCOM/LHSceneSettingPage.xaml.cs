@@ -44,9 +44,9 @@ namespace LHIFTCOM
 
                                                              () =>
                                                              {
-                                                                 OnBack();
                                                                  DeleteAction?.Invoke()
                                                             ;
+                                                                 OnBack();
                                                          }
                                                          );
             }
