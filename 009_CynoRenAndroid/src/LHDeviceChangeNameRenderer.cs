@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Android.Widget;
 using LHUtils;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(CynoRen.LHDeviceChangeName), typeof(CynoRenAndroid.LHDeviceChangeNameRenderer))]
 namespace CynoRenAndroid
 {
 	class LHDeviceChangeNameRenderer:LHBasePageRenderer_Andoird

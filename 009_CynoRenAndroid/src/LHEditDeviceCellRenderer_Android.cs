@@ -15,6 +15,7 @@ using Android.Text;
 using Android.Support.V4.Content;
 using Resource = CynoRenAndroid.Resource;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(CynoRen.LHEditDeviceCell), typeof(CynoRenAndroid.LHEditDeviceCellRenderer_Android))]
 namespace CynoRenAndroid
 {
 	public class LHEditDeviceCellRenderer_Android: LHBaseCellRenderer_Android

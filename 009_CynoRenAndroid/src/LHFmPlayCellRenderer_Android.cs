@@ -19,6 +19,7 @@ using BelroTorAndroid;
 using CynoRen;
 using Android.App;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(CynoRen.LHFmPlayCell), typeof(CynoRenAndroid.LHFmPlayCellRenderer_Android))]
 namespace CynoRenAndroid
 {
 	public class LHFmPlayCellRenderer_Android : LHBaseCellRenderer_Android

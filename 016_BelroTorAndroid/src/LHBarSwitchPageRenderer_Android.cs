@@ -11,6 +11,7 @@ using AlnoRio;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBarSwitchPage), typeof(BelroTorAndroid.LHBarSwitchPageRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

@@ -5,6 +5,7 @@ using Android.Widget;
 using BelroTor;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHBaseCell), typeof(BelroTorAndroid.LHBaseCellRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

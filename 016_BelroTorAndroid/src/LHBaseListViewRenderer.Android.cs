@@ -9,6 +9,7 @@ using Android.Widget;
 using Android.Runtime;
 using LorlaRia;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBaseListView), typeof(BelroTorAndroid.LHBaseListViewRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

@@ -8,6 +8,7 @@ using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBaseRootPage), typeof(BelroTorAndroid.LHBasePageRenderer_Andoird))]
 namespace BelroTorAndroid
 {
     /// <summary>

@@ -10,6 +10,7 @@ using Xamarin.Forms.Platform.Android;
 using ListView = Android.Widget.ListView;
 using LorlaRia;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBaseTableView), typeof(BelroTorAndroid.LHBaseTableViewRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

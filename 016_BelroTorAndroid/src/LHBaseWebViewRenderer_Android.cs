@@ -8,6 +8,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBaseWebView), typeof(BelroTorAndroid.LHBaseWebViewRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

@@ -10,6 +10,7 @@ using Android.Animation;
 
 
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBlurView), typeof(BelroTorAndroid.LHBlurViewRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

@@ -8,6 +8,7 @@ using LorlaRia;
 using System.ComponentModel;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBoxView), typeof(BelroTorAndroid.LHBoxView_Android))]
 namespace BelroTorAndroid
 {
 	public class LHBoxView_Android : BoxRenderer

@@ -2,6 +2,7 @@ using Xamarin.Forms.Platform.Android;
 using BelroTor;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.Button), typeof(BelroTorAndroid.LHButton_Android))]
 namespace BelroTorAndroid
 {
 	public class LHButton_Android : ButtonRenderer

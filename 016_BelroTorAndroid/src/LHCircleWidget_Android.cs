@@ -18,6 +18,7 @@ using Android.Transitions;
 using BelroTor;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHCircleWidget), typeof(BelroTorAndroid.LHCircleWidget_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

@@ -9,6 +9,7 @@ using Android.Widget;
 using BelroTor;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHEntryCell), typeof(BelroTorAndroid.LHEntryCellRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

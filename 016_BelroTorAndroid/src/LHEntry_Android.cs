@@ -7,6 +7,7 @@ using Android.Views;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHEntry), typeof(BelroTorAndroid.LHEntry_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

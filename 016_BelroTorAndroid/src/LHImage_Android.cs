@@ -8,6 +8,7 @@ using Xamarin.Forms;
 using System.ComponentModel;
 using System;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHImage), typeof(BelroTorAndroid.LHImage_Android))]
  namespace BelroTorAndroid
 {
     /// <summary>

@@ -4,6 +4,7 @@ using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHLabel), typeof(BelroTorAndroid.LHLabel_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

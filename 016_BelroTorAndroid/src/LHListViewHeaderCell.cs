@@ -5,6 +5,7 @@ using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms;
 using Android.Views;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(Xamarin.Forms.TextCell), typeof(BelroTorAndroid.LHListViewHeaderCell))]
 namespace BelroTorAndroid
 {
 	/// <summary>

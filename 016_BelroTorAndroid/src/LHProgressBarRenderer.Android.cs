@@ -3,6 +3,7 @@ using BelroTorAndroid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHProgressBar), typeof(BelroTorAndroid.LHProgressBarRenderer_Android))]
 namespace BelroTorAndroid
 {
 	public class LHProgressBarRenderer_Android : Xamarin.Forms.Platform.Android.ProgressBarRenderer

@@ -7,6 +7,7 @@ using Android.Graphics;
 using Android.Views;
 using Android.Widget;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHRollSlider), typeof(BelroTorAndroid.LHRollSliderRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

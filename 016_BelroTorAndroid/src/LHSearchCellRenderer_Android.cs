@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android.Graphics;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHSearchCell), typeof(BelroTorAndroid.LHSearchCellRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

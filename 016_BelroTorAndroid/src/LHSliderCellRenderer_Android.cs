@@ -7,6 +7,7 @@ using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHSliderCell), typeof(BelroTorAndroid.LHSliderCellRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

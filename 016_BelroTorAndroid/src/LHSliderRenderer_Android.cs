@@ -15,6 +15,7 @@ using Android.Util;
 using Android.Content;
 using ProgressBar = Android.Widget.ProgressBar;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHSlider), typeof(BelroTorAndroid.LHSliderRenderer_Android))]
 namespace BelroTorAndroid
 {
     public class LHSliderRenderer_Android:SliderRenderer

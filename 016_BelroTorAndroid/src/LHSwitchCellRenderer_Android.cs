@@ -6,6 +6,7 @@ using BelroTor;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHSwitchCell), typeof(BelroTorAndroid.LHSwitchCellRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHSwitch), typeof(BelroTorAndroid.LHSwitchRenderer_Android))]
 namespace BelroTorAndroid
 {
     /// <summary>

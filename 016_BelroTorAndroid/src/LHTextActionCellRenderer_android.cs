@@ -8,6 +8,7 @@ using Xamarin.Forms.Platform.Android;
 using Button = Android.Widget.Button;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHTextActionCell), typeof(BelroTorAndroid.LHTextActionCellRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

@@ -8,6 +8,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android.App;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(BelroTor.LHTextCell), typeof(BelroTorAndroid.LHTextCellRenderer_Android))]
 namespace BelroTorAndroid
 {
 	/// <summary>

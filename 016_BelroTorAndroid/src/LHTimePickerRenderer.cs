@@ -8,6 +8,7 @@ using Android.Graphics;
 using Android.Views;
 using Xamarin.Forms.PlatformConfiguration;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.PickerListView), typeof(BelroTorAndroid.LHTimePickerRenderer))]
 namespace BelroTorAndroid
 {
     public class LHTimePickerRenderer:MR.Gestures.Android.Renderers.ListViewRenderer

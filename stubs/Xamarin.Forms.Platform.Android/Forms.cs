@@ -40,7 +40,7 @@ namespace Xamarin.Forms
 			};
 			DependencyService.RegisterSingleton<ISystemResourcesProvider>(new ResourcesProvider());
 			ResourceManager.Init(activity.GetType().Assembly);
-			Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
+			Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute), typeof(ExportCellAttribute) });
 			ExpressionSearch.Default = new AndroidExpressionSearch();
 			IsInitialized = true;
 		}

@@ -7,6 +7,7 @@ using Android.OS;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlnoRio.LHPageBase), typeof(AlnoRio.Droid.LHAndroidPageRenderer))]
 namespace AlnoRio.Droid
 {
     public class LHAndroidPageRenderer : LHBarSwitchPageRenderer_Android

@@ -23,6 +23,7 @@ using Color = Android.Graphics.Color;
 using Page = Xamarin.Forms.Page;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlnoRio.LHTabMainPage), typeof(AlnoRio.Droid.LHAndroidTabbedPageRenderer))]
 namespace AlnoRio.Droid
 {
     /// <summary>

@@ -9,6 +9,7 @@ using BelroTorAndroid;
 using Xamarin.Forms;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportCell(typeof(AlnoRio.LHEditServiceCell), typeof(AlnoRio.Droid.LHEditServicesCellRenderer_Android))]
 namespace AlnoRio.Droid
 {
     public class LHEditServicesCellRenderer_Android : LHBaseCellRenderer_Android

@@ -19,6 +19,7 @@ using LHAbstractLogic.DevInfo;
 using LorlaRia;
 using Color = Android.Graphics.Color;
  
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlnoRio.LHMainPage), typeof(AlnoRio.Droid.LHMainPageRenderer))]
 namespace AlnoRio.Droid{
     /// <summary>
     /// Renderer for LHMainPage. Under the personal theme it paints the window's decor view with the

@@ -11,6 +11,7 @@ using Android.Graphics;
 using LorlaRia;
 using LHAbstractLogic;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(Xamarin.Forms.NavigationPage), typeof(AlnoRio.Droid.LHNavigationPageRenderer_Android))]
 namespace AlnoRio.Droid
 {
     /// <summary>

@@ -12,6 +12,7 @@ using DisplayMetrics = Android.Util.DisplayMetrics;
 using BelroTor;
 using Android.Support.V4.Content;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AlnoRio.LHWebViewPage), typeof(AlnoRio.Droid.LHWebViewPageRenderer_Android))]
 namespace AlnoRio.Droid
 {
 	public class LHWebViewPageRenderer_Android : LHAndroidPageRenderer

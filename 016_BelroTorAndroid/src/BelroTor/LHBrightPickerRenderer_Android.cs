@@ -12,6 +12,7 @@ using Rect = Android.Graphics.Rect;
 using Size = Xamarin.Forms.Size;
 using Color = Xamarin.Forms.Color;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHBrightPicker), typeof(BelroTor.LHBrightPickerRenderer_Android))]
 namespace BelroTor
 {
     /// <summary>

@@ -14,6 +14,7 @@ using AColor = Android.Graphics.Color;
 using Color = Xamarin.Forms.Color;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHSearchBar), typeof(BelroTorAndroid.Component.LHSearchBar_Andoird))]
 namespace BelroTorAndroid.Component
 {
     /// <summary>

@@ -14,6 +14,7 @@ using static BelroTor.LHColorPicker;
 using Color = Android.Graphics.Color;
 using View = Android.Views.View;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(BelroTor.LHColorPicker), typeof(BelroTorAndroid.BelroTorKit.Components.LHColorPickerRenderer_Android))]
 namespace BelroTorAndroid.BelroTorKit.Components
 {
     /// <summary>
