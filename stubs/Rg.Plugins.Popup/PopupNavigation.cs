@@ -1,5 +1,6 @@
 // Stands in for Rg.Plugins.Popup's navigation: the stack of shown popups, with push and pop
-// (and the INavigation extensions, the contract, the stack exception and the back key hook).
+// (and the INavigation extensions, the contract, the stack exception and the back key hook); a
+// popup shown gets its renderers from the Forms platform, as on Android.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -58,6 +59,8 @@ namespace Rg.Plugins.Popup.Services
                 stack.Add(page);
                 page.IsBeingDismissed = false;
                 page.Parent = Application.Current;
+                // As on Android: the page's renderer (and its elements') is made and put on the window
+                Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(page, Xamarin.Forms.Forms.Context);
                 // The popup covers the screen: it takes the bounds of the main page.
                 var main = Application.Current?.MainPage;
                 if (main != null && main.Width > 0 && main.Height > 0)
@@ -92,6 +95,7 @@ namespace Rg.Plugins.Popup.Services
                 stack.Remove(page);
                 if (animate)
                     page.Animation.Disposing(page.Content, page);
+                Xamarin.Forms.Platform.Android.Platform.DisposeRenderers(page);
                 page.Parent = null;
             }
         }

@@ -35,7 +35,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 	}
 
-	/// <summary>A text cell's row: its text over its detail.</summary>
+	/// <summary>A text cell's row, as Forms' cell view: its image, then its text over its detail.</summary>
 	public class TextCellRenderer : CellRenderer
 	{
 		protected override AView GetCellCore(Cell item, AView convertView, ViewGroup parent, Context context)
@@ -44,12 +44,16 @@ namespace Xamarin.Forms.Platform.Android
 			var row = convertView as LinearLayout;
 			if (row == null)
 			{
-				row = new LinearLayout(context) { Orientation = global::Android.Widget.Orientation.Vertical, LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) };
-				row.AddView(new TextView(context));
-				row.AddView(new TextView(context));
+				row = new LinearLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) };
+				var texts = new LinearLayout(context) { Orientation = global::Android.Widget.Orientation.Vertical };
+				texts.AddView(new TextView(context));
+				texts.AddView(new TextView(context));
+				row.AddView(new ImageView(context));
+				row.AddView(texts);
 			}
-			((TextView)row.GetChildAt(0)).Text = cell.Text;
-			((TextView)row.GetChildAt(1)).Text = cell.Detail;
+			var text = (ViewGroup)row.GetChildAt(1);
+			((TextView)text.GetChildAt(0)).Text = cell.Text;
+			((TextView)text.GetChildAt(1)).Text = cell.Detail;
 			return row;
 		}
 	}

@@ -1,6 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity: the activity that runs a
 // Xamarin.Forms application. LoadApplication makes it the current application and shows its main
-// page on the headless Platform; the activity's lifecycle starts, sleeps and resumes it.
+// page on the headless Platform; the activity's lifecycle starts, sleeps and resumes it. Its support
+// action bar is the toolbar that ToolbarResource names, as Forms' activity builds it in OnCreate.
 using System;
 using System.ComponentModel;
 using Android.Support.V7.App;
@@ -17,6 +18,12 @@ namespace Xamarin.Forms.Platform.Android
 
 		/// <summary>Shows the application's pages (null until LoadApplication).</summary>
 		public Platform Platform { get; private set; }
+
+		protected override void OnCreate(global::Android.OS.Bundle savedInstanceState)
+		{
+			base.OnCreate(savedInstanceState);
+			SetSupportActionBar(ToolbarResource != 0 ? (global::Android.Support.V7.Widget.Toolbar)LayoutInflater.Inflate(ToolbarResource, null) : new global::Android.Support.V7.Widget.Toolbar(this));
+		}
 
 		protected void LoadApplication(Xamarin.Forms.Application application)
 		{

@@ -1,10 +1,14 @@
 // Stands in for Xamarin.Forms.Platform.Android's Platform: it shows the application's main page and
 // the modal pages pushed over it, and tells pages when they appear and disappear (what the page,
-// navigation and tab renderers do on a device). Nothing is drawn.
+// navigation and tab renderers do on a device). As on a device, each element of a page shown gets the
+// renderer that the app registers for its type (ExportRenderer), made before the page appears, for
+// elements added later too, and disposed when the element or its page goes; stock types with no app
+// renderer get none, and rows get theirs from their list's adapter. Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Android.Content;
 
 namespace Xamarin.Forms.Platform.Android
 {
@@ -16,10 +20,69 @@ namespace Xamarin.Forms.Platform.Android
 		Page _root;
 		bool _shown;
 
+		static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), null);
+
+		/// <summary>The renderer made for the element while it is shown (null for a type with no app renderer).</summary>
+		public static IVisualElementRenderer GetRenderer(VisualElement element) => (IVisualElementRenderer)element?.GetValue(RendererProperty);
+
+		/// <summary>Makes the renderers of a page put on screen outside the navigation (a popup), and of what is added to it later.</summary>
+		public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
+		{
+			Render(element, true);
+			if (element is Page page)
+			{
+				page.DescendantAdded += OnDescendantAdded;
+				page.DescendantRemoved += OnDescendantRemoved;
+			}
+			return GetRenderer(element);
+		}
+
+		/// <summary>The page is off the screen for good: the renderers of its elements are disposed.</summary>
+		public static void DisposeRenderers(VisualElement element)
+		{
+			if (element is Page page)
+			{
+				page.DescendantAdded -= OnDescendantAdded;
+				page.DescendantRemoved -= OnDescendantRemoved;
+			}
+			Unrender(element, true);
+		}
+
+		static void OnDescendantAdded(object sender, ElementEventArgs e) => Render(e.Element, false);
+
+		static void OnDescendantRemoved(object sender, ElementEventArgs e) => Unrender(e.Element, false);
+
+		static void Render(Element element, bool deep)
+		{
+			for (var e = element; e != null; e = e.Parent)
+				if (e is Cell)
+					return;
+			if (element is VisualElement visual && GetRenderer(visual) == null && Internals.Registrar.Registered.GetHandlerType(visual.GetType()) is Type type)
+			{
+				var renderer = (IVisualElementRenderer)Activator.CreateInstance(type, true);
+				visual.SetValue(RendererProperty, renderer);
+				renderer.SetElement(visual);
+			}
+			if (deep)
+				foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+					Render(child, true);
+		}
+
+		static void Unrender(Element element, bool deep)
+		{
+			if (deep)
+				foreach (var child in ((IElementController)element).LogicalChildren.ToList())
+					Unrender(child, true);
+			if (element is VisualElement visual && GetRenderer(visual) is IVisualElementRenderer renderer)
+			{
+				visual.ClearValue(RendererProperty);
+				renderer.Dispose();
+			}
+		}
+
 		internal Platform(Application application)
 		{
 			_application = application;
-			_application.NavigationProxy.Inner = this;
 			_application.DescendantAdded += (s, e) => Watch(e.Element);
 		}
 
@@ -43,13 +106,21 @@ namespace Xamarin.Forms.Platform.Android
 			if (page == _root)
 				return;
 			var old = TopPage;
+			var gone = _modals.Prepend(_root).Where(p => p != null).ToList();
 			_modals.Clear();
 			_root = page;
 			Watch(page);
-			if (!_shown)
-				return;
-			old?.SendDisappearing();
-			page?.SendAppearing();
+			if (page != null)
+				CreateRendererWithContext(page, Forms.Context);
+			// As Forms: the modal pages asked for before come once the main page has its renderers
+			_application.NavigationProxy.Inner = this;
+			if (_shown)
+			{
+				old?.SendDisappearing();
+				page?.SendAppearing();
+			}
+			foreach (var p in gone)
+				DisposeRenderers(p);
 		}
 
 		/// <summary>The activity's window is on screen: its page appears.</summary>
@@ -154,6 +225,7 @@ namespace Xamarin.Forms.Platform.Android
 			var below = TopPage;
 			_modals.Add(modal);
 			Watch(modal);
+			CreateRendererWithContext(modal, Forms.Context);
 			if (!_shown)
 				return Task.CompletedTask;
 			below?.SendDisappearing();
@@ -174,6 +246,7 @@ namespace Xamarin.Forms.Platform.Android
 				modal.SendDisappearing();
 				TopPage?.SendAppearing();
 			}
+			DisposeRenderers(modal);
 			return Task.FromResult(modal);
 		}
 

@@ -1,7 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's renderer base classes: a renderer is an Android
 // view group that follows one Forms element (SetElement, OnElementChanged, OnElementPropertyChanged)
-// and holds its native control (SetNativeControl). They draw nothing here; the headless Platform
-// does not create them, a caller may.
+// and holds its native control (SetNativeControl). The Platform makes the one that the app registers
+// for each element shown (IVisualElementRenderer); they draw nothing here.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -23,8 +23,24 @@ namespace Xamarin.Forms.Platform.Android
 		public TElement NewElement { get; }
 	}
 
-	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup where TElement : VisualElement
+	/// <summary>A renderer as the Platform makes it: follows one element, is its Android view.</summary>
+	public interface IVisualElementRenderer : IRegisterable, IDisposable
 	{
+		VisualElement Element { get; }
+
+		AView View { get; }
+
+		void SetElement(VisualElement element);
+	}
+
+	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup, IVisualElementRenderer where TElement : VisualElement
+	{
+		VisualElement IVisualElementRenderer.Element => Element;
+
+		AView IVisualElementRenderer.View => this;
+
+		void IVisualElementRenderer.SetElement(VisualElement element) => SetElement((TElement)element);
+
 		public global::Android.Views.ViewGroup ViewGroup => this;
 
 		protected VisualElementRenderer() : this(Forms.Context)
