@@ -170,9 +170,10 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 
 		protected override void OnElementChanged(ElementChangedEventArgs<TabbedPage> e)
 		{
-			// One tab per child page; choosing a tab shows its page.
+			// The pages' view pager, then one tab per child page; choosing a tab shows its page.
 			if (e.NewElement != null && _tabLayout == null)
 			{
+				AddView(new global::Android.Support.V4.View.ViewPager(Context) { OffscreenPageLimit = e.NewElement.Children.Count });
 				AddView(_tabLayout = new TabLayout(Context));
 				foreach (var page in e.NewElement.Children)
 					_tabLayout.AddTab(_tabLayout.NewTab().SetText(page.Title));
