@@ -67,7 +67,7 @@ namespace AlnoRio.Tests
         {
             Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
             var ac = Device("dev.ac001");
-            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(ac));
+            DevicePages.TapInDeviceList(ac);
             var page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.Count > 1);
             Tap(page, R("ACPartner_Match_Title"));
             var brands = Shown<LHACBrandListPage>(p => ((LHACBrandListViewModel)p.BindingContext).DataSource.Count > 0);
@@ -110,7 +110,7 @@ namespace AlnoRio.Tests
         {
             Call<bool>(k => LHServiceRequestManager.FetchServiceTypesCache(() => k(true)));
             var ac = Device("dev.ac001");
-            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(ac));
+            DevicePages.TapInDeviceList(ac);
             var page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.Count > 1);
             Appear(page);
             Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHTextCell>().Any(c => c.Title == R("ACPartner_Match_Title") && c.Detail?.StartsWith(brand) == true));

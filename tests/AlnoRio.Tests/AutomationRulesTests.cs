@@ -97,7 +97,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var edit = host.Invoke(() => { var p = new LHLinkagePage("", null, null, id); Nav.PushAsync(p); return p; });
             Assert.True(host.WaitFor(() => edit.CurrentLinkageGroup.linkageGroupId == id, wait), host.Describe());
-            host.Invoke(() => edit.BarItems.Last().ClickAction());
+            host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             return Current<LHLinkageSettingsPage>();
         }
 
@@ -130,7 +130,7 @@ namespace AlnoRio.Tests
             PickTime(18, 0);
             host.Invoke(() => Tap(Table(period), Cells(period).OfType<LHTextCell>().First(c => c.Title == "Timer.EndTime")));
             PickTime(23, 30);
-            host.Invoke(() => period.BarItems.Single().ClickAction());
+            host.Invoke(() => Touches.TapBarItem(period, 0));
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit, wait), host.Describe());
             var motion = model.currentLinkage.conditionList[0];
             Assert.False(string.IsNullOrEmpty(motion.beginTimeBand));

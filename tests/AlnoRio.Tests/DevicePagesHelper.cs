@@ -34,9 +34,17 @@ namespace AlnoRio.Tests
         /// <summary>A tap on the device in the list: the app finds its page by name (LHMainPageWidgetManager.PushDevicePage).</summary>
         public static T Open<T>(LHDeviceBase device) where T : Page
         {
-            Host.Invoke(() => Nav.PopToRootAsync(false));
-            Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(device));
+            TapInDeviceList(device);
             return Shown<T>();
+        }
+
+        /// <summary>Back on the main tabs, the device list tab refreshed: a tap on the device's row (through LHBaseListViewRenderer_Android).</summary>
+        public static void TapInDeviceList(LHDeviceBase device)
+        {
+            Host.Invoke(() => Nav.PopToRootAsync(false));
+            var page = Host.Invoke(() => App.TabMainPage.deviceListPage);
+            Host.Invoke(() => page.RefreshOnBackground(true));
+            Touches.TapRow(Host.Invoke(() => page.FindByName<CynoRen.LHDeviceListView>("DeviceListView").FindByName<LHBaseListView>("DeviceListView")), device.name);
         }
 
         /// <summary>Waits for a page of type T on top of the navigation stack.</summary>

@@ -92,7 +92,7 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 Tap(assign.FindByName<TableSection>("AssignSection").OfType<LHTextActionCell>().Single(c => c.Title == "Bedroom"));
-                assign.BarItems.Single().ClickAction();
+                Touches.TapBarItem(assign, 0);
             });
             Assert.True(host.WaitFor(() => (string)CloudDevice(plugA)["positionId"] == "room.2002" && nav.CurrentPage == page, wait), Shown());
             (home, devices) = AppList();
@@ -109,7 +109,7 @@ namespace AlnoRio.Tests
             {
                 var list = replace.FindByName<LHBaseListView>("DeviceListView");
                 list.NotifyItemSelected(((IEnumerable<LHReplaceDeviceModel>)list.ItemsSource).Single(m => m.Identify == plugB));
-                replace.BarItems.Single().ClickAction();
+                Touches.TapBarItem(replace, 0);
             });
             Assert.True(host.WaitFor(() => CloudDevice(plugA) == null, wait), Shown());
             Assert.Equal("Desk lamp", (string)CloudDevice(plugB)["name"]);

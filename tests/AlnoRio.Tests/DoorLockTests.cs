@@ -48,7 +48,7 @@ namespace AlnoRio.Tests
             var signIn = host.Invoke(() => Nav.Navigation.ModalStack.LastOrDefault());
             if (signIn != null)
                 host.Invoke(() => Nav.Navigation.PopModalAsync(false));
-            host.Invoke(() => users.BarItems[0].ClickAction());
+            host.Invoke(() => Touches.TapBarItem(users, 0));
             var adding = Shown<LHAddDoorUserPage>();
             bool Waiting() { lock (app.Cloud.State) return app.Cloud.List("pointSubscriptions").Any(s => (string)s["clientId"] == "cid.lock" && (string)s["did"] == "dev.lock001" && s["option"].Any(o => (string)o == "13.9.85")); }
             Assert.True(host.WaitFor(Waiting, Wait), host.Describe());

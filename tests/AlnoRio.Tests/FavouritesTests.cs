@@ -66,7 +66,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHFavoriteManagePage), wait), host.Describe());
                 var manage = host.Invoke(() => (LHFavoriteManagePage)nav.CurrentPage);
                 var vm = (LHFavoriteManageViewModel)manage.BindingContext;
-                host.Invoke(() => manage.BarItems[0].ClickAction());
+                host.Invoke(() => Touches.TapBarItem(manage, 0));
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHMainPage), wait), host.Describe());
                 var panel = host.Invoke(() => (LHMainPage)nav.CurrentPage);
 
@@ -76,7 +76,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServicesToFavouritePage), wait), host.Describe());
                 var pick = host.Invoke(() => (LHAddServicesToFavouritePage)nav.CurrentPage);
                 Assert.True(host.WaitFor(() => host.Invoke(() => pick.viewModel.FavouriteServiceList.Any(s => s.Identify == "svc.plug001")), wait), host.Describe());
-                host.Invoke(() => { SearchWidgetWatchTests.PressRow(pick.BaseFavouriteServiceListView, "svc.plug001"); pick.BarItems[0].ClickAction(); });
+                host.Invoke(() => { SearchWidgetWatchTests.PressRow(pick.BaseFavouriteServiceListView, "svc.plug001"); Touches.TapBarItem(pick, 0); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == panel && panel.mainPageView.CtrlDataList.Any(d => d.Sid == "svc.plug001")), wait), host.Describe());
 
                 // Saved: an empty name is refused (the prompt stays, nothing is sent), then it is named

@@ -88,7 +88,7 @@ namespace AlnoRio.Tests
                 var vm = (LHAddServices2MainViewModel)page.BindingContext;
                 Assert.True(host.WaitFor(() => host.Invoke(() => vm.ServicesList.Any(s => s.Identify == "svc.curtain001")), wait), host.Describe());
                 System.Threading.Thread.Sleep(1100); // a pick takes the user a moment; the layout's times are in seconds
-                host.Invoke(() => { SearchWidgetWatchTests.PressRow(page.FindByName<LHBaseListView>("ServiceListView"), "svc.curtain001"); page.BarItems[0].ClickAction(); });
+                host.Invoke(() => { SearchWidgetWatchTests.PressRow(page.FindByName<LHBaseListView>("ServiceListView"), "svc.curtain001"); Touches.TapBarItem(page, 0); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHTabMainPage && !main.IsEdit && !main.IsRefresh) && Shown().Contains("svc.curtain001") == shows, wait), host.Describe());
                 host.Invoke(() => main.PullDownRefresh());
                 Assert.True(host.WaitFor(() => CloudBlocks().Contains("svc.curtain001") == shows, wait), host.Describe());

@@ -31,7 +31,7 @@ namespace AlnoRio.Tests
             var wait = TimeSpan.FromSeconds(20);
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var homes = host.Invoke(() => { var p = new LHHomeListPage(); nav.PushAsync(p); return p; });
-            host.Invoke(() => homes.BarItems.Single().ClickAction());
+            host.Invoke(() => Touches.TapBarItem(homes, 0));
             LHTipsWithAction popup = null;
             Assert.True(host.WaitFor(() => (popup = host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() as LHTipsWithAction)) != null, wait), host.Describe());
             var entry = host.Invoke(() => Tree(popup).OfType<LHEntry>().Single());

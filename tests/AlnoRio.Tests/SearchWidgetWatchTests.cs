@@ -115,9 +115,9 @@ namespace AlnoRio.Tests
                 TapCard(widget, o => o is LHWidgetService s && s.widgetType == LHWidgetService.ADD_TYPE);
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHWidgetPlusServicePage), wait), host.Describe());
                 var plus = host.Invoke(() => (LHWidgetPlusServicePage)nav.CurrentPage);
-                host.Invoke(() => { PressRow((ListView)plus.Content, "svc.ht001"); plus.BarItems[0].ClickAction(); });
+                host.Invoke(() => { PressRow((ListView)plus.Content, "svc.ht001"); Touches.TapBarItem(plus, 0); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == widget && widget.FindByName<LHGridCollectionView>("GridView").Children.Any(c => (c.BindingContext as LHWidgetService)?.ServiceId == "svc.ht001")), wait), host.Describe());
-                host.Invoke(() => widget.BarItems[0].ClickAction());
+                host.Invoke(() => Touches.TapBarItem(widget, 0));
                 Assert.True(host.WaitFor(() => CloudConfig("WidgetKey").SequenceEqual(new[] { "svc.ht001" }) && host.Invoke(() => nav.CurrentPage != widget), wait), host.Describe());
                 var again = host.Invoke(() => new LHWidgetSettingPage());
                 Assert.True(host.WaitFor(() => host.Invoke(() => ((LHWidgetSettingViewModel)again.BindingContext).ShowWidgetServiceList.Any(s => s.ServiceId == "svc.ht001")), wait), host.Describe());
@@ -130,9 +130,9 @@ namespace AlnoRio.Tests
                 var edit = host.Invoke(() => (LHWatchEditPage)nav.CurrentPage);
                 var editVm = (LHWatchEditPageViewModel)edit.BindingContext;
                 Assert.True(host.WaitFor(() => host.Invoke(() => editVm.ServiceList.SelectMany(g => g).Any(s => s.Identify == "svc.plug001")), wait), host.Describe());
-                host.Invoke(() => { PressRow(edit.FindByName<ListView>("ServiceListView"), "svc.plug001"); edit.BarItems[0].ClickAction(); });
+                host.Invoke(() => { PressRow(edit.FindByName<ListView>("ServiceListView"), "svc.plug001"); Touches.TapBarItem(edit, 0); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == watch && watchVm.ServiceList.Any(s => s.ServiceId == "svc.plug001")), wait), host.Describe());
-                host.Invoke(() => watch.BarItems[0].ClickAction());
+                host.Invoke(() => Touches.TapBarItem(watch, 0));
                 Assert.True(host.WaitFor(() => CloudConfig("Dalvorix-WatchKey").SequenceEqual(new[] { "svc.plug001" }) && host.Invoke(() => nav.CurrentPage != watch), wait), host.Describe());
                 var watchAgain = host.Invoke(() => new LHWatchMainPage());
                 Assert.True(host.WaitFor(() => host.Invoke(() => ((LHWatchMainPageViewModel)watchAgain.BindingContext).ServiceList.Any(s => s.ServiceId == "svc.plug001")), wait), host.Describe());

@@ -75,7 +75,7 @@ namespace AlnoRio.Tests
 
             Home();
             var edit = host.Invoke(() => { var p = new LHChartEditPage(new LHServicesChart { ServiceName = "Preview", SubServices = services }, true); Nav.PushAsync(p); return p; });
-            host.Invoke(() => edit.BarItems.Last().ClickAction());
+            host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             Input("Climate");
             var chart = Shown<LHChartWebViewPage>();
             JObject Cloud() { lock (app.Cloud.State) return app.Cloud.List("services").Cast<JObject>().FirstOrDefault(s => (string)s["name"] == "Climate"); }
@@ -103,7 +103,7 @@ namespace AlnoRio.Tests
             int before = charts();
             Home();
             var edit = host.Invoke(() => { var p = new LHChartEditPage(new LHServicesChart { ServiceName = "Preview", SubServices = services }, true); Nav.PushAsync(p); return p; });
-            host.Invoke(() => edit.BarItems.Last().ClickAction());
+            host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             Assert.True(Says(Text("AlnoRio", "AlnoRio.PrisalinResources", "More_Chart_Preview_LeastTwoTip")), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
             Assert.Equal(before, charts());

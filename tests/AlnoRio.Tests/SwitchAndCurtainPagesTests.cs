@@ -29,10 +29,10 @@ namespace AlnoRio.Tests
 
         string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]["value"];
 
-        /// <summary>Opens a device's page as the main page does (by the name the device gives) and waits until it is on top.</summary>
+        /// <summary>Opens a device's page from its row in the device list and waits until it is on top.</summary>
         P Open<P>(LHDeviceBase device, Func<P, bool> ready) where P : Page
         {
-            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(device));
+            DevicePages.TapInDeviceList(device);
             return Shown(ready);
         }
 

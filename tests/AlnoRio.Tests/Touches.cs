@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BelroTor;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using AListView = Android.Widget.ListView;
+using AView = Android.Views.View;
+
+namespace AlnoRio.Tests
+{
+    /// <summary>The user's finger on the Android views that the app's renderers made for what a page shows.</summary>
+    static class Touches
+    {
+        static AndroidHost.Host Host => TestPlatform.Host;
+
+        /// <summary>The Android view of the renderer made for the element, once the element is shown.</summary>
+        public static AView View(VisualElement element)
+        {
+            IVisualElementRenderer renderer = null;
+            Assert.True(Host.WaitFor(() => (renderer = Host.Invoke(() => Platform.GetRenderer(element))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
+            return renderer.View;
+        }
+
+        /// <summary>The views in the view, depth first.</summary>
+        public static IEnumerable<AView> Tree(AView view) =>
+            new[] { view }.Concat(view is Android.Views.ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Tree(g.GetChildAt(i))) : Enumerable.Empty<AView>());
+
+        /// <summary>Taps the row of the list whose title reads the text (the Android list's item click at that row).</summary>
+        public static void TapRow(ListView list, string title)
+        {
+            var rows = (AListView)((ViewRenderer<ListView, AListView>)View(list)).Control;
+            int position = -1;
+            Assert.True(Host.WaitFor(() => (position = Host.Invoke(() => Enumerable.Range(0, rows.ChildCount)
+                .FirstOrDefault(i => rows.GetChildAt(i).FindViewById<Android.Widget.TextView>(BelroTorAndroid.Resource.Id.title)?.Text == title, -1))) >= 0, TimeSpan.FromSeconds(20)), Host.Describe());
+            Host.Invoke(() => rows.PerformItemClick(rows.GetChildAt(position), position, position));
+        }
+
+        /// <summary>Taps the page's navigation bar item: its icon (first or second on the right), or its text when it has no icon.</summary>
+        public static void TapBarItem(LHBaseRootPage page, int item)
+        {
+            Host.Invoke(() =>
+            {
+                var bar = ((BelroTorAndroid.LHBasePageRenderer_Andoird)Platform.GetRenderer(page))._barTitle.RootView;
+                var icon = bar.FindViewById(item == 0 ? BelroTorAndroid.Resource.Id.custom_action_bar_icon_right_1 : BelroTorAndroid.Resource.Id.custom_action_bar_icon_right_2);
+                (icon.Visibility == Android.Views.ViewStates.Visible ? icon : bar.FindViewById(BelroTorAndroid.Resource.Id.custom_action_bar_text_right)).PerformClick();
+            });
+        }
+    }
+}
