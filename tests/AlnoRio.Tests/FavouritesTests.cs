@@ -72,7 +72,7 @@ namespace AlnoRio.Tests
 
                 // Its add card lists the home's services; the plug is picked
                 Assert.True(host.WaitFor(() => host.Invoke(() => panel.mainPageView.CtrlDataList.Any(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake)), wait), host.Describe());
-                host.Invoke(() => { var add = panel.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake); add.ClickAction(add, 0); });
+                Touches.TapTile(panel.mainPageView, host.Invoke(() => panel.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake)));
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServicesToFavouritePage), wait), host.Describe());
                 var pick = host.Invoke(() => (LHAddServicesToFavouritePage)nav.CurrentPage);
                 Assert.True(host.WaitFor(() => host.Invoke(() => pick.viewModel.FavouriteServiceList.Any(s => s.Identify == "svc.plug001")), wait), host.Describe());

@@ -77,12 +77,12 @@ namespace AlnoRio.Tests
             void Edit(bool shows)
             {
                 Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh), wait));
-                host.Invoke(() =>
+                var add = host.Invoke(() =>
                 {
                     main.RightItem.ClickAction();
-                    var add = main.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
-                    add.ClickAction(add, 0);
+                    return main.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
                 });
+                Touches.TapTile(main.mainPageView, add);
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServices2MainPage), wait), host.Describe());
                 var page = host.Invoke(() => (LHAddServices2MainPage)nav.CurrentPage);
                 var vm = (LHAddServices2MainViewModel)page.BindingContext;

@@ -47,5 +47,17 @@ namespace AlnoRio.Tests
                 (icon.Visibility == Android.Views.ViewStates.Visible ? icon : bar.FindViewById(BelroTorAndroid.Resource.Id.custom_action_bar_text_right)).PerformClick();
             });
         }
+    
+        /// <summary>Taps the main page's tile (LHMainPageViewRender_Android's grids: status tiles, then control tiles).</summary>
+        public static void TapTile(AlnoRio.LHMainPageView view, AlnoRio.LHGridItemData tile)
+        {
+            var grids = Tree(View(view)).OfType<AlnoRio.Droid.LHRecyclerView>().ToList();
+            Host.Invoke(() =>
+            {
+                bool ctrl = view.CtrlDataList.Contains(tile);
+                var grid = grids[ctrl ? 1 : 0];
+                grid.GetChildAt((ctrl ? view.CtrlDataList : view.InfoDataList).IndexOf(tile)).PerformClick();
+            });
+        }
     }
 }
