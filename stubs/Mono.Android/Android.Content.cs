@@ -344,9 +344,9 @@ namespace Android.Content.Res
 		public Configuration Configuration { get; private set; } = new Configuration ();
 		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics ();
 		public void UpdateConfiguration (Configuration config, Android.Util.DisplayMetrics metrics) { Configuration = config; }
-		// No resource compiler ran here, so resource ids name no values: colours read as 0 (transparent) and drawables as none.
+		// No resource compiler ran here, so resource ids name no values: colours read as 0 (transparent) and drawables as empty images.
 		public Android.Graphics.Color GetColor (int id) => new Android.Graphics.Color (0);
-		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => null;
+		public Android.Graphics.Drawables.Drawable GetDrawable (int id) => new Android.Graphics.Drawables.BitmapDrawable ((Android.Graphics.Bitmap) null);
 		public System.IO.Stream OpenRawResource (int id) => throw new NotFoundException ("Resource ID #0x" + id.ToString ("x"));
 		public AssetManager Assets { get; } = new AssetManager ();
 

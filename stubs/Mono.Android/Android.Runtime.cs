@@ -1,5 +1,7 @@
-// Stands in for Android: Mono.Android's Android.Runtime (JNI bridge). No Java VM is here, so every
-// JNIEnv call returns a default (IntPtr.Zero, null, 0, false) and no Java peer exists.
+// Stands in for Android: Mono.Android's Android.Runtime (JNI bridge). No Java VM is here, so a JNIEnv
+// call returns a default (IntPtr.Zero, null, 0, false); a Java object that a binding creates gets a
+// handle of its own and keeps what its setters set, which its int getters answer (a Java SDK's view
+// keeps its state as a bean would).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -57,6 +59,8 @@ namespace Android.Runtime
 		public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) { this.value = (long) value; }
 		public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
+		internal int Int => (int) value;
+		internal IntPtr Handle => new IntPtr (value);
 	}
 
 	public static class JNINativeWrapper
@@ -75,7 +79,59 @@ namespace Android.Runtime
 		public static IntPtr FindClass (string classname) => IntPtr.Zero;
 		public static IntPtr FindClass (Type type) => IntPtr.Zero;
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
-		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		static readonly List<(string name, string signature)> methods = new List<(string, string)> ();
+		static readonly Dictionary<(IntPtr peer, string property), JValue> kept = new Dictionary<(IntPtr, string), JValue> ();
+		static long lastPeer = 0x10000;
+		static readonly Dictionary<IntPtr, WeakReference> peers = new Dictionary<IntPtr, WeakReference> ();
+		static readonly Dictionary<(IntPtr peer, string property), object> keptObjects = new Dictionary<(IntPtr, string), object> ();
+
+		/// <summary>A managed peer of a Java object: a Java object that keeps it (a listener set on a view) keeps it alive, as a global reference does.</summary>
+		internal static void Register (IntPtr handle, object peer)
+		{
+			if ((long) handle > 0x10000)
+				lock (peers) peers [handle] = new WeakReference (peer);
+		}
+
+		/// <summary>An id that names the method (its index in the methods asked for, from 1).</summary>
+		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
+		{
+			lock (methods) {
+				int i = methods.IndexOf ((name, signature));
+				if (i < 0) { methods.Add ((name, signature)); i = methods.Count - 1; }
+				return new IntPtr (i + 1);
+			}
+		}
+
+		static IntPtr NewPeer () => new IntPtr (System.Threading.Interlocked.Increment (ref lastPeer));
+
+		/// <summary>A setter of one argument on a peer: the peer keeps the value under the property's name.</summary>
+		static unsafe void Keep (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			if (jobject == IntPtr.Zero || parms == null || (long) jmethod <= 0 || (long) jmethod > methods.Count)
+				return;
+			var (name, signature) = methods [(int) jmethod - 1];
+			if (name.StartsWith ("set", StringComparison.Ordinal) && name.Length > 3 && signature.EndsWith (")V", StringComparison.Ordinal)
+					&& System.Text.RegularExpressions.Regex.IsMatch (signature, @"^\((\[*([ZBCSIJFD]|L[^;]+;))\)V$"))
+				lock (kept) {
+					kept [(jobject, name.Substring (3))] = parms [0];
+					lock (peers) keptObjects [(jobject, name.Substring (3))] = peers.TryGetValue (parms [0].Handle, out var w) ? w.Target : null;
+				}
+		}
+
+		static unsafe void Keep (IntPtr jobject, IntPtr jmethod, JValue [] parms)
+		{
+			if (parms != null && parms.Length == 1)
+				fixed (JValue* p = parms) Keep (jobject, jmethod, p);
+		}
+
+		/// <summary>An int getter on a peer: what its setter kept, else 0.</summary>
+		static int Kept (IntPtr jobject, IntPtr jmethod)
+		{
+			if (jobject == IntPtr.Zero || (long) jmethod <= 0 || (long) jmethod > methods.Count)
+				return 0;
+			var name = methods [(int) jmethod - 1].name;
+			lock (kept) return name.StartsWith ("get", StringComparison.Ordinal) && kept.TryGetValue ((jobject, name.Substring (3)), out var v) ? v.Int : 0;
+		}
 		/// <summary>A static method's id; a Java SDK's singleton accessor (getInstance, getInstanse, getInstant(context, handler)) gets one that answers a peer.</summary>
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) =>
 			name.StartsWith ("getInstan", StringComparison.Ordinal) && signature.Contains (")L") ? SingletonAccessor : IntPtr.Zero;
@@ -100,23 +156,23 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) => IntPtr.Zero;
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => IntPtr.Zero;
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters) => NewPeer ();
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters) => NewPeer ();
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters) => NewPeer ();
+		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, JValue* constructorParameters) => NewPeer ();
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) => NewPeer ();
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => NewPeer ();
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) { }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) { }
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { }
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Keep (jobject, jmethod, parms);
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Keep (jobject, jmethod, parms);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Keep (jobject, jmethod, parms);
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Keep (jobject, jmethod, parms);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
@@ -141,10 +197,10 @@ namespace Android.Runtime
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => false;
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
 
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Kept (jobject, jmethod);
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Kept (jobject, jmethod);
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => 0;

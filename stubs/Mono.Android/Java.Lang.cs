@@ -13,14 +13,14 @@ namespace Java.Lang
 		IntPtr handle;
 
 		public Object () { }
-		public Object (IntPtr handle, JniHandleOwnership transfer) { this.handle = handle; }
+		public Object (IntPtr handle, JniHandleOwnership transfer) { this.handle = handle; Android.Runtime.JNIEnv.Register (handle, this); }
 
 		public IntPtr Handle => handle;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => typeof (Object);
 		public Class Class => new Class (GetType ());
 
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; }
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; Android.Runtime.JNIEnv.Register (value, this); }
 
 		static readonly System.Collections.Generic.Dictionary<Type, object> singletons = new System.Collections.Generic.Dictionary<Type, object> ();
 
@@ -111,7 +111,7 @@ namespace Java.Lang
 		public IntPtr Handle => handle;
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
 		protected virtual Type ThresholdType => typeof (Throwable);
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; }
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; Android.Runtime.JNIEnv.Register (value, this); }
 
 		public virtual Throwable Cause => cause;
 		public virtual string LocalizedMessage => Message;

@@ -90,13 +90,20 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "4.1.85") == (Switches(lightPage)[0].SwitchOn ? "1" : "0"), TimeSpan.FromSeconds(10)));
             Back();
             var service = Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((r, e) => k(r), null, null, new List<string> { "dev.ct001" }, null, 0, false)).Single();
-            var view = app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }));
-            app.Host.Invoke(() =>
+            using (MainPageTests.MainTabLoaded(app))
             {
-                view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30);
-                view.FindByName<LHColorPicker>("colourTempPicker").SelectProgressAction(1300);
-            });
-            Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
+                // Its tile on the main tab opens its control, whose colour temperature is dragged on the seek bar
+                var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
+                LHGridItemData tile = null;
+                Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == "svc.ct001"))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
+                Touches.TapTile(main.mainPageView, tile);
+                LHMainCTControlView view = null;
+                Assert.True(app.Host.WaitFor(() => (view = app.Host.Invoke(() => Tree(main).OfType<LHMainCTControlView>().FirstOrDefault())) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
+                app.Host.Invoke(() => view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30));
+                Touches.DragColourSeekbar(app.Host.Invoke(() => view.FindByName<LHColorPicker>("colourTempPicker")), 1300, 0xFFFFFF);
+                Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
+                app.Host.Invoke(() => view.OnClose?.Invoke(false));
+            }
             var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
             Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
             TestPlatform.TipsClosed();

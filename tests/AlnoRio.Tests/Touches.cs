@@ -59,5 +59,22 @@ namespace AlnoRio.Tests
                 grid.GetChildAt((ctrl ? view.CtrlDataList : view.InfoDataList).IndexOf(tile)).PerformClick();
             });
         }
+    
+        /// <summary>Drags the picker's colour seek bar (part 001's ColorSeekbar that LHColorPickerRenderer_Android made) and lets go
+        /// where it shows the progress and colour: as the Java seek bar does, it then tells its listener that the touch ended.</summary>
+        public static void DragColourSeekbar(LHColorPicker picker, int progress, int colour)
+        {
+            var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((ViewRenderer)View(picker)).Control;
+            Host.Invoke(() =>
+            {
+                var listener = (Com.Prisalin.Colorseekbar.PopSeekbar.IOnSeekBarChangeListener)((WeakReference)typeof(Com.Prisalin.Colorseekbar.PopSeekbar)
+                    .GetField("weak_implementor_SetOnSeekBarChangeListener", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(bar)).Target;
+                listener.OnStartTrackingTouch(bar);
+                bar.ShowProgress = progress;
+                bar.SeekColor = colour;
+                listener.OnProgressChanged(bar, progress, true);
+                listener.OnStopTrackingTouch(bar);
+            });
+        }
     }
 }
