@@ -5,7 +5,7 @@ using Xamarin.Forms;
 using Android.Widget;
 using Android.Views;
 
-[assembly: ResolutionGroupName("LH")]
+[assembly: ResolutionGroupName("Effects")]
 [assembly: ExportEffect(typeof(ClearEntryEffect), "ClearEntryEffect")]
 namespace BelroTorAndroid
 {

@@ -33,8 +33,17 @@ namespace Xamarin.Forms.Platform.Android
 		void SetElement(VisualElement element);
 	}
 
-	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup, IVisualElementRenderer where TElement : VisualElement
+	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup, IVisualElementRenderer, IEffectControlProvider where TElement : VisualElement
 	{
+		/// <summary>An effect attached to the element is attached to this view (and its control).</summary>
+		void IEffectControlProvider.RegisterEffect(Effect effect)
+		{
+			if (effect is PlatformEffect platformEffect)
+				OnRegisterEffect(platformEffect);
+		}
+
+		protected virtual void OnRegisterEffect(PlatformEffect effect) => effect.SetContainer(this);
+
 		VisualElement IVisualElementRenderer.Element => Element;
 
 		AView IVisualElementRenderer.View => this;
@@ -62,6 +71,8 @@ namespace Xamarin.Forms.Platform.Android
 			if (element != null)
 				element.PropertyChanged += OnElementPropertyChanged;
 			OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+			if (element != null)
+				((IElementController)element).EffectControlProvider = this;
 		}
 
 		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
@@ -100,6 +111,12 @@ namespace Xamarin.Forms.Platform.Android
 			if (e.NewElement != null && Control == null && CreateNativeControl() is TNativeView control)
 				SetNativeControl(control);
 			base.OnElementChanged(e);
+		}
+
+		protected override void OnRegisterEffect(PlatformEffect effect)
+		{
+			base.OnRegisterEffect(effect);
+			effect.SetControl(Control);
 		}
 
 		protected void SetNativeControl(TNativeView control)

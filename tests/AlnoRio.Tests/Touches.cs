@@ -52,12 +52,15 @@ namespace AlnoRio.Tests
         public static void TapTile(AlnoRio.LHMainPageView view, AlnoRio.LHGridItemData tile)
         {
             var grids = Tree(View(view)).OfType<AlnoRio.Droid.LHRecyclerView>().ToList();
-            Host.Invoke(() =>
+            AView shown = null;
+            // Once the grid shows the tiles of its list
+            Assert.True(Host.WaitFor(() => (shown = Host.Invoke(() =>
             {
-                bool ctrl = view.CtrlDataList.Contains(tile);
-                var grid = grids[ctrl ? 1 : 0];
-                grid.GetChildAt((ctrl ? view.CtrlDataList : view.InfoDataList).IndexOf(tile)).PerformClick();
-            });
+                var tiles = view.CtrlDataList.Contains(tile) ? view.CtrlDataList : view.InfoDataList;
+                var grid = grids[tiles == view.CtrlDataList ? 1 : 0];
+                return grid.ChildCount == tiles.Count ? grid.GetChildAt(tiles.IndexOf(tile)) : null;
+            })) != null, TimeSpan.FromSeconds(20)), Host.Describe());
+            Host.Invoke(() => shown.PerformClick());
         }
     
         /// <summary>Drags the picker's colour seek bar (part 001's ColorSeekbar that LHColorPickerRenderer_Android made) and lets go
