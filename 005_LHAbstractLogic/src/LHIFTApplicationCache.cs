@@ -136,8 +136,9 @@ namespace LHAbstractLogic
 			var path = TemplatesFileName + ApplicationsFileName;
 			if (LHStoreWithText.IsFileExist (path)) {
 				applications = LHStoreWithText.LoadText<List<LHIFTApplication>> (path);
-				// Selects the same action and "all" types as the linkage action templates.
-				return applications.FindAll (app => app.DetailType == LHIFTApplication.AppDetailType.AppDetailAction || app.DetailType == LHIFTApplication.AppDetailType.AppDetailAll);
+				// Selects the same action and "all" types as the linkage action templates; null when
+				// the cached list fails to load (read while it is being written).
+				return applications?.FindAll (app => app.DetailType == LHIFTApplication.AppDetailType.AppDetailAction || app.DetailType == LHIFTApplication.AppDetailType.AppDetailAll);
 			}
 			return null;
 		}
