@@ -1,7 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's renderer base classes: a renderer is an Android
 // view group that follows one Forms element (SetElement, OnElementChanged, OnElementPropertyChanged)
-// and holds its native control (SetNativeControl). They draw nothing here; the headless Platform
-// does not create them, a caller may.
+// and holds its native control (SetNativeControl). The Platform makes the one that the app registers
+// for each element shown (IVisualElementRenderer); they draw nothing here.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -23,8 +23,33 @@ namespace Xamarin.Forms.Platform.Android
 		public TElement NewElement { get; }
 	}
 
-	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup where TElement : VisualElement
+	/// <summary>A renderer as the Platform makes it: follows one element, is its Android view.</summary>
+	public interface IVisualElementRenderer : IRegisterable, IDisposable
 	{
+		VisualElement Element { get; }
+
+		AView View { get; }
+
+		void SetElement(VisualElement element);
+	}
+
+	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup, IVisualElementRenderer, IEffectControlProvider where TElement : VisualElement
+	{
+		/// <summary>An effect attached to the element is attached to this view (and its control).</summary>
+		void IEffectControlProvider.RegisterEffect(Effect effect)
+		{
+			if (effect is PlatformEffect platformEffect)
+				OnRegisterEffect(platformEffect);
+		}
+
+		protected virtual void OnRegisterEffect(PlatformEffect effect) => effect.SetContainer(this);
+
+		VisualElement IVisualElementRenderer.Element => Element;
+
+		AView IVisualElementRenderer.View => this;
+
+		void IVisualElementRenderer.SetElement(VisualElement element) => SetElement((TElement)element);
+
 		public global::Android.Views.ViewGroup ViewGroup => this;
 
 		protected VisualElementRenderer() : this(Forms.Context)
@@ -46,6 +71,8 @@ namespace Xamarin.Forms.Platform.Android
 			if (element != null)
 				element.PropertyChanged += OnElementPropertyChanged;
 			OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+			if (element != null)
+				((IElementController)element).EffectControlProvider = this;
 		}
 
 		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e)
@@ -84,6 +111,12 @@ namespace Xamarin.Forms.Platform.Android
 			if (e.NewElement != null && Control == null && CreateNativeControl() is TNativeView control)
 				SetNativeControl(control);
 			base.OnElementChanged(e);
+		}
+
+		protected override void OnRegisterEffect(PlatformEffect effect)
+		{
+			base.OnRegisterEffect(effect);
+			effect.SetControl(Control);
 		}
 
 		protected void SetNativeControl(TNativeView control)
@@ -154,9 +187,10 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 
 		protected override void OnElementChanged(ElementChangedEventArgs<TabbedPage> e)
 		{
-			// One tab per child page; choosing a tab shows its page.
+			// The pages' view pager, then one tab per child page; choosing a tab shows its page.
 			if (e.NewElement != null && _tabLayout == null)
 			{
+				AddView(new global::Android.Support.V4.View.ViewPager(Context) { OffscreenPageLimit = e.NewElement.Children.Count });
 				AddView(_tabLayout = new TabLayout(Context));
 				foreach (var page in e.NewElement.Children)
 					_tabLayout.AddTab(_tabLayout.NewTab().SetText(page.Title));

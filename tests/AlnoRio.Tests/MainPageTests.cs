@@ -77,18 +77,18 @@ namespace AlnoRio.Tests
             void Edit(bool shows)
             {
                 Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh), wait));
-                host.Invoke(() =>
+                var add = host.Invoke(() =>
                 {
                     main.RightItem.ClickAction();
-                    var add = main.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
-                    add.ClickAction(add, 0);
+                    return main.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
                 });
+                Touches.TapTile(main.mainPageView, add);
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHAddServices2MainPage), wait), host.Describe());
                 var page = host.Invoke(() => (LHAddServices2MainPage)nav.CurrentPage);
                 var vm = (LHAddServices2MainViewModel)page.BindingContext;
                 Assert.True(host.WaitFor(() => host.Invoke(() => vm.ServicesList.Any(s => s.Identify == "svc.curtain001")), wait), host.Describe());
                 System.Threading.Thread.Sleep(1100); // a pick takes the user a moment; the layout's times are in seconds
-                host.Invoke(() => { SearchWidgetWatchTests.PressRow(page.FindByName<LHBaseListView>("ServiceListView"), "svc.curtain001"); page.BarItems[0].ClickAction(); });
+                host.Invoke(() => { SearchWidgetWatchTests.PressRow(page.FindByName<LHBaseListView>("ServiceListView"), "svc.curtain001"); Touches.TapBarItem(page, 0); });
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHTabMainPage && !main.IsEdit && !main.IsRefresh) && Shown().Contains("svc.curtain001") == shows, wait), host.Describe());
                 host.Invoke(() => main.PullDownRefresh());
                 Assert.True(host.WaitFor(() => CloudBlocks().Contains("svc.curtain001") == shows, wait), host.Describe());

@@ -29,10 +29,10 @@ namespace AlnoRio.Tests
 
         string Point(string did, string point) => (string)app.Cloud.Find("devices", "did", did)["attrs"][point]["value"];
 
-        /// <summary>Opens a device's page as the main page does (by the name the device gives) and waits until it is on top.</summary>
+        /// <summary>Opens a device's page from its row in the device list and waits until it is on top.</summary>
         P Open<P>(LHDeviceBase device, Func<P, bool> ready) where P : Page
         {
-            app.Host.Invoke(() => LHMainPageWidgetManager.PushDevicePage(device));
+            DevicePages.TapInDeviceList(device);
             return Shown(ready);
         }
 
@@ -90,13 +90,20 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "4.1.85") == (Switches(lightPage)[0].SwitchOn ? "1" : "0"), TimeSpan.FromSeconds(10)));
             Back();
             var service = Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((r, e) => k(r), null, null, new List<string> { "dev.ct001" }, null, 0, false)).Single();
-            var view = app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }));
-            app.Host.Invoke(() =>
+            using (MainPageTests.MainTabLoaded(app))
             {
-                view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30);
-                view.FindByName<LHColorPicker>("colourTempPicker").SelectProgressAction(1300);
-            });
-            Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
+                // Its tile on the main tab opens its control, whose colour temperature is dragged on the seek bar
+                var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
+                LHGridItemData tile = null;
+                Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == "svc.ct001"))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
+                Touches.TapTile(main.mainPageView, tile);
+                LHMainCTControlView view = null;
+                Assert.True(app.Host.WaitFor(() => (view = app.Host.Invoke(() => Tree(main).OfType<LHMainCTControlView>().FirstOrDefault())) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
+                app.Host.Invoke(() => view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30));
+                Touches.DragColourSeekbar(app.Host.Invoke(() => view.FindByName<LHColorPicker>("colourTempPicker")), 1300, 0xFFFFFF);
+                Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
+                app.Host.Invoke(() => view.OnClose?.Invoke(false));
+            }
             var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
             Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
 
@@ -163,17 +170,18 @@ namespace AlnoRio.Tests
             // The curtain holds its setting: not reversed, a total time of 7 s; reversing it on its page writes the polarity alone,
             // and read again the setting is reversed with the same total time
             app.Cloud.Report("dev.curtain001", new Newtonsoft.Json.Linq.JObject { ["14.3.85"] = "00000000000107" });
-            var curtain = (LHDeviceCtrlCurtain)Device("dev.curtain001");
-            var settings = Open<LHCurtainSettingPage>(curtain, p => p.ContentSection.Count > 0 && !curtain.polarity && curtain.totalTime == 7);
+            // the page's curtain is the device list's, whose row is tapped
+            LHDeviceCtrlCurtain Curtain(LHDevicePage p) => (LHDeviceCtrlCurtain)typeof(LHDevicePage).GetField("CurrentDevice", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(p);
+            var settings = Open<LHCurtainSettingPage>(Device("dev.curtain001"), p => p.ContentSection.Count > 0 && !Curtain(p).polarity && Curtain(p).totalTime == 7);
             string reverse = (string)typeof(LHCurtainSettingPage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty("MainPage_Curtain_Reverse", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic).GetValue(null);
             Flip(Switches(settings).Single(c => c.Title == reverse));
-            Assert.True(app.Host.WaitFor(() => curtain.polarity, TimeSpan.FromSeconds(10)), Point("dev.curtain001", "14.3.85"));
+            Assert.True(app.Host.WaitFor(() => Curtain(settings).polarity, TimeSpan.FromSeconds(10)), Point("dev.curtain001", "14.3.85"));
             TestPlatform.TipsClosed();
             Back();
-            var again = (LHDeviceCtrlCurtain)Device("dev.curtain001");
+            var again = Curtain(settings);
             again.polarity = false;
             again.totalTime = 0;
-            Open<LHCurtainSettingPage>(again, p => p.ContentSection.Count > 0 && again.polarity && again.totalTime == 7);
+            Open<LHCurtainSettingPage>(again, p => p.ContentSection.Count > 0 && Curtain(p).polarity && Curtain(p).totalTime == 7);
             Back();
             TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
