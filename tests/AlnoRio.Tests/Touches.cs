@@ -51,11 +51,12 @@ namespace AlnoRio.Tests
         /// <summary>Taps the main page's tile (LHMainPageViewRender_Android's grids: status tiles, then control tiles).</summary>
         public static void TapTile(AlnoRio.LHMainPageView view, AlnoRio.LHGridItemData tile)
         {
-            var grids = Tree(View(view)).OfType<AlnoRio.Droid.LHRecyclerView>().ToList();
+            View(view);
             AView shown = null;
-            // Once the grid shows the tiles of its list
+            // Once the grid shows the tiles of its list (the grids of the renderer that the view has then)
             Assert.True(Host.WaitFor(() => (shown = Host.Invoke(() =>
             {
+                var grids = Tree(Platform.GetRenderer(view).View).OfType<AlnoRio.Droid.LHRecyclerView>().ToList();
                 var tiles = view.CtrlDataList.Contains(tile) ? view.CtrlDataList : view.InfoDataList;
                 var grid = grids[tiles == view.CtrlDataList ? 1 : 0];
                 return grid.ChildCount == tiles.Count ? grid.GetChildAt(tiles.IndexOf(tile)) : null;
