@@ -92,7 +92,7 @@ namespace Android.Runtime
 				lock (peers) peers [handle] = new WeakReference (peer);
 		}
 
-		/// <summary>An id that names the method (its index in the methods asked for, from 1).</summary>
+		/// <summary>An id that names the method (or field: GetFieldID) (its index in the methods asked for, from 1).</summary>
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature)
 		{
 			lock (methods) {
@@ -138,7 +138,7 @@ namespace Android.Runtime
 
 		/// <summary>The id of a singleton accessor, and the handle of the peer it answers: the SDK object whose calls go to JNIEnv and stop there.</summary>
 		internal static readonly IntPtr SingletonAccessor = new IntPtr (-2), SingletonPeer = new IntPtr (-3);
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
+		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => GetMethodID (kls, name, signature);
 		public static IntPtr GetStaticFieldID (IntPtr kls, string name, string signature) => IntPtr.Zero;
 		public static IntPtr GetObjectClass (IntPtr jobject) => IntPtr.Zero;
 		public static string GetClassNameFromInstance (IntPtr jobject) => null;
@@ -234,7 +234,18 @@ namespace Android.Runtime
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => IntPtr.Zero;
+		/// <summary>A Java SDK's view's field of a view type: the view of its own layout whose id is the field's name (cameraSmallscreen: camera_smallscreen).</summary>
+		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID)
+		{
+			var child = (long) jfieldID > 0 && (long) jfieldID <= methods.Count && Peer (jobject) is Android.Views.View v ? v.FindViewById (Android.Views.AppResources.Id ("id",
+				System.Text.RegularExpressions.Regex.Replace (methods [(int) jfieldID - 1].name, "(?<=[a-z0-9])([A-Z])", "_$1").ToLowerInvariant ())) : null;
+			if (child != null && child.Handle == IntPtr.Zero)
+				child.SetHandle (NewPeer (), JniHandleOwnership.DoNotTransfer);
+			return child?.Handle ?? IntPtr.Zero;
+		}
+
+		/// <summary>The managed peer of a handle, while it lives.</summary>
+		internal static object Peer (IntPtr handle) { lock (peers) return peers.TryGetValue (handle, out var w) ? w.Target : null; }
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
 		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => 0;
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => 0;

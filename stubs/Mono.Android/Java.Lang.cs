@@ -1,6 +1,7 @@
 // Stands in for Android: the Java.Lang binding of Mono.Android. Peers wrap no Java object (no Java
 // VM is here): Handle stays IntPtr.Zero and GetObject of a zero handle gives null; a Java SDK's
-// singleton accessor answers one peer of its class, whose calls go to JNIEnv and stop there.
+// singleton accessor answers one peer of its class, whose calls go to JNIEnv and stop there; GetObject
+// of a live peer's handle (a Java SDK's view's child read from its field) gives that peer.
 using System;
 using System.Threading;
 using Android.Runtime;
@@ -20,15 +21,15 @@ namespace Java.Lang
 		protected virtual Type ThresholdType => typeof (Object);
 		public Class Class => new Class (GetType ());
 
-		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; Android.Runtime.JNIEnv.Register (value, this); }
+		protected internal void SetHandle (IntPtr value, JniHandleOwnership transfer) { handle = value; Android.Runtime.JNIEnv.Register (value, this); }
 
 		static readonly System.Collections.Generic.Dictionary<Type, object> singletons = new System.Collections.Generic.Dictionary<Type, object> ();
 
-		/// <summary>Null, but for the peer a singleton accessor answers: one instance of T for the run.</summary>
+		/// <summary>A live peer of the handle, else null, but for the peer a singleton accessor answers: one instance of T for the run.</summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
 			if (handle != JNIEnv.SingletonPeer || typeof (T).IsInterface || typeof (T).IsAbstract)
-				return null;
+				return JNIEnv.Peer (handle) as T;
 			lock (singletons) {
 				if (!singletons.TryGetValue (typeof (T), out var peer))
 					singletons [typeof (T)] = peer = Activator.CreateInstance (typeof (T), System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic,
