@@ -3,6 +3,7 @@ using System.Linq;
 using AlnoRio;
 using BelroTor;
 using BelroTorAndroid;
+using Com.Prisalin.Camera;
 using LHAbstractLogic;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -61,7 +62,11 @@ namespace AlnoRio.Tests
             host.Invoke(() => { var l = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
             var full = Shown<CynoRen.LHCameraCtrlPage>();
             Assert.Equal(camera.did, host.Invoke(() => full.DeviceID));
-            host.Invoke(() => Nav.PopAsync(false));
+
+            // The main tab, left for it, closes its panel; the landscape view's small-screen button goes back there and opens the camera's panel again
+            Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainCameraControlView>().Any()), Wait), host.Describe());
+            host.Invoke(() => ((CameraVideoView)((ViewRenderer)Platform.GetRenderer(full.cameraView)).Control).CameraSmallscreen.PerformClick());
+            Assert.True(host.WaitFor(() => host.Invoke(() => Nav.CurrentPage is LHTabMainPage && (panel = Tree(main).OfType<LHMainCameraControlView>().SingleOrDefault()) != null), Wait), host.Describe());
 
             // Closing the panel removes it
             host.Invoke(() => { var l = panel.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
