@@ -57,9 +57,11 @@ namespace AlnoRio.Tests
             Assert.True(Host.WaitFor(() => (shown = Host.Invoke(() =>
             {
                 var grids = Tree(Platform.GetRenderer(view).View).OfType<AlnoRio.Droid.LHRecyclerView>().ToList();
-                var tiles = view.CtrlDataList.Contains(tile) ? view.CtrlDataList : view.InfoDataList;
+                // the same tile (its service and kind) in the lists as they are now: a refresh makes them anew
+                bool Same(AlnoRio.LHGridItemData d) => d == tile || (d.Sid == tile.Sid && d.DataType == tile.DataType);
+                var tiles = view.CtrlDataList.Any(Same) ? view.CtrlDataList : view.InfoDataList;
                 var grid = grids[tiles == view.CtrlDataList ? 1 : 0];
-                return grid.ChildCount == tiles.Count ? grid.GetChildAt(tiles.IndexOf(tile)) : null;
+                return grid.ChildCount == tiles.Count && tiles.FindIndex(Same) is int i && i >= 0 ? grid.GetChildAt(i) : null;
             })) != null, TimeSpan.FromSeconds(20)), Host.Describe());
             Host.Invoke(() => shown.PerformClick());
         }
