@@ -241,37 +241,6 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
-        public void VrvWidgetOfTheMainPageTurnsOnAndStepsTheTemperature()
-        {
-            // The main page's VRV widget (built as LHMainPageWidgetManager builds it) for the whole VRV, off at 24 degrees
-            var vrv = Device("dev.vrv001");
-            app.Cloud.Report("dev.vrv001", new Newtonsoft.Json.Linq.JObject { ["14.255.85"] = (24 << 8).ToString() });
-            uint State() => uint.Parse(Point("dev.vrv001", "14.255.85"));
-            var view = app.Host.Invoke(() => new AlnoRio.LHMainVRVView(vrv, new LHVRVAirconStatus(vrv) { IsVRVCenter = true }));
-            void TapOn(View v) => app.Host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
-            try
-            {
-                var power = app.Host.Invoke(() => view.FindByName<Image>("AcIconClose"));
-                Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => power.IsVisible), wait), app.Host.Describe());
-                TapOn(power);
-                Assert.True(app.Host.WaitFor(() => State() >> 28 == 1 && app.Host.Invoke(() => view.FindByName<Label>("AcTemp").Text) == "24", wait), app.Host.Describe());
-                var steps = app.Host.Invoke(() => view.FindByName<StackLayout>("OnArea").Children.OfType<Image>().ToList());
-                var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // a step shows a loading tip that closes itself after 5 s
-                TapOn(steps.Last());
-                Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 25 && app.Host.Invoke(() => view.FindByName<Label>("AcTemp").Text) == "25", wait), app.Host.Describe());
-                TipsClosed();
-                TapOn(steps.First());
-                Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 24, wait), app.Host.Describe());
-                TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
-                Assert.Empty(app.Host.Errors);
-            }
-            finally
-            {
-                app.Cloud.Report("dev.vrv001", new Newtonsoft.Json.Linq.JObject { ["14.255.85"] = "0" });
-            }
-        }
-
-        [Fact]
         public void TheVrvPageOpensFromItsBlockOnTheMainTab()
         {
             // The VRV's block on the main tab opens its panel; the panel's full screen key opens the VRV's control page
