@@ -12,7 +12,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J14: the motion, temperature and humidity, smoke and gas sensor pages with their state and log page (the gas sensor's with its history); a chart of two sensors' services shows their history from the cloud.</summary>
+    /// <summary>J14: the motion, temperature and humidity, smoke and gas sensor pages with their state and log page (each with its history); a chart of two sensors' services shows their history from the cloud.</summary>
     [Collection("app")]
     public class SensorsTests
     {
@@ -38,9 +38,14 @@ namespace AlnoRio.Tests
         public void SensorPagesOpenWithTheirStateAndLog()
         {
             var host = app.Host;
+            // Their logs chart the history of their primary services: the temperature, and the motion sensor's state
+            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2300" });
+            app.Cloud.Report("dev.motion001", new JObject { ["3.1.85"] = "1" });
             var ht = Log<LHSensorDevicePage>("dev.ht001", "Temperature and humidity");
             Assert.Equal(DeviceText("Degrees_Celsius"), Cell(ht, DeviceText("Degrees_Unit")).Detail);
+            Assert.Matches("\"temperature_value\":\\[.*\"value\":\"23\"", AskWebView(Shown<LHWebViewPage>(), DataRequest));
             Log<LHSensorDevicePage>("dev.motion001", "Motion sensor");
+            Assert.Matches("\"switch_status\":\\[.*\"value\":\"1\"", AskWebView(Shown<LHWebViewPage>(), DataRequest));
             var smoke = Log<LHSmokeGasPage>("dev.smoke001", "Smoke sensor");
             Assert.Equal(Text("LHAbstractLogic", "LHAbstractLogic.LHAbstractLogicResources", "Device_Default_Smoke"), Cell(smoke, DeviceText("Device_Type")).Detail);
 
@@ -70,7 +75,8 @@ namespace AlnoRio.Tests
             app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2300" });
             app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2500" });
             Device("dev.ht001");
-            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001", "dev.motion001" }, null, 0, false));
+            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001", "dev.motion001" }, null, 0, false))
+                .Where(s => s.ServiceId == "svc.ht001" || s.ServiceId == "svc.motion001").ToList();
             Assert.Equal(2, services.Count);
 
             Home();
@@ -106,7 +112,7 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             Device("dev.ht001");
-            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001" }, null, 0, false));
+            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001" }, null, 1, false));
             int charts() { lock (app.Cloud.State) return app.Cloud.List("services").Count(s => (string)s["sType"] == "S_SERVICE_MIX"); }
             int before = charts();
             Home();
