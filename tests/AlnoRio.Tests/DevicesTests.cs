@@ -57,9 +57,10 @@ namespace AlnoRio.Tests
             var tab = host.Invoke(() => App.TabMainPage.deviceListPage);
             var list = host.Invoke(() => tab.FindByName<LHDeviceListView>("DeviceListView").deviceListView);
             host.Invoke(() => tab.RefreshOnBackground(true));
+            // (the list may first show the devices it kept, then those of the refresh)
             Cell row = null;
-            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => c.BindingContext is LHPositionDevice d && d.did == "dev.plug001"))) != null, TimeSpan.FromSeconds(30)), host.Describe());
-            Assert.Equal(plug.name, host.Invoke(() => ((LHEditDeviceCell)row).Title));
+            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => c.BindingContext is LHPositionDevice d && d.did == "dev.plug001"
+                && ((LHEditDeviceCell)c).Title == plug.name))) != null, TimeSpan.FromSeconds(30)), host.Describe());
             host.Invoke(() => list.NotifyItemSelected(row.BindingContext));
             var nav = host.Invoke(() => Xamarin.Forms.Application.Current.MainPage.Navigation);
             Assert.True(host.WaitFor(() => host.Invoke(() => nav.NavigationStack.Last()) is LHPlugSettingPage, TimeSpan.FromSeconds(30)), host.Describe());
