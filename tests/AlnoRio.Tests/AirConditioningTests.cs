@@ -241,6 +241,47 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
+        public void VrvWidgetOfTheMainPageTurnsOnAndStepsTheTemperature()
+        {
+            // The VRV's tile on the main tab opens its widget for the whole VRV, off at 24 degrees
+            app.Cloud.Report("dev.vrv001", new Newtonsoft.Json.Linq.JObject { ["14.255.85"] = (24 << 8).ToString() });
+            uint State() => uint.Parse(Point("dev.vrv001", "14.255.85"));
+            using var mainTab = MainPageTests.MainTabLoaded(app);
+            var host = app.Host;
+            var main = host.Invoke(() => App.TabMainPage.mainPage);
+            LHGridItemData tile = null;
+            Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.vrv001")) != null), wait), host.Describe());
+            Touches.TapTile(main.mainPageView, tile);
+            LHMainVRVView view = null;
+            Assert.True(host.WaitFor(() => host.Invoke(() => (view = Tree(main).OfType<LHMainVRVView>().FirstOrDefault()) != null), wait), host.Describe());
+            void TapOn(View v) => host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
+            try
+            {
+                var power = host.Invoke(() => view.FindByName<Image>("AcIconClose"));
+                Assert.True(host.WaitFor(() => host.Invoke(() => power.IsVisible), wait), host.Describe());
+                TapOn(power);
+                // The steps show once the widget has the state that the power command's answer gave
+                var onArea = host.Invoke(() => view.FindByName<StackLayout>("OnArea"));
+                Assert.True(host.WaitFor(() => State() >> 28 == 1 && host.Invoke(() => onArea.IsVisible && view.FindByName<Label>("AcTemp").Text == "24"), wait), host.Describe());
+                var steps = host.Invoke(() => onArea.Children.OfType<Image>().ToList());
+                TapOn(steps.Last());
+                Assert.True(host.WaitFor(() => State() == (1u << 28 | 25 << 8) && host.Invoke(() => view.FindByName<Label>("AcTemp").Text) == "25", wait), host.Describe());
+                TipsClosed();
+                var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // each step shows a loading tip that closes itself after 5 s
+                TapOn(steps.First());
+                Assert.True(host.WaitFor(() => State() == (1u << 28 | 24 << 8), wait), host.Describe());
+                TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
+                host.Invoke(() => { var l = view.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+                Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainVRVView>().Any()), wait), host.Describe());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                app.Cloud.Report("dev.vrv001", new Newtonsoft.Json.Linq.JObject { ["14.255.85"] = "0" });
+            }
+        }
+
+        [Fact]
         public void TheVrvPageOpensFromItsBlockOnTheMainTab()
         {
             // The VRV's block on the main tab opens its panel; the panel's full screen key opens the VRV's control page
