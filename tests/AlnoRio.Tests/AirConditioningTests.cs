@@ -209,35 +209,52 @@ namespace AlnoRio.Tests
         [Fact]
         public void VrvSubAirconIsControlledFromItsPage()
         {
-            // The list of the VRV's sub aircons (the centre page's "more"; the centre page drops the channel count it
-            // reads, so the list is opened here for the VRV's channels), the first controlled from its own page
-            var vrv = Device("dev.vrv001");
+            // Main tab > the VRV's tile > its panel's full screen key: the VRV's centre page, whose "more" key lists the sub
+            // aircons of the channel count that the centre read; the first is controlled from its own page
+            using var mainTab = MainPageTests.MainTabLoaded(app);
+            var host = app.Host;
+            var main = host.Invoke(() => App.TabMainPage.mainPage);
+            LHGridItemData tile = null;
+            Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.vrv001")) != null), wait), host.Describe());
+            Touches.TapTile(main.mainPageView, tile);
+            LHMainVRVView panel = null;
+            Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<LHMainVRVView>().FirstOrDefault()) != null), wait), host.Describe());
+            void TapOn(View v) => host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
+            TapOn(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
+            // The centre page has read the VRV once it shows its temperature picker
+            var centre = Shown<LHVRVAirconControlPage>(p => Tree(p).OfType<PickerListView>().Any());
+            Assert.Equal("VRV aircon", host.Invoke(() => centre.Title));
             LHVRVAirconControlPage SubPage(Func<LHVRVAirconControlPage, bool> ready)
             {
-                var list = app.Host.Invoke(() => new VRVSubAirconListPage(vrv, 3));
-                app.Host.Invoke(() => Nav.PushAsync(list, false));
-                var sub = app.Host.Invoke(() => Tree(list).OfType<LHBaseListView>().Single());
-                app.Host.Invoke(() => sub.NotifyItemSelected(((IEnumerable<SubVRVAircon>)sub.ItemsSource).First()));
+                TapOn(host.Invoke(() => centre.FindByName<Image>("moreImage")));
+                var list = Shown<VRVSubAirconListPage>(p => true);
+                var rows = host.Invoke(() => Tree(list).OfType<LHBaseListView>().Single());
+                var names = host.Invoke(() => ((IEnumerable<SubVRVAircon>)rows.ItemsSource).Select(a => a.Name).ToList());
+                Assert.Equal(2, names.Count);
+                Touches.TapRow(rows, names[0]);
                 return Shown(ready);
             }
             uint State() => uint.Parse(Point("dev.vrv001", "14.1.85"));
             var page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "24");
-            void Tap(string name) => app.Host.Invoke(() => { var image = page.FindByName<Image>(name); ((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image); });
+            void Tap(string name) => TapOn(host.Invoke(() => page.FindByName<Image>(name)));
             var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // the power key shows a loading tip that closes itself after 5 s
             Tap("IconOpen");
-            Assert.True(app.Host.WaitFor(() => State() >> 28 == 1, wait));
-            Assert.True(app.Host.WaitFor(() => !app.Host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
+            Assert.True(host.WaitFor(() => State() >> 28 == 1, wait));
+            Assert.True(host.WaitFor(() => !host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait));
             Tap("IconPlusTemp");
-            Assert.True(app.Host.WaitFor(() => (State() >> 8 & 0xFF) == 25, wait));
+            Assert.True(host.WaitFor(() => (State() >> 8 & 0xFF) == 25, wait));
             Assert.Equal("16783360", Point("dev.vrv001", "14.2.85"));
             Back();
             Back();
             page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "25");
-            Assert.Equal("25", app.Host.Invoke(() => page.FindByName<Label>("TempValue").Text));
+            Assert.Equal("25", host.Invoke(() => page.FindByName<Label>("TempValue").Text));
             Back();
             Back();
+            Back();
+            TapOn(host.Invoke(() => panel.FindByName<StackLayout>("closeLayout")));
+            Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainVRVView>().Any()), wait), host.Describe());
             TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
-            Assert.Empty(app.Host.Errors);
+            Assert.Empty(host.Errors);
         }
 
         [Fact]
