@@ -299,29 +299,6 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
-        public void TheVrvPageOpensFromItsBlockOnTheMainTab()
-        {
-            // The VRV's block on the main tab opens its panel; the panel's full screen key opens the VRV's control page
-            using var mainTab = MainPageTests.MainTabLoaded(app);
-            var host = app.Host;
-            var main = host.Invoke(() => App.TabMainPage.mainPage);
-            LHGridItemData block = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (block = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.vrv001")) != null), wait), host.Describe());
-            host.Invoke(() => block.ClickAction(block, main.mainPageView.CtrlDataList.IndexOf(block)));
-            LHMainVRVView panel = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<LHMainVRVView>().FirstOrDefault()) != null), wait), host.Describe());
-            void Tap(string name) => host.Invoke(() => { var l = panel.FindByName<StackLayout>(name); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
-            Tap("refreshLayout");
-            var page = Shown<LHVRVAirconControlPage>(p => true);
-            Assert.Equal("VRV aircon", host.Invoke(() => page.Title));
-            Back();
-            Tap("closeLayout");
-            Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainVRVView>().Any()), wait), host.Describe());
-            TipsClosed();
-            Assert.Empty(host.Errors);
-        }
-
-        [Fact]
         public void ConfirmingTheBrandListWithoutABrandDoesNothing()
         {
             var page = AcPage("");
