@@ -107,15 +107,34 @@ namespace AlnoRio.Tests
             var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
             Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
 
-            // Colour light: once its control has read the light, a colour picked there is sent with the brightness in its top byte
-            var rgb = Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((r, e) => k(r), null, null, new List<string> { "dev.rgb001" }, null, 0, false)).Single();
-            var rgbView = app.Host.Invoke(() => new LHMainRGBLightControlView(new LHGridItemData { Service = rgb }));
-            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => rgbView.Content is RelativeLayout), TimeSpan.FromSeconds(10)));
+            // Colour light: its tile opens its control, which shows its pickers once it has read the light; a colour dragged on
+            // part 001's seek bar is sent with the brightness in its top byte, and read when the control opens again
             int bright = int.Parse(Point("dev.rgb001", "14.1.85")), red = 0xFF0000 + (bright << 24);
-            app.Host.Invoke(() => rgbView.FindByName<LHColorPicker>("colorPicker").SelectColorAction(0xFF0000));
-            Assert.True(app.Host.WaitFor(() => Point("dev.rgb001", "14.2.85") == red.ToString(), TimeSpan.FromSeconds(10)));
-            var rgbShown = (AlnoRio.LHViewModel.MainViewModel.LHMainRGBLightViewModel)app.Host.Invoke(() => new LHMainRGBLightControlView(new LHGridItemData { Service = rgb }).BindingContext);
-            Assert.True(app.Host.WaitFor(() => rgbShown.argbValue == red, TimeSpan.FromSeconds(10)));
+            using (MainPageTests.MainTabLoaded(app))
+            {
+                var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
+                LHMainRGBLightControlView RgbControl()
+                {
+                    LHGridItemData tile = null;
+                    Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == "svc.rgb001"))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
+                    Touches.TapTile(main.mainPageView, tile);
+                    LHMainRGBLightControlView view = null;
+                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => (view = Tree(main).OfType<LHMainRGBLightControlView>().FirstOrDefault())?.Content is RelativeLayout), TimeSpan.FromSeconds(20)), app.Host.Describe());
+                    return view;
+                }
+                void Close(LHMainRGBLightControlView view)
+                {
+                    app.Host.Invoke(() => { var l = view.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !Tree(main).OfType<LHMainRGBLightControlView>().Any()), TimeSpan.FromSeconds(20)), app.Host.Describe());
+                }
+                var rgbView = RgbControl();
+                Touches.DragColourSeekbar(app.Host.Invoke(() => rgbView.FindByName<LHColorPicker>("colorPicker")), 0, 0xFF0000);
+                Assert.True(app.Host.WaitFor(() => Point("dev.rgb001", "14.2.85") == red.ToString(), TimeSpan.FromSeconds(10)));
+                Close(rgbView);
+                rgbView = RgbControl();
+                Assert.Equal(red, app.Host.Invoke(() => ((AlnoRio.LHViewModel.MainViewModel.LHMainRGBLightViewModel)rgbView.BindingContext).argbValue));
+                Close(rgbView);
+            }
             TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
         }
