@@ -6,7 +6,6 @@ using BelroTorAndroid;
 using Com.Prisalin.Camera;
 using LHAbstractLogic;
 using Xamarin.Forms;
-using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
 using static AlnoRio.Tests.DevicePages;
@@ -32,19 +31,14 @@ namespace AlnoRio.Tests
             Open<CynoRen.LHCameraPage>(camera);
             Home();
 
-            // The camera's tile on the main tab opens its panel; its camera view drawn by the renderer that Forms' registry gives for it
+            // The camera's tile on the main tab opens its panel; its camera view drawn by the renderer that the app registers for it
             using var mainTab = MainPageTests.MainTabLoaded(app);
             var main = host.Invoke(() => App.TabMainPage.mainPage);
             LHGridItemData tile = null;
             Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.cam001")) != null), Wait), host.Describe());
-            var panel = host.Invoke(() =>
-            {
-                tile.ClickAction(tile, main.mainPageView.CtrlDataList.IndexOf(tile));
-                var p = Tree(main).OfType<LHMainCameraControlView>().Single();
-                var renderer = (ViewRenderer)Activator.CreateInstance(Registrar.Registered.GetHandlerType(typeof(LHCameraView)));
-                renderer.SetElement(p.FindByName<LHCameraView>("cameraView"));
-                return p;
-            });
+            Touches.TapTile(main.mainPageView, tile);
+            LHMainCameraControlView panel = null;
+            Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<LHMainCameraControlView>().SingleOrDefault()) != null), Wait), host.Describe());
             // The keys read from the cloud start the P2P session and video, which end at the Android stand-in
             Assert.True(host.WaitFor(() => LHCameraViewRenderer_Android.p2p_id == "p2p.cam001", Wait), host.Describe() + string.Join("\n", host.Errors));
             Assert.Equal(("av.cam001", "pass.cam001"), (LHCameraViewRenderer_Android.userName, LHCameraViewRenderer_Android.passWord));
