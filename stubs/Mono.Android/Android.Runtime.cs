@@ -1,7 +1,9 @@
 // Stands in for Android: Mono.Android's Android.Runtime (JNI bridge). No Java VM is here, so a JNIEnv
 // call returns a default (IntPtr.Zero, null, 0, false); a Java object that a binding creates gets a
-// handle of its own and keeps what its setters set, which its int getters answer (a Java SDK's view
-// keeps its state as a bean would).
+// handle of its own and keeps what its setters set, which its getters answer (a Java SDK's view or
+// answer keeps its state as a bean would); a managed object handed to Java gets a handle then; strings,
+// maps and lists handed over are local references to their content. A run may provide a Java class's
+// static methods in place of a Java SDK's (DefineStaticMethod); other static calls stop here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -58,8 +60,9 @@ namespace Android.Runtime
 		public JValue (float value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (double value) { this.value = BitConverter.DoubleToInt64Bits (value); }
 		public JValue (IntPtr value) { this.value = (long) value; }
-		public JValue (IJavaObject value) { this.value = value == null ? 0 : (long) value.Handle; }
+		public JValue (IJavaObject value) { this.value = (long) JNIEnv.Handed (value); }
 		internal int Int => (int) value;
+		internal long Long => value;
 		internal IntPtr Handle => new IntPtr (value);
 	}
 
@@ -76,14 +79,50 @@ namespace Android.Runtime
 	public static unsafe class JNIEnv
 	{
 		public static IntPtr Handle => IntPtr.Zero;
-		public static IntPtr FindClass (string classname) => IntPtr.Zero;
+		static readonly List<string> classes = new List<string> ();
+		/// <summary>A class's handle: one for each class name asked for (below zero, apart from objects' handles).</summary>
+		public static IntPtr FindClass (string classname)
+		{
+			lock (classes) {
+				int i = classes.IndexOf (classname);
+				if (i < 0) { classes.Add (classname); i = classes.Count - 1; }
+				return new IntPtr (-16 - i);
+			}
+		}
 		public static IntPtr FindClass (Type type) => IntPtr.Zero;
-		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle;
+		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle) => cachedJniClassHandle != IntPtr.Zero ? cachedJniClassHandle : cachedJniClassHandle = FindClass (classname);
 		static readonly List<(string name, string signature)> methods = new List<(string, string)> ();
 		static readonly Dictionary<(IntPtr peer, string property), JValue> kept = new Dictionary<(IntPtr, string), JValue> ();
 		static long lastPeer = 0x10000;
 		static readonly Dictionary<IntPtr, WeakReference> peers = new Dictionary<IntPtr, WeakReference> ();
 		static readonly Dictionary<(IntPtr peer, string property), object> keptObjects = new Dictionary<(IntPtr, string), object> ();
+		static readonly Dictionary<IntPtr, object> locals = new Dictionary<IntPtr, object> ();
+		static readonly Dictionary<string, Action<object []>> staticMethods = new Dictionary<string, Action<object []>> ();
+
+		/// <summary>Java code that a run provides in place of a Java SDK's: the static method of the class ("com/x/Y") by its name,
+		/// called with its arguments (a Java object's managed peer, a string's text, a map's or list's content; a primitive's value).</summary>
+		public static void DefineStaticMethod (string classname, string name, Action<object []> body)
+		{
+			lock (staticMethods) staticMethods [classname + "." + name] = body;
+		}
+
+		/// <summary>The handle of an object handed to Java: a managed object made here (a listener, a callback) gets its Java peer then.</summary>
+		internal static IntPtr Handed (IJavaObject value)
+		{
+			if (value is Java.Lang.Object o && o.Handle == IntPtr.Zero)
+				o.SetHandle (NewPeer (), JniHandleOwnership.DoNotTransfer);
+			return value?.Handle ?? IntPtr.Zero;
+		}
+
+		/// <summary>A local reference to what Java holds (a string, a map, a list): it keeps it until deleted.</summary>
+		internal static IntPtr NewLocalRef (object value)
+		{
+			if (value == null)
+				return IntPtr.Zero;
+			var handle = NewPeer ();
+			lock (peers) locals [handle] = value;
+			return handle;
+		}
 
 		/// <summary>A managed peer of a Java object: a Java object that keeps it (a listener set on a view) keeps it alive, as a global reference does.</summary>
 		internal static void Register (IntPtr handle, object peer)
@@ -114,7 +153,7 @@ namespace Android.Runtime
 					&& System.Text.RegularExpressions.Regex.IsMatch (signature, @"^\((\[*([ZBCSIJFD]|L[^;]+;))\)V$"))
 				lock (kept) {
 					kept [(jobject, name.Substring (3))] = parms [0];
-					lock (peers) keptObjects [(jobject, name.Substring (3))] = peers.TryGetValue (parms [0].Handle, out var w) ? w.Target : null;
+					keptObjects [(jobject, name.Substring (3))] = Peer (parms [0].Handle);
 				}
 		}
 
@@ -124,17 +163,67 @@ namespace Android.Runtime
 				fixed (JValue* p = parms) Keep (jobject, jmethod, p);
 		}
 
-		/// <summary>An int getter on a peer: what its setter kept, else 0.</summary>
-		static int Kept (IntPtr jobject, IntPtr jmethod)
+		/// <summary>What a getter on a peer reads: X of getX, else null.</summary>
+		static string Got (IntPtr jobject, IntPtr jmethod)
 		{
 			if (jobject == IntPtr.Zero || (long) jmethod <= 0 || (long) jmethod > methods.Count)
-				return 0;
+				return null;
 			var name = methods [(int) jmethod - 1].name;
-			lock (kept) return name.StartsWith ("get", StringComparison.Ordinal) && kept.TryGetValue ((jobject, name.Substring (3)), out var v) ? v.Int : 0;
+			return name.StartsWith ("get", StringComparison.Ordinal) ? name.Substring (3) : null;
 		}
-		/// <summary>A static method's id; a Java SDK's singleton accessor (getInstance, getInstanse, getInstant(context, handler)) gets one that answers a peer.</summary>
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) =>
-			name.StartsWith ("getInstan", StringComparison.Ordinal) && signature.Contains (")L") ? SingletonAccessor : IntPtr.Zero;
+
+		/// <summary>A getter on a peer: what its setter kept, else 0.</summary>
+		static JValue Kept (IntPtr jobject, IntPtr jmethod)
+		{
+			var property = Got (jobject, jmethod);
+			lock (kept) return property != null && kept.TryGetValue ((jobject, property), out var v) ? v : JValue.Zero;
+		}
+
+		/// <summary>An object getter on a peer: the Java object its setter kept, or a local reference to the string or list it kept; else null.</summary>
+		static IntPtr KeptObject (IntPtr jobject, IntPtr jmethod)
+		{
+			var property = Got (jobject, jmethod);
+			object o = null;
+			lock (kept)
+				if (property != null)
+					keptObjects.TryGetValue ((jobject, property), out o);
+			return o is IJavaObject j ? j.Handle : NewLocalRef (o);
+		}
+
+		/// <summary>A static method that a run provides (DefineStaticMethod), called with its arguments as the signature reads them.</summary>
+		static unsafe void CallStatic (IntPtr jmethod, JValue* parms)
+		{
+			if ((long) jmethod <= 0 || (long) jmethod > methods.Count)
+				return;
+			var (name, signature) = methods [(int) jmethod - 1];
+			Action<object []> body;
+			lock (staticMethods)
+				if (!staticMethods.TryGetValue (name, out body))
+					return;
+			var types = System.Text.RegularExpressions.Regex.Matches (signature.Substring (1, signature.IndexOf (')') - 1), @"\[*([ZBCSIJFD]|L[^;]+;)");
+			var args = new object [types.Count];
+			for (int i = 0; i < args.Length; i++)
+				args [i] = types [i].Value.Length > 1 ? Peer (parms [i].Handle) : (object) parms [i].Long;
+			body (args);
+		}
+
+		static unsafe void CallStatic (IntPtr jmethod, JValue [] parms)
+		{
+			fixed (JValue* p = parms) CallStatic (jmethod, p);
+		}
+		/// <summary>A static method's id; a Java SDK's singleton accessor (getInstance, getInstanse, getInstant(context, handler)) gets one that answers a peer,
+		/// a static method that a run provides one that names it (its class and name).</summary>
+		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature)
+		{
+			if (name.StartsWith ("getInstan", StringComparison.Ordinal) && signature.Contains (")L"))
+				return SingletonAccessor;
+			string method;
+			lock (classes) method = (long) kls <= -16 && -16 - (long) kls < classes.Count ? classes [(int) (-16 - (long) kls)] + "." + name : null;
+			lock (staticMethods)
+				if (method == null || !staticMethods.ContainsKey (method))
+					return IntPtr.Zero;
+			return GetMethodID (kls, method, signature);
+		}
 
 		/// <summary>The id of a singleton accessor, and the handle of the peer it answers: the SDK object whose calls go to JNIEnv and stop there.</summary>
 		internal static readonly IntPtr SingletonAccessor = new IntPtr (-2), SingletonPeer = new IntPtr (-3);
@@ -152,7 +241,7 @@ namespace Android.Runtime
 
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
-		public static void DeleteLocalRef (IntPtr jobject) { }
+		public static void DeleteLocalRef (IntPtr jobject) { lock (peers) locals.Remove (jobject); }
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
@@ -173,14 +262,14 @@ namespace Android.Runtime
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => Keep (jobject, jmethod, parms);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Keep (jobject, jmethod, parms);
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { }
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => CallStatic (jmethod, new JValue [0]);
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => CallStatic (jmethod, parms);
+		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jmethod, parms);
 
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => IntPtr.Zero;
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => KeptObject (jobject, jmethod);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => IntPtr.Zero;
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => KeptObject (jobject, jmethod);
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => IntPtr.Zero;
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => IntPtr.Zero;
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => jmethod == SingletonAccessor ? SingletonPeer : IntPtr.Zero;
@@ -197,20 +286,20 @@ namespace Android.Runtime
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => false;
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => false;
 
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Kept (jobject, jmethod);
+		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Kept (jobject, jmethod).Int;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Kept (jobject, jmethod);
+		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Kept (jobject, jmethod).Int;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => 0;
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => 0;
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Kept (jobject, jmethod).Long;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => 0;
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => 0;
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => 0;
+		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Kept (jobject, jmethod).Long;
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) => 0;
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => 0;
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => 0;
@@ -244,8 +333,8 @@ namespace Android.Runtime
 			return child?.Handle ?? IntPtr.Zero;
 		}
 
-		/// <summary>The managed peer of a handle, while it lives.</summary>
-		internal static object Peer (IntPtr handle) { lock (peers) return peers.TryGetValue (handle, out var w) ? w.Target : null; }
+		/// <summary>The managed peer of a handle, while it lives, or what a local reference holds.</summary>
+		internal static object Peer (IntPtr handle) { lock (peers) return locals.TryGetValue (handle, out var o) ? o : peers.TryGetValue (handle, out var w) ? w.Target : null; }
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => false;
 		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => 0;
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => 0;
@@ -274,9 +363,18 @@ namespace Android.Runtime
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, float val) { }
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, double val) { }
 
-		public static string GetString (IntPtr value, JniHandleOwnership transfer) => null;
-		public static IntPtr NewString (string text) => IntPtr.Zero;
-		public static IntPtr NewString (Java.Lang.ICharSequence text) => IntPtr.Zero;
+		public static string GetString (IntPtr value, JniHandleOwnership transfer) => Read (value, transfer)?.ToString ();
+		public static IntPtr NewString (string text) => NewLocalRef (text);
+		public static IntPtr NewString (Java.Lang.ICharSequence text) => NewLocalRef (text?.ToString ());
+
+		/// <summary>What the handle names; a local reference handed over (TransferLocalRef) is deleted then.</summary>
+		internal static object Read (IntPtr handle, JniHandleOwnership transfer)
+		{
+			var value = Peer (handle);
+			if (transfer == JniHandleOwnership.TransferLocalRef)
+				DeleteLocalRef (handle);
+			return value;
+		}
 
 		public static IntPtr NewArray<T> (T [] array) => IntPtr.Zero;
 		public static IntPtr NewArray (Array value, Type elementType = null) => IntPtr.Zero;
@@ -293,18 +391,19 @@ namespace Android.Runtime
 
 namespace Android.Runtime
 {
-	// Java collections reached through a JNI handle: without a Java VM every handle is zero, so
-	// reading one gives null and handing one over gives a zero handle.
+	// Java collections reached through a JNI handle: a list or map handed over is a local reference to
+	// its content, and reading a list's handle gives its items; the others give null and zero.
 	public class JavaList : Java.Lang.Object
 	{
 		public static IList FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (IList items) => IntPtr.Zero;
+		public static IntPtr ToLocalJniHandle (IList items) => JNIEnv.NewLocalRef (items);
 	}
 
 	public class JavaList<T> : JavaList
 	{
-		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (IList<T> items) => IntPtr.Zero;
+		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			JNIEnv.Read (handle, transfer) is IEnumerable items ? System.Linq.Enumerable.ToList (System.Linq.Enumerable.Cast<T> (items)) : null;
+		public static IntPtr ToLocalJniHandle (IList<T> items) => JNIEnv.NewLocalRef (items);
 	}
 
 	public class JavaDictionary : Java.Lang.Object
@@ -316,7 +415,7 @@ namespace Android.Runtime
 	public class JavaDictionary<K, V> : JavaDictionary
 	{
 		public static new IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => null;
-		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => IntPtr.Zero;
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary) => JNIEnv.NewLocalRef (dictionary);
 	}
 
 	public class JavaCollection : Java.Lang.Object
