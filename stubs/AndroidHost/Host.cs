@@ -82,6 +82,8 @@ namespace AndroidHost
 				e.Name.Split(',')[0] is var file && file.EndsWith(".dll", StringComparison.OrdinalIgnoreCase) ? Assembly.Load(file.Substring(0, file.Length - 4)) : null;
 			try
 			{
+				// The app's Java classes that its bindings call: the radio SDK's (its stand-in, stubs/RennerioTing)
+				RennerioTing.CommonRequest.Load();
 				var appAssembly = Assembly.Load("AlnoRio.Droid");
 				var types = appAssembly.GetTypes();
 				var appType = types.Single(t => t.IsDefined(typeof(ApplicationAttribute), false));
