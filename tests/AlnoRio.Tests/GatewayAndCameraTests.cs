@@ -13,7 +13,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites, radio search) and the camera page's settings and control page.</summary>
+    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page.</summary>
     [Collection("app")]
     public class GatewayAndCameraTests
     {
@@ -50,38 +50,59 @@ namespace AlnoRio.Tests
             Switch(light, was);
             Assert.True(host.WaitFor(() => (Attr("dev.gw001", "14.7.111") != "0") == was, Wait), host.Describe());
 
-            // FM favourites: listed from the cloud; one added (as from a search result) shows when the page opens again, and is removed from the list
-            Tap(Cell(page, DeviceText("FM_Control")));
-            var fm = Shown<LHFmChannelPage>();
-            string[] Favourites(LHFmChannelPage p) => host.Invoke(() => ((LHFmChannelPageViewModel)p.BindingContext).DataSource.SelectMany(g => g).Where(r => !r.IsAdd).Select(r => r.Title).ToArray());
-            Assert.True(host.WaitFor(() => Favourites(fm).SequenceEqual(CloudFm()) && CloudFm().Contains("City FM"), Wait), string.Join(",", Favourites(fm)));
-            Exception error = new Exception("no answer");
-            host.Invoke(() => LHTellavioFmLibManager.Instance.AddCollRadio("dev.gw001", new LHFmRadioItemData { RadioId = 4242, RadioName = "Jazz 24", Rate64Url = "http://127.0.0.1/fm/4242.m3u8" }, e => error = e));
-            Assert.True(host.WaitFor(() => error == null && CloudFm().Contains("Jazz 24"), Wait));
-            host.Invoke(() => Nav.PopAsync(false));
-            Tap(Cell(page, DeviceText("FM_Control")));
-            fm = Shown<LHFmChannelPage>();
-            Assert.True(host.WaitFor(() => Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
-            var list = host.Invoke(() => Tree(fm).OfType<LHBaseListView>().First());
-            int row = Array.IndexOf(Favourites(fm), "Jazz 24") + 1;
-            host.Invoke(() => list.callBackToDelete(0, row));
-            Assert.True(host.WaitFor(() => !CloudFm().Contains("Jazz 24") && !Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
-
-            // Radio search goes to the radio SDK, which ends at the Android stand-in: the page shows no results
-            var status = new LHFmStaus();
-            var search = host.Invoke(() => { var p = new LHRadioSearchPage(gateway, status); Nav.PushAsync(p); return p; });
-            var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
-            host.Invoke(() =>
+            // FM favourites: listed from the cloud; the add row leads to the radio SDK's stations (its stand-in's catalogue), the pages appearing
+            // in turn as they do once the sign-in page has closed
+            TestPlatform.WithoutSignInPage(() =>
             {
-                // The user taps the bar (focused, as the Android platform reports it) and searches
-                ((IElementController)bar).SetValueFromRenderer((BindablePropertyKey)typeof(VisualElement).GetField("IsFocusedPropertyKey", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null), true);
-                bar.Text = "jazz";
-                ((ISearchBarController)bar).OnSearchButtonPressed();
+                Tap(Cell(page, DeviceText("FM_Control")));
+                var fm = Shown<LHFmChannelPage>();
+                string[] Favourites(LHFmChannelPage p) => host.Invoke(() => ((LHFmChannelPageViewModel)p.BindingContext).DataSource.SelectMany(g => g).Where(r => !r.IsAdd).Select(r => r.Title).ToArray());
+                Assert.True(host.WaitFor(() => Favourites(fm).SequenceEqual(CloudFm()) && CloudFm().Contains("City FM"), Wait), string.Join(",", Favourites(fm)));
+                var list = host.Invoke(() => Tree(fm).OfType<LHBaseListView>().First());
+                Touches.TapRow(list, DeviceText("Fm_Add"));
+                var add = Shown<LHAddCollRadioPage>();
+                string[] Stations() => host.Invoke(() => add.ColListView.ItemsSource?.Cast<LHRadioCollectionData>().Select(r => r.Title).ToArray() ?? new string[0]);
+                // It opens on the stations by rank; Local: the popup lists the provinces; Beijing picked, the page lists its stations
+                Assert.True(host.WaitFor(() => Stations().SequenceEqual(new[] { "National News", "City FM", "Jazz 24", "Capital Traffic", "Bund Radio", "Pearl River News" }), Wait), string.Join(",", Stations()));
+                host.Invoke(() => { var local = (View)Tree(add).OfType<Label>().First(l => l.Text == DeviceText("Fm_Local")).Parent; local.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(local); });
+                View beijing = null;
+                Assert.True(host.WaitFor(() => (beijing = Popups().OfType<View>().FirstOrDefault(v => (v.BindingContext as LHRadioSelectData)?.Name == "Beijing" && v.GestureRecognizers.Any())) != null, Wait), host.Describe());
+                host.Invoke(() => beijing.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(beijing));
+                Assert.True(host.WaitFor(() => Stations().SequenceEqual(new[] { "City FM", "Capital Traffic" }), Wait), string.Join(",", Stations()));
+
+                // Radio search (the add page's search icon): a word finds its station only, and the station's collect icon adds it to the gateway's favourites
+                Touches.TapBarItem(add, 0);
+                var search = Shown<LHRadioSearchPage>();
+                var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
+                host.Invoke(() =>
+                {
+                    // The user taps the bar (focused, as the Android platform reports it) and searches
+                    ((IElementController)bar).SetValueFromRenderer((BindablePropertyKey)typeof(VisualElement).GetField("IsFocusedPropertyKey", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null), true);
+                    bar.Text = "jazz";
+                    ((ISearchBarController)bar).OnSearchButtonPressed();
+                });
+                var found = (LHRadioSearchPageViewModel)host.Invoke(() => search.BindingContext);
+                Assert.True(host.WaitFor(() => found.SearchRadios.Select(r => r.Title).SequenceEqual(new[] { "Jazz 24" }), Wait), string.Join(",", host.Invoke(() => found.SearchRadios.Select(r => r.Title))));
+                Touches.TapRowAction(host.Invoke(() => Tree(search).OfType<LHBaseListView>().Single()), "Jazz 24");
+                Assert.True(host.WaitFor(() => CloudFm().Contains("Jazz 24") && found.SearchRadios.Single().IsCollect, Wait), string.Join(",", CloudFm()));
+
+                // Back on the FM page it is listed; tapped, the gateway is sent its play URL; its detail page (the playing bar) shows its schedule
+                host.Invoke(() => Nav.SendBackButtonPressed());
+                host.Invoke(() => Nav.SendBackButtonPressed());
+                Assert.True(host.WaitFor(() => Nav.CurrentPage == fm && Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
+                Touches.TapRow(list, "Jazz 24");
+                Assert.True(host.WaitFor(() => Attr("dev.gw001", "14.12.85")?.Contains("http://127.0.0.1/fm/527782060.m3u8") == true, Wait), Attr("dev.gw001", "14.12.85"));
+                host.Invoke(() => { var playing = (View)fm.PlayingLayout.Children[1]; playing.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(playing); });
+                var detail = Shown<LHFmRadioDetailPage>();
+                string[] Programs() => host.Invoke(() => ((LHFmRadioDetailPageViewModel)detail.BindingContext).ProgramDetailList.Last().RadioDetailList.Select(d => d.ProgramName).ToArray());
+                Assert.True(host.WaitFor(() => Programs().SequenceEqual(new[] { "Blue Morning", "Late Swing" }), Wait), string.Join(",", Programs()));
+                host.Invoke(() => Nav.PopAsync(false));
+
+                // Deleted from the list, it leaves the cloud's favourites
+                int row = Array.IndexOf(Favourites(fm), "Jazz 24") + 1;
+                host.Invoke(() => list.callBackToDelete(0, row));
+                Assert.True(host.WaitFor(() => !CloudFm().Contains("Jazz 24") && !Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
             });
-            var found = (LHRadioSearchPageViewModel)host.Invoke(() => search.BindingContext);
-            Assert.True(host.WaitFor(() => LHFmRadioCache.FetchSearchHistory()?.Contains("jazz") == true, Wait));
-            Assert.Empty(host.Invoke(() => found.SearchRadios.ToList()));
-            host.Invoke(() => LHTips.instance.OnClose());
             Home();
 
             // The gateway's ringtones, reached as an automation's action: on the edit page, THEN, the gateway, "play a ringtone"

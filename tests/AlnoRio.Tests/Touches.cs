@@ -28,13 +28,18 @@ namespace AlnoRio.Tests
             new[] { view }.Concat(view is Android.Views.ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Tree(g.GetChildAt(i))) : Enumerable.Empty<AView>());
 
         /// <summary>Taps the row of the list whose title reads the text (the Android list's item click at that row).</summary>
-        public static void TapRow(ListView list, string title)
+        public static void TapRow(ListView list, string title) => TapRow(list, title, null);
+
+        /// <summary>Taps the action icon of the list's row whose title reads the text (the row's pressBtn).</summary>
+        public static void TapRowAction(ListView list, string title) => TapRow(list, title, row => row.FindViewById(BelroTorAndroid.Resource.Id.pressBtn).PerformClick());
+
+        static void TapRow(ListView list, string title, Action<AView> tap)
         {
             var rows = (AListView)((ViewRenderer<ListView, AListView>)View(list)).Control;
             int position = -1;
             Assert.True(Host.WaitFor(() => (position = Host.Invoke(() => Enumerable.Range(0, rows.ChildCount)
                 .FirstOrDefault(i => rows.GetChildAt(i).FindViewById<Android.Widget.TextView>(BelroTorAndroid.Resource.Id.title)?.Text == title, -1))) >= 0, TimeSpan.FromSeconds(20)), Host.Describe());
-            Host.Invoke(() => rows.PerformItemClick(rows.GetChildAt(position), position, position));
+            Host.Invoke(() => { if (tap != null) tap(rows.GetChildAt(position)); else rows.PerformItemClick(rows.GetChildAt(position), position, position); });
         }
 
         /// <summary>Taps the page's navigation bar item: its icon (first or second on the right), or its text when it has no icon.</summary>
