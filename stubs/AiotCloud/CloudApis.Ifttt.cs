@@ -189,13 +189,15 @@ namespace AiotCloud
                     catch (CloudError e) { Log?.Invoke("automation " + g["linkageGroupId"] + " failed: " + e.Message); }
                 }
         }
-        /// <summary>A condition holds when its device's points have the definition's values; with changed, one of them must be among those.</summary>
+        /// <summary>A condition holds when its device's points have the definition's values (with "above" N, values above N times those);
+        /// with changed, one of them must be among those.</summary>
         bool Holds(JToken cd, JObject changed)
         {
             var dev = Find("devices", "did", (string)cd["appId"]);
             if (dev == null || !(Definition(cd) is JObject def) || def["points"] == null) return false;
             var want = Points(cd, def).Properties();
-            return (changed == null || want.Any(p => changed[p.Name] != null)) && want.All(p => (string)dev["attrs"][p.Name]?["value"] == (string)p.Value);
+            return (changed == null || want.Any(p => changed[p.Name] != null)) && want.All(p => def["above"] == null
+                ? (string)dev["attrs"][p.Name]?["value"] == (string)p.Value : (double?)dev["attrs"][p.Name]?["value"] > (double)p.Value * (double)def["above"]);
         }
     }
 }
