@@ -33,6 +33,7 @@ namespace CynoRen
                     IconName = "nav_2.png",
                     ClickAction = () => Add()
                 };
+                BarItems.Add(nextbtn);
 
                 var r = new LHButton
                 {
@@ -78,9 +79,6 @@ namespace CynoRen
             selectedCallBack(item.Identify);
         }
 
-        /// <summary>
-        /// Wired to ItemTapped in XAML; the tapped item must be an LHBaseCell or the cast throws.
-        /// </summary>
         void Handle_Clicked(object sender, SelectedItemChangedEventArgs e)
         {
             var item = (LHBaseCell)e.SelectedItem;
