@@ -46,49 +46,43 @@ namespace AlnoRio.Tests
         static TableView Table(Page p) => Tree(p).OfType<TableView>().First();
         static IEnumerable<Cell> Cells(Page p) => Table(p).Root.SelectMany(s => s);
 
-        /// <summary>From the edit page's IF (0) or THEN (1) title row: the device picked from the list, then its trigger or action.</summary>
-        void Pick(LHLinkagePage edit, int section, string did, string definitionId)
+        /// <summary>From the edit page's IF (0) or THEN (1) title row: the device picked from the list, then its trigger or action
+        /// (and its parameter, on the page that it opens).</summary>
+        void Pick(LHLinkagePage edit, int section, string did, string definitionId, Action param = null)
         {
             var host = app.Host;
             host.Invoke(() => Tap(Table(edit), Table(edit).Root[section][0]));
             var list = Current<LHLinkageAdapterApplicationPage>();
             var rows = host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView"));
-            // The picker's row of the device, titled with its name
-            LHIFTVirtualDevice device = null;
-            Assert.True(host.WaitFor(() => (device = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
-                .Where(c => c.BindingContext is LHIFTVirtualDevice d && d.RealDevice is LHDeviceBase b && b.did == did && !string.IsNullOrEmpty(c.Title) && c.Title == b.name).Select(c => (LHIFTVirtualDevice)c.BindingContext).FirstOrDefault())) != null, wait), host.Describe());
-            host.Invoke(() => rows.NotifyItemSelected(device));
+            // The picker's row of the device, titled with its name, tapped
+            string name = null;
+            Assert.True(host.WaitFor(() => (name = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
+                .Where(c => c.BindingContext is LHIFTVirtualDevice d && d.RealDevice is LHDeviceBase b && b.did == did && !string.IsNullOrEmpty(c.Title) && c.Title == b.name).Select(c => c.Title).FirstOrDefault())) != null, wait), host.Describe());
+            Touches.TapRow(rows, name);
+            // Then the row of its trigger or action, titled with its name
             if (section == 0)
             {
                 var triggers = Current<LHLinkageTriggerPage>();
-                host.Invoke(() => triggers.FindByName<LHBaseListView>("TriggerListView").NotifyItemSelected(
-                    ((System.Collections.IEnumerable)triggers.FindByName<LHBaseListView>("TriggerListView").ItemsSource).Cast<IEnumerable<LHVirtualCondition>>().SelectMany(g => g).First(c => c.realCondition.triggerDefinitionId == definitionId)));
+                Touches.TapRow(host.Invoke(() => triggers.FindByName<LHBaseListView>("TriggerListView")), host.Invoke(() => triggers.viewModel.ConditionList.SelectMany(g => g).First(c => c.realCondition.triggerDefinitionId == definitionId).Title));
             }
             else
             {
                 var actions = Current<LHLinkageActionPage>();
-                // Its row, titled with the action's name
-                host.Invoke(() =>
-                {
-                    var rows = actions.FindByName<LHBaseListView>("ActionListView");
-                    var row = SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().First(c => ((LHVirtualAction)c.BindingContext).realAction.actionDefinitionId == definitionId);
-                    Assert.Equal(((LHVirtualAction)row.BindingContext).realAction.name, row.Title);
-                    rows.NotifyItemSelected(row.BindingContext);
-                });
+                Touches.TapRow(host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView")), host.Invoke(() => ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == definitionId).Title));
             }
+            param?.Invoke();
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit, wait), host.Describe());
         }
 
-        /// <summary>The time picker the begin or end row opens, set and confirmed.</summary>
-        void PickTime(int hour, int minute)
+        /// <summary>The picker that a row opens (time, number, door user), its wheels set to the rows and confirmed.</summary>
+        void PickTime(params int[] rows)
         {
             Assert.True(app.Host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTimePicker, wait), app.Host.Describe());
             app.Host.Invoke(() =>
             {
                 var picker = (LHTimePicker)PopupNavigation.PopupStack.Last();
                 var wheels = Tree(picker).OfType<PickerListView>().ToList();
-                wheels[0].PickIndex = hour;
-                wheels[1].PickIndex = minute;
+                for (int i = 0; i < rows.Length; i++) wheels[i].PickIndex = rows[i];
                 ((IButtonController)Tree(picker).OfType<LHButton>().Single()).SendClicked();
             });
             Assert.True(app.Host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTimePicker>().Any(), wait));
@@ -159,7 +153,6 @@ namespace AlnoRio.Tests
 
             // Motion runs it only while the condition holds (the switch's left channel on); the main page's log shows the run
             string Plug() { lock (app.Cloud.State) return (string)app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"]; }
-            void Set(string did, string point, string value) { lock (app.Cloud.State) app.Cloud.Find("devices", "did", did)["attrs"][point]["value"] = value; }
             void Motion() { app.Cloud.Report("dev.motion001", new JObject { ["3.1.85"] = "1" }); app.Cloud.Report("dev.motion001", new JObject { ["3.1.85"] = "0" }); }
             Set("dev.motion001", "3.1.85", "0");
             Set("dev.plug001", "4.1.85", "0");
@@ -200,6 +193,84 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, wait), host.Describe());
             host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)).SendClicked());
             Assert.True(host.WaitFor(() => CloudGroup("Night motion") == null, wait), host.Describe());
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+            Assert.Empty(host.Errors);
+        });
+
+        JToken Saved(string name, int part) => CloudGroup(name)["linkages"][0][part == 0 ? "conditions" : "actions"]["content"].Single();
+        string Attr(string did, string point) { lock (app.Cloud.State) return (string)app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"]; }
+        void Set(string did, string point, string value) { lock (app.Cloud.State) app.Cloud.Find("devices", "did", did)["attrs"][point]["value"] = value; }
+
+        [Fact]
+        public void ParametersPickedOnTheirPagesAreSavedAndRun() => TestPlatform.WithoutSignInPage(() =>
+        {
+            var host = app.Host;
+            LHLinkagePage New(string name) => host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = name; return p; });
+
+            // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
+            var edit = New("Cool when warm");
+            Pick(edit, 0, "dev.ht001", "TD.prisalin.sensor_ht.temperature_above", () => PickTime(50));
+            Pick(edit, 1, "dev.ac001", "AD.prisalin.acpartner.ctrl_acpartner", () =>
+            {
+                var mode = Current<LHACWorkModeParamPage>();
+                var row = host.Invoke(() => (LHTextCell)Cells(mode).ElementAt(1));
+                host.Invoke(() => Tap(Table(mode), row));
+                PickTime(1);
+                Assert.True(host.WaitFor(() => host.Invoke(() => row.Detail) == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "ACPartner_ModeCool"), wait), host.Describe());
+                Touches.TapBarItem(mode, 0);
+            });
+            Save(edit, _ => CloudGroup("Cool when warm") != null);
+            Assert.Equal("30", (string)Saved("Cool when warm", 0)["params"].Single()["value"]);
+            string acState = (string)Saved("Cool when warm", 1)["params"].Single()["value"];
+            Assert.Equal('1', uint.Parse(acState).ToString("x8")[1]);
+            Set("dev.ac001", "14.10.85", "0");
+            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2900" });
+            Assert.NotEqual(acState, Attr("dev.ac001", "14.10.85"));
+            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "3100" });
+            Assert.Equal(acState, Attr("dev.ac001", "14.10.85"));
+
+            // Opened by Mom's fingerprint (the second fingerprint user), the colour light set to the colour dragged to
+            edit = New("Mom's colour");
+            Pick(edit, 0, "dev.lock001", "TD.prisalin.lock.open_by_finger", () => PickTime(1));
+            Pick(edit, 1, "dev.rgb001", "AD.prisalin.ctrl_rgb.colour", () =>
+            {
+                LHColorPicker picker = null;
+                Assert.True(host.WaitFor(() => (picker = DevicePages.Popups().OfType<LHColorPicker>().FirstOrDefault()) != null, wait), host.Describe());
+                // Once it shows the light's colour
+                var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((Xamarin.Forms.Platform.Android.ViewRenderer)Touches.View(picker)).Control;
+                Assert.True(host.WaitFor(() => host.Invoke(() => bar.SeekColor) == (int.Parse(Attr("dev.rgb001", "14.2.85")) & 0xFFFFFF), wait), host.Describe());
+                Touches.DragColourSeekbar(picker, 40, 0x00FF00);
+                host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()).SendClicked());
+            });
+            Save(edit, _ => CloudGroup("Mom's colour") != null);
+            Assert.Equal("65538", (string)Saved("Mom's colour", 0)["params"].Single()["value"]);
+            string colour = (string)Saved("Mom's colour", 1)["params"].Single()["value"];
+            Assert.Equal(0x00FF00, int.Parse(colour) & 0xFFFFFF);
+            Set("dev.rgb001", "14.2.85", "0");
+            app.Cloud.Report("dev.lock001", new JObject { ["13.15.85"] = "65538" });
+            Assert.Equal(colour, Attr("dev.rgb001", "14.2.85"));
+            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+            Assert.Empty(host.Errors);
+        });
+
+        [Fact]
+        public void AnAlarmMessageIsSavedWithItsPushAction() => TestPlatform.WithoutSignInPage(() =>
+        {
+            var host = app.Host;
+            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "Motion alarm"; return p; });
+            Pick(edit, 0, "dev.motion001", "TD.prisalin.sensor_motion.motion");
+            // THEN, the push message row, "push alarm message" ticked, done
+            host.Invoke(() => Tap(Table(edit), Table(edit).Root[1][0]));
+            var list = Current<LHLinkageAdapterApplicationPage>();
+            var push = host.Invoke(() => new LHIFTVirtualDevice(new LHAppMessage()).Name);
+            Touches.TapRow(host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView")), push);
+            var type = Current<LHPushMessageSelectPage>();
+            host.Invoke(() => Tap(Table(type), Cells(type).OfType<LHTextActionCell>().Single(c => c.Title == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Push_Alarm_Message"))));
+            Touches.TapBarItem(type, 0);
+            Assert.True(host.WaitFor(() => Nav.CurrentPage == edit, wait), host.Describe());
+            Save(edit, _ => CloudGroup("Motion alarm") != null);
+            Assert.Equal("p", (string)CloudGroup("Motion alarm")["notifyMethod"]);
+            Assert.Equal("AD.app.mobilepush.message", (string)Saved("Motion alarm", 1)["actionDefinitionId"]);
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             Assert.Empty(host.Errors);
         });

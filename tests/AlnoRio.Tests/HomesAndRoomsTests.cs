@@ -68,5 +68,28 @@ namespace AlnoRio.Tests
             host.Invoke(() => nav.PopToRootAsync());
             Assert.Empty(host.Errors);
         }
+
+        [Fact]
+        public void ARoomsOtherRowPicksASensorAndItsPlusOpensTheOtherRooms()
+        {
+            var host = app.Host;
+            // The living room's row of the device list, then its "other" row: the room's sensors, the smoke sensor ticked, confirmed
+            DevicePages.Device("dev.smoke001");
+            var room = host.Invoke(() => new LHAbstractLogic.LHVirtualPositionDevice(LHAbstractLogic.LHPositionCache.GetPrimaryHome().Rooms.Single(r => r.RoomId == "room.2001")));
+            var page = DevicePages.Open<CynoRen.LHPositionDevicePage>(room);
+            var other = DevicePages.Cell(page, DevicePages.DeviceText("Device_Virtual_Position_OtherCell"));
+            DevicePages.Tap(other);
+            var sensors = DevicePages.Shown<CynoRen.LHPositionDeviceChooseSensorsPage>();
+            Touches.TapRow(host.Invoke(() => sensors.FindByName<LHBaseListView>("SensorListView")), "Smoke sensor");
+            host.Invoke(() => ((IButtonController)DevicePages.Tree(sensors).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)).SendClicked());
+            Assert.True(host.WaitFor(() => host.Invoke(() => DevicePages.Nav.CurrentPage == page && other.Detail == "Smoke sensor"), DevicePages.Wait), host.Describe());
+
+            // Its "+" opens the other rooms' devices
+            DevicePages.Tap(other);
+            Touches.TapBarItem(DevicePages.Shown<CynoRen.LHPositionDeviceChooseSensorsPage>(), 0);
+            DevicePages.Shown<CynoRen.LHPositionOtherRoomPage>();
+            DevicePages.Home();
+            Assert.Empty(host.Errors);
+        }
     }
 }
