@@ -13,7 +13,8 @@ namespace AlnoRio.Tests
 {
     /// <summary>
     /// J21 on the automation edit page: trigger "motion detected", a condition, an action and a time window picked on
-    /// the app's pages, saved; disabled and enabled on its settings page; its run in the log; renamed; deleted.
+    /// the app's pages, saved; disabled and enabled on its settings page; its run in the log; renamed; deleted. Devices' parameters
+    /// and the push message type picked on their pages.
     /// </summary>
     [Collection("app")]
     public class AutomationRulesTests
