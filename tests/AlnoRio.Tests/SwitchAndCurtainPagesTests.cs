@@ -89,49 +89,42 @@ namespace AlnoRio.Tests
             Flip(Switches(lightPage)[0]);
             Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "4.1.85") == (Switches(lightPage)[0].SwitchOn ? "1" : "0"), TimeSpan.FromSeconds(10)));
             Back();
-            var service = Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((r, e) => k(r), null, null, new List<string> { "dev.ct001" }, null, 0, false)).Single();
-            using (MainPageTests.MainTabLoaded(app))
-            {
-                // Its tile on the main tab opens its control, whose colour temperature is dragged on the seek bar
-                var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
-                LHGridItemData tile = null;
-                Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == "svc.ct001"))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
-                Touches.TapTile(main.mainPageView, tile);
-                LHMainCTControlView view = null;
-                Assert.True(app.Host.WaitFor(() => (view = app.Host.Invoke(() => Tree(main).OfType<LHMainCTControlView>().FirstOrDefault())) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
-                app.Host.Invoke(() => view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30));
-                Touches.DragColourSeekbar(app.Host.Invoke(() => view.FindByName<LHColorPicker>("colourTempPicker")), 1300, 0xFFFFFF);
-                Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
-                app.Host.Invoke(() => view.OnClose?.Invoke(false));
-            }
-            var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => new LHMainCTControlView(new LHGridItemData { Service = service }).BindingContext);
-            Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
-
-            // Colour light: its tile opens its control, which shows its pickers once it has read the light; a colour dragged on
-            // part 001's seek bar is sent with the brightness in its top byte, and read when the control opens again
             int bright = int.Parse(Point("dev.rgb001", "14.1.85")), red = 0xFF0000 + (bright << 24);
             using (MainPageTests.MainTabLoaded(app))
             {
                 var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
-                LHMainRGBLightControlView RgbControl()
+                ContentView Control(string sid, Func<ContentView, bool> showing)
                 {
                     LHGridItemData tile = null;
-                    Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == "svc.rgb001"))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
+                    Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == sid))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
                     Touches.TapTile(main.mainPageView, tile);
-                    LHMainRGBLightControlView view = null;
-                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => (view = Tree(main).OfType<LHMainRGBLightControlView>().FirstOrDefault())?.Content is RelativeLayout), TimeSpan.FromSeconds(20)), app.Host.Describe());
+                    ContentView view = null;
+                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => (view = Tree(main).OfType<ContentView>().FirstOrDefault(showing)) != null), TimeSpan.FromSeconds(20)), app.Host.Describe());
                     return view;
                 }
-                void Close(LHMainRGBLightControlView view)
+                void Close(ContentView view)
                 {
                     app.Host.Invoke(() => { var l = view.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
-                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !Tree(main).OfType<LHMainRGBLightControlView>().Any()), TimeSpan.FromSeconds(20)), app.Host.Describe());
+                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !Tree(main).Contains(view)), TimeSpan.FromSeconds(20)), app.Host.Describe());
                 }
-                var rgbView = RgbControl();
+                // Its tile on the main tab opens its control, whose colour temperature is dragged on the seek bar; both read when the control opens again
+                var view = (LHMainCTControlView)Control("svc.ct001", v => v is LHMainCTControlView);
+                app.Host.Invoke(() => view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30));
+                Touches.DragColourSeekbar(app.Host.Invoke(() => view.FindByName<LHColorPicker>("colourTempPicker")), 1300, 0xFFFFFF);
+                Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
+                Close(view);
+                view = (LHMainCTControlView)Control("svc.ct001", v => v is LHMainCTControlView);
+                var shown = (LHMainCTControlViewModel)app.Host.Invoke(() => view.BindingContext);
+                Assert.True(app.Host.WaitFor(() => shown.brightValue == 30 && shown.colourTempValue == 1300, TimeSpan.FromSeconds(10)));
+                Close(view);
+
+                // Colour light: its tile opens its control, which shows its pickers once it has read the light; a colour dragged on
+                // part 001's seek bar is sent with the brightness in its top byte, and read when the control opens again
+                var rgbView = (LHMainRGBLightControlView)Control("svc.rgb001", v => v is LHMainRGBLightControlView && v.Content is RelativeLayout);
                 Touches.DragColourSeekbar(app.Host.Invoke(() => rgbView.FindByName<LHColorPicker>("colorPicker")), 0, 0xFF0000);
                 Assert.True(app.Host.WaitFor(() => Point("dev.rgb001", "14.2.85") == red.ToString(), TimeSpan.FromSeconds(10)));
                 Close(rgbView);
-                rgbView = RgbControl();
+                rgbView = (LHMainRGBLightControlView)Control("svc.rgb001", v => v is LHMainRGBLightControlView && v.Content is RelativeLayout);
                 Assert.Equal(red, app.Host.Invoke(() => ((AlnoRio.LHViewModel.MainViewModel.LHMainRGBLightViewModel)rgbView.BindingContext).argbValue));
                 Close(rgbView);
             }
