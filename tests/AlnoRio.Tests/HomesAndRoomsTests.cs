@@ -26,7 +26,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void HomeAndRoomAreAddedRenamedAndDeleted()
         {
-            TestPlatform.SignedIn();
+            using var signedIn = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var wait = TimeSpan.FromSeconds(20);
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
@@ -40,8 +40,11 @@ namespace AlnoRio.Tests
             });
             Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Cottage") != null && nav.CurrentPage != add, wait), host.Describe());
 
-            // The home list shows it; renamed and deleted from there
-            var homes = host.Invoke(() => { var p = new LHHomeListPage(); nav.PushAsync(p); return p; });
+            // The home list (the main page's top menu, its home edit button) shows it; renamed and deleted from there
+            MainPageTests.OpenTopMenu(host.Invoke(() => App.TabMainPage.mainPage));
+            var edit = DevicePages.Text("LHPositionCOM", "LHPositionCOM.LHPositionResources", "Home_Edit");
+            host.Invoke(() => ((IButtonController)DevicePages.Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().Single(b => b.Text == edit)).SendClicked());
+            var homes = DevicePages.Shown<LHHomeListPage>();
             var homesVm = (LHHomeListViewModel)homes.BindingContext;
             LHVirtualPosition Entry(LHHomeListViewModel vm, string name) => vm.HomeList.FirstOrDefault()?.FirstOrDefault(h => h.Name == name);
             Assert.True(host.WaitFor(() => Entry(homesVm, "Cottage") != null, wait), host.Describe());
@@ -50,8 +53,8 @@ namespace AlnoRio.Tests
             host.Invoke(() => homesVm.Delete(Entry(homesVm, "Chalet")));
             Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Chalet") == null && Entry(homesVm, "Chalet") == null, wait));
 
-            // A room of home.1001: added, renamed, deleted from its room list
-            host.Invoke(() => homesVm.pushRoomPage(homesVm.HomeList[0].First(h => h.Id == "home.1001").RealHome));
+            // A room of home.1001 (its row tapped): added, renamed, deleted from its room list
+            Touches.TapRow(host.Invoke(() => homes.FindByName<LHBaseListView>("HomeListView")), host.Invoke(() => homesVm.HomeList[0].First(h => h.Id == "home.1001").Name));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHRoomListPage, wait), host.Describe());
             var roomsVm = host.Invoke(() => (LHRoomListViewModel)nav.CurrentPage.BindingContext);
             LHVirtualPosition Room(string name) => roomsVm.RoomList.FirstOrDefault()?.FirstOrDefault(r => r.Name == name);
