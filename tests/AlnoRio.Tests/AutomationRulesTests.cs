@@ -12,12 +12,12 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>
-    /// J21 on the automation edit page: trigger "motion detected", a condition, an action and a time window picked on
+    /// J21 on the automation edit page (from the automation tab's add, or an automation's row there): trigger "motion detected", a condition, an action and a time window picked on
     /// the app's pages, saved; disabled and enabled on its settings page; its run in the log; renamed; deleted. Devices' parameters
     /// and the push message type picked on their pages.
     /// </summary>
     [Collection("app")]
-    public class AutomationRulesTests
+    public class AutomationRulesTests : IDisposable
     {
         readonly AppFixture app;
         readonly TimeSpan wait = TimeSpan.FromSeconds(20);
@@ -33,6 +33,36 @@ namespace AlnoRio.Tests
         }
 
         NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+        AlnoRio.LHTabMainPage Tabs => app.Host.Invoke(() => AlnoRio.App.TabMainPage);
+
+        /// <summary>Back on the main tab, as the other tests find the app.</summary>
+        public void Dispose() => Touches.TapTab(Tabs, Tabs.mainPage);
+
+        /// <summary>A blank automation, named: the automation tab's add (its bar's +), the recommended automations' custom button.</summary>
+        LHLinkagePage New(string name)
+        {
+            var tab = Tabs.linkageListPage;
+            Touches.TapTab(Tabs, tab);
+            Touches.TapOwnBar(tab, app.Host.Invoke(() => tab.RightItem.IconName));
+            var recommended = Current<LHIFTRecomLinkListPage>();
+            var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
+            app.Host.Invoke(() => ((IButtonController)Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
+            var edit = Current<LHLinkagePage>();
+            app.Host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = name);
+            return edit;
+        }
+
+        /// <summary>An automation's edit page, from its row on the automation tab (the list pulled down first).</summary>
+        LHLinkagePage Opened(string name)
+        {
+            var host = app.Host;
+            Touches.TapTab(Tabs, Tabs.linkageListPage);
+            var list = host.Invoke(() => Tree(Tabs.linkageListPage).OfType<LHBaseListView>().First());
+            host.Invoke(() => list.BeginRefresh());
+            Assert.True(host.WaitFor(() => !list.IsRefreshing, wait), host.Describe());
+            Touches.TapRow(list, name);
+            return Current<LHLinkagePage>();
+        }
         JObject CloudGroup(string name) { lock (app.Cloud.State) return (JObject)app.Cloud.List("linkageGroups").Cast<JObject>().FirstOrDefault(g => (string)g["name"] == name)?.DeepClone(); }
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
 
@@ -95,11 +125,11 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => Nav.CurrentPage != edit && saved(null), TimeSpan.FromSeconds(30)), app.Host.Describe());
         }
 
-        /// <summary>Its settings page, from the gear of the edit page opened by id.</summary>
-        LHLinkageSettingsPage Settings(string id)
+        /// <summary>Its settings page, from the gear of its edit page (its row on the automation tab).</summary>
+        LHLinkageSettingsPage Settings(string name, string id)
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null, null, id); Nav.PushAsync(p); return p; });
+            var edit = Opened(name);
             Assert.True(host.WaitFor(() => edit.CurrentLinkageGroup.linkageGroupId == id, wait), host.Describe());
             host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             return Current<LHLinkageSettingsPage>();
@@ -109,7 +139,7 @@ namespace AlnoRio.Tests
         public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => TestPlatform.WithoutSignInPage(() =>
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "Evening motion"; return p; });
+            var edit = New("Evening motion");
             var model = host.Invoke(() => (LHLinkageViewModel)edit.BindingContext);
             Pick(edit, 0, "dev.motion001", "TD.prisalin.sensor_motion.motion");
             Pick(edit, 0, "dev.sw001", "TD.prisalin.ctrl_ln2.left_on");
@@ -168,7 +198,7 @@ namespace AlnoRio.Tests
             Assert.Equal("linkage", AlnoRio.LHMainPageHappendLogManager.Instance.LogDic["newsType"]);
 
             // Disabled and enabled with its settings switch
-            var settings = Settings(id);
+            var settings = Settings("Evening motion", id);
             var open = host.Invoke(() => settings.FindByName<LHSwitchCell>("OpenCell"));
             Assert.Equal(DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "LinkageSettings_Open_Linkage"), host.Invoke(() => open.Title));
             Assert.True(host.Invoke(() => open.SwitchOn));
@@ -179,8 +209,8 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => (int)CloudGroup("Evening motion")["enable"] == 1, wait), host.Describe());
             host.Invoke(() => Nav.PopToRootAsync(false));
 
-            // Edited: opened by its id, renamed, saved
-            var again = host.Invoke(() => { var p = new LHLinkagePage("", null, null, id); Nav.PushAsync(p); return p; });
+            // Edited: opened from its row, renamed, saved
+            var again = Opened("Evening motion");
             Assert.True(host.WaitFor(() => again.CurrentLinkageGroup.linkageGroupId == id && again.FindByName<LHEntry>("UserNameEntry").Text == "Evening motion", wait), host.Describe());
             host.Invoke(() => again.FindByName<LHEntry>("UserNameEntry").Text = "Night motion");
             Save(again, _ => CloudGroup("Night motion") != null);
@@ -189,7 +219,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopToRootAsync(false));
 
             // Deleted from its settings page, after the confirmation
-            settings = Settings(id);
+            settings = Settings("Night motion", id);
             host.Invoke(() => ((IButtonController)settings.FindByName<Button>("DeleteBtn")).SendClicked());
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, wait), host.Describe());
             host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)).SendClicked());
@@ -206,8 +236,6 @@ namespace AlnoRio.Tests
         public void ParametersPickedOnTheirPagesAreSavedAndRun() => TestPlatform.WithoutSignInPage(() =>
         {
             var host = app.Host;
-            LHLinkagePage New(string name) => host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = name; return p; });
-
             // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
             var edit = New("Cool when warm");
             Pick(edit, 0, "dev.ht001", "TD.prisalin.sensor_ht.temperature_above", () => PickTime(50));
@@ -258,7 +286,7 @@ namespace AlnoRio.Tests
         public void AnAlarmMessageIsSavedWithItsPushAction() => TestPlatform.WithoutSignInPage(() =>
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "Motion alarm"; return p; });
+            var edit = New("Motion alarm");
             Pick(edit, 0, "dev.motion001", "TD.prisalin.sensor_motion.motion");
             // THEN, the push message row, "push alarm message" ticked, done
             host.Invoke(() => Tap(Table(edit), Table(edit).Root[1][0]));
@@ -277,15 +305,10 @@ namespace AlnoRio.Tests
         });
 
         [Fact]
-        public void AnAutomationWithoutATriggerIsNotSaved()
+        public void AnAutomationWithoutATriggerIsNotSaved() => TestPlatform.WithoutSignInPage(() =>
         {
             var host = app.Host;
-            // A blank automation, from the recommended automations' custom button (where the list's add goes)
-            var recommended = host.Invoke(() => { var p = new LHIFTRecomLinkListPage(); Nav.PushAsync(p); return p; });
-            var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
-            host.Invoke(() => ((IButtonController)Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
-            var edit = Current<LHLinkagePage>();
-            host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = "No trigger");
+            var edit = New("No trigger");
             Pick(edit, 1, "dev.plug001", "AD.prisalin.plug.on");
             using var tips = new TipsHeard(host);
             host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
@@ -296,6 +319,6 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopToRootAsync());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             Assert.Empty(host.Errors);
-        }
+        });
     }
 }

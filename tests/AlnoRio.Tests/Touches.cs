@@ -53,6 +53,22 @@ namespace AlnoRio.Tests
             });
         }
     
+        /// <summary>Picks the tab of the page on the main tabs (the tab layout of the tabs' renderer).</summary>
+        public static void TapTab(TabbedPage tabs, Page page)
+        {
+            var bar = Tree(View(tabs)).OfType<Android.Support.Design.Widget.TabLayout>().First();
+            Host.Invoke(() => bar.GetTabAt(tabs.Children.IndexOf(page)).Select());
+            Assert.True(Host.WaitFor(() => tabs.CurrentPage == page, TimeSpan.FromSeconds(20)), Host.Describe());
+        }
+
+        /// <summary>Taps the item of the page's own bar (LHCustomNaviBarPage, as the tabs' pages draw it) that shows the text or the icon of that name.</summary>
+        public static void TapOwnBar(LHCustomNaviBarPage page, string textOrIcon) => Host.Invoke(() =>
+        {
+            var item = DevicePages.Tree(page).OfType<Xamarin.Forms.View>().Last(v => v.GestureRecognizers.Count > 0
+                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon));
+            ((TapGestureRecognizer)item.GestureRecognizers[0]).SendTapped(item);
+        });
+
         /// <summary>Taps the main page's tile (LHMainPageViewRender_Android's grids: status tiles, then control tiles).</summary>
         public static void TapTile(AlnoRio.LHMainPageView view, AlnoRio.LHGridItemData tile)
         {
