@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J20 on the scene edit page: actions picked from the action list (plug, delay, curtain), tried, saved; recommended scenes listed.</summary>
+    /// <summary>J20 on the scene edit page (from the device tab's scene list: its + and the recommended scenes, or a scene's row): actions picked from the action list (plug, delay, curtain), tried, saved; recommended scenes listed.</summary>
     [Collection("app")]
     public class SceneEditPageTests
     {
@@ -84,11 +84,41 @@ namespace AlnoRio.Tests
             });
         }
 
-        /// <summary>A blank scene, from the recommended scenes' custom button (where the scene list's add goes), named.</summary>
-        LHIFTSceneEditPage OpenNewScene(string name)
+        LHTabMainPage Tab => app.Host.Invoke(() => (LHTabMainPage)Nav.RootPage);
+
+        /// <summary>Runs the test with the sign-in page closed, from the device tab's scene list (its tab picked, its title switched to
+        /// scenes), and leaves the app on its main tab with the device tab showing devices.</summary>
+        void OnTheSceneList(Action<AlnoRio.LHDeviceListPage> test) => TestPlatform.WithoutSignInPage(() =>
+        {
+            var tab = Tab;
+            void Show(int list)
+            {
+                Touches.TapTab(tab, tab.deviceListPage);
+                Touches.TapOwnBar(tab.deviceListPage, app.Host.Invoke(() => tab.deviceListPage.SwitchTitle.SwitchItems[list]));
+            }
+            Show(1);
+            try { test(tab.deviceListPage); }
+            finally
+            {
+                app.Host.Invoke(() => Nav.PopToRootAsync(false));
+                Show(0);
+                Touches.TapTab(tab, tab.mainPage);
+            }
+        });
+
+        /// <summary>The recommended scenes, from the scene list's add (its bar's +).</summary>
+        LHIFTRecomSceneListPage Recommended(AlnoRio.LHDeviceListPage scenes)
+        {
+            Touches.TapOwnBar(scenes, app.Host.Invoke(() => scenes.RightItem.IconName));
+            Assert.True(app.Host.WaitFor(() => Nav.CurrentPage is LHIFTRecomSceneListPage, wait), app.Host.Describe());
+            return app.Host.Invoke(() => (LHIFTRecomSceneListPage)Nav.CurrentPage);
+        }
+
+        /// <summary>A blank scene, from the recommended scenes' custom button, named.</summary>
+        LHIFTSceneEditPage OpenNewScene(AlnoRio.LHDeviceListPage scenes, string name)
         {
             var host = app.Host;
-            var list = host.Invoke(() => { var p = new LHIFTRecomSceneListPage(); Nav.PushAsync(p); return p; });
+            var list = Recommended(scenes);
             var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Scene_Add_Custom");
             host.Invoke(() => ((IButtonController)Tree(list).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
@@ -99,12 +129,12 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
-        public void SceneWithTwoActionsAndADelayIsTriedAndSavedOnTheEditPage()
+        public void SceneWithTwoActionsAndADelayIsTriedAndSavedOnTheEditPage() => OnTheSceneList(scenes =>
         {
             var host = app.Host;
             SetAttr("dev.plug001", "4.1.85", "1");
             SetAttr("dev.curtain001", "1.1.85", "0");
-            var edit = OpenNewScene("Leave home");
+            var edit = OpenNewScene(scenes, "Leave home");
 
             AddAction(edit, d => (d.RealDevice as LHDeviceBase)?.did == "dev.plug001");
             PickAction("AD.prisalin.plug.off");
@@ -134,9 +164,8 @@ namespace AlnoRio.Tests
             Assert.Equal(new[] { 0, 5 }, saved["content"].Select(a => (int)a["delayTime"]));
 
             Assert.True(TestPlatform.Call<bool>(k => LHSceneEditManager.DeleteScene(new LHIFTScene { SceneId = (string)saved["sceneId"] }, k)));
-            host.Invoke(() => Nav.PopToRootAsync());
             Assert.Empty(host.Errors);
-        }
+        });
 
         [Fact]
         public void ASceneDeletedFromItsSettingsLeavesTheSceneListWithoutIt()
@@ -145,45 +174,36 @@ namespace AlnoRio.Tests
             var scene = new LHIFTScene { Name = "Gone soon" };
             scene.ActionList.Add(new LHIFTAction { actionDefinitionId = "AD.prisalin.plug.off", name = "Turn off", appType = "prisalin.plug.v1", appId = "dev.plug001", appName = "Plug" });
             Assert.Null(TestPlatform.Call<Exception>(k => scene.Save(k)));
-            var tab = host.Invoke(() => (LHTabMainPage)Nav.RootPage);
+            var tab = Tab;
             var list = host.Invoke(() => tab.deviceListPage.FindByName<LHSceneListView>("SceneListView"));
             var scenes = (LHSceneListViewModel)host.Invoke(() => list.BindingContext);
             bool Listed() => host.Invoke(() => scenes.MySceneList.SelectMany(g => g).Any(s => s.SceneId == scene.SceneId));
-            // With no sign-in page over them, the pages appear and disappear as the user goes
-            TestPlatform.WithoutSignInPage(() =>
+            // With no sign-in page over them, the pages appear and disappear as the user goes: the device tab's scene list, and the scene opened from its row
+            OnTheSceneList(_ =>
             {
-                try
-                {
-                    // The device tab's scene list, and the scene opened from it
-                    host.Invoke(() => { tab.CurrentPage = tab.deviceListPage; tab.deviceListPage.SwitchTitle.SelectedAction(1); });
-                    Assert.True(host.WaitFor(() => Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
-                    host.Invoke(() => list.sceneListView.NotifyItemSelected(scenes.MySceneList.SelectMany(g => g).First(s => s.SceneId == scene.SceneId)));
-                    Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), AccountSteps.Shown());
-                    var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
+                Assert.True(host.WaitFor(() => Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
+                Touches.TapRow(host.Invoke(() => list.sceneListView), "Gone soon");
+                Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), AccountSteps.Shown());
+                var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
 
-                    // Its settings (the gear), delete, confirmed: back on the scene list, which no longer shows it
-                    host.Invoke(() => edit.BarItems.Last().ClickAction());
-                    Assert.True(host.WaitFor(() => Nav.CurrentPage is LHSceneSettingPage, wait), AccountSteps.Shown());
-                    host.Invoke(() => ((IButtonController)((LHSceneSettingPage)Nav.CurrentPage).FindByName<Button>("DeleteBtn")).SendClicked());
-                    Assert.True(host.WaitFor(() => AccountSteps.PopupButtons().Any(), wait), AccountSteps.Shown());
-                    AccountSteps.Click(AccountSteps.PopupButtons().Last());
-                    Assert.True(host.WaitFor(() => CloudScene("Gone soon") == null && Nav.CurrentPage == tab && !Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
-                    Assert.Same(tab.deviceListPage, host.Invoke(() => tab.CurrentPage));
-                    Assert.True(host.WaitFor(AccountSteps.PopupsGone, wait), AccountSteps.Shown());
-                    Assert.Empty(host.Errors);
-                }
-                finally
-                {
-                    host.Invoke(() => { tab.deviceListPage.SwitchTitle.SelectedAction(0); tab.CurrentPage = tab.Children[0]; Nav.PopToRootAsync(); });
-                }
+                // Its settings (the gear), delete, confirmed: back on the scene list, which no longer shows it
+                Touches.TapBarItem(edit, host.Invoke(() => edit.BarItems.Count) - 1);
+                Assert.True(host.WaitFor(() => Nav.CurrentPage is LHSceneSettingPage, wait), AccountSteps.Shown());
+                host.Invoke(() => ((IButtonController)((LHSceneSettingPage)Nav.CurrentPage).FindByName<Button>("DeleteBtn")).SendClicked());
+                Assert.True(host.WaitFor(() => AccountSteps.PopupButtons().Any(), wait), AccountSteps.Shown());
+                AccountSteps.Click(AccountSteps.PopupButtons().Last());
+                Assert.True(host.WaitFor(() => CloudScene("Gone soon") == null && Nav.CurrentPage == tab && !Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
+                Assert.Same(tab.deviceListPage, host.Invoke(() => tab.CurrentPage));
+                Assert.True(host.WaitFor(AccountSteps.PopupsGone, wait), AccountSteps.Shown());
+                Assert.Empty(host.Errors);
             });
         }
 
         [Fact]
-        public void ASceneEndingWithADelayIsNotSaved()
+        public void ASceneEndingWithADelayIsNotSaved() => OnTheSceneList(scenes =>
         {
             var host = app.Host;
-            var edit = OpenNewScene("Delay last");
+            var edit = OpenNewScene(scenes, "Delay last");
             AddAction(edit, d => (d.RealDevice as LHDeviceBase)?.did == "dev.plug001");
             PickAction("AD.prisalin.plug.on");
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 1, wait), host.Describe());
@@ -200,24 +220,20 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopToRootAsync());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait));
             Assert.Empty(host.Errors);
-        }
+        });
 
         [Fact]
-        public void RecommendedScenesAreListedAndOpenInTheEditPage()
+        public void RecommendedScenesAreListedAndOpenInTheEditPage() => OnTheSceneList(scenes =>
         {
             var host = app.Host;
-            var page = host.Invoke(() => { var p = new LHIFTRecomSceneListPage(); Nav.PushAsync(p); return p; });
-            var rows = host.Invoke(() => page.FindByName<LHBaseListView>("RecomSceneListView"));
-            // Its row, titled with its name
-            LHIFTScene allOff = null;
-            Assert.True(host.WaitFor(() => (allOff = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().Where(c => c.Title == "All off").Select(c => c.BindingContext as LHIFTScene).FirstOrDefault())) != null, wait), host.Describe());
-            host.Invoke(() => rows.NotifyItemSelected(allOff));
+            var page = Recommended(scenes);
+            // Its row, titled with its name, tapped
+            Touches.TapRow(host.Invoke(() => page.FindByName<LHBaseListView>("RecomSceneListView")), "All off");
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
             var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
             Assert.Equal("All off", host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text));
             Assert.Equal(new[] { "AD.prisalin.ctrl_ln2.left_off", "AD.prisalin.plug.off" }, edit.currentScene.ActionList.Select(a => a.actionDefinitionId));
-            host.Invoke(() => Nav.PopToRootAsync());
             Assert.Empty(host.Errors);
-        }
+        });
     }
 }
