@@ -36,7 +36,8 @@ namespace AlnoRio.Tests
             TestPlatform.Call<List<LHHome>>(k => LHHome.FetchHomesForUI((homes, e) => k(homes), ""));
             var tabs = host.Invoke(() => App.TabMainPage);
             var shown = host.Invoke(() => tabs.CurrentPage);
-            var page = host.Invoke(() => tabs.CurrentPage = tabs.linkageListPage);
+            var page = host.Invoke(() => tabs.linkageListPage);
+            Touches.TapTab(tabs, page);
             try
             {
                 var list = host.Invoke(() => Tree(page).OfType<LHBaseListView>().First());
@@ -51,7 +52,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (int)app.Cloud.Find("linkageGroups", "linkageGroupId", id)["enable"] == 0; }, TimeSpan.FromSeconds(20)), host.Describe());
                 TestPlatform.TipsClosed();
             }
-            finally { host.Invoke(() => tabs.CurrentPage = shown); }
+            finally { Touches.TapTab(tabs, shown); }
         }
 
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J20: a scene is created, renamed and deleted through the app's scene model and manager, and run from its row of the scene list.</summary>
+    /// <summary>J20: a scene created and deleted through the app's scene model and manager is run from its row of the scene list and renamed on its edit page, opened from its row.</summary>
     [Collection("app")]
     public class ScenesTests
     {
@@ -24,24 +24,18 @@ namespace AlnoRio.Tests
 
         string PlugValue() => (string)app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"];
 
-        static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
-
-        /// <summary>The device tab, its title switched to scenes as a tap does, the list pulled, the scene's run button pressed until it ran.</summary>
-        void RunFromItsRow(string sceneId, string name, Func<bool> ran)
+        /// <summary>The device tab (its tab picked), its title switched to scenes, the list pulled; the scene's run button pressed until it ran;
+        /// then the scene opened from its row, renamed on its edit page and saved.</summary>
+        void RunAndRenameFromItsRow(string sceneId, string name, Func<bool> ran, string newName)
         {
             var host = app.Host;
             var tabs = host.Invoke(() => App.TabMainPage);
             var page = host.Invoke(() => tabs.deviceListPage);
-            void Switch(int index) => host.Invoke(() =>
-            {
-                var item = Tree(tabs).OfType<StackLayout>().First(s => s.GestureRecognizers.Any() && Tree(s).OfType<Label>().Any(l => l.Text == page.SwitchTitle.SwitchItems[index]));
-                item.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(item);
-            });
             var shown = host.Invoke(() => tabs.CurrentPage);
-            host.Invoke(() => tabs.CurrentPage = page);
+            Touches.TapTab(tabs, page);
             try
             {
-                Switch(1);
+                Touches.TapOwnBar(page, host.Invoke(() => page.SwitchTitle.SwitchItems[1]));
                 var list = host.Invoke(() => page.FindByName<LHSceneListView>("SceneListView").sceneListView);
                 host.Invoke(() => list.RefreshCommand.Execute(null));
                 // Its row: its name and a run button, pressed (the list may refill meanwhile, so found and pressed at once)
@@ -53,17 +47,28 @@ namespace AlnoRio.Tests
                 }), TimeSpan.FromSeconds(20)), host.Describe());
                 Assert.True(host.WaitFor(ran, TimeSpan.FromSeconds(20)), host.Describe());
                 TestPlatform.TipsClosed();
+
+                // Its row tapped: its edit page, the name typed, saved
+                Touches.TapRow(list, name);
+                var edit = DevicePages.Shown<LHIFTSceneEditPage>();
+                host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = newName);
+                host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+                Assert.True(host.WaitFor(() => host.Invoke(() => DevicePages.Nav.CurrentPage) != edit, TimeSpan.FromSeconds(30)), host.Describe());
+                TestPlatform.TipsClosed();
             }
             finally
             {
-                Switch(0);
-                host.Invoke(() => tabs.CurrentPage = shown);
+                host.Invoke(() => DevicePages.Nav.PopToRootAsync(false));
+                Touches.TapOwnBar(page, host.Invoke(() => page.SwitchTitle.SwitchItems[0]));
+                Touches.TapTab(tabs, shown);
             }
         }
 
         [Fact]
         public void SceneIsCreatedRunRenamedAndDeleted()
         {
+            // The home's devices, as the main tab loads them (the edit page saves the actions of the devices it knows)
+            DevicePages.Device("dev.plug001");
             app.Cloud.Find("devices", "did", "dev.plug001")["attrs"]["4.1.85"]["value"] = "1";
             var scene = new LHIFTScene { Name = "Plug off" };
             scene.ActionList.Add(new LHIFTAction { actionDefinitionId = "AD.prisalin.plug.off", name = "Turn off", appType = "prisalin.plug.v1", appId = "dev.plug001", appName = "Plug" });
@@ -71,11 +76,8 @@ namespace AlnoRio.Tests
             Assert.False(string.IsNullOrEmpty(scene.SceneId));
             Assert.Contains(Scenes(), s => s.SceneId == scene.SceneId && s.Name == "Plug off" && s.ActionList.Single().appId == "dev.plug001");
 
-            // Run from its row of the device tab's scene list, by the row's button
-            TestPlatform.WithoutSignInPage(() => RunFromItsRow(scene.SceneId, "Plug off", () => PlugValue() == "0"));
-
-            scene.Name = "All off";
-            Assert.Null(Call<Exception>(k => scene.Rename(k)));
+            // Run from its row of the device tab's scene list, by the row's button; renamed on its edit page, opened from its row
+            TestPlatform.WithoutSignInPage(() => RunAndRenameFromItsRow(scene.SceneId, "Plug off", () => PlugValue() == "0", "All off"));
             Assert.Equal("All off", Scenes().Single(s => s.SceneId == scene.SceneId).Name);
 
             Assert.True(Call<bool>(k => LHSceneEditManager.DeleteScene(scene, k)));
