@@ -26,13 +26,6 @@ namespace AlnoRio.Tests
         string[] CloudMusic() => Cloud(s => s["deviceData"]["dev.gw001"]["music"].Select(m => (string)m["musicName"]).ToArray());
         string[] CloudFm() => Cloud(s => s["deviceData"]["dev.gw001"]["fmFavourites"].Select(m => (string)m["name"]).ToArray());
 
-        static LHIFTParams Ringtone() => new LHIFTParams
-        {
-            paramDesc = "Ringtone", businessType = LHIFTParams.BusinessType.BUSINESS_TYPE_MUSICLIST, defaultValue = "0",
-            enums = new Dictionary<string, object> { ["Police car"] = "0", ["Doorbell"] = "1" },
-        };
-        static LHIFTParams Volume() => new LHIFTParams { businessType = LHIFTParams.BusinessType.BUSINESS_TYPE_VOLUME, minValue = "0", maxValue = "100", defaultValue = "50", value = "50" };
-
         [Fact]
         public void GatewayLightRingtonesAndFmFavourites()
         {
@@ -105,18 +98,8 @@ namespace AlnoRio.Tests
             });
             Home();
 
-            // The gateway's ringtones, reached as an automation's action: on the edit page, THEN, the gateway, "play a ringtone"
-            TestPlatform.Call<bool>(k => LHIFTApplication.FetchTemplates(() => k(true)));
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); return p; });
-            host.Invoke(() => { var table = Tree(edit).OfType<TableView>().First(); ((ITableViewController)table).Model.RowSelected(table.Root[1][0]); });
-            var apps = Shown<LHLinkageAdapterApplicationPage>();
-            LHIFTVirtualDevice gatewayApp = null;
-            Assert.True(host.WaitFor(() => (gatewayApp = apps.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(d => (d.RealDevice as LHDeviceBase)?.did == "dev.gw001")) != null, Wait), host.Describe());
-            host.Invoke(() => apps.FindByName<LHBaseListView>("HomeDeviceListView").NotifyItemSelected(gatewayApp));
-            var actions = Shown<LHLinkageActionPage>();
-            host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView").NotifyItemSelected(
-                ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == "AD.prisalin.gateway.ringtone")));
-            var tones = Shown<LHLinkageRingTonParamPage>();
+            // The gateway's ringtones, reached as an automation's action: its page's automations, their add, THEN, the gateway, "play a ringtone"
+            var tones = Ringtones(gateway);
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
             // What the page lists: the rows of its recordings section (after its add row), then the gateway's own tones, as its action names them
             var rows = host.Invoke(() => tones.FindByName<LHBaseListView>("CommonListView"));
@@ -132,7 +115,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => vm.deleteCustomeMusic(1));
             Assert.True(host.WaitFor(() => CloudMusic().Length == count - 1 && !CloudMusic().Contains("Front door") && !Recorded().Contains("Front door"), Wait), string.Join(",", Recorded()));
             // The add row leads to recording a new one
-            host.Invoke(() => vm.SelectedItem(vm.DataSource[0].First(m => m.IsAdd)));
+            Touches.TapRow(rows, Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Ring_Add"));
             Shown<LHDeviceRecordingPage>();
             Home();
             Assert.Empty(host.Errors);
@@ -144,7 +127,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var gateway = Device("dev.gw001");
             Home();
-            var tones = host.Invoke(() => { var p = new LHLinkageRingTonParamPage(Ringtone(), Volume(), gateway); Nav.PushAsync(p); return p; });
+            var tones = Ringtones(gateway);
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
             Assert.True(host.WaitFor(() => host.Invoke(() => vm.DataSource.Count > 0 && vm.DataSource[0].Count > 1), Wait), host.Describe());
             var names = CloudMusic();
@@ -152,10 +135,18 @@ namespace AlnoRio.Tests
             Assert.Equal(names, CloudMusic());
             Assert.Equal(names[0], host.Invoke(() => vm.DataSource[0][1].Title));
 
-            var search = host.Invoke(() => { var p = new LHRadioSearchPage(gateway, new LHFmStaus()); Nav.PushAsync(p); return p; });
-            var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
-            host.Invoke(() => { bar.Text = ""; ((ISearchBarController)bar).OnSearchButtonPressed(); });
-            Assert.True(Says(DeviceText("FM_Search_NotEmpty")), host.Describe());
+            // The radio search: the gateway page's FM row, its add row, the add page's search icon
+            TestPlatform.WithoutSignInPage(() =>
+            {
+                Tap(Cell(Open<LHGatewayPage>(gateway), DeviceText("FM_Control")));
+                var fm = Shown<LHFmChannelPage>();
+                Touches.TapRow(host.Invoke(() => Tree(fm).OfType<LHBaseListView>().First()), DeviceText("Fm_Add"));
+                Touches.TapBarItem(Shown<LHAddCollRadioPage>(), 0);
+                var search = Shown<LHRadioSearchPage>();
+                var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
+                host.Invoke(() => { bar.Text = ""; ((ISearchBarController)bar).OnSearchButtonPressed(); });
+                Assert.True(Says(DeviceText("FM_Search_NotEmpty")), host.Describe());
+            });
             Home();
             Assert.Empty(host.Errors);
         }
