@@ -13,7 +13,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page.</summary>
+    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page (from the camera's panel on the main tab).</summary>
     [Collection("app")]
     public class GatewayAndCameraTests
     {
@@ -138,7 +138,9 @@ namespace AlnoRio.Tests
             // The radio search: the gateway page's FM row, its add row, the add page's search icon
             TestPlatform.WithoutSignInPage(() =>
             {
-                Tap(Cell(Open<LHGatewayPage>(gateway), DeviceText("FM_Control")));
+                var page = Open<LHGatewayPage>(gateway);
+                Assert.True(host.WaitFor(() => Cells(page).OfType<LHTextCell>().Any(c => c.Title == DeviceText("FM_Control")), Wait), host.Describe());
+                Tap(Cell(page, DeviceText("FM_Control")));
                 var fm = Shown<LHFmChannelPage>();
                 Touches.TapRow(host.Invoke(() => Tree(fm).OfType<LHBaseListView>().First()), DeviceText("Fm_Add"));
                 Touches.TapBarItem(Shown<LHAddCollRadioPage>(), 0);
@@ -169,11 +171,23 @@ namespace AlnoRio.Tests
             Assert.True(host.Invoke(() => Switch(page, DeviceText("Rotate_Image")).SwitchOn));
             DevicePages.Switch(Switch(page, DeviceText("Rotate_Image")), false);
 
-            // The control page, as the main tab's camera opens it full screen: its camera view keeps the P2P keys; back closes it
-            var ctrl = host.Invoke(() => { var p = new LHCameraCtrlPage(null, "av.1", "pass", "p2p.1") { DeviceID = camera.did }; Nav.PushAsync(p); return p; });
-            Assert.Equal("p2p.1", host.Invoke(() => ctrl.cameraView.p2pID));
-            Assert.True(host.Invoke(() => ctrl.SendBackButtonPressed()));
-            Assert.True(host.WaitFor(() => Nav.CurrentPage == Nav.RootPage, Wait), host.Describe());
+            // The control page, as the main tab's camera opens it full screen (its tile, its panel's full screen key, once the panel's camera view
+            // has the cloud's P2P keys): its camera view keeps the keys; back closes it
+            Home();
+            using (MainPageTests.MainTabLoaded(app))
+            {
+                var main = host.Invoke(() => AlnoRio.App.TabMainPage.mainPage);
+                AlnoRio.LHGridItemData tile = null;
+                Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.cam001")) != null), Wait), host.Describe());
+                Touches.TapTile(main.mainPageView, tile);
+                AlnoRio.LHMainCameraControlView panel = null;
+                Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<AlnoRio.LHMainCameraControlView>().SingleOrDefault())?.FindByName<LHCameraView>("cameraView").p2pID == "p2p.cam001"), Wait), host.Describe());
+                host.Invoke(() => { var full = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)full.GestureRecognizers[0]).SendTapped(full); });
+                var ctrl = Shown<LHCameraCtrlPage>();
+                Assert.Equal("p2p.cam001", host.Invoke(() => ctrl.cameraView.p2pID));
+                Assert.True(host.Invoke(() => ctrl.SendBackButtonPressed()));
+                Assert.True(host.WaitFor(() => Nav.CurrentPage == Nav.RootPage, Wait), host.Describe());
+            }
             Home();
             Assert.Empty(host.Errors);
         }
