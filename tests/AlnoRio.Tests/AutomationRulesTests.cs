@@ -291,7 +291,7 @@ namespace AlnoRio.Tests
             // THEN, the push message row, "push alarm message" ticked, done
             host.Invoke(() => Tap(Table(edit), Table(edit).Root[1][0]));
             var list = Current<LHLinkageAdapterApplicationPage>();
-            var push = host.Invoke(() => new LHIFTVirtualDevice(new LHAppMessage()).Name);
+            var push = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_System_PushMessage");
             Touches.TapRow(host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView")), push);
             var type = Current<LHPushMessageSelectPage>();
             host.Invoke(() => Tap(Table(type), Cells(type).OfType<LHTextActionCell>().Single(c => c.Title == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Push_Alarm_Message"))));
