@@ -17,7 +17,7 @@ namespace AlnoRio.Tests
     /// and the push message type picked on their pages.
     /// </summary>
     [Collection("app")]
-    public class AutomationRulesTests : IDisposable
+    public class AutomationRulesTests
     {
         readonly AppFixture app;
         readonly TimeSpan wait = TimeSpan.FromSeconds(20);
@@ -35,8 +35,16 @@ namespace AlnoRio.Tests
         NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
         AlnoRio.LHTabMainPage Tabs => app.Host.Invoke(() => AlnoRio.App.TabMainPage);
 
-        /// <summary>Back on the main tab, as the other tests find the app.</summary>
-        public void Dispose() => Touches.TapTab(Tabs, Tabs.mainPage);
+        /// <summary>Runs the test with the sign-in page closed, then leaves the app on its main tab, as the other tests find it.</summary>
+        void OnTheTabs(Action test) => TestPlatform.WithoutSignInPage(() =>
+        {
+            try { test(); }
+            finally
+            {
+                app.Host.Invoke(() => Nav.PopToRootAsync(false));
+                Touches.TapTab(Tabs, Tabs.mainPage);
+            }
+        });
 
         /// <summary>A blank automation, named: the automation tab's add (its bar's +), the recommended automations' custom button.</summary>
         LHLinkagePage New(string name)
@@ -136,7 +144,7 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
-        public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => TestPlatform.WithoutSignInPage(() =>
+        public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => OnTheTabs(() =>
         {
             var host = app.Host;
             var edit = New("Evening motion");
@@ -233,7 +241,7 @@ namespace AlnoRio.Tests
         void Set(string did, string point, string value) { lock (app.Cloud.State) app.Cloud.Find("devices", "did", did)["attrs"][point]["value"] = value; }
 
         [Fact]
-        public void ParametersPickedOnTheirPagesAreSavedAndRun() => TestPlatform.WithoutSignInPage(() =>
+        public void ParametersPickedOnTheirPagesAreSavedAndRun() => OnTheTabs(() =>
         {
             var host = app.Host;
             // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
@@ -283,7 +291,7 @@ namespace AlnoRio.Tests
         });
 
         [Fact]
-        public void AnAlarmMessageIsSavedWithItsPushAction() => TestPlatform.WithoutSignInPage(() =>
+        public void AnAlarmMessageIsSavedWithItsPushAction() => OnTheTabs(() =>
         {
             var host = app.Host;
             var edit = New("Motion alarm");
@@ -305,7 +313,7 @@ namespace AlnoRio.Tests
         });
 
         [Fact]
-        public void AnAutomationWithoutATriggerIsNotSaved() => TestPlatform.WithoutSignInPage(() =>
+        public void AnAutomationWithoutATriggerIsNotSaved() => OnTheTabs(() =>
         {
             var host = app.Host;
             var edit = New("No trigger");
