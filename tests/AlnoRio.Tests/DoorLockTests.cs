@@ -108,8 +108,7 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             var door = (LHDeviceDoor)Device("dev.lock001");
-            Open<LHDoorLockPage>(door);
-            host.Invoke(() => Nav.PushAsync(new LHAuthUnlockPage(door)));
+            Tap(Cell(Open<LHDoorLockPage>(door), DeviceText("Authorized_Unlock")));
             var auth = Shown<LHAuthUnlockPage>();
             var codeCell = host.Invoke(() => auth.FindByName<LHTextCell>("AuthCodeCell"));
             Assert.True(host.WaitFor(() => !string.IsNullOrEmpty(codeCell.Detail), Wait), host.Describe());
