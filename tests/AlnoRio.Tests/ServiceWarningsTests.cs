@@ -38,8 +38,9 @@ namespace AlnoRio.Tests
         Page OpenFromSettings(string row)
         {
             var host = app.Host;
-            var devices = TestPlatform.Call<List<LHDeviceBase>>(k => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(LHPositionCache.GetPrimaryHome(), (d, e) => k(d)));
-            var settings = host.Invoke(() => { var p = new LHServiceShowSettingPage(devices.Single(d => d.did == "dev.ht001")); Nav.PushAsync(p); return p; });
+            // The sensor's page, from its row in the device list; its service settings row
+            DevicePages.Tap(DevicePages.Open<CynoRen.LHSensorDevicePage>(DevicePages.Device("dev.ht001")).serviceCell);
+            var settings = DevicePages.Shown<LHServiceShowSettingPage>();
             var vm = host.Invoke(() => (LHServiceShowSettingViewModel)settings.BindingContext);
             LHServiceShowData colour = null;
             Assert.True(host.WaitFor(() => (colour = vm.ServiceDataList.SelectMany(g => g).FirstOrDefault(d => d.Name == row)) != null, wait), host.Describe());
