@@ -26,11 +26,15 @@ namespace AlnoRio.Tests
         [Fact]
         public void TheHomeListsAddButtonAsksForANameInAPopupAndANameIsNeeded()
         {
-            TestPlatform.SignedIn();
+            using var signedIn = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var wait = TimeSpan.FromSeconds(20);
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
-            var homes = host.Invoke(() => { var p = new LHHomeListPage(); nav.PushAsync(p); return p; });
+            // The main page's top menu, its home edit button
+            MainPageTests.OpenTopMenu(host.Invoke(() => App.TabMainPage.mainPage));
+            host.Invoke(() => ((IButtonController)Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().Single(b => b.Text == "Home.Edit")).SendClicked());
+            Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHHomeListPage), wait), host.Describe());
+            var homes = host.Invoke(() => (LHHomeListPage)nav.CurrentPage);
             host.Invoke(() => Touches.TapBarItem(homes, 0));
             LHTipsWithAction popup = null;
             Assert.True(host.WaitFor(() => (popup = host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() as LHTipsWithAction)) != null, wait), host.Describe());
