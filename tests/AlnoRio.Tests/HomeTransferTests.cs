@@ -97,8 +97,11 @@ namespace AlnoRio.Tests
             var host = app.Host;
             try
             {
-                // The owner picks the home, types the account and confirms
-                var send = host.Invoke(() => { var p = new LHHomeTransferPage(); Nav.PushAsync(p); return p; });
+                // From the "Mine" tab's settings, the home transfer row: the owner picks the home, types the account and confirms
+                DevicePages.Tap(host.Invoke(() => App.TabMainPage.userCenter.FindByName<Cell>("SettingCell")));
+                var settings = DevicePages.Shown<LHSettingPage>();
+                DevicePages.Tap(host.Invoke(() => settings.FindByName<Cell>("homeReplace")));
+                var send = DevicePages.Shown<LHHomeTransferPage>();
                 host.Invoke(() => { var row = Tree(send).OfType<StackLayout>().First(s => s.GestureRecognizers.Any()); row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row); });
                 Assert.True(host.WaitFor(() => Popups().OfType<PickerListView>().Any(), wait), host.Describe());
                 host.Invoke(() =>
@@ -115,8 +118,11 @@ namespace AlnoRio.Tests
                 string tcode;
                 lock (app.Cloud.State) tcode = (string)app.Cloud.List("transfers").Last(t => (string)t["objectId"] == (string)home["homeId"])["tcode"];
 
-                // The records show it as sent, with its code
-                var records = host.Invoke(() => { var p = new LHHomeTransferRecordPage(); Nav.PushAsync(p); return p.FindByName<LHBaseListView>("RecordListView"); });
+                // Back on the transfer page, its records item: they show it as sent, with its code
+                host.Invoke(() => Nav.PopAsync(false));
+                host.Invoke(() => Touches.TapBarItem(send, 0));
+                var recordPage = DevicePages.Shown<LHHomeTransferRecordPage>();
+                var records = host.Invoke(() => recordPage.FindByName<LHBaseListView>("RecordListView"));
                 Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(records).OfType<LHRecordCell>().Any(c => ((LHRecordDataViewModel)c.BindingContext).Status == 0
                     && Tree(c.View).OfType<Label>().Any(l => l.Text == "Gift house (" + tcode + ")"))), wait), host.Describe());
 
