@@ -74,7 +74,7 @@ namespace AlnoRio.Tests
             string clientId = LHPushInfo.Instance.ClientId; // from the push SDK at start
             var (home, devices) = AppList();
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
-            var page = host.Invoke(() => { var p = new LHDevicePage(devices.Single(d => d.did == plugA), home); nav.PushAsync(p); return p; });
+            LHDevicePage page = DevicePages.Open<LHPlugSettingPage>(devices.Single(d => d.did == plugA));
             Assert.True(host.WaitFor(() => page.nameCellList.Count == 1 && !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), Shown());
 
             // Rename: the name cell asks for the new name
@@ -127,7 +127,7 @@ namespace AlnoRio.Tests
 
             // Firmware: the gateway's page shows 1.4.1; its firmware page upgrades to the cloud's latest
             LHGatewayPage gwPage = null;
-            void OpenGateway() => gwPage = host.Invoke(() => { var p = new LHGatewayPage((LHDeviceGateway)devices.Single(d => d.did == gw), home); nav.PushAsync(p); return p; });
+            void OpenGateway() => gwPage = DevicePages.Open<LHGatewayPage>(devices.Single(d => d.did == gw));
             OpenGateway();
             LHTextCell FirmwareCell() => gwPage.ContentTable.Root.SelectMany(s => s).OfType<LHTextCell>().FirstOrDefault(c => c.Title == "Device.Firmware.CheckUpdate");
             Assert.True(host.WaitFor(() => FirmwareCell()?.Detail == "1.4.1", wait), Shown());
@@ -167,7 +167,7 @@ namespace AlnoRio.Tests
             AddCloudDevice(plug, "Lamp plug", "prisalin.plug.v1", "dev.gw001", "room.2001");
             var (home, devices) = AppList();
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
-            var page = host.Invoke(() => { var p = new LHDevicePage(devices.Single(d => d.did == plug), home); nav.PushAsync(p); return p; });
+            LHDevicePage page = DevicePages.Open<LHPlugSettingPage>(devices.Single(d => d.did == plug));
             Assert.True(host.WaitFor(() => page.nameCellList.Count == 1 && !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), Shown());
             host.Invoke(() => Tap(page.nameCellList[0]));
             Assert.True(host.WaitFor(() => Tree(TopPopup() ?? page).OfType<LHEntry>().Any(), wait), Shown());
