@@ -546,8 +546,8 @@ namespace LHIFTCOM
 
         public void OnRefresh()
         {
-            // Both search bars are cleared so the refreshed list is not filtered by old text. They
-            // are still null when the constructor's refresh runs before BuildSubView has set them.
+            // Both search bars are cleared so the refreshed list is not filtered by old text; in the
+            // constructor's refresh (after BuildSubView) this shows the still empty snapshot.
             if (noNaviSearchBar != null)
                 noNaviSearchBar.Text = "";
             if (searchBar != null)

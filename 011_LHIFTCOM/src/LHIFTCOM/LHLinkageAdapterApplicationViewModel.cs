@@ -16,7 +16,7 @@ namespace LHIFTCOM
 	/// </summary>
 	public class LHLinkageAdapterApplicationViewModel:LHViewModelBase
 	{		
-		private ObservableRangeCollection<LHIFTPositionVirtualDevice> 	tempSearchDevicesList;
+		private ObservableRangeCollection<LHIFTPositionVirtualDevice> 	tempSearchDevicesList = new ObservableRangeCollection<LHIFTPositionVirtualDevice>();
 		public List<LHDeviceBase> currentAppDevices = new List<LHDeviceBase>();
 
 		public LHIFTLinkage 			EditedLinkage; //传入的配置联动对象
@@ -221,7 +221,7 @@ namespace LHIFTCOM
 			//搜索框为空时，还原
 			if(string.IsNullOrWhiteSpace(str?.Trim()))
 			{
-				// Restores the cached snapshot. This depends on ProcessPositions having run first.
+				// Restores the cached snapshot (empty until ProcessPositions has run).
 				this.DeviceList.ReplaceRange(tempSearchDevicesList);
 				return;
 			}
