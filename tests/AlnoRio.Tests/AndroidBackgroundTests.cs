@@ -97,12 +97,14 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
-            TestPlatform.Call<List<LHHome>>(done => LHHome.FetchHomesForUI((h, e) => done(h), ""));
-            var gateway = (LHDeviceGateway)TestPlatform.Call<List<LHDeviceBase>>(done => LHDevicesListManager.FetchDeviceListWithUIThreadByPositionHome(LHPositionCache.GetPrimaryHome(), (d, e) => done(d))).Single(d => d.did == "dev.gw001");
+            var gateway = DevicePages.Device("dev.gw001");
             JArray Music() { lock (app.Cloud.State) return (JArray)app.Cloud.State["deviceData"]?["dev.gw001"]?["music"] ?? new JArray(); }
             int before = Music().Count;
 
-            var page = host.Invoke(() => { var p = new LHDeviceRecordingPage(gateway); Nav.PushAsync(p); return p; });
+            // The gateway's ringtones (through its page's automations), their add row
+            var tones = DevicePages.Ringtones(gateway);
+            Touches.TapRow(host.Invoke(() => tones.FindByName<LHBaseListView>("CommonListView")), IftText("Linkage_Ring_Add"));
+            var page = DevicePages.Shown<LHDeviceRecordingPage>();
             var mic = host.Invoke(() => Tree(page).OfType<MR.Gestures.Image>().Single());
             var timer = host.Invoke(() => Tree(page).OfType<LHLabel>().First());
 

@@ -101,6 +101,23 @@ namespace AlnoRio.Tests
             return script;
         }
 
+        /// <summary>The gateway's ringtones, as its page reaches them: its automations row, their add item, THEN, the gateway, "play a ringtone".</summary>
+        public static LHIFTCOM.LHLinkageRingTonParamPage Ringtones(LHDeviceBase gateway)
+        {
+            var page = Open<CynoRen.LHGatewayPage>(gateway);
+            Assert.True(Host.WaitFor(() => Host.Invoke(() => page.linkCell) != null, Wait), Host.Describe());
+            Tap(page.linkCell);
+            var automations = Shown<LHIFTCOM.LHLinkageListPage>();
+            Host.Invoke(() => Touches.TapBarItem(automations, 0));
+            var edit = Shown<LHIFTCOM.LHLinkagePage>();
+            Tap(Host.Invoke(() => Tree(edit).OfType<TableView>().First().Root[1][0]));
+            var devices = Shown<LHIFTCOM.LHLinkageAdapterApplicationPage>();
+            Touches.TapRow(Host.Invoke(() => devices.FindByName<LHBaseListView>("HomeDeviceListView")), gateway.name);
+            var actions = Shown<LHIFTCOM.LHLinkageActionPage>();
+            Touches.TapRow(Host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView")), "Play a ringtone");
+            return Shown<LHIFTCOM.LHLinkageRingTonParamPage>();
+        }
+
         /// <summary>Back to the main tabs, with no popup of the test left open.</summary>
         public static void Home()
         {
