@@ -2,8 +2,10 @@
 // by an Android ListView (a ListView's rows come from its adapter: the list's header, then each
 // group's header cell and its cells, each drawn by its registered cell renderer; a TableView's from
 // its TableViewModelRenderer: each section's title, then its cells), SearchBar by a SearchView,
-// Switch by an Android Switch. A row's tap reaches whoever listens to the Android list's ItemClick.
+// Switch by an Android Switch. A row's tap reaches whoever listens to the Android list's ItemClick
+// (a table's: its model renderer, which taps the cell).
 using System.Collections.Generic;
+using System.Linq;
 using System.Collections.Specialized;
 using System.Runtime.CompilerServices;
 using Android.Content;
@@ -96,6 +98,15 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			_context = context;
 			_view = view;
+			// As Forms: the rows are made anew when the table's sections or cells change
+			((ITableViewController)view).ModelChanged += (s, e) => NotifyDataSetChanged();
+			// As Forms: a tap on a cell's row selects it in the table's model, which taps the cell (a section's title row does nothing)
+			listView.ItemClick += (s, e) =>
+			{
+				var cell = GetCellForPosition(e.Position);
+				if (_view.Root.Any(section => section.Contains(cell)))
+					((ITableViewController)_view).Model.RowSelected(cell);
+			};
 		}
 
 		List<Cell> Rows()
