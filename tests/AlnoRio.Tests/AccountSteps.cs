@@ -9,10 +9,12 @@ using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
+using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>Steps the account tests (J02, J04-J06) share: an own cloud account, the app's sign-in, what the popups say.</summary>
+    /// <summary>Steps the account tests (J02, J04-J06) share: an own cloud account, the app's sign-in, what the popups say;
+    /// the user centre, settings and sign-in pages reached as the user reaches them from the main tabs.</summary>
     static class AccountSteps
     {
         public static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);
@@ -56,7 +58,53 @@ namespace AlnoRio.Tests
             return page;
         });
 
-        public static void CloseModal() => TestPlatform.Host.Invoke(() => Application.Current.MainPage.Navigation.PopModalAsync(false));
+        /// <summary>The user centre, opened as the user does: the "Mine" tab, then the user's name on it.</summary>
+        public static LHUserCenterPage OpenUserCentre()
+        {
+            var host = TestPlatform.Host;
+            Touches.TapTab(3);
+            var name = host.Invoke(() => App.TabMainPage.userCenter.FindByName<Label>("UserNameLabel"));
+            host.Invoke(() => ((TapGestureRecognizer)name.GestureRecognizers[0]).SendTapped(name));
+            return Opened<LHUserCenterPage>();
+        }
+
+        /// <summary>The settings page, opened by its row on the "Mine" tab.</summary>
+        public static LHSettingPage OpenSettings()
+        {
+            Touches.TapTab(3);
+            Touches.TapRow(TestPlatform.Host.Invoke(() => App.TabMainPage.userCenter.FindByName<LHBaseTableView>("UserTable")), Text("More_Setting"));
+            return Opened<LHSettingPage>();
+        }
+
+        /// <summary>Waits for a page of type T on top of the main navigation.</summary>
+        public static T Opened<T>() where T : Page
+        {
+            T page = null;
+            Assert.True(TestPlatform.Host.WaitFor(() => (page = TestPlatform.Host.Invoke(() => App.TabMainPage.Navigation.NavigationStack.LastOrDefault() as T)) != null, Wait), Shown());
+            return page;
+        }
+
+        /// <summary>Signs out as the user does (the user centre's logout button, confirmed); the sign-in page that then shows.</summary>
+        public static LHUserLoginMainPage SignOut()
+        {
+            var host = TestPlatform.Host;
+            var center = OpenUserCentre();
+            Click(host.Invoke(() => Tree(center).OfType<Button>().Single()));
+            Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault()) is LHTipsWithAction, Wait), Shown());
+            Click(PopupButtons().Single(b => b.Text == "Confirm"));
+            LHUserLoginMainPage login = null;
+            Assert.True(host.WaitFor(() => (login = host.Invoke(() => (Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() as NavigationPage)?.CurrentPage as LHUserLoginMainPage)) != null, Wait), Shown());
+            return login;
+        }
+
+        /// <summary>Back on the main tabs' first tab, with no page of the test left over them.</summary>
+        public static void BackHome()
+        {
+            TestPlatform.Host.Invoke(() => App.TabMainPage.Navigation.PopToRootAsync(false));
+            Touches.TapTab(0);
+        }
+
+        public static void CloseModal() => TestPlatform.Host.Invoke(() => { if (Application.Current.MainPage.Navigation.ModalStack.Count > 0) Application.Current.MainPage.Navigation.PopModalAsync(false); });
 
         public static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
 

@@ -23,6 +23,7 @@ namespace AlnoRio.Tests
             new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
 
         bool CloudHasSession(string token) { lock (app.Cloud.State) return app.Cloud.State["sessions"][token] != null; }
+        int Sessions() { lock (app.Cloud.State) return ((JObject)app.Cloud.State["sessions"]).Count; }
 
         static void SignInOn(LHUserLoginMainPage login, string password)
         {
@@ -36,29 +37,30 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
-            string token = LHAuth.Instance.Token;
+            using var shown = MainPageTests.MainTabLoaded(app);
             var root = host.Invoke(() => Application.Current.MainPage);
-            int modals = host.Invoke(() => root.Navigation.ModalStack.Count);
-            var login = host.Invoke(() =>
-            {
-                var p = new LHUserLoginMainPage();
-                root.Navigation.PushModalAsync(new LHBaseNavigationPage(p));
-                return p;
-            });
+            var login = AccountSteps.SignOut();
+            int sessions = Sessions();
             using var tips = new TipsHeard(host);
-            host.Invoke(() => SignInOn(login, "wrong-password"));
+            try
+            {
+                host.Invoke(() => SignInOn(login, "wrong-password"));
 
-            // The failure tip shows over the sign-in page, which stays; the old session is untouched
-            // (the cloud's code 411 in the page's error text)
-            Assert.True(host.WaitFor(() => tips.Said("sys.error.411"), wait), host.Describe());
-            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
-            Assert.Same(login, host.Invoke(() => ((NavigationPage)root.Navigation.ModalStack.Last()).CurrentPage));
-            Assert.Equal(token, LHAuth.Instance.Token);
-            Assert.True(CloudHasSession(token));
-
-            host.Invoke(() => root.Navigation.PopModalAsync(false));
-            Assert.True(host.WaitFor(() => root.Navigation.ModalStack.Count == modals, wait));
-            Assert.Empty(host.Errors);
+                // The failure tip shows over the sign-in page, which stays; nobody is signed in
+                // (the cloud's code 411 in the page's error text)
+                Assert.True(host.WaitFor(() => tips.Said("sys.error.411"), wait), host.Describe());
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+                Assert.Same(login, host.Invoke(() => ((NavigationPage)root.Navigation.ModalStack.Last()).CurrentPage));
+                Assert.True(string.IsNullOrEmpty(LHAuth.Instance.Token));
+                Assert.Equal(sessions, Sessions());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                AccountSteps.CloseModal();
+                TestPlatform.SignedIn();
+                AccountSteps.BackHome();
+            }
         }
 
         [Fact]
@@ -66,16 +68,12 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
+            using var shown = MainPageTests.MainTabLoaded(app);
             string token = LHAuth.Instance.Token;
             Assert.True(CloudHasSession(token));
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             int modals = host.Invoke(() => nav.Navigation.ModalStack.Count);
-            var center = host.Invoke(() =>
-            {
-                var p = new LHUserCenterPage((LHTabMainPage)nav.RootPage);
-                nav.PushAsync(p);
-                return p;
-            });
+            var center = AccountSteps.OpenUserCentre();
 
             // "User.Logout", then the confirm button of the popup that asks
             host.Invoke(() => ((IButtonController)Tree(center).OfType<Button>().Single()).SendClicked());
@@ -92,6 +90,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => SignInOn((LHUserLoginMainPage)((NavigationPage)nav.Navigation.ModalStack.Last()).CurrentPage, "aiot1234"));
             Assert.True(host.WaitFor(() => nav.Navigation.ModalStack.Count == modals && !string.IsNullOrEmpty(LHAuth.Instance.Token), wait), host.Describe());
             TestPlatform.SignedIn();
+            AccountSteps.BackHome();
             Assert.Empty(host.Errors);
         }
     }

@@ -27,14 +27,25 @@ namespace AlnoRio.Tests
         public static IEnumerable<AView> Tree(AView view) =>
             new[] { view }.Concat(view is Android.Views.ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Tree(g.GetChildAt(i))) : Enumerable.Empty<AView>());
 
-        /// <summary>Taps the row of the list whose title reads the text (the Android list's item click at that row).</summary>
-        public static void TapRow(ListView list, string title)
+        /// <summary>Taps the row of the list or table whose title reads the text (the Android list's item click at that row).</summary>
+        public static void TapRow(View list, string title)
         {
-            var rows = (AListView)((ViewRenderer<ListView, AListView>)View(list)).Control;
+            var view = View(list);
+            var rows = Host.Invoke(() => Tree(view).OfType<AListView>().First());
             int position = -1;
             Assert.True(Host.WaitFor(() => (position = Host.Invoke(() => Enumerable.Range(0, rows.ChildCount)
                 .FirstOrDefault(i => rows.GetChildAt(i).FindViewById<Android.Widget.TextView>(BelroTorAndroid.Resource.Id.title)?.Text == title, -1))) >= 0, TimeSpan.FromSeconds(20)), Host.Describe());
             Host.Invoke(() => rows.PerformItemClick(rows.GetChildAt(position), position, position));
+        }
+
+        /// <summary>Taps the main tabs' tab at the index (0: home, 3: "Mine"), on the tab layout of the tabbed page's renderer.</summary>
+        public static void TapTab(int index)
+        {
+            var tabs = Host.Invoke(() => App.TabMainPage);
+            var view = View(tabs);
+            var layout = Host.Invoke(() => Tree(view).OfType<Android.Support.Design.Widget.TabLayout>().Single());
+            Host.Invoke(() => layout.GetTabAt(index).Select());
+            Assert.True(Host.WaitFor(() => Host.Invoke(() => tabs.CurrentPage == tabs.Children[index]), TimeSpan.FromSeconds(20)), Host.Describe());
         }
 
         /// <summary>Taps the page's navigation bar item: its icon (first or second on the right), or its text when it has no icon.</summary>

@@ -25,14 +25,12 @@ namespace AlnoRio.Tests
             string userId = NewCloudUser(app.Cloud, phone, "mine5555");
             lock (app.Cloud.State) app.Cloud.Find("users", "userId", userId)["info"]["nickName"] = "Fifty-five";
             var tab = host.Invoke(() => (LHTabMainPage)((NavigationPage)Application.Current.MainPage).RootPage);
+            using var shown = MainPageTests.MainTabLoaded(app);
             try
             {
                 Assert.Null(SignIn(phone, "mine5555"));
                 // The user centre, opened from the name on the "Mine" tab
-                var name = host.Invoke(() => tab.userCenter.FindByName<Label>("UserNameLabel"));
-                host.Invoke(() => ((TapGestureRecognizer)name.GestureRecognizers[0]).SendTapped(name));
-                Assert.True(host.WaitFor(() => tab.Navigation.NavigationStack.LastOrDefault() is LHUserCenterPage, Wait), Shown());
-                var center = host.Invoke(() => (LHUserCenterPage)tab.Navigation.NavigationStack.Last());
+                var center = OpenUserCentre();
                 LHTextCell Cell(string n) => host.Invoke(() => center.FindByName<LHTextCell>(n));
                 // The rows of the user centre and of the "Mine" tab bear their titles
                 string[] Titles(Page page) => host.Invoke(() => Tree(page).OfType<TableView>().SelectMany(t => t.Root.SelectMany(r => r)).OfType<LHTextCell>().Select(c => c.Title).ToArray());
@@ -42,7 +40,7 @@ namespace AlnoRio.Tests
                 Assert.Equal(phone, host.Invoke(() => Cell("PhoneNumCell").Detail));
 
                 // Nickname: a blank one is not taken, a new one is sent
-                Tap(Cell("NicknameCell"));
+                Touches.TapRow(host.Invoke(() => center.FindByName<LHBaseTableView>("UserTable")), Text("User_Nickname"));
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, Wait), Shown());
                 var popup = host.Invoke(() => PopupNavigation.PopupStack.Last());
                 var input = host.Invoke(() => Tree(popup).OfType<LHEntry>().Single());
@@ -57,12 +55,14 @@ namespace AlnoRio.Tests
 
                 // The user centre opened again shows the new name
                 host.Invoke(() => tab.Navigation.PopAsync(false));
-                var again = host.Invoke(() => new LHUserCenterPage(tab));
+                var again = OpenUserCentre();
+                Assert.NotSame(center, again);
                 Assert.Equal("Mine 55", host.Invoke(() => again.FindByName<LHTextCell>("NicknameCell").Detail));
                 Assert.Empty(host.Errors);
             }
             finally
             {
+                BackHome();
                 TestPlatform.SignedIn();
             }
         }
