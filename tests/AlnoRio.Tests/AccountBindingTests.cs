@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using System.Windows.Input;
 using BelroTor;
 using Com.Tencent.MM.Sdk.Openapi;
 using LHAbstractLogic;
@@ -22,12 +21,12 @@ namespace AlnoRio.Tests
 
         public AccountBindingTests(AppFixture app) { this.app = app; }
 
-        /// <summary>The user centre opened, and its e-mail row tapped.</summary>
+        /// <summary>The user centre opened from the "Mine" tab, and its e-mail row tapped.</summary>
         (LHUserCenterPage, LHUserEmailBindPage) OpenEmailBinding()
         {
             var host = app.Host;
-            var center = OpenModal(host.Invoke(() => new LHUserCenterPage((LHTabMainPage)((NavigationPage)Application.Current.MainPage).RootPage)));
-            Tap(host.Invoke(() => center.FindByName<LHTextCell>("EmailCell")));
+            var center = OpenUserCentre();
+            Touches.TapRow(host.Invoke(() => center.FindByName<LHBaseTableView>("UserTable")), Text("User_Email"));
             Assert.True(host.WaitFor(() => center.Navigation.NavigationStack.Last() is LHUserEmailBindPage, Wait), Shown());
             return (center, host.Invoke(() => (LHUserEmailBindPage)center.Navigation.NavigationStack.Last()));
         }
@@ -38,6 +37,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             const string phone = "18600000166", email = "bound66@example.com";
             string userId = NewCloudUser(app.Cloud, phone, "bind1111");
+            using var shown = MainPageTests.MainTabLoaded(app);
             try
             {
                 Assert.Null(SignIn(phone, "bind1111"));
@@ -58,11 +58,11 @@ namespace AlnoRio.Tests
                 Click(status.FindByName<Button>("CompleteBtn"));
                 Assert.True(host.WaitFor(() => center.Navigation.NavigationStack.LastOrDefault() == center, Wait), Shown());
                 Assert.Equal(email, host.Invoke(() => center.FindByName<LHTextCell>("EmailCell").Detail));
-                CloseModal();
                 Assert.Empty(host.Errors);
             }
             finally
             {
+                BackHome();
                 TestPlatform.SignedIn();
             }
         }
@@ -73,6 +73,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             const string phone = "18600000165";
             string userId = NewCloudUser(app.Cloud, phone, "bind2222");
+            using var shown = MainPageTests.MainTabLoaded(app);
             try
             {
                 Assert.Null(SignIn(phone, "bind2222"));
@@ -84,11 +85,11 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
                 Assert.Null(AuthCode(app.Cloud, "user@example.com"));
                 Assert.Null((string)CloudUser(app.Cloud, userId)["info"]["email"]);
-                CloseModal();
                 Assert.Empty(host.Errors);
             }
             finally
             {
+                BackHome();
                 TestPlatform.SignedIn();
             }
         }
@@ -111,16 +112,17 @@ namespace AlnoRio.Tests
                 if (line.StartsWith("/user/logout")) signedOut.Set();
                 else if (!signedOut.Wait(TimeSpan.FromSeconds(1))) lock (calls) calls.Add("unbind answered");
             };
+            using var shown = MainPageTests.MainTabLoaded(app);
             try
             {
                 Assert.Null(SignIn(phone, "unbind68"));
                 string token = LHAuth.Instance.Token;
                 var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
                 int modals = host.Invoke(() => nav.Navigation.ModalStack.Count);
-                var center = host.Invoke(() => { var p = new LHUserCenterPage((LHTabMainPage)nav.RootPage); nav.PushAsync(p); return p; });
+                var center = OpenUserCentre();
 
                 // The WeChat row tapped and the unbind confirmed: the cloud unbinds, then the user is signed out to the sign-in page
-                Tap(host.Invoke(() => center.FindByName<TableSection>("Section0").OfType<LHTextActionCell>().Single()));
+                Touches.TapRow(host.Invoke(() => center.FindByName<LHBaseTableView>("UserTable")), Text("User_Info_SN"));
                 string ask = Text("User_Info_UnbindTips");
                 Assert.True(host.WaitFor(() => PopupTexts().Contains(ask), Wait), Shown());
                 Click(PopupButtons().Last());
@@ -135,17 +137,20 @@ namespace AlnoRio.Tests
             finally
             {
                 app.Cloud.Log = log;
+                BackHome();
                 TestPlatform.SignedIn();
             }
         }
 
-        /// <summary>The sign-in page's WeChat button pressed, and the WeChat app's user agreeing with the code WeChat issued.</summary>
+        /// <summary>The WeChat button tapped on the sign-in page that shows once the user signed out, and the WeChat app's
+        /// user answering with the code WeChat issued (agreeing), or with none (refusing).</summary>
         LHUserLoginMainPage WeChatSignIn(string code)
         {
             var host = app.Host;
             Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
-            var login = OpenModal(host.Invoke(() => new LHUserLoginMainPage()));
-            host.Invoke(() => ((LHUserLoginMainViewModel)login.BindingContext).WechatLoginCommand.Execute("wechat login"));
+            var login = SignOut();
+            var wechat = host.Invoke(() => login.FindByName<StackLayout>("BtnRegion").Children.Single());
+            host.Invoke(() => ((TapGestureRecognizer)wechat.GestureRecognizers.Single()).SendTapped(wechat));
             Assert.True(host.WaitFor(() => { try { WXApp.Answer(code); return true; } catch (System.InvalidOperationException) { return false; } }, Wait), Shown());
             return login;
         }
@@ -204,6 +209,7 @@ namespace AlnoRio.Tests
             {
                 WXApp.Installed = false;
                 TestPlatform.SignedIn();
+                Touches.TapTab(0);
             }
         }
 
@@ -212,31 +218,29 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
-            string token = LHAuth.Instance.Token;
-            var login = OpenModal(host.Invoke(() => new LHUserLoginMainPage()));
-            ICommand wechat = host.Invoke(() => ((LHUserLoginMainViewModel)login.BindingContext).WechatLoginCommand);
+            using var shown = MainPageTests.MainTabLoaded(app);
             try
             {
-                // No WeChat app on the phone: the page says so
-                host.Invoke(() => wechat.Execute("wechat login"));
-                string none = Text("NoWechat");
-                Assert.True(host.WaitFor(() => PopupTexts().Contains(none), Wait), Shown());
-                Click(PopupButtons().Last());
-                Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
+                // No WeChat app on the phone: the sign-in page offers no WeChat sign-in
+                var login = SignOut();
+                Assert.False(host.Invoke(() => login.FindByName<ContentView>("OtherLoginContent").IsVisible));
+                CloseModal();
+                TestPlatform.SignedIn();
 
                 // WeChat asks its user, who refuses: the answer comes back through WXEntryActivity and nobody is signed in
                 WXApp.Installed = true;
-                host.Invoke(() => wechat.Execute("wechat login"));
-                Assert.True(host.WaitFor(() => { try { WXApp.Answer(null); return true; } catch (System.InvalidOperationException) { return false; } }, Wait), Shown());
+                login = WeChatSignIn(null);
                 Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
                 Assert.Same(login, host.Invoke(() => ((NavigationPage)Application.Current.MainPage.Navigation.ModalStack.Last()).CurrentPage));
-                Assert.Equal(token, LHAuth.Instance.Token);
+                Assert.True(string.IsNullOrEmpty(LHAuth.Instance.Token));
                 Assert.Empty(host.Errors);
             }
             finally
             {
                 WXApp.Installed = false;
                 CloseModal();
+                TestPlatform.SignedIn();
+                Touches.TapTab(0);
             }
         }
     }
