@@ -25,13 +25,15 @@ namespace AlnoRio.Tests
         [Fact]
         public void NewerAppIsShownAndItsPackageDownloaded()
         {
-            TestPlatform.Start();
             var host = app.Host;
+            using var shown = MainPageTests.MainTabLoaded(app);
             string apk = Path.Combine(LHDownloadContants.rootPath, LHDownloadContants.fileName);
             File.Delete(apk);
-            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var before = host.Invoke(() => PopupNavigation.PopupStack.ToList());
-            var about = host.Invoke(() => { var p = new LHAboutPage(); nav.PushAsync(p); return p; });
+            // The about page, opened by its row on the settings page of the "Mine" tab
+            var settings = AccountSteps.OpenSettings();
+            Touches.TapRow(host.Invoke(() => settings.FindByName<TableView>("TableView")), AccountSteps.Text("More_Setting_About"));
+            var about = AccountSteps.Opened<LHAboutPage>();
 
             // "Check update": the cloud's newer version shows with its update log
             host.Invoke(() => ((IButtonController)about.FindByName<Button>("checkupdate")).SendClicked());
@@ -47,7 +49,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => File.Exists(apk) && new FileInfo(apk).Length == served.Length, wait), host.Describe());
             Assert.Equal(served, File.ReadAllBytes(apk));
             Assert.True(host.WaitFor(() => Shown() == null, wait));
-            host.Invoke(() => nav.PopToRootAsync(false));
+            AccountSteps.BackHome();
             Assert.Empty(host.Errors);
         }
     }

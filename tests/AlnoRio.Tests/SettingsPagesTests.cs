@@ -26,11 +26,7 @@ namespace AlnoRio.Tests
         /// <summary>Taps the settings row titled by the resource key and returns the page it opened.</summary>
         Page Open(LHSettingPage settings, string key)
         {
-            app.Host.Invoke(() =>
-            {
-                var table = settings.FindByName<TableView>("TableView");
-                ((ITableViewController)table).Model.RowSelected(table.Root.SelectMany(s => s).OfType<BelroTor.LHTextCell>().Single(c => c.Title == AccountSteps.Text(key)));
-            });
+            Touches.TapRow(app.Host.Invoke(() => settings.FindByName<TableView>("TableView")), AccountSteps.Text(key));
             Page opened = null;
             Assert.True(app.Host.WaitFor(() => (opened = Nav.NavigationStack.Last()) != settings, wait), app.Host.Describe());
             app.Host.Invoke(() => Nav.PopAsync(false));
@@ -43,6 +39,7 @@ namespace AlnoRio.Tests
         {
             TestPlatform.SignedIn();
             var host = app.Host;
+            using var shown = MainPageTests.MainTabLoaded(app);
             string model = LHAppConstants.AndroidPhoneModel, make = Environment.GetEnvironmentVariable("ALNORIO_PHONE_MAKE");
             try
             {
@@ -50,7 +47,7 @@ namespace AlnoRio.Tests
                 // whose model MainActivity keeps at its start
                 Environment.SetEnvironmentVariable("ALNORIO_PHONE_MAKE", "HUAWEI");
                 LHAppConstants.AndroidPhoneModel = AlnoRio.Droid.LHAutoStartTool.GetPhoneModel();
-                var settings = host.Invoke(() => { var p = new LHSettingPage("Settings"); Nav.PushAsync(p); return p; });
+                var settings = AccountSteps.OpenSettings();
                 Assert.IsType<LHHomeTransferPage>(Open(settings, "Home_Transfer"));
                 Assert.IsType<LHChangeThemePage>(Open(settings, "Theme_EntranceTitle"));
                 Assert.IsType<LHCheckUpdatePage>(Open(settings, "More_Setting_CheckUpdate"));
@@ -71,13 +68,15 @@ namespace AlnoRio.Tests
 
                 // Elsewhere the row is left out
                 LHAppConstants.AndroidPhoneModel = "other";
-                var plain = host.Invoke(() => new LHSettingPage("Settings"));
+                host.Invoke(() => Nav.PopAsync(false));
+                var plain = AccountSteps.OpenSettings();
+                Assert.NotSame(settings, plain);
                 Assert.DoesNotContain(host.Invoke(() => plain.FindByName<Cell>("permission")), host.Invoke(() => plain.FindByName<TableSection>("tablesection")));
-                host.Invoke(() => Nav.PopToRootAsync(false));
                 Assert.Empty(host.Errors);
             }
             finally
             {
+                AccountSteps.BackHome();
                 LHAppConstants.AndroidPhoneModel = model;
                 Environment.SetEnvironmentVariable("ALNORIO_PHONE_MAKE", make);
             }
@@ -94,8 +93,32 @@ namespace AlnoRio.Tests
             int Feedback() { lock (app.Cloud.State) return app.Cloud.List("feedback").Count(f => (string)f["userId"] == "u.1001"); }
             string Photo(string name) { var p = Path.Combine(Path.GetTempPath(), name + Guid.NewGuid().ToString("N") + ".jpg"); File.WriteAllBytes(p, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 }); return p; }
             int before = Feedback();
+            using var shown = MainPageTests.MainTabLoaded(app);
 
-            var page = host.Invoke(() => { var p = new LHACPartnerMatchPhotoPage(); Nav.PushAsync(p); return p; });
+            // The photo page, as the user reaches it: the AC partner's match of a brand whose remotes the AC answers
+            // none of (each check left), then the request of the match's fail page
+            var ac = DevicePages.Open<LHAcPartnerDevicePage>(DevicePages.Device("dev.ac001"));
+            Touches.TapRow(ac.ContentTable, DeviceText("ACPartner_Match_Title"));
+            var brands = DevicePages.Shown<LHACBrandListPage>();
+            Touches.TapRow(host.Invoke(() => brands.FindByName<BelroTor.LHBaseListView>("CommonListView")), "Gree");
+            host.Invoke(() => ((IButtonController)Tree(brands).OfType<Button>().First(b => b.Text == BelroTor.BelroTorLangCode.Instance.Confirm)).SendClicked());
+            Assert.True(DevicePages.Says(DeviceText("Device_Page_AcMatch_Confirm")), Said());
+            host.Invoke(() => ((IButtonController)DevicePages.Popups().OfType<Button>().Last(b => b.Text == DeviceText("Device_Page_AcMatch_Can_Show"))).SendClicked());
+            var match = DevicePages.Shown<LHACPartnerMatchNewPage>();
+            host.Invoke(() => ((IButtonController)match.FindByName<Button>("SendCmdBut")).SendClicked());
+            var left = new HashSet<Page>();
+            string[] cancels = { DeviceText("ACPartner_Brand_Scheme_Pop_State_Cancel"), DeviceText("ACPartner_Brand_Scheme_Pop_NoneState_Cancel") };
+            Assert.True(host.WaitFor(() => host.Invoke(() =>
+            {
+                var box = PopupNavigation.PopupStack.LastOrDefault();
+                var cancel = box == null ? null : Tree(box).OfType<Button>().FirstOrDefault(b => cancels.Contains(b.Text));
+                if (cancel != null && left.Add(box))
+                    ((IButtonController)cancel).SendClicked();
+                return Nav.NavigationStack.Last() is LHACPartnerMatchFailPage;
+            }), wait), host.Describe() + Said());
+            var fail = DevicePages.Shown<LHACPartnerMatchFailPage>();
+            host.Invoke(() => ((IButtonController)fail.FindByName<Button>(fail.FindByName<StackLayout>("FailLayout").IsVisible ? "FailPostBtn" : "PostBtn")).SendClicked());
+            var page = DevicePages.Shown<LHACPartnerMatchPhotoPage>();
             var model = (LHACPartnerMatchPhotoViewModel)page.BindingContext;
             var confirm = host.Invoke(() => Tree(page).OfType<Button>().Single());
 
@@ -118,6 +141,7 @@ namespace AlnoRio.Tests
                 Assert.All(f["attachFileUrls"], u => Assert.Contains("/files/upload/", (string)u));
                 Assert.Equal("18600000001", (string)f["contactInfo"]);
             }
+            DevicePages.Home();
             Assert.Empty(host.Errors);
         }
     }

@@ -23,11 +23,14 @@ namespace AlnoRio.Tests
         string CloudUser(string key) { lock (app.Cloud.State) return (string)app.Cloud.Find("users", "userId", "u.1001")[key]; }
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
 
-        /// <summary>The theme page with both lists loaded; grids[0] shows the themes, grids[1] the backgrounds.</summary>
+        /// <summary>The theme page, opened by its row on the settings page of the "Mine" tab, with both lists loaded;
+        /// grids[0] shows the themes, grids[1] the backgrounds.</summary>
         (LHChangeThemePage, LHChangeThemeViewModel, LHGridCollectionView[]) OpenThemes()
         {
             var host = app.Host;
-            var page = host.Invoke(() => { var p = new LHChangeThemePage(); Nav.PushAsync(p); return p; });
+            var settings = AccountSteps.OpenSettings();
+            Touches.TapRow(host.Invoke(() => settings.FindByName<TableView>("TableView")), AccountSteps.Text("Theme_EntranceTitle"));
+            var page = AccountSteps.Opened<LHChangeThemePage>();
             var vm = host.Invoke(() => (LHChangeThemeViewModel)page.BindingContext);
             var grids = host.Invoke(() => Tree(page).OfType<LHGridCollectionView>().ToArray());
             Assert.True(host.WaitFor(() => grids[0].Children.Count == 3 && grids[1].Children.Count == 2, wait), host.Describe());
@@ -47,6 +50,7 @@ namespace AlnoRio.Tests
         public void ThemeAndBackgroundAreAppliedAndKeptForTheNextStart()
         {
             var host = app.Host;
+            using var mainTab = MainPageTests.MainTabLoaded(app);
             var (page, vm, grids) = OpenThemes();
             Assert.Equal(new[] { "default", "ocean", "forest" }, vm.ThemeList.Select(t => t.theme));
             host.Invoke(() =>
@@ -74,6 +78,7 @@ namespace AlnoRio.Tests
             Assert.True(Directory.Exists(saved[manager.FileName + "ocean"]));
 
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+            AccountSteps.BackHome();
             Assert.Empty(host.Errors);
         }
 
@@ -81,6 +86,7 @@ namespace AlnoRio.Tests
         public void AThemeWhosePackageIsMissingIsNotApplied()
         {
             var host = app.Host;
+            using var mainTab = MainPageTests.MainTabLoaded(app);
             var (page, vm, grids) = OpenThemes();
             string before = LHAppThemeManager.Instance.CurrentThemeName, cloudBefore = CloudUser("theme");
             // The download fails: its progress popup (seen however briefly) closes and nothing is set
@@ -92,7 +98,7 @@ namespace AlnoRio.Tests
             Assert.Same(page, host.Invoke(() => Nav.CurrentPage));
             Assert.Equal(before, LHAppThemeManager.Instance.CurrentThemeName);
             Assert.Equal(cloudBefore, CloudUser("theme"));
-            host.Invoke(() => Nav.PopToRootAsync());
+            AccountSteps.BackHome();
             Assert.Empty(host.Errors);
         }
     }
