@@ -29,34 +29,34 @@ namespace AlnoRio.Tests
 
         string Said() => " popups: " + string.Join(",", app.Host.Invoke(() => PopupNavigation.PopupStack.Select(p => p.GetType().Name).ToList())) + string.Join(" | ", Popups().OfType<Label>().Select(l => l.Text)) + " errors: " + string.Join(" | ", app.Host.Errors.Select(e => e.ToString())) + " auth: " + LHAuth.Instance.AuthId;
 
-        /// <summary>Step one opened as its own modal, the phone typed and a code asked for; returns the page once the cloud issued the code.</summary>
-        LHUserRegStepOneInputAccountPage StepOneWithCode(string phone)
+        /// <summary>Step one opened by the register button of the sign-in page (shown once the user signed out), the phone
+        /// typed and a code asked for; returns the sign-in page and step one once the cloud issued the code.</summary>
+        (LHUserLoginMainPage, LHUserRegStepOneInputAccountPage) StepOneWithCode(string phone)
         {
             var host = app.Host;
-            var one = host.Invoke(() =>
-            {
-                var p = new LHUserRegStepOneInputAccountPage(null);
-                Application.Current.MainPage.Navigation.PushModalAsync(new NavigationPage(p));
-                return p;
-            });
+            var login = AccountSteps.SignOut();
+            host.Invoke(() => ((IButtonController)login.FindByName<Button>("RegisterBtn")).SendClicked());
+            LHUserRegStepOneInputAccountPage one = null;
+            Assert.True(host.WaitFor(() => (one = host.Invoke(() => login.Navigation.NavigationStack.Last() as LHUserRegStepOneInputAccountPage)) != null, wait), host.Describe());
             host.Invoke(() =>
             {
                 one.FindByName<LHEntry>("UserNameEntry").Text = phone;
                 ((IButtonController)one.FindByName<Button>("IdentifyBtn")).SendClicked();
             });
             Assert.True(host.WaitFor(() => AuthCode(phone) != null && one.FindByName<Button>("IdentifyBtn").Text.EndsWith("s"), wait), host.Describe());
-            return one;
+            return (login, one);
         }
 
         [Fact]
         public void NewAccountIsRegisteredWithTheAuthCodeAndSignedIn()
         {
-            TestPlatform.Start();
+            TestPlatform.SignedIn();
             var host = app.Host;
             const string phone = "18600000099";
+            using var shown = MainPageTests.MainTabLoaded(app);
             try
             {
-                var one = StepOneWithCode(phone);
+                var (login, one) = StepOneWithCode(phone);
                 host.Invoke(() =>
                 {
                     one.FindByName<LHEntry>("IdentifyCodeEntry").Text = AuthCode(phone);
@@ -78,36 +78,46 @@ namespace AlnoRio.Tests
                 LHButton confirm = null;
                 Assert.True(host.WaitFor(() => (confirm = host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTipsWithAction>().SelectMany(Tree).OfType<LHButton>().FirstOrDefault())) != null, wait), host.Describe());
                 host.Invoke(() => ((IButtonController)confirm).SendClicked());
-                Assert.True(host.WaitFor(() => !host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.Any(m => m is NavigationPage n && n.RootPage == one)), wait), host.Describe() + Said());
+                Assert.True(host.WaitFor(() => !host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.Any(m => m is NavigationPage n && n.RootPage == login)), wait), host.Describe() + Said());
                 Assert.Empty(host.Errors);
             }
             finally
             {
                 TestPlatform.SignedIn();
+                AccountSteps.BackHome();
             }
         }
 
         [Fact]
         public void WrongAuthCodeIsRefused()
         {
-            TestPlatform.Start();
+            TestPlatform.SignedIn();
             var host = app.Host;
             const string phone = "18600000098";
-            var one = StepOneWithCode(phone);
-            string wrong = AuthCode(phone) == "111111" ? "222222" : "111111";
-            host.Invoke(() =>
+            using var shown = MainPageTests.MainTabLoaded(app);
+            try
             {
-                one.FindByName<LHEntry>("IdentifyCodeEntry").Text = wrong;
-                ((IButtonController)one.FindByName<Button>("NetxBtn")).SendClicked();
-            });
-            string failed = Text("User_Reg_AuthFailed");
-            Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == failed), wait), host.Describe() + Said());
-            Assert.Same(one, host.Invoke(() => one.Navigation.NavigationStack.Last()));
-            Assert.Null(CloudUser(phone));
-            Assert.False(app.Cloud.State["authCodes"][phone].Value<bool>("verified"));
-            host.Invoke(() => Application.Current.MainPage.Navigation.PopModalAsync(false));
-            Assert.True(host.WaitFor(() => !host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe() + Said());
-            Assert.Empty(host.Errors);
+                var (_, one) = StepOneWithCode(phone);
+                string wrong = AuthCode(phone) == "111111" ? "222222" : "111111";
+                host.Invoke(() =>
+                {
+                    one.FindByName<LHEntry>("IdentifyCodeEntry").Text = wrong;
+                    ((IButtonController)one.FindByName<Button>("NetxBtn")).SendClicked();
+                });
+                string failed = Text("User_Reg_AuthFailed");
+                Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == failed), wait), host.Describe() + Said());
+                Assert.Same(one, host.Invoke(() => one.Navigation.NavigationStack.Last()));
+                Assert.Null(CloudUser(phone));
+                Assert.False(app.Cloud.State["authCodes"][phone].Value<bool>("verified"));
+                Assert.True(host.WaitFor(() => !host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTips>().Any()), wait), host.Describe() + Said());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                AccountSteps.CloseModal();
+                TestPlatform.SignedIn();
+                AccountSteps.BackHome();
+            }
         }
     }
 }
