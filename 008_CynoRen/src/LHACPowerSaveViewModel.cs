@@ -240,7 +240,7 @@ namespace CynoRen
 				{
 					LHTips.instance.OnClose();
 					this.UpdateRelayTime(time);
-					LHTips.instance.ShowFailed("failsfsfsfed", 1, true);
+					LHTips.instance.ShowSuccessed(BelroTorLangCode.Instance.modify_successed, 1, true);
 					return;
 				}
 				this.UpdateRelayTime(this.AutoRelayTime);
