@@ -49,15 +49,16 @@ namespace AiotCloud
             // Subscriptions of a client to points of a device: each new value of one is pushed to it (dev_resource_subscribe)
             Route("/res/subscribe/option", c => { Subscribe(PointSubscription(c, c.Str("did"), true), c.Body["option"]); return null; });
             Route("/res/unsubscribe/option", c => { Unsubscribe(PointSubscription(c, c.Str("did"), false), c.Body["option"]); return null; });
-            // The same for several devices at once (LHDeviceBase.DeviceListSubscribe): items [{did, option}]
+            // The same for several devices at once (LHDeviceBase.DeviceListSubscribe): items [{did, option}]; a device deleted
+            // meanwhile (still in the app's list) is passed over
             Route("/res/subscribe/batch/option", c =>
             {
-                foreach (var item in c.Body["items"] ?? new JArray()) Subscribe(PointSubscription(c, (string)item["did"], true), item["option"]);
+                foreach (var item in Existing(c.Body["items"])) Subscribe(PointSubscription(c, (string)item["did"], true), item["option"]);
                 return null;
             });
             Route("/res/unsubscribe/batch/option", c =>
             {
-                foreach (var item in c.Body["items"] ?? new JArray()) Unsubscribe(PointSubscription(c, (string)item["did"], false), item["option"]);
+                foreach (var item in Existing(c.Body["items"])) Unsubscribe(PointSubscription(c, (string)item["did"], false), item["option"]);
                 return null;
             });
             // Subscriptions of a client to attributes of services (LHBaseService): each new value is pushed to it (service_attr_subscribe)
@@ -176,7 +177,7 @@ namespace AiotCloud
         }
 
         /// <summary>A push message {type, code, result} for a client, kept for the push service.</summary>
-        void Push(string clientId, string type, JObject result)
+        public void Push(string clientId, string type, JObject result)
         {
             if (!string.IsNullOrEmpty(clientId))
                 List("pushes").Add(new JObject { ["clientId"] = clientId, ["message"] = new JObject { ["type"] = type, ["code"] = 0, ["result"] = result }.ToString(Newtonsoft.Json.Formatting.None), ["time"] = Now });
@@ -199,6 +200,7 @@ namespace AiotCloud
                     foreach (var s in List("serviceSubscriptions").Where(s => (string)s["sid"] == (string)svc["sid"] && s["option"].Any(o => (string)o == attr.Name)).ToList())
                         Push((string)s["clientId"], "service_attr_subscribe", new JObject { ["sid"] = svc["sid"], ["attr"] = attr.Name, ["value"] = d["attrs"][point]["value"], ["time"] = d["attrs"][point]["time"] });
         }
+        IEnumerable<JToken> Existing(JToken items) => (items ?? new JArray()).Where(i => Find("devices", "did", (string)i["did"]) != null);
         /// <summary>The call's client's subscription to points of a device (created if asked).</summary>
         JObject PointSubscription(Call c, string did, bool create) => ClientSubscription(c, "pointSubscriptions", "did", (string)Device(c, did)["did"], create);
         /// <summary>The call's client's subscription to attributes of a service (created if asked).</summary>
@@ -221,8 +223,8 @@ namespace AiotCloud
             if (sub != null && !sub["option"].Any()) sub.Remove();
         }
 
-        /// <summary>What a device does a moment after the cloud answered (a gateway taking an uploaded file), under the state's lock.</summary>
-        void Later(Action action) => System.Threading.Tasks.Task.Delay(500).ContinueWith(_ => { lock (State) action(); });
+        /// <summary>What a device does a moment (ms) after the cloud answered (a gateway taking an uploaded file), under the state's lock.</summary>
+        void Later(Action action, int ms = 500) => System.Threading.Tasks.Task.Delay(ms).ContinueWith(_ => { lock (State) action(); });
 
         IEnumerable<JObject> Notices(JObject user) => List("notices").Cast<JObject>().Where(n => (string)n["userId"] == (string)user["userId"]);
         void Notice(JObject user, string type, string content) => List("notices").Add(new JObject

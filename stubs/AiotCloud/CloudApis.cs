@@ -199,9 +199,18 @@ namespace AiotCloud
         /// <summary>What a device makes of a command before it takes it: a curtain's setting (cfg_param 14.3.85) comes as
         /// LHDeviceCtrlCurtain.ControlCurtainPrivateProperty writes it, a JSON array holding 14 characters whose first four are a hex
         /// mask of the two-character fields it sets (1 stroke limit, 2 polarity, 4 status, 8 manual, 0x10 total time); the curtain
-        /// sets those fields, keeps the others and holds the plain 14 characters with no mask, as initPrivateProperty reads them.</summary>
-        static JObject Settle(JObject d, JObject points)
+        /// sets those fields, keeps the others and holds the plain 14 characters with no mask, as initPrivateProperty reads them.
+        /// A smoke or gas sensor told to check itself (write_info 14.1.85 = SelfCheck) takes nothing then: it buzzes and reports
+        /// the self-check a few seconds later, its sensitivity kept.</summary>
+        JObject Settle(JObject d, JObject points)
         {
+            if (SmokeOrGas(d) && (string)Stamp(points["14.1.85"] ?? "")["value"] == SelfCheck)
+            {
+                Later(() => Take(d, new JObject { ["14.1.85"] = SelfCheck }), 3000);
+                var rest = (JObject)points.DeepClone();
+                rest.Remove("14.1.85");
+                return rest;
+            }
             if (!((string)d["model"]).Contains(".curtain.") || points["14.3.85"] == null) return points;
             string sent = (string)Stamp(points["14.3.85"])["value"];
             if (sent.StartsWith("[")) sent = (string)JArray.Parse(sent).FirstOrDefault();
@@ -219,9 +228,12 @@ namespace AiotCloud
         /// (write_info 14.1.85) and, asked to read (want_read 4.1.85 = 1), reports the one it holds (read_info 13.2.85).</summary>
         void Respond(JObject d, JObject points)
         {
-            if (!((string)d["model"]).Contains(".sensor_smoke.") && !((string)d["model"]).Contains(".sensor_natgas.")) return;
+            if (!SmokeOrGas(d)) return;
             if (points["14.1.85"] != null) Extras(d)["sensitivity"] = Stamp(points["14.1.85"])["value"];
             if ((string)Stamp(points["4.1.85"] ?? "")["value"] == "1" && Extras(d)["sensitivity"] != null) Take(d, new JObject { ["13.2.85"] = Extras(d)["sensitivity"] });
         }
+        /// <summary>write_info's self-check (0x3010000); its sensitivities are 0x4010000 to 0x4030000.</summary>
+        const string SelfCheck = "50397184";
+        static bool SmokeOrGas(JObject d) => ((string)d["model"]).Contains(".sensor_smoke.") || ((string)d["model"]).Contains(".sensor_natgas.");
     }
 }
