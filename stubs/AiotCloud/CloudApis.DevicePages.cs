@@ -261,11 +261,15 @@ namespace AiotCloud
             if (string.IsNullOrEmpty((string)d["parentId"]) != gateway) throw new CloudError(Forbidden, (gateway ? "not a gateway: " : "a gateway: ") + d["did"]);
             Drop(new[] { d }.Concat(List("devices").Cast<JObject>().Where(o => (string)o["parentId"] == (string)d["did"])).ToList());
         }
-        /// <summary>Removes devices with their services, blocks, layout places and what the cloud kept about them.</summary>
+        /// <summary>Removes devices with their services, blocks, layout places, what the cloud kept about them and the conditions
+        /// and actions on them in scenes and automations.</summary>
         void Drop(IList<JObject> devices)
         {
             var dids = devices.Select(d => (string)d["did"]).ToList();
             DropServices(List("services").Where(s => dids.Contains((string)s["did"])).Select(s => (string)s["sid"]).ToList());
+            foreach (var item in List("scenes").SelectMany(s => s["content"]).Concat(List("linkageGroups").SelectMany(g => g["linkages"])
+                .SelectMany(l => l["conditions"]["content"].Concat(l["actions"]["content"]))).Where(i => dids.Contains((string)i["appId"])).ToList())
+                item.Remove();
             foreach (var d in devices) { d.Remove(); Map("deviceData").Remove((string)d["did"]); Layouts().Remove((string)d["did"]); }
         }
 
