@@ -28,7 +28,8 @@ namespace GatewayDevice
         /// <summary>
         /// The gateway reaches the cloud: its record is made (or found by mac) and marked online; with a
         /// uid the gateway was given, it is bound to that user at positionId; when positionId is none of
-        /// the user's, it stays where it is if that is the user's, else goes to the user's first home. Returns the record's view, as /dev/info/query gives it.
+        /// the user's, it stays where it is if that is the user's, else goes to the user's first home, and the cloud pushes
+        /// dev_connect_gateway (the record's view) to the user's client. Returns the record's view, as /dev/info/query gives it.
         /// </summary>
         public static JObject Connect(this CloudServer cloud, string did, string mac, string model, string firmwareVersion, string uid, string positionId)
         {
@@ -42,9 +43,13 @@ namespace GatewayDevice
                 }
                 d["isOnline"] = 1;
                 d["firmwareVersion"] = firmwareVersion;
-                if (!string.IsNullOrEmpty(uid) && cloud.Find("users", "userId", uid) != null)
+                var user = string.IsNullOrEmpty(uid) ? null : cloud.Find("users", "userId", uid);
+                if (user != null)
+                {
                     d["positionId"] = OwnerOf(cloud, positionId) == uid ? positionId
                         : OwnerOf(cloud, (string)d["positionId"]) == uid ? (string)d["positionId"] : FirstHome(cloud, uid);
+                    cloud.Push((string)user["clientId"], "dev_connect_gateway", View(d));
+                }
                 return View(d);
             }
         }
