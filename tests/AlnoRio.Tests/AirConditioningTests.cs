@@ -207,6 +207,43 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
+        public void AcPartnerPowerSaveTimeAcceptedShowsTheSuccessTip()
+        {
+            var page = AcPage("");
+            string auto = LHPointDeviceACGateway.FetchPointByAttributeName("en_relay_auto_off"), time = LHPointDeviceACGateway.FetchPointByAttributeName("relay_off_time");
+            Tap(page, R("Device_Acpartner_PowerSaveMode"));
+            var save = Shown<LHACPowerSavePage>(p => Cells(p).OfType<LHSwitchCell>().Any(c => c.Title == R("ACPartner_Relay_EchoMode")));
+            // The outage time row shows while the power-save mode is on
+            var echo = app.Host.Invoke(() => Cells(save).OfType<LHSwitchCell>().First(c => c.Title == R("ACPartner_Relay_EchoMode")));
+            if (Point("dev.ac001", auto) != "1")
+            {
+                app.Host.Invoke(() => { echo.SwitchOn = true; echo.NotifySwitched(echo); });
+                Assert.True(app.Host.WaitFor(() => Point("dev.ac001", auto) == "1", wait));
+            }
+            LHTextCell row = null;
+            Assert.True(app.Host.WaitFor(() => (row = Cells(save).OfType<LHTextCell>().FirstOrDefault(c => c.Title == R("ACPartner_Relay_OutageTime"))) != null, wait), app.Host.Describe());
+            TipsClosed();
+            using var tips = new TipsHeard(app.Host);
+            app.Host.Invoke(() => ((ITableViewController)Tree(save).OfType<TableView>().Single()).Model.RowSelected(row));
+            // 1 h 30 min picked and confirmed: the AC partner takes 90 minutes and the page says the change succeeded
+            Assert.True(app.Host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTimePicker, wait), app.Host.Describe());
+            app.Host.Invoke(() =>
+            {
+                var picker = (LHTimePicker)PopupNavigation.PopupStack.Last();
+                var wheels = Tree(picker).OfType<PickerListView>().ToList();
+                wheels[0].PickIndex = 1;
+                wheels[1].PickIndex = 30;
+                ((IButtonController)Tree(picker).OfType<LHButton>().Single()).SendClicked();
+            });
+            Assert.True(app.Host.WaitFor(() => Point("dev.ac001", time) == "90" && tips.Said(BelroTorLangCode.Instance.modify_successed), wait), app.Host.Describe());
+            Assert.Equal(BelroTor.CommonUtils.FormatTime("90"), app.Host.Invoke(() => row.Detail));
+            Back();
+            Back();
+            TipsClosed();
+            Assert.Empty(app.Host.Errors);
+        }
+
+        [Fact]
         public void VrvSubAirconIsControlledFromItsPage()
         {
             // The list of the VRV's sub aircons (the centre page's "more"; the centre page drops the channel count it
