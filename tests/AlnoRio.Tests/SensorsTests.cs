@@ -53,6 +53,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopAsync(false));
             Tap(Cell(smoke, DeviceText("Device_Installation_Place")));
             var place = Shown<LHSensitivitySettingPage>();
+            Assert.Equal(DeviceText("Device_Installation_Place"), host.Invoke(() => place.Title));
             var rows = host.Invoke(() => Tree(place).OfType<LHBaseListView>().Single());
             Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().Where(r => r.ActionIcon == "ld_0.png").Select(r => r.Title).SequenceEqual(new[] { DeviceText("No_Smoke_Area_Title") })), Wait), host.Describe());
             lock (app.Cloud.State) Assert.Equal("67305472", (string)app.Cloud.Find("devices", "did", "dev.smoke001")["attrs"]["13.2.85"]["value"]);
@@ -63,6 +64,31 @@ namespace AlnoRio.Tests
             var script = AskWebView(Shown<LHWebViewPage>(), DataRequest);
             Assert.Matches("\"natgas_density\":\\[.*\"value\":\"12\".*\"value\":\"30\"", script);
             Assert.Contains("\"alertVal\":1", script);
+            Home();
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
+        public void SmokeSensorSelfCheckSucceedsOnTheSensorsReportAndKeepsItsSensitivity()
+        {
+            var host = app.Host;
+            var smoke = Open<LHSmokeGasPage>(Device("dev.smoke001"));
+            Tap(Cell(smoke, DeviceText("Device_SelfCheck")));
+            var check = Shown<LHSelfCheckPage>();
+            // The sensor buzzes and reports the self-check; the page asks whether it buzzed, and yes ends it as succeeded
+            Assert.True(host.WaitFor(() =>
+            {
+                PushService.DeliverFromCloud(app.Cloud, LHPushInfo.Instance.ClientId);
+                return Popups().OfType<Label>().Any(l => l.Text == DeviceText("Device_Buzzing"));
+            }, Wait), host.Describe());
+            host.Invoke(() => ((IButtonController)Popups().OfType<Button>().Single(b => b.Text == DeviceText("Device_Buzzing_Yes"))).SendClicked());
+            Assert.True(host.WaitFor(() => Tree(check).OfType<Label>().Any(l => l.Text == DeviceText("Device_SelfCheck_Succeeded")), Wait), host.Describe());
+
+            // Its installation place still reads low sensitivity (no smoke area)
+            host.Invoke(() => Nav.PopAsync(false));
+            Tap(Cell(smoke, DeviceText("Device_Installation_Place")));
+            var rows = host.Invoke(() => Tree(Shown<LHSensitivitySettingPage>()).OfType<LHBaseListView>().Single());
+            Assert.True(host.WaitFor(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().Where(r => r.ActionIcon == "ld_0.png").Select(r => r.Title).SequenceEqual(new[] { DeviceText("No_Smoke_Area_Title") }), Wait), host.Describe());
             Home();
             Assert.Empty(host.Errors);
         }
