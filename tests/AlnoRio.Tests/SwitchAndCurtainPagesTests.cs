@@ -69,6 +69,18 @@ namespace AlnoRio.Tests
             Back();
             page = Open<LHCtrlDevicePage>(sw, p => Switches(p).Count == 3);
             Assert.Equal(!on, Switches(page)[0].SwitchOn);
+            // Its hidden slide mode row (shown after ten quick taps on the type row) opens the switch's slide times: the left off, the right 30 minutes
+            string slideMode = DevicePages.DeviceText("Device_Page_SlideMode");
+            Assert.True(app.Host.WaitFor(() =>
+            {
+                DevicePages.Tap(DevicePages.Cell(page, DevicePages.DeviceText("Device_Type")));
+                return DevicePages.Cells(page).OfType<LHTextCell>().Any(c => c.Title == slideMode);
+            }, TimeSpan.FromSeconds(20)), app.Host.Describe());
+            DevicePages.Tap(DevicePages.Cell(page, slideMode));
+            var slide = Shown<SlideModeSettingPage>(p => DevicePages.Cells(p).OfType<LHSwitchCell>().Select(c => c.SwitchOn).SequenceEqual(new[] { false, true }));
+            Assert.Equal(new[] { BelroTor.CommonUtils.FormatTime("30") }, DevicePages.Cells(slide).OfType<LHTextCell>().Select(c => c.Detail));
+            Back();
+            TestPlatform.TipsClosed();
             Back();
 
             // Plug: its page shows the power read from the plug and switches its power-off memory (a command to the device)
