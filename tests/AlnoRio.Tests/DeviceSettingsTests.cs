@@ -72,6 +72,11 @@ namespace AlnoRio.Tests
             AddCloudDevice(plugA, "Desk plug", "prisalin.plug.v1", gw, "room.2001");
             AddCloudDevice(plugB, "Spare plug", "prisalin.plug.v1", gw, "room.2001");
             string clientId = LHPushInfo.Instance.ClientId; // from the push SDK at start
+            // A scene that uses the gateway and the spare plug
+            var scene = new LHIFTScene { Name = "Hall off " + id };
+            scene.ActionList.Add(new LHIFTAction { actionDefinitionId = "AD.prisalin.gateway.light_off", name = "Turn off the light", appType = "prisalin.gateway.v3", appId = gw, appName = "Gateway" });
+            scene.ActionList.Add(new LHIFTAction { actionDefinitionId = "AD.prisalin.plug.off", name = "Turn off", appType = "prisalin.plug.v1", appId = plugB, appName = "Plug" });
+            Assert.Null(TestPlatform.Call<Exception>(k => scene.Save(k)));
             var (home, devices) = AppList();
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var page = host.Invoke(() => { var p = new LHDevicePage(devices.Single(d => d.did == plugA), home); nav.PushAsync(p); return p; });
@@ -142,19 +147,58 @@ namespace AlnoRio.Tests
             string upToDate = (string)typeof(LHDeviceFirmwarePage).Assembly.GetType("CynoRen.LHDeviceResources").GetProperty("Device_Firmware_UpTodate", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).GetValue(null);
             Assert.True(host.WaitFor(() => host.Invoke(() => Tree(firmware).OfType<Label>().Any(l => l.Text == upToDate)), wait), Shown());
             host.Invoke(() => nav.PopToRootAsync(false));
-            OpenGateway();
-            Assert.True(host.WaitFor(() => FirmwareCell()?.Detail == "1.4.7", wait), Shown());
-
-            // Delete: the gateway goes, with the plug under it, and leaves the device list
-            host.Invoke(() => gwPage.addNewItem.ClickAction());
-            Assert.True(host.WaitFor(() => TopPopup() is LHBottomPopMenu, wait));
-            host.Invoke(() => TapRow(TopPopup(), BelroTorLangCode.Instance.delete));
-            Assert.True(host.WaitFor(() => TopPopup() is LHTipsWithAction && Tree(TopPopup()).OfType<Button>().Any(b => b.Text == "Confirm"), wait), Shown());
-            host.Invoke(() => Press(TopPopup(), "Confirm"));
-            Assert.True(host.WaitFor(() => CloudDevice(gw) == null && CloudDevice(plugB) == null, wait), Shown());
-            Assert.True(host.WaitFor(() => !nav.Navigation.NavigationStack.Contains(gwPage), wait), Shown());
+            // Delete, from the device tab (shown, it subscribes its devices): the gateway's scene is listed first (on a page titled with
+            // the gateway's name, cut at nine characters); then the gateway goes, with the plug under it, leaves the device list and
+            // the scene, and the tab's next (un)subscribe of its devices is answered
+            var log = app.Cloud.Log;
+            var batches = new List<string>();
+            TestPlatform.WithoutSignInPage(() =>
+            {
+                var tab = host.Invoke(() => (LHTabMainPage)nav.RootPage);
+                try
+                {
+                    host.Invoke(() => tab.CurrentPage = tab.deviceListPage);
+                    DevicePages.TapInDeviceList(devices.Single(d => d.did == gw));
+                    Assert.True(host.WaitFor(() => nav.CurrentPage is LHGatewayPage, wait), Shown());
+                    gwPage = host.Invoke(() => (LHGatewayPage)nav.CurrentPage);
+                    Assert.True(host.WaitFor(() => FirmwareCell()?.Detail == "1.4.7", wait), Shown());
+                    string confirm = DevicePages.DeviceText("Device_DeteleTips_Delete_Confirm");
+                    void Delete(string press)
+                    {
+                        host.Invoke(() => gwPage.addNewItem.ClickAction());
+                        Assert.True(host.WaitFor(() => TopPopup() is LHBottomPopMenu, wait));
+                        host.Invoke(() => TapRow(TopPopup(), BelroTorLangCode.Instance.delete));
+                        Assert.True(host.WaitFor(() => TopPopup() is LHTipsWithAction && Tree(TopPopup()).OfType<Button>().Any(b => b.Text == confirm), wait), Shown());
+                        host.Invoke(() => Press(TopPopup(), press));
+                    }
+                    Delete(DevicePages.DeviceText("Device_DeteleTips_To_See"));
+                    Assert.True(host.WaitFor(() => nav.CurrentPage is LHDeviceDeleteDescPage, wait), Shown());
+                    var desc = host.Invoke(() => nav.CurrentPage);
+                    Assert.Equal("Hall gate...", host.Invoke(() => desc.Title));
+                    Assert.True(host.WaitFor(() => SearchWidgetWatchTests.Rows(desc.FindByName<LHBaseListView>("DescListView")).OfType<LHTextCell>().Any(c => c.Title == scene.Name), wait), Shown());
+                    host.Invoke(() => nav.PopAsync(false));
+                    app.Cloud.Log = l => { if (l.Contains("/batch/")) lock (batches) batches.Add(l); log?.Invoke(l); };
+                    Delete(confirm);
+                    Assert.True(host.WaitFor(() => CloudDevice(gw) == null && CloudDevice(plugB) == null, wait), Shown());
+                    Assert.True(host.WaitFor(() => !nav.Navigation.NavigationStack.Contains(gwPage), wait), Shown());
+                    // Back on the tab, which subscribes its devices again and, refreshed, unsubscribes those it had
+                    Assert.True(host.WaitFor(() => { lock (batches) return batches.Any(l => l.StartsWith("/res/unsubscribe/batch/")); }, wait), Shown());
+                    lock (batches) Assert.DoesNotContain(batches, l => !l.EndsWith("-> 0"));
+                }
+                finally
+                {
+                    app.Cloud.Log = log;
+                    host.Invoke(() => tab.CurrentPage = tab.Children[0]);
+                }
+            });
             (_, devices) = AppList();
             Assert.DoesNotContain(devices, d => d.did == gw || d.did == plugB);
+            lock (app.Cloud.State)
+            {
+                var sceneLeft = app.Cloud.Find("scenes", "sceneId", scene.SceneId);
+                Assert.Empty(sceneLeft["content"]);
+                sceneLeft.Remove();
+            }
             Assert.Empty(host.Errors);
         }
 
