@@ -18,8 +18,8 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>
-    /// J18 and J19: a gateway is fast-linked onto the home Wi-Fi over UDP and joins the cloud; a sub-device
-    /// pairs through a chosen gateway; both then show in the device list. A Wi-Fi without password is refused,
+    /// J18 and J19: a gateway is fast-linked onto the home Wi-Fi over UDP and joins the cloud; a dongle found on the LAN is
+    /// registered; a sub-device pairs through a chosen gateway; each then shows in the device list. A Wi-Fi without password is refused,
     /// and a gateway that went offline does not pair.
     /// </summary>
     [Collection("app")]
@@ -69,11 +69,11 @@ namespace AlnoRio.Tests
             });
         }
 
-        /// <summary>On the add-device page, the tile of the device that pick chooses, showing its name, tapped.</summary>
-        void TapTile(NavigationPage nav, Func<LHDeviceBase, bool> pick)
+        /// <summary>On the add-device page (a new one unless given), the tile of the device that pick chooses, showing its name, tapped.</summary>
+        void TapTile(NavigationPage nav, Func<LHDeviceBase, bool> pick, Page add = null)
         {
             var host = app.Host;
-            var add = host.Invoke(() => { var p = new LHAddDevicePage(); nav.PushAsync(p); return p; });
+            add ??= host.Invoke(() => { var p = new LHAddDevicePage(); nav.PushAsync(p); return p; });
             View tile = null;
             Assert.True(host.WaitFor(() => (tile = host.Invoke(() => Tree(add).OfType<LHFastLink.Views.LHAddDeviceItemView>()
                 .Select(t => t.FindByName<View>("item_detail")).FirstOrDefault(d => d.BindingContext is LHDeviceBase b && pick(b)))) != null, wait), Shown());
@@ -149,6 +149,45 @@ namespace AlnoRio.Tests
                 Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
                 host.Invoke(() => nav.PopToRootAsync(false));
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)?.Remove();
+            }
+        }
+
+        [Fact]
+        public void DongleIsAddedFromItsTileAndShowsInTheDeviceList()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            using var dongle = new Gateway(app.Cloud, model: "prisalin.dongle.v1");
+            dongle.Start();
+            var hosts = Environment.GetEnvironmentVariable("ALNORIO_HOSTS");
+            Environment.SetEnvironmentVariable("ALNORIO_HOSTS", dongle.HostsEntry("230.0.0.1") + ";" + hosts);
+            var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+            string clientId = LHPushInfo.Instance.ClientId;
+            PushService.DeliverFromCloud(app.Cloud, clientId); // none left from before
+            try
+            {
+                // The device tab's + opens the add-device page; the dongle's tile its search, which lists the dongle it hears
+                host.Invoke(() => App.TabMainPage.deviceListPage.RightItem.ClickAction());
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDevicePage, wait), Shown());
+                TapTile(nav, d => d is LHDeviceDongle, host.Invoke(() => nav.CurrentPage));
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDongleDevice, wait), Shown());
+                var search = host.Invoke(() => nav.CurrentPage);
+                LHSearchDevice found = null;
+                Assert.True(host.WaitFor(() => (found = ((LHAddDongleDeviceViewModel)search.BindingContext).DeviceList.FirstOrDefault(d => d.Mac == dongle.Mac)) != null, wait), Shown());
+                Touches.TapRow(host.Invoke(() => search.FindByName<LHBaseListView>("SearchList")), found.Name);
+
+                // The dongle joins the cloud for this user, whose push brings the app back to its tabs; the device list holds it
+                Assert.True(host.WaitFor(() => dongle.Online, wait), Shown());
+                Assert.True(host.WaitFor(() => PushService.DeliverFromCloud(app.Cloud, clientId).Contains("dev_connect_gateway"), wait), Shown());
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHTabMainPage, wait), Shown());
+                Assert.Contains(AppList(), d => d.did == dongle.Did && d is LHDeviceDongle && d.IsOnline);
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
+                host.Invoke(() => nav.PopToRootAsync(false));
+                lock (app.Cloud.State) app.Cloud.Find("devices", "did", dongle.Did)?.Remove();
             }
         }
 
