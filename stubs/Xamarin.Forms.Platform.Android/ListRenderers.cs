@@ -2,9 +2,12 @@
 // by an Android ListView (a ListView's rows come from its adapter: the list's header, then each
 // group's header cell and its cells, each drawn by its registered cell renderer; a TableView's from
 // its TableViewModelRenderer: each section's title, then its cells), SearchBar by a SearchView,
-// Switch by an Android Switch. A row's tap reaches whoever listens to the Android list's ItemClick.
+// Switch by an Android Switch. A row's tap reaches whoever listens to the Android list's ItemClick:
+// for a TableView its TableViewModelRenderer, which selects the table's row of a cell tapped (so
+// raising the cell's Tapped) and ignores section titles; its rows follow the table's changes.
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using Android.Content;
 using Android.Views;
@@ -96,6 +99,13 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			_context = context;
 			_view = view;
+			((ITableViewController)view).ModelChanged += (s, e) => NotifyDataSetChanged();
+			listView.ItemClick += (s, e) =>
+			{
+				var cell = GetCellForPosition(e.Position);
+				if (view.Root.Any(section => section.Contains(cell)))
+					((ITableViewController)view).Model.RowSelected(cell);
+			};
 		}
 
 		List<Cell> Rows()
