@@ -78,8 +78,8 @@ namespace AlnoRio.Tests
         /// <summary>The app's text for a key of its resources (PrisalinResources).</summary>
         public static string Text(string name) => (string)typeof(App).Assembly.GetType("AlnoRio.PrisalinResources").GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 
-        /// <summary>A tap on a table row, as the platform's table reports it (Cell.OnTapped).</summary>
-        public static void Tap(Cell c) => TestPlatform.Host.Invoke(() => typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(c, null));
+        /// <summary>A tap on a table row (the Android list's item click).</summary>
+        public static void Tap(Cell c) => Touches.TapRow(c);
 
         public static void Click(Button b) => TestPlatform.Host.Invoke(() => ((IButtonController)b).SendClicked());
     }

@@ -44,7 +44,7 @@ namespace AlnoRio.Tests
         }
 
         void Tap(LHDevicePage page, string title) =>
-            app.Host.Invoke(() => ((ITableViewController)page.ContentTable).Model.RowSelected(page.ContentTable.Root.SelectMany(s => s).OfType<LHBaseCell>().First(c => c.Title == title)));
+            Touches.TapRow(app.Host.Invoke(() => page.ContentTable.Root.SelectMany(s => s).OfType<LHBaseCell>().First(c => c.Title == title)));
 
         void Click(Element root, string text) => app.Host.Invoke(() => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked());
 

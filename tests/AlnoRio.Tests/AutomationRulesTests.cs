@@ -42,8 +42,8 @@ namespace AlnoRio.Tests
             return app.Host.Invoke(() => (T)Nav.CurrentPage);
         }
 
-        /// <summary>A row of a table tapped, as the table does.</summary>
-        static void Tap(TableView table, Cell cell) => ((ITableViewController)table).Model.RowSelected(cell);
+        /// <summary>A row of a table tapped (the Android list's item click).</summary>
+        static void Tap(TableView table, Cell cell) => Touches.TapRow(cell);
         static TableView Table(Page p) => Tree(p).OfType<TableView>().First();
         static IEnumerable<Cell> Cells(Page p) => Table(p).Root.SelectMany(s => s);
 

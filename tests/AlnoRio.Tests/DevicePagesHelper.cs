@@ -60,7 +60,7 @@ namespace AlnoRio.Tests
 
         public static LHTextCell Cell(Page page, string title) => Cells(page).OfType<LHTextCell>().Single(c => c.Title == title);
 
-        public static void Tap(Cell cell) => Host.Invoke(() => typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(cell, null));
+        public static void Tap(Cell cell) => Touches.TapRow(cell);
 
         public static void Switch(LHSwitchCell cell, bool on) => Host.Invoke(() => { cell.SwitchOn = on; cell.NotifySwitched(null); });
 

@@ -23,7 +23,7 @@ namespace AlnoRio.Tests
         public DeviceSettingsTests(AppFixture app) { this.app = app; }
 
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
-        static void Tap(Cell cell) => typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(cell, null);
+        static void Tap(Cell cell) => Touches.TapRow(cell);
         string Shown() => app.Host.Describe() + app.Host.Invoke(() => string.Concat(PopupNavigation.PopupStack.Select(p => "\nPopup: " + p.GetType().Name + " " + string.Join(" | ", Tree(p).OfType<Label>().Select(l => l.Text)))));
         static Element TopPopup() => PopupNavigation.PopupStack.LastOrDefault();
         static void Press(Element root, string text) => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked();

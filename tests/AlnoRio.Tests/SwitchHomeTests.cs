@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using BelroTor;
 using CynoRen;
 using LHAbstractLogic;
@@ -31,7 +30,7 @@ namespace AlnoRio.Tests
             List<LHTextActionCell> Cells(int table) => host.Invoke(() => ((StackLayout)menu.Content).Children.OfType<RelativeLayout>().Last()
                 .Children.OfType<LHBaseTableView>().ElementAt(table).Root.SelectMany(s => s).Cast<LHTextActionCell>().ToList());
             var home = Cells(0).Single(c => c.Title == homeName);
-            host.Invoke(() => typeof(Cell).GetMethod("OnTapped", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(home, null));
+            Touches.TapRow(home);
             var rooms = host.Invoke(() => ((StackLayout)menu.Content).Children.OfType<RelativeLayout>().Last().Children.OfType<LHBaseTableView>().Count()) - 1;
             host.Invoke(() => Cells(rooms)[0].NotifyClicked(null));
             Assert.True(host.WaitFor(() => host.Invoke(() => !PopupNavigation.PopupStack.Contains(menu)), wait), host.Describe());

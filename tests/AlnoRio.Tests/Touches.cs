@@ -42,6 +42,16 @@ namespace AlnoRio.Tests
             Host.Invoke(() => { if (tap != null) tap(rows.GetChildAt(position)); else rows.PerformItemClick(rows.GetChildAt(position), position, position); });
         }
 
+        /// <summary>Taps the table's row of the cell: the Android list's item click at the cell's position in the table's adapter.</summary>
+        public static void TapRow(Cell cell)
+        {
+            var rows = (AListView)((ViewRenderer<TableView, AListView>)View(Host.Invoke(() => (TableView)cell.Parent))).Control;
+            var cellAt = typeof(TableViewModelRenderer).GetMethod("GetCellForPosition", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            int position = -1;
+            Assert.True(Host.WaitFor(() => (position = Enumerable.Range(0, rows.ChildCount).FirstOrDefault(i => cellAt.Invoke(rows.Adapter, new object[] { i }) == cell, -1)) >= 0, TimeSpan.FromSeconds(20)), Host.Describe());
+            Host.Invoke(() => rows.PerformItemClick(rows.GetChildAt(position), position, position));
+        }
+
         /// <summary>Taps the page's navigation bar item: its icon (first or second on the right), or its text when it has no icon.</summary>
         public static void TapBarItem(LHBaseRootPage page, int item)
         {
