@@ -162,7 +162,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() => { var label = account.FindByName<Label>("UserNameLabel"); label.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(label); });
                 LHUserCenterPage center = null;
                 Assert.True(host.WaitFor(() => (center = Nav.NavigationStack.LastOrDefault() as LHUserCenterPage) != null, wait), host.Describe());
-                host.Invoke(() => ((ITableViewController)center.FindByName<TableView>("UserTable")).Model.RowSelected(center.FindByName<Cell>("PhotoCell")));
+                Touches.TapRow(host.Invoke(() => center.FindByName<Cell>("PhotoCell")));
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHActionSheetPopup>().Any(), wait), host.Describe());
                 int asked = ActivityThread.Outside.Count;
                 host.Invoke(() => ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("User_Center_ChangePhoto_PickPhoto"))).SendClicked());

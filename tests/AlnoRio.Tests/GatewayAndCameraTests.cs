@@ -108,7 +108,7 @@ namespace AlnoRio.Tests
             // The gateway's ringtones, reached as an automation's action: on the edit page, THEN, the gateway, "play a ringtone"
             TestPlatform.Call<bool>(k => LHIFTApplication.FetchTemplates(() => k(true)));
             var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); return p; });
-            host.Invoke(() => { var table = Tree(edit).OfType<TableView>().First(); ((ITableViewController)table).Model.RowSelected(table.Root[1][0]); });
+            Touches.TapRow(host.Invoke(() => Tree(edit).OfType<TableView>().First().Root[1][0]));
             var apps = Shown<LHLinkageAdapterApplicationPage>();
             LHIFTVirtualDevice gatewayApp = null;
             Assert.True(host.WaitFor(() => (gatewayApp = apps.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(d => (d.RealDevice as LHDeviceBase)?.did == "dev.gw001")) != null, Wait), host.Describe());

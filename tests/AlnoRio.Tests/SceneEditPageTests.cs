@@ -39,11 +39,7 @@ namespace AlnoRio.Tests
         void AddAction(LHIFTSceneEditPage edit, Func<LHIFTVirtualDevice, bool> select)
         {
             var host = app.Host;
-            host.Invoke(() =>
-            {
-                var table = edit.FindByName<LHBaseTableView>("SceneActionsTableView");
-                ((ITableViewController)table).Model.RowSelected(table.Root[0][0]);
-            });
+            Touches.TapRow(host.Invoke(() => edit.FindByName<LHBaseTableView>("SceneActionsTableView").Root[0][0]));
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneActionListPage, wait), host.Describe());
             var list = host.Invoke(() => (LHIFTSceneActionListPage)Nav.CurrentPage);
             var rows = host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView"));

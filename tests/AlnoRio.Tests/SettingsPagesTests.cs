@@ -26,11 +26,7 @@ namespace AlnoRio.Tests
         /// <summary>Taps the settings row titled by the resource key and returns the page it opened.</summary>
         Page Open(LHSettingPage settings, string key)
         {
-            app.Host.Invoke(() =>
-            {
-                var table = settings.FindByName<TableView>("TableView");
-                ((ITableViewController)table).Model.RowSelected(table.Root.SelectMany(s => s).OfType<BelroTor.LHTextCell>().Single(c => c.Title == AccountSteps.Text(key)));
-            });
+            Touches.TapRow(app.Host.Invoke(() => settings.FindByName<TableView>("TableView").Root.SelectMany(s => s).OfType<BelroTor.LHTextCell>().Single(c => c.Title == AccountSteps.Text(key))));
             Page opened = null;
             Assert.True(app.Host.WaitFor(() => (opened = Nav.NavigationStack.Last()) != settings, wait), app.Host.Describe());
             app.Host.Invoke(() => Nav.PopAsync(false));

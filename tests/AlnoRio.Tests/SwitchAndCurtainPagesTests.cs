@@ -145,7 +145,7 @@ namespace AlnoRio.Tests
         P Control<P>(string did, Func<P, bool> ready) where P : Page
         {
             var settings = Open<LHCurtainSettingPage>(Device(did), p => p.ContentSection.Count > 0);
-            app.Host.Invoke(() => ((ITableViewController)settings.ContentTable).Model.RowSelected(settings.ContentSection.OfType<LHTextCell>().Last()));
+            Touches.TapRow(app.Host.Invoke(() => settings.ContentSection.OfType<LHTextCell>().Last()));
             return Shown(ready);
         }
 
