@@ -42,7 +42,7 @@ namespace AlnoRio.Tests
             finally
             {
                 app.Host.Invoke(() => Nav.PopToRootAsync(false));
-                Touches.TapTab(Tabs, Tabs.mainPage);
+                Touches.TapTab(0);
             }
         });
 
@@ -50,7 +50,7 @@ namespace AlnoRio.Tests
         LHLinkagePage New(string name)
         {
             var tab = Tabs.linkageListPage;
-            Touches.TapTab(Tabs, tab);
+            Touches.TapTab(2);
             Touches.TapOwnBar(tab, app.Host.Invoke(() => tab.RightItem.IconName));
             var recommended = Current<LHIFTRecomLinkListPage>();
             var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
@@ -64,7 +64,7 @@ namespace AlnoRio.Tests
         LHLinkagePage Opened(string name)
         {
             var host = app.Host;
-            Touches.TapTab(Tabs, Tabs.linkageListPage);
+            Touches.TapTab(2);
             var list = host.Invoke(() => Tree(Tabs.linkageListPage).OfType<LHBaseListView>().First());
             host.Invoke(() => list.BeginRefresh());
             Assert.True(host.WaitFor(() => !list.IsRefreshing, wait), host.Describe());

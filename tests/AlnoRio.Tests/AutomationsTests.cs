@@ -37,7 +37,7 @@ namespace AlnoRio.Tests
             var tabs = host.Invoke(() => App.TabMainPage);
             var shown = host.Invoke(() => tabs.CurrentPage);
             var page = host.Invoke(() => tabs.linkageListPage);
-            Touches.TapTab(tabs, page);
+            Touches.TapTab(2);
             try
             {
                 var list = host.Invoke(() => Tree(page).OfType<LHBaseListView>().First());
@@ -52,7 +52,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (int)app.Cloud.Find("linkageGroups", "linkageGroupId", id)["enable"] == 0; }, TimeSpan.FromSeconds(20)), host.Describe());
                 TestPlatform.TipsClosed();
             }
-            finally { Touches.TapTab(tabs, shown); }
+            finally { Touches.TapTab(host.Invoke(() => tabs.Children.IndexOf(shown))); }
         }
 
         [Fact]

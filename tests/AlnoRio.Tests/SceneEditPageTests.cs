@@ -89,7 +89,7 @@ namespace AlnoRio.Tests
             var tab = Tab;
             void Show(int list)
             {
-                Touches.TapTab(tab, tab.deviceListPage);
+                Touches.TapTab(1);
                 Touches.TapOwnBar(tab.deviceListPage, app.Host.Invoke(() => tab.deviceListPage.SwitchTitle.SwitchItems[list]));
             }
             Show(1);
@@ -98,7 +98,7 @@ namespace AlnoRio.Tests
             {
                 app.Host.Invoke(() => Nav.PopToRootAsync(false));
                 Show(0);
-                Touches.TapTab(tab, tab.mainPage);
+                Touches.TapTab(0);
             }
         });
 

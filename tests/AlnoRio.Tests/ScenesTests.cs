@@ -32,7 +32,7 @@ namespace AlnoRio.Tests
             var tabs = host.Invoke(() => App.TabMainPage);
             var page = host.Invoke(() => tabs.deviceListPage);
             var shown = host.Invoke(() => tabs.CurrentPage);
-            Touches.TapTab(tabs, page);
+            Touches.TapTab(1);
             try
             {
                 Touches.TapOwnBar(page, host.Invoke(() => page.SwitchTitle.SwitchItems[1]));
@@ -60,7 +60,7 @@ namespace AlnoRio.Tests
             {
                 host.Invoke(() => DevicePages.Nav.PopToRootAsync(false));
                 Touches.TapOwnBar(page, host.Invoke(() => page.SwitchTitle.SwitchItems[0]));
-                Touches.TapTab(tabs, shown);
+                Touches.TapTab(host.Invoke(() => tabs.Children.IndexOf(shown)));
             }
         }
 

@@ -74,14 +74,6 @@ namespace AlnoRio.Tests
             });
         }
     
-        /// <summary>Picks the tab of the page on the main tabs (the tab layout of the tabs' renderer).</summary>
-        public static void TapTab(TabbedPage tabs, Page page)
-        {
-            var bar = Tree(View(tabs)).OfType<Android.Support.Design.Widget.TabLayout>().First();
-            Host.Invoke(() => bar.GetTabAt(tabs.Children.IndexOf(page)).Select());
-            Assert.True(Host.WaitFor(() => tabs.CurrentPage == page, TimeSpan.FromSeconds(20)), Host.Describe());
-        }
-
         /// <summary>Taps the item of the page's own bar (LHCustomNaviBarPage, as the tabs' pages draw it) that shows the text or the icon of that name.</summary>
         public static void TapOwnBar(LHCustomNaviBarPage page, string textOrIcon) => Host.Invoke(() =>
         {
