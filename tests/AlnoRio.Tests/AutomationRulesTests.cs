@@ -98,16 +98,22 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => (name = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
                 .Where(c => c.BindingContext is LHIFTVirtualDevice d && d.RealDevice is LHDeviceBase b && b.did == did && !string.IsNullOrEmpty(c.Title) && c.Title == b.name).Select(c => c.Title).FirstOrDefault())) != null, wait), host.Describe());
             Touches.TapRow(rows, name);
-            // Then the row of its trigger or action, titled with its name
+            // Then the row of its trigger or action, titled with its name, once its page lists it
+            string Listed(Func<string> title)
+            {
+                string found = null;
+                Assert.True(host.WaitFor(() => (found = host.Invoke(title)) != null, wait), host.Describe());
+                return found;
+            }
             if (section == 0)
             {
                 var triggers = Current<LHLinkageTriggerPage>();
-                Touches.TapRow(host.Invoke(() => triggers.FindByName<LHBaseListView>("TriggerListView")), host.Invoke(() => triggers.viewModel.ConditionList.SelectMany(g => g).First(c => c.realCondition.triggerDefinitionId == definitionId).Title));
+                Touches.TapRow(host.Invoke(() => triggers.FindByName<LHBaseListView>("TriggerListView")), Listed(() => triggers.viewModel.ConditionList.SelectMany(g => g).FirstOrDefault(c => c.realCondition.triggerDefinitionId == definitionId)?.Title));
             }
             else
             {
                 var actions = Current<LHLinkageActionPage>();
-                Touches.TapRow(host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView")), host.Invoke(() => ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == definitionId).Title));
+                Touches.TapRow(host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView")), Listed(() => ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).FirstOrDefault(a => a.realAction.actionDefinitionId == definitionId)?.Title));
             }
             param?.Invoke();
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit, wait), host.Describe());
@@ -244,50 +250,66 @@ namespace AlnoRio.Tests
         public void ParametersPickedOnTheirPagesAreSavedAndRun() => OnTheTabs(() =>
         {
             var host = app.Host;
-            // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
-            var edit = New("Cool when warm");
-            Pick(edit, 0, "dev.ht001", "TD.prisalin.sensor_ht.temperature_above", () => PickTime(50));
-            Pick(edit, 1, "dev.ac001", "AD.prisalin.acpartner.ctrl_acpartner", () =>
+            // The AC partner matched to a remote that has states (brand 182, remote 18202), as its page reads the match: the automation's
+            // work mode action is offered for such a remote only; unmatched again afterwards
+            void Matched(int brand, int status, int remote)
             {
-                var mode = Current<LHACWorkModeParamPage>();
-                var row = host.Invoke(() => (LHTextCell)Cells(mode).ElementAt(1));
-                host.Invoke(() => Tap(Table(mode), row));
-                PickTime(1);
-                Assert.True(host.WaitFor(() => host.Invoke(() => row.Detail) == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "ACPartner_ModeCool"), wait), host.Describe());
-                Touches.TapBarItem(mode, 0);
-            });
-            Save(edit, _ => CloudGroup("Cool when warm") != null);
-            Assert.Equal("30", (string)Saved("Cool when warm", 0)["params"].Single()["value"]);
-            string acState = (string)Saved("Cool when warm", 1)["params"].Single()["value"];
-            Assert.Equal('1', uint.Parse(acState).ToString("x8")[1]);
-            Set("dev.ac001", "14.10.85", "0");
-            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2900" });
-            Assert.NotEqual(acState, Attr("dev.ac001", "14.10.85"));
-            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "3100" });
-            Assert.Equal(acState, Attr("dev.ac001", "14.10.85"));
+                lock (app.Cloud.State)
+                    foreach (var (point, value) in new[] { ("8.0.2018", brand), ("8.0.2020", status), ("8.0.2019", remote) })
+                        app.Cloud.Find("devices", "did", "dev.ac001")["attrs"][point] = new JObject { ["value"] = value.ToString(), ["time"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+                DevicePages.Open<CynoRen.LHAcPartnerDevicePage>(DevicePages.Device("dev.ac001"));
+                Assert.True(host.WaitFor(() => host.Invoke(() => LHACStateCache.FetchACStateCache("dev.ac001") is LHACState s && (s.brand_id, s.status_type) == (brand, status)), wait), host.Describe());
+                DevicePages.Home();
+            }
+            Matched(386, 1, 98818);
+            try
+            {
+                // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
+                var edit = New("Cool when warm");
+                Pick(edit, 0, "dev.ht001", "TD.prisalin.sensor_ht.temperature_above", () => PickTime(50));
+                Pick(edit, 1, "dev.ac001", "AD.prisalin.acpartner.ctrl_acpartner", () =>
+                {
+                    var mode = Current<LHACWorkModeParamPage>();
+                    var row = host.Invoke(() => (LHTextCell)Cells(mode).ElementAt(1));
+                    host.Invoke(() => Tap(Table(mode), row));
+                    PickTime(1);
+                    Assert.True(host.WaitFor(() => host.Invoke(() => row.Detail) == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "ACPartner_ModeCool"), wait), host.Describe());
+                    Touches.TapBarItem(mode, 0);
+                });
+                Save(edit, _ => CloudGroup("Cool when warm") != null);
+                Assert.Equal("30", (string)Saved("Cool when warm", 0)["params"].Single()["value"]);
+                string acState = (string)Saved("Cool when warm", 1)["params"].Single()["value"];
+                Assert.Equal('1', uint.Parse(acState).ToString("x8")[1]);
+                Set("dev.ac001", "14.10.85", "0");
+                app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2900" });
+                Assert.NotEqual(acState, Attr("dev.ac001", "14.10.85"));
+                app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "3100" });
+                Assert.Equal(acState, Attr("dev.ac001", "14.10.85"));
 
-            // Opened by Mom's fingerprint (the second fingerprint user), the colour light set to the colour dragged to
-            edit = New("Mom's colour");
-            Pick(edit, 0, "dev.lock001", "TD.prisalin.lock.open_by_finger", () => PickTime(1));
-            Pick(edit, 1, "dev.rgb001", "AD.prisalin.ctrl_rgb.colour", () =>
-            {
-                LHColorPicker picker = null;
-                Assert.True(host.WaitFor(() => (picker = DevicePages.Popups().OfType<LHColorPicker>().FirstOrDefault()) != null, wait), host.Describe());
-                // Once it shows the light's colour
-                var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((Xamarin.Forms.Platform.Android.ViewRenderer)Touches.View(picker)).Control;
-                Assert.True(host.WaitFor(() => host.Invoke(() => bar.SeekColor) == (int.Parse(Attr("dev.rgb001", "14.2.85")) & 0xFFFFFF), wait), host.Describe());
-                Touches.DragColourSeekbar(picker, 40, 0x00FF00);
-                host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()).SendClicked());
-            });
-            Save(edit, _ => CloudGroup("Mom's colour") != null);
-            Assert.Equal("65538", (string)Saved("Mom's colour", 0)["params"].Single()["value"]);
-            string colour = (string)Saved("Mom's colour", 1)["params"].Single()["value"];
-            Assert.Equal(0x00FF00, int.Parse(colour) & 0xFFFFFF);
-            Set("dev.rgb001", "14.2.85", "0");
-            app.Cloud.Report("dev.lock001", new JObject { ["13.15.85"] = "65538" });
-            Assert.Equal(colour, Attr("dev.rgb001", "14.2.85"));
-            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
-            Assert.Empty(host.Errors);
+                // Opened by Mom's fingerprint (the second fingerprint user), the colour light set to the colour dragged to
+                edit = New("Mom's colour");
+                Pick(edit, 0, "dev.lock001", "TD.prisalin.lock.open_by_finger", () => PickTime(1));
+                Pick(edit, 1, "dev.rgb001", "AD.prisalin.ctrl_rgb.colour", () =>
+                {
+                    LHColorPicker picker = null;
+                    Assert.True(host.WaitFor(() => (picker = DevicePages.Popups().OfType<LHColorPicker>().FirstOrDefault()) != null, wait), host.Describe());
+                    // Once it shows the light's colour
+                    var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((Xamarin.Forms.Platform.Android.ViewRenderer)Touches.View(picker)).Control;
+                    Assert.True(host.WaitFor(() => host.Invoke(() => bar.SeekColor) == (int.Parse(Attr("dev.rgb001", "14.2.85")) & 0xFFFFFF), wait), host.Describe());
+                    Touches.DragColourSeekbar(picker, 40, 0x00FF00);
+                    host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()).SendClicked());
+                });
+                Save(edit, _ => CloudGroup("Mom's colour") != null);
+                Assert.Equal("65538", (string)Saved("Mom's colour", 0)["params"].Single()["value"]);
+                string colour = (string)Saved("Mom's colour", 1)["params"].Single()["value"];
+                Assert.Equal(0x00FF00, int.Parse(colour) & 0xFFFFFF);
+                Set("dev.rgb001", "14.2.85", "0");
+                app.Cloud.Report("dev.lock001", new JObject { ["13.15.85"] = "65538" });
+                Assert.Equal(colour, Attr("dev.rgb001", "14.2.85"));
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+                Assert.Empty(host.Errors);
+            }
+            finally { Matched(0, 0, 0); }
         });
 
         [Fact]

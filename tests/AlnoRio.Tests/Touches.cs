@@ -75,12 +75,14 @@ namespace AlnoRio.Tests
         }
     
         /// <summary>Taps the item of the page's own bar (LHCustomNaviBarPage, as the tabs' pages draw it) that shows the text or the icon of that name.</summary>
-        public static void TapOwnBar(LHCustomNaviBarPage page, string textOrIcon) => Host.Invoke(() =>
+        public static void TapOwnBar(LHCustomNaviBarPage page, string textOrIcon)
         {
-            var item = DevicePages.Tree(page).OfType<Xamarin.Forms.View>().Last(v => v.GestureRecognizers.Count > 0
-                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon));
-            ((TapGestureRecognizer)item.GestureRecognizers[0]).SendTapped(item);
-        });
+            // Once the page shows its bar (it adds it as it appears)
+            Xamarin.Forms.View item = null;
+            Assert.True(Host.WaitFor(() => (item = Host.Invoke(() => DevicePages.Tree(page).OfType<Xamarin.Forms.View>().LastOrDefault(v => v.GestureRecognizers.Count > 0
+                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon)))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
+            Host.Invoke(() => ((TapGestureRecognizer)item.GestureRecognizers[0]).SendTapped(item));
+        }
 
         /// <summary>Taps the main page's tile (LHMainPageViewRender_Android's grids: status tiles, then control tiles).</summary>
         public static void TapTile(AlnoRio.LHMainPageView view, AlnoRio.LHGridItemData tile)
