@@ -12,7 +12,7 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>
-    /// J21 on the automation edit page: trigger "motion detected", a condition, an action and a time window picked on
+    /// J21 on the automation edit page (from the automation tab's add, or an automation's row there): trigger "motion detected", a condition, an action and a time window picked on
     /// the app's pages, saved; disabled and enabled on its settings page; its run in the log; renamed; deleted. Devices' parameters
     /// and the push message type picked on their pages.
     /// </summary>
@@ -33,6 +33,44 @@ namespace AlnoRio.Tests
         }
 
         NavigationPage Nav => app.Host.Invoke(() => (NavigationPage)Application.Current.MainPage);
+        AlnoRio.LHTabMainPage Tabs => app.Host.Invoke(() => AlnoRio.App.TabMainPage);
+
+        /// <summary>Runs the test with the sign-in page closed, then leaves the app on its main tab, as the other tests find it.</summary>
+        void OnTheTabs(Action test) => TestPlatform.WithoutSignInPage(() =>
+        {
+            try { test(); }
+            finally
+            {
+                app.Host.Invoke(() => Nav.PopToRootAsync(false));
+                Touches.TapTab(0);
+            }
+        });
+
+        /// <summary>A blank automation, named: the automation tab's add (its bar's +), the recommended automations' custom button.</summary>
+        LHLinkagePage New(string name)
+        {
+            var tab = Tabs.linkageListPage;
+            Touches.TapTab(2);
+            Touches.TapOwnBar(tab, app.Host.Invoke(() => tab.RightItem.IconName));
+            var recommended = Current<LHIFTRecomLinkListPage>();
+            var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
+            app.Host.Invoke(() => ((IButtonController)Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
+            var edit = Current<LHLinkagePage>();
+            app.Host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = name);
+            return edit;
+        }
+
+        /// <summary>An automation's edit page, from its row on the automation tab (the list pulled down first).</summary>
+        LHLinkagePage Opened(string name)
+        {
+            var host = app.Host;
+            Touches.TapTab(2);
+            var list = host.Invoke(() => Tree(Tabs.linkageListPage).OfType<LHBaseListView>().First());
+            host.Invoke(() => list.BeginRefresh());
+            Assert.True(host.WaitFor(() => !list.IsRefreshing, wait), host.Describe());
+            Touches.TapRow(list, name);
+            return Current<LHLinkagePage>();
+        }
         JObject CloudGroup(string name) { lock (app.Cloud.State) return (JObject)app.Cloud.List("linkageGroups").Cast<JObject>().FirstOrDefault(g => (string)g["name"] == name)?.DeepClone(); }
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
 
@@ -60,16 +98,22 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => (name = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
                 .Where(c => c.BindingContext is LHIFTVirtualDevice d && d.RealDevice is LHDeviceBase b && b.did == did && !string.IsNullOrEmpty(c.Title) && c.Title == b.name).Select(c => c.Title).FirstOrDefault())) != null, wait), host.Describe());
             Touches.TapRow(rows, name);
-            // Then the row of its trigger or action, titled with its name
+            // Then the row of its trigger or action, titled with its name, once its page lists it
+            string Listed(Func<string> title)
+            {
+                string found = null;
+                Assert.True(host.WaitFor(() => (found = host.Invoke(title)) != null, wait), host.Describe());
+                return found;
+            }
             if (section == 0)
             {
                 var triggers = Current<LHLinkageTriggerPage>();
-                Touches.TapRow(host.Invoke(() => triggers.FindByName<LHBaseListView>("TriggerListView")), host.Invoke(() => triggers.viewModel.ConditionList.SelectMany(g => g).First(c => c.realCondition.triggerDefinitionId == definitionId).Title));
+                Touches.TapRow(host.Invoke(() => triggers.FindByName<LHBaseListView>("TriggerListView")), Listed(() => triggers.viewModel.ConditionList.SelectMany(g => g).FirstOrDefault(c => c.realCondition.triggerDefinitionId == definitionId)?.Title));
             }
             else
             {
                 var actions = Current<LHLinkageActionPage>();
-                Touches.TapRow(host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView")), host.Invoke(() => ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == definitionId).Title));
+                Touches.TapRow(host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView")), Listed(() => ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).FirstOrDefault(a => a.realAction.actionDefinitionId == definitionId)?.Title));
             }
             param?.Invoke();
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit, wait), host.Describe());
@@ -95,21 +139,21 @@ namespace AlnoRio.Tests
             Assert.True(app.Host.WaitFor(() => Nav.CurrentPage != edit && saved(null), TimeSpan.FromSeconds(30)), app.Host.Describe());
         }
 
-        /// <summary>Its settings page, from the gear of the edit page opened by id.</summary>
-        LHLinkageSettingsPage Settings(string id)
+        /// <summary>Its settings page, from the gear of its edit page (its row on the automation tab).</summary>
+        LHLinkageSettingsPage Settings(string name, string id)
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null, null, id); Nav.PushAsync(p); return p; });
+            var edit = Opened(name);
             Assert.True(host.WaitFor(() => edit.CurrentLinkageGroup.linkageGroupId == id, wait), host.Describe());
             host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             return Current<LHLinkageSettingsPage>();
         }
 
         [Fact]
-        public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => TestPlatform.WithoutSignInPage(() =>
+        public void AnAutomationIsBuiltOnItsPagesRunsIsSwitchedRenamedAndDeleted() => OnTheTabs(() =>
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "Evening motion"; return p; });
+            var edit = New("Evening motion");
             var model = host.Invoke(() => (LHLinkageViewModel)edit.BindingContext);
             Pick(edit, 0, "dev.motion001", "TD.prisalin.sensor_motion.motion");
             Pick(edit, 0, "dev.sw001", "TD.prisalin.ctrl_ln2.left_on");
@@ -168,7 +212,7 @@ namespace AlnoRio.Tests
             Assert.Equal("linkage", AlnoRio.LHMainPageHappendLogManager.Instance.LogDic["newsType"]);
 
             // Disabled and enabled with its settings switch
-            var settings = Settings(id);
+            var settings = Settings("Evening motion", id);
             var open = host.Invoke(() => settings.FindByName<LHSwitchCell>("OpenCell"));
             Assert.Equal(DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "LinkageSettings_Open_Linkage"), host.Invoke(() => open.Title));
             Assert.True(host.Invoke(() => open.SwitchOn));
@@ -179,8 +223,8 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => (int)CloudGroup("Evening motion")["enable"] == 1, wait), host.Describe());
             host.Invoke(() => Nav.PopToRootAsync(false));
 
-            // Edited: opened by its id, renamed, saved
-            var again = host.Invoke(() => { var p = new LHLinkagePage("", null, null, id); Nav.PushAsync(p); return p; });
+            // Edited: opened from its row, renamed, saved
+            var again = Opened("Evening motion");
             Assert.True(host.WaitFor(() => again.CurrentLinkageGroup.linkageGroupId == id && again.FindByName<LHEntry>("UserNameEntry").Text == "Evening motion", wait), host.Describe());
             host.Invoke(() => again.FindByName<LHEntry>("UserNameEntry").Text = "Night motion");
             Save(again, _ => CloudGroup("Night motion") != null);
@@ -189,7 +233,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopToRootAsync(false));
 
             // Deleted from its settings page, after the confirmation
-            settings = Settings(id);
+            settings = Settings("Night motion", id);
             host.Invoke(() => ((IButtonController)settings.FindByName<Button>("DeleteBtn")).SendClicked());
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, wait), host.Describe());
             host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)).SendClicked());
@@ -203,67 +247,81 @@ namespace AlnoRio.Tests
         void Set(string did, string point, string value) { lock (app.Cloud.State) app.Cloud.Find("devices", "did", did)["attrs"][point]["value"] = value; }
 
         [Fact]
-        public void ParametersPickedOnTheirPagesAreSavedAndRun() => TestPlatform.WithoutSignInPage(() =>
+        public void ParametersPickedOnTheirPagesAreSavedAndRun() => OnTheTabs(() =>
         {
             var host = app.Host;
-            LHLinkagePage New(string name) => host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = name; return p; });
-
-            // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
-            var edit = New("Cool when warm");
-            Pick(edit, 0, "dev.ht001", "TD.prisalin.sensor_ht.temperature_above", () => PickTime(50));
-            Pick(edit, 1, "dev.ac001", "AD.prisalin.acpartner.ctrl_acpartner", () =>
+            // The AC partner matched to a remote that has states (brand 182, remote 18202), as its page reads the match: the automation's
+            // work mode action is offered for such a remote only; unmatched again afterwards
+            void Matched(int brand, int status, int remote)
             {
-                var mode = Current<LHACWorkModeParamPage>();
-                var row = host.Invoke(() => (LHTextCell)Cells(mode).ElementAt(1));
-                host.Invoke(() => Tap(Table(mode), row));
-                PickTime(1);
-                Assert.True(host.WaitFor(() => host.Invoke(() => row.Detail) == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "ACPartner_ModeCool"), wait), host.Describe());
-                Touches.TapBarItem(mode, 0);
-            });
-            Save(edit, _ => CloudGroup("Cool when warm") != null);
-            Assert.Equal("30", (string)Saved("Cool when warm", 0)["params"].Single()["value"]);
-            string acState = (string)Saved("Cool when warm", 1)["params"].Single()["value"];
-            Assert.Equal('1', uint.Parse(acState).ToString("x8")[1]);
-            Set("dev.ac001", "14.10.85", "0");
-            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2900" });
-            Assert.NotEqual(acState, Attr("dev.ac001", "14.10.85"));
-            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "3100" });
-            Assert.Equal(acState, Attr("dev.ac001", "14.10.85"));
-
-            // Opened by Mom's fingerprint (the second fingerprint user), the colour light set to the colour dragged to
-            edit = New("Mom's colour");
-            Pick(edit, 0, "dev.lock001", "TD.prisalin.lock.open_by_finger", () => PickTime(1));
-            Pick(edit, 1, "dev.rgb001", "AD.prisalin.ctrl_rgb.colour", () =>
+                lock (app.Cloud.State)
+                    foreach (var (point, value) in new[] { ("8.0.2018", brand), ("8.0.2020", status), ("8.0.2019", remote) })
+                        app.Cloud.Find("devices", "did", "dev.ac001")["attrs"][point] = new JObject { ["value"] = value.ToString(), ["time"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+                DevicePages.Open<CynoRen.LHAcPartnerDevicePage>(DevicePages.Device("dev.ac001"));
+                Assert.True(host.WaitFor(() => host.Invoke(() => LHACStateCache.FetchACStateCache("dev.ac001") is LHACState s && (s.brand_id, s.status_type) == (brand, status)), wait), host.Describe());
+                DevicePages.Home();
+            }
+            Matched(386, 1, 98818);
+            try
             {
-                LHColorPicker picker = null;
-                Assert.True(host.WaitFor(() => (picker = DevicePages.Popups().OfType<LHColorPicker>().FirstOrDefault()) != null, wait), host.Describe());
-                // Once it shows the light's colour
-                var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((Xamarin.Forms.Platform.Android.ViewRenderer)Touches.View(picker)).Control;
-                Assert.True(host.WaitFor(() => host.Invoke(() => bar.SeekColor) == (int.Parse(Attr("dev.rgb001", "14.2.85")) & 0xFFFFFF), wait), host.Describe());
-                Touches.DragColourSeekbar(picker, 40, 0x00FF00);
-                host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()).SendClicked());
-            });
-            Save(edit, _ => CloudGroup("Mom's colour") != null);
-            Assert.Equal("65538", (string)Saved("Mom's colour", 0)["params"].Single()["value"]);
-            string colour = (string)Saved("Mom's colour", 1)["params"].Single()["value"];
-            Assert.Equal(0x00FF00, int.Parse(colour) & 0xFFFFFF);
-            Set("dev.rgb001", "14.2.85", "0");
-            app.Cloud.Report("dev.lock001", new JObject { ["13.15.85"] = "65538" });
-            Assert.Equal(colour, Attr("dev.rgb001", "14.2.85"));
-            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
-            Assert.Empty(host.Errors);
+                // Above 30 °C (row 50 of -20..60), the AC partner set to cool on its work mode page
+                var edit = New("Cool when warm");
+                Pick(edit, 0, "dev.ht001", "TD.prisalin.sensor_ht.temperature_above", () => PickTime(50));
+                Pick(edit, 1, "dev.ac001", "AD.prisalin.acpartner.ctrl_acpartner", () =>
+                {
+                    var mode = Current<LHACWorkModeParamPage>();
+                    var row = host.Invoke(() => (LHTextCell)Cells(mode).ElementAt(1));
+                    host.Invoke(() => Tap(Table(mode), row));
+                    PickTime(1);
+                    Assert.True(host.WaitFor(() => host.Invoke(() => row.Detail) == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "ACPartner_ModeCool"), wait), host.Describe());
+                    Touches.TapBarItem(mode, 0);
+                });
+                Save(edit, _ => CloudGroup("Cool when warm") != null);
+                Assert.Equal("30", (string)Saved("Cool when warm", 0)["params"].Single()["value"]);
+                string acState = (string)Saved("Cool when warm", 1)["params"].Single()["value"];
+                Assert.Equal('1', uint.Parse(acState).ToString("x8")[1]);
+                Set("dev.ac001", "14.10.85", "0");
+                app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2900" });
+                Assert.NotEqual(acState, Attr("dev.ac001", "14.10.85"));
+                app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "3100" });
+                Assert.Equal(acState, Attr("dev.ac001", "14.10.85"));
+
+                // Opened by Mom's fingerprint (the second fingerprint user), the colour light set to the colour dragged to
+                edit = New("Mom's colour");
+                Pick(edit, 0, "dev.lock001", "TD.prisalin.lock.open_by_finger", () => PickTime(1));
+                Pick(edit, 1, "dev.rgb001", "AD.prisalin.ctrl_rgb.colour", () =>
+                {
+                    LHColorPicker picker = null;
+                    Assert.True(host.WaitFor(() => (picker = DevicePages.Popups().OfType<LHColorPicker>().FirstOrDefault()) != null, wait), host.Describe());
+                    // Once it shows the light's colour
+                    var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((Xamarin.Forms.Platform.Android.ViewRenderer)Touches.View(picker)).Control;
+                    Assert.True(host.WaitFor(() => host.Invoke(() => bar.SeekColor) == (int.Parse(Attr("dev.rgb001", "14.2.85")) & 0xFFFFFF), wait), host.Describe());
+                    Touches.DragColourSeekbar(picker, 40, 0x00FF00);
+                    host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()).SendClicked());
+                });
+                Save(edit, _ => CloudGroup("Mom's colour") != null);
+                Assert.Equal("65538", (string)Saved("Mom's colour", 0)["params"].Single()["value"]);
+                string colour = (string)Saved("Mom's colour", 1)["params"].Single()["value"];
+                Assert.Equal(0x00FF00, int.Parse(colour) & 0xFFFFFF);
+                Set("dev.rgb001", "14.2.85", "0");
+                app.Cloud.Report("dev.lock001", new JObject { ["13.15.85"] = "65538" });
+                Assert.Equal(colour, Attr("dev.rgb001", "14.2.85"));
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
+                Assert.Empty(host.Errors);
+            }
+            finally { Matched(0, 0, 0); }
         });
 
         [Fact]
-        public void AnAlarmMessageIsSavedWithItsPushAction() => TestPlatform.WithoutSignInPage(() =>
+        public void AnAlarmMessageIsSavedWithItsPushAction() => OnTheTabs(() =>
         {
             var host = app.Host;
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); p.FindByName<LHEntry>("UserNameEntry").Text = "Motion alarm"; return p; });
+            var edit = New("Motion alarm");
             Pick(edit, 0, "dev.motion001", "TD.prisalin.sensor_motion.motion");
             // THEN, the push message row, "push alarm message" ticked, done
             host.Invoke(() => Tap(Table(edit), Table(edit).Root[1][0]));
             var list = Current<LHLinkageAdapterApplicationPage>();
-            var push = host.Invoke(() => new LHIFTVirtualDevice(new LHAppMessage()).Name);
+            var push = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_System_PushMessage");
             Touches.TapRow(host.Invoke(() => list.FindByName<LHBaseListView>("HomeDeviceListView")), push);
             var type = Current<LHPushMessageSelectPage>();
             host.Invoke(() => Tap(Table(type), Cells(type).OfType<LHTextActionCell>().Single(c => c.Title == DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Push_Alarm_Message"))));
@@ -277,15 +335,10 @@ namespace AlnoRio.Tests
         });
 
         [Fact]
-        public void AnAutomationWithoutATriggerIsNotSaved()
+        public void AnAutomationWithoutATriggerIsNotSaved() => OnTheTabs(() =>
         {
             var host = app.Host;
-            // A blank automation, from the recommended automations' custom button (where the list's add goes)
-            var recommended = host.Invoke(() => { var p = new LHIFTRecomLinkListPage(); Nav.PushAsync(p); return p; });
-            var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
-            host.Invoke(() => ((IButtonController)Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
-            var edit = Current<LHLinkagePage>();
-            host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = "No trigger");
+            var edit = New("No trigger");
             Pick(edit, 1, "dev.plug001", "AD.prisalin.plug.on");
             using var tips = new TipsHeard(host);
             host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
@@ -296,6 +349,6 @@ namespace AlnoRio.Tests
             host.Invoke(() => Nav.PopToRootAsync());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             Assert.Empty(host.Errors);
-        }
+        });
     }
 }

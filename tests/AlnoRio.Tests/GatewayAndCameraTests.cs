@@ -13,7 +13,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page.</summary>
+    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page (from the camera's panel on the main tab).</summary>
     [Collection("app")]
     public class GatewayAndCameraTests
     {
@@ -25,13 +25,6 @@ namespace AlnoRio.Tests
         string Attr(string did, string point) => Cloud(s => app.Cloud.Find("devices", "did", did)["attrs"][point]?["value"]?.ToString());
         string[] CloudMusic() => Cloud(s => s["deviceData"]["dev.gw001"]["music"].Select(m => (string)m["musicName"]).ToArray());
         string[] CloudFm() => Cloud(s => s["deviceData"]["dev.gw001"]["fmFavourites"].Select(m => (string)m["name"]).ToArray());
-
-        static LHIFTParams Ringtone() => new LHIFTParams
-        {
-            paramDesc = "Ringtone", businessType = LHIFTParams.BusinessType.BUSINESS_TYPE_MUSICLIST, defaultValue = "0",
-            enums = new Dictionary<string, object> { ["Police car"] = "0", ["Doorbell"] = "1" },
-        };
-        static LHIFTParams Volume() => new LHIFTParams { businessType = LHIFTParams.BusinessType.BUSINESS_TYPE_VOLUME, minValue = "0", maxValue = "100", defaultValue = "50", value = "50" };
 
         [Fact]
         public void GatewayLightRingtonesAndFmFavourites()
@@ -105,18 +98,8 @@ namespace AlnoRio.Tests
             });
             Home();
 
-            // The gateway's ringtones, reached as an automation's action: on the edit page, THEN, the gateway, "play a ringtone"
-            TestPlatform.Call<bool>(k => LHIFTApplication.FetchTemplates(() => k(true)));
-            var edit = host.Invoke(() => { var p = new LHLinkagePage("", null); Nav.PushAsync(p); return p; });
-            Touches.TapRow(host.Invoke(() => Tree(edit).OfType<TableView>().First().Root[1][0]));
-            var apps = Shown<LHLinkageAdapterApplicationPage>();
-            LHIFTVirtualDevice gatewayApp = null;
-            Assert.True(host.WaitFor(() => (gatewayApp = apps.viewModel.DeviceList.SelectMany(g => g).FirstOrDefault(d => (d.RealDevice as LHDeviceBase)?.did == "dev.gw001")) != null, Wait), host.Describe());
-            host.Invoke(() => apps.FindByName<LHBaseListView>("HomeDeviceListView").NotifyItemSelected(gatewayApp));
-            var actions = Shown<LHLinkageActionPage>();
-            host.Invoke(() => actions.FindByName<LHBaseListView>("ActionListView").NotifyItemSelected(
-                ((LHLinkageActionViewModel)actions.BindingContext).ActionList.SelectMany(g => g).First(a => a.realAction.actionDefinitionId == "AD.prisalin.gateway.ringtone")));
-            var tones = Shown<LHLinkageRingTonParamPage>();
+            // The gateway's ringtones, reached as an automation's action: its page's automations, their add, THEN, the gateway, "play a ringtone"
+            var tones = Ringtones(gateway);
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
             // What the page lists: the rows of its recordings section (after its add row), then the gateway's own tones, as its action names them
             var rows = host.Invoke(() => tones.FindByName<LHBaseListView>("CommonListView"));
@@ -132,7 +115,7 @@ namespace AlnoRio.Tests
             host.Invoke(() => vm.deleteCustomeMusic(1));
             Assert.True(host.WaitFor(() => CloudMusic().Length == count - 1 && !CloudMusic().Contains("Front door") && !Recorded().Contains("Front door"), Wait), string.Join(",", Recorded()));
             // The add row leads to recording a new one
-            host.Invoke(() => vm.SelectedItem(vm.DataSource[0].First(m => m.IsAdd)));
+            Touches.TapRow(rows, Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Ring_Add"));
             Shown<LHDeviceRecordingPage>();
             Home();
             Assert.Empty(host.Errors);
@@ -144,7 +127,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var gateway = Device("dev.gw001");
             Home();
-            var tones = host.Invoke(() => { var p = new LHLinkageRingTonParamPage(Ringtone(), Volume(), gateway); Nav.PushAsync(p); return p; });
+            var tones = Ringtones(gateway);
             var vm = (LHLinkageRingTonParamViewModel)host.Invoke(() => tones.BindingContext);
             Assert.True(host.WaitFor(() => host.Invoke(() => vm.DataSource.Count > 0 && vm.DataSource[0].Count > 1), Wait), host.Describe());
             var names = CloudMusic();
@@ -152,10 +135,20 @@ namespace AlnoRio.Tests
             Assert.Equal(names, CloudMusic());
             Assert.Equal(names[0], host.Invoke(() => vm.DataSource[0][1].Title));
 
-            var search = host.Invoke(() => { var p = new LHRadioSearchPage(gateway, new LHFmStaus()); Nav.PushAsync(p); return p; });
-            var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
-            host.Invoke(() => { bar.Text = ""; ((ISearchBarController)bar).OnSearchButtonPressed(); });
-            Assert.True(Says(DeviceText("FM_Search_NotEmpty")), host.Describe());
+            // The radio search: the gateway page's FM row, its add row, the add page's search icon
+            TestPlatform.WithoutSignInPage(() =>
+            {
+                var page = Open<LHGatewayPage>(gateway);
+                Assert.True(host.WaitFor(() => Cells(page).OfType<LHTextCell>().Any(c => c.Title == DeviceText("FM_Control")), Wait), host.Describe());
+                Tap(Cell(page, DeviceText("FM_Control")));
+                var fm = Shown<LHFmChannelPage>();
+                Touches.TapRow(host.Invoke(() => Tree(fm).OfType<LHBaseListView>().First()), DeviceText("Fm_Add"));
+                Touches.TapBarItem(Shown<LHAddCollRadioPage>(), 0);
+                var search = Shown<LHRadioSearchPage>();
+                var bar = host.Invoke(() => Tree(search).OfType<LHSearchBar>().First());
+                host.Invoke(() => { bar.Text = ""; ((ISearchBarController)bar).OnSearchButtonPressed(); });
+                Assert.True(Says(DeviceText("FM_Search_NotEmpty")), host.Describe());
+            });
             Home();
             Assert.Empty(host.Errors);
         }
@@ -178,11 +171,23 @@ namespace AlnoRio.Tests
             Assert.True(host.Invoke(() => Switch(page, DeviceText("Rotate_Image")).SwitchOn));
             DevicePages.Switch(Switch(page, DeviceText("Rotate_Image")), false);
 
-            // The control page, as the main tab's camera opens it full screen: its camera view keeps the P2P keys; back closes it
-            var ctrl = host.Invoke(() => { var p = new LHCameraCtrlPage(null, "av.1", "pass", "p2p.1") { DeviceID = camera.did }; Nav.PushAsync(p); return p; });
-            Assert.Equal("p2p.1", host.Invoke(() => ctrl.cameraView.p2pID));
-            Assert.True(host.Invoke(() => ctrl.SendBackButtonPressed()));
-            Assert.True(host.WaitFor(() => Nav.CurrentPage == Nav.RootPage, Wait), host.Describe());
+            // The control page, as the main tab's camera opens it full screen (its tile, its panel's full screen key, once the panel's camera view
+            // has the cloud's P2P keys): its camera view keeps the keys; back closes it
+            Home();
+            using (MainPageTests.MainTabLoaded(app))
+            {
+                var main = host.Invoke(() => AlnoRio.App.TabMainPage.mainPage);
+                AlnoRio.LHGridItemData tile = null;
+                Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.cam001")) != null), Wait), host.Describe());
+                Touches.TapTile(main.mainPageView, tile);
+                AlnoRio.LHMainCameraControlView panel = null;
+                Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<AlnoRio.LHMainCameraControlView>().SingleOrDefault())?.FindByName<LHCameraView>("cameraView").p2pID == "p2p.cam001"), Wait), host.Describe());
+                host.Invoke(() => { var full = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)full.GestureRecognizers[0]).SendTapped(full); });
+                var ctrl = Shown<LHCameraCtrlPage>();
+                Assert.Equal("p2p.cam001", host.Invoke(() => ctrl.cameraView.p2pID));
+                Assert.True(host.Invoke(() => ctrl.SendBackButtonPressed()));
+                Assert.True(host.WaitFor(() => Nav.CurrentPage == Nav.RootPage, Wait), host.Describe());
+            }
             Home();
             Assert.Empty(host.Errors);
         }
