@@ -251,11 +251,7 @@ namespace AlnoRio.Tests
             using var mainTab = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var main = host.Invoke(() => App.TabMainPage.mainPage);
-            LHGridItemData tile = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.vrv001")) != null), wait), host.Describe());
-            Touches.TapTile(main.mainPageView, tile);
-            LHMainVRVView panel = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<LHMainVRVView>().FirstOrDefault()) != null), wait), host.Describe());
+            var panel = Touches.OpenTile<LHMainVRVView>("svc.vrv001");
             void TapOn(View v) => host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
             TapOn(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
             // The centre page has read the VRV once it shows its temperature picker
@@ -303,11 +299,7 @@ namespace AlnoRio.Tests
             using var mainTab = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var main = host.Invoke(() => App.TabMainPage.mainPage);
-            LHGridItemData tile = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.vrv001")) != null), wait), host.Describe());
-            Touches.TapTile(main.mainPageView, tile);
-            LHMainVRVView view = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (view = Tree(main).OfType<LHMainVRVView>().FirstOrDefault()) != null), wait), host.Describe());
+            var view = Touches.OpenTile<LHMainVRVView>("svc.vrv001");
             void TapOn(View v) => host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
             try
             {

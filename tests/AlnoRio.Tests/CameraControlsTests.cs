@@ -34,11 +34,7 @@ namespace AlnoRio.Tests
             // The camera's tile on the main tab opens its panel; its camera view drawn by the renderer that the app registers for it
             using var mainTab = MainPageTests.MainTabLoaded(app);
             var main = host.Invoke(() => App.TabMainPage.mainPage);
-            LHGridItemData tile = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.cam001")) != null), Wait), host.Describe());
-            Touches.TapTile(main.mainPageView, tile);
-            LHMainCameraControlView panel = null;
-            Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<LHMainCameraControlView>().SingleOrDefault()) != null), Wait), host.Describe());
+            var panel = Touches.OpenTile<LHMainCameraControlView>("svc.cam001");
             // The keys read from the cloud start the P2P session and video, which end at the Android stand-in
             Assert.True(host.WaitFor(() => LHCameraViewRenderer_Android.p2p_id == "p2p.cam001", Wait), host.Describe() + string.Join("\n", host.Errors));
             Assert.Equal(("av.cam001", "pass.cam001"), (LHCameraViewRenderer_Android.userName, LHCameraViewRenderer_Android.passWord));

@@ -176,12 +176,7 @@ namespace AlnoRio.Tests
             Home();
             using (MainPageTests.MainTabLoaded(app))
             {
-                var main = host.Invoke(() => AlnoRio.App.TabMainPage.mainPage);
-                AlnoRio.LHGridItemData tile = null;
-                Assert.True(host.WaitFor(() => host.Invoke(() => (tile = main.mainPageView.CtrlDataList.FirstOrDefault(d => d.Sid == "svc.cam001")) != null), Wait), host.Describe());
-                Touches.TapTile(main.mainPageView, tile);
-                AlnoRio.LHMainCameraControlView panel = null;
-                Assert.True(host.WaitFor(() => host.Invoke(() => (panel = Tree(main).OfType<AlnoRio.LHMainCameraControlView>().SingleOrDefault())?.FindByName<LHCameraView>("cameraView").p2pID == "p2p.cam001"), Wait), host.Describe());
+                var panel = Touches.OpenTile<AlnoRio.LHMainCameraControlView>("svc.cam001", v => v.FindByName<LHCameraView>("cameraView").p2pID == "p2p.cam001");
                 host.Invoke(() => { var full = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)full.GestureRecognizers[0]).SendTapped(full); });
                 var ctrl = Shown<LHCameraCtrlPage>();
                 Assert.Equal("p2p.cam001", host.Invoke(() => ctrl.cameraView.p2pID));

@@ -105,15 +105,7 @@ namespace AlnoRio.Tests
             using (MainPageTests.MainTabLoaded(app))
             {
                 var main = app.Host.Invoke(() => App.TabMainPage.mainPage);
-                ContentView Control(string sid, Func<ContentView, bool> showing)
-                {
-                    LHGridItemData tile = null;
-                    Assert.True(app.Host.WaitFor(() => (tile = app.Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == sid))) != null, TimeSpan.FromSeconds(20)), app.Host.Describe());
-                    Touches.TapTile(main.mainPageView, tile);
-                    ContentView view = null;
-                    Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => (view = Tree(main).OfType<ContentView>().FirstOrDefault(showing)) != null), TimeSpan.FromSeconds(20)), app.Host.Describe());
-                    return view;
-                }
+                ContentView Control(string sid, Func<ContentView, bool> showing) => Touches.OpenTile(sid, showing);
                 void Close(ContentView view)
                 {
                     app.Host.Invoke(() => { var l = view.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });

@@ -84,6 +84,18 @@ namespace AlnoRio.Tests
             Host.Invoke(() => ((TapGestureRecognizer)item.GestureRecognizers[0]).SendTapped(item));
         }
 
+        /// <summary>Taps the tile of the service on the main tab and returns the panel of that type that it opens there, once it shows what is asked.</summary>
+        public static T OpenTile<T>(string sid, Func<T, bool> showing = null) where T : View
+        {
+            var main = Host.Invoke(() => AlnoRio.App.TabMainPage.mainPage);
+            AlnoRio.LHGridItemData tile = null;
+            Assert.True(Host.WaitFor(() => (tile = Host.Invoke(() => main.mainPageView.InfoDataList.Concat(main.mainPageView.CtrlDataList).FirstOrDefault(d => d.Sid == sid))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
+            TapTile(main.mainPageView, tile);
+            T panel = null;
+            Assert.True(Host.WaitFor(() => Host.Invoke(() => (panel = DevicePages.Tree(main).OfType<T>().FirstOrDefault(v => showing?.Invoke(v) ?? true)) != null), TimeSpan.FromSeconds(20)), Host.Describe());
+            return panel;
+        }
+
         /// <summary>Taps the main page's tile (LHMainPageViewRender_Android's grids: status tiles, then control tiles).</summary>
         public static void TapTile(AlnoRio.LHMainPageView view, AlnoRio.LHGridItemData tile)
         {
