@@ -23,6 +23,9 @@ namespace Xamarin.Forms.Platform.Android
 
 		protected virtual AView GetCellCore(Cell item, AView convertView, ViewGroup parent, Context context)
 		{
+			// As Forms' view cell renderer: the elements of a view cell's view get their renderers
+			if (item is ViewCell cell && cell.View != null)
+				Platform.RenderCellView(cell.View);
 			return convertView ?? new FrameLayout(context) { LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent) };
 		}
 

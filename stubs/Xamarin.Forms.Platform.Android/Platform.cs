@@ -3,7 +3,8 @@
 // navigation and tab renderers do on a device). As on a device, each element of a page shown gets the
 // renderer that the app registers for its type (ExportRenderer), made before the page appears, for
 // elements added later too, and disposed when the element or its page goes; stock types with no app
-// renderer get none, and rows get theirs from their list's adapter. Nothing is drawn.
+// renderer get none (one with gestures the default renderer), and rows get theirs from their list's
+// adapter (a view cell's elements as its row is made). Nothing is drawn.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -52,12 +53,15 @@ namespace Xamarin.Forms.Platform.Android
 
 		static void OnDescendantRemoved(object sender, ElementEventArgs e) => Unrender(e.Element, false);
 
-		static void Render(Element element, bool deep)
+		/// <summary>The elements of a cell's view get their renderers as its row is made (the row's cell renderer calls this).</summary>
+		internal static void RenderCellView(View view) => Render(view, true, true);
+
+		static void Render(Element element, bool deep, bool ofRow = false)
 		{
-			for (var e = element; e != null; e = e.Parent)
+			for (var e = element; e != null && !ofRow; e = e.Parent)
 				if (e is Cell)
 					return;
-			if (element is VisualElement visual && GetRenderer(visual) == null && Internals.Registrar.Registered.GetHandlerType(visual.GetType()) is Type type)
+			if (element is VisualElement visual && GetRenderer(visual) == null && (Internals.Registrar.Registered.GetHandlerType(visual.GetType()) ?? Gestures(visual)) is Type type)
 			{
 				var renderer = (IVisualElementRenderer)Activator.CreateInstance(type, true);
 				visual.SetValue(RendererProperty, renderer);
@@ -65,7 +69,32 @@ namespace Xamarin.Forms.Platform.Android
 			}
 			if (deep)
 				foreach (var child in ((IElementController)element).LogicalChildren.ToList())
-					Render(child, true);
+					Render(child, true, ofRow);
+		}
+
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<View, object> _gesturesWatched = new System.Runtime.CompilerServices.ConditionalWeakTable<View, object>();
+
+		/// <summary>A stock view gets the default renderer once it has gestures, as it is shown or when they are added to it there.</summary>
+		static Type Gestures(VisualElement visual)
+		{
+			if (!(visual is View view))
+				return null;
+			if (view.GestureRecognizers.Count > 0)
+				return typeof(DefaultRenderer);
+			if (!_gesturesWatched.TryGetValue(view, out _) && view.GestureRecognizers is System.Collections.Specialized.INotifyCollectionChanged added)
+			{
+				_gesturesWatched.Add(view, null);
+				added.CollectionChanged += (s, e) =>
+				{
+					for (var e2 = view.Parent; e2 != null; e2 = e2.Parent)
+						if (e2 is VisualElement shown && GetRenderer(shown) != null)
+						{
+							Render(view, false, true);
+							return;
+						}
+				};
+			}
+			return null;
 		}
 
 		static void Unrender(Element element, bool deep)

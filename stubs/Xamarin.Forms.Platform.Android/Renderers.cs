@@ -4,6 +4,7 @@
 // for each element shown (IVisualElementRenderer); they draw nothing here.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using Android.Content;
 using Android.Support.Design.Widget;
 using AView = Android.Views.View;
@@ -79,6 +80,17 @@ namespace Xamarin.Forms.Platform.Android
 		{
 		}
 
+		/// <summary>As Forms' gesture handling: a touch lifted on the view taps the element's single-tap recognizers.</summary>
+		public override bool OnTouchEvent(global::Android.Views.MotionEvent e)
+		{
+			if (e.Action != global::Android.Views.MotionEventActions.Up || !(Element is View view) || !view.IsEnabled)
+				return base.OnTouchEvent(e);
+			var taps = view.GestureRecognizers.OfType<TapGestureRecognizer>().Where(t => t.NumberOfTapsRequired == 1).ToList();
+			foreach (var tap in taps)
+				tap.SendTapped(view);
+			return taps.Count > 0 || base.OnTouchEvent(e);
+		}
+
 		protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 		}
@@ -140,6 +152,11 @@ namespace Xamarin.Forms.Platform.Android
 		}
 	}
 
+	/// <summary>The renderer of a stock view with no renderer of its own once it has gestures to recognize.</summary>
+	public class DefaultRenderer : VisualElementRenderer<View>
+	{
+	}
+
 	public class PageRenderer : VisualElementRenderer<Page>
 	{
 	}
@@ -148,9 +165,29 @@ namespace Xamarin.Forms.Platform.Android
 	{
 	}
 
+	/// <summary>A button's Android button: a click on it clicks the Forms button, while the button is enabled.</summary>
 	public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
 	{
-		protected override global::Android.Widget.Button CreateNativeControl() => new global::Android.Widget.Button(Context);
+		protected override global::Android.Widget.Button CreateNativeControl()
+		{
+			var button = new global::Android.Widget.Button(Context);
+			button.Click += (s, e) => ((IButtonController)Element)?.SendClicked();
+			return button;
+		}
+
+		protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
+		{
+			base.OnElementChanged(e);
+			if (e.NewElement != null)
+				Control.Enabled = e.NewElement.IsEnabled;
+		}
+
+		protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			base.OnElementPropertyChanged(sender, e);
+			if (e.PropertyName == VisualElement.IsEnabledProperty.PropertyName)
+				Control.Enabled = Element.IsEnabled;
+		}
 	}
 
 	public class EntryRenderer : ViewRenderer<Entry, global::Android.Widget.EditText>

@@ -150,7 +150,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(PopupsGone, Wait), Shown());
             var login = SignOut();
             var wechat = host.Invoke(() => login.FindByName<StackLayout>("BtnRegion").Children.Single());
-            host.Invoke(() => ((TapGestureRecognizer)wechat.GestureRecognizers.Single()).SendTapped(wechat));
+            Touches.Tap(wechat);
             Assert.True(host.WaitFor(() => { try { WXApp.Answer(code); return true; } catch (System.InvalidOperationException) { return false; } }, Wait), Shown());
             return login;
         }

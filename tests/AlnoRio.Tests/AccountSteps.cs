@@ -64,7 +64,7 @@ namespace AlnoRio.Tests
             var host = TestPlatform.Host;
             Touches.TapTab(3);
             var name = host.Invoke(() => App.TabMainPage.userCenter.FindByName<Label>("UserNameLabel"));
-            host.Invoke(() => ((TapGestureRecognizer)name.GestureRecognizers[0]).SendTapped(name));
+            Touches.Tap(name);
             return Opened<LHUserCenterPage>();
         }
 
@@ -129,6 +129,6 @@ namespace AlnoRio.Tests
         /// <summary>A tap on a table row (the Android list's item click).</summary>
         public static void Tap(Cell c) => Touches.TapRow(c);
 
-        public static void Click(Button b) => TestPlatform.Host.Invoke(() => ((IButtonController)b).SendClicked());
+        public static void Click(Button b) => Touches.Click(b);
     }
 }

@@ -31,7 +31,7 @@ namespace AlnoRio.Tests
         public AddDevicesTests(AppFixture app) { this.app = app; }
 
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
-        static void Press(Button b) => ((IButtonController)b).SendClicked();
+        static void Press(Button b) => Touches.Click(b);
         static int Ip(string address) => BitConverter.ToInt32(IPAddress.Parse(address).GetAddressBytes(), 0);
         static WifiManager Wifi => WifiManager.FromContext(Android.App.Application.Context);
         string Shown() => app.Host.Describe() + app.Host.Invoke(() => string.Concat(PopupNavigation.PopupStack.Select(p => "\nPopup: " + p.GetType().Name + " " + string.Join(" | ", Tree(p).OfType<Label>().Select(l => l.Text)))));
@@ -78,7 +78,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => (tile = host.Invoke(() => Tree(add).OfType<LHFastLink.Views.LHAddDeviceItemView>()
                 .Select(t => t.FindByName<View>("item_detail")).FirstOrDefault(d => d.BindingContext is LHDeviceBase b && pick(b)))) != null, wait), Shown());
             Assert.Equal(((LHDeviceBase)tile.BindingContext).name, host.Invoke(() => Tree(tile).OfType<Label>().Single().Text));
-            host.Invoke(() => tile.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(tile));
+            Touches.Tap(tile);
         }
 
         /// <summary>From the add-device page's gateway tile to the Wi-Fi page.</summary>
@@ -155,7 +155,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void DongleIsAddedFromItsTileAndShowsInTheDeviceList()
         {
-            TestPlatform.SignedIn();
+            using var shown = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             using var dongle = new Gateway(app.Cloud, model: "prisalin.dongle.v1");
             dongle.Start();
@@ -167,7 +167,8 @@ namespace AlnoRio.Tests
             try
             {
                 // The device tab's + opens the add-device page; the dongle's tile its search, which lists the dongle it hears
-                host.Invoke(() => App.TabMainPage.deviceListPage.RightItem.ClickAction());
+                Touches.TapTab(1);
+                Touches.TapOwnBar(App.TabMainPage.deviceListPage, host.Invoke(() => App.TabMainPage.deviceListPage.RightItem.IconName));
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDevicePage, wait), Shown());
                 TapTile(nav, d => d is LHDeviceDongle, host.Invoke(() => nav.CurrentPage));
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDongleDevice, wait), Shown());
@@ -186,7 +187,7 @@ namespace AlnoRio.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
-                host.Invoke(() => nav.PopToRootAsync(false));
+                host.Invoke(() => { nav.PopToRootAsync(false); App.TabMainPage.CurrentPage = App.TabMainPage.mainPage; });
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", dongle.Did)?.Remove();
             }
         }

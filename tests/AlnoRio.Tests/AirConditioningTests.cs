@@ -46,7 +46,7 @@ namespace AlnoRio.Tests
         void Tap(LHDevicePage page, string title) =>
             Touches.TapRow(app.Host.Invoke(() => page.ContentTable.Root.SelectMany(s => s).OfType<LHBaseCell>().First(c => c.Title == title)));
 
-        void Click(Element root, string text) => app.Host.Invoke(() => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked());
+        void Click(Element root, string text) => Touches.Click(app.Host.Invoke(() => Tree(root).OfType<Button>().First(b => b.Text == text)));
 
         /// <summary>The page appears (again), as the platform shows it when nothing covers the main pages (the tests leave the start's sign-in page over them).</summary>
         void Appear(Page page) => app.Host.Invoke(() => { ((IPageController)page).SendDisappearing(); ((IPageController)page).SendAppearing(); });
@@ -84,9 +84,9 @@ namespace AlnoRio.Tests
             // The brand's remotes: the app's own one first, then the IR service's (seed: 9701, 9702, 9703)
             var match = Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/4"));
             var remoteId = app.Host.Invoke(() => match.FindByName<Label>("RemoteIdLabel"));
-            app.Host.Invoke(() => ((IButtonController)match.FindByName<Button>("NextBtn")).SendClicked());
+            Touches.Click(app.Host.Invoke(() => match.FindByName<Button>("NextBtn")));
             Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => remoteId.Text).EndsWith(" 9701"), wait));
-            app.Host.Invoke(() => ((IButtonController)match.FindByName<Button>("SendCmdBut")).SendClicked());
+            Touches.Click(app.Host.Invoke(() => match.FindByName<Button>("SendCmdBut")));
             // This remote has no state: the user presses each key the app offers and confirms the AC answered each
             Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopButtonBox), wait), app.Host.Describe());
             Assert.Equal("38657", Point("dev.ac001", "8.0.2019")); // remote 9701, as the app sends it (hex digits)
@@ -99,7 +99,7 @@ namespace AlnoRio.Tests
             Click(box, R("ACPartner_Brand_Scheme_Pop_NoneState_Confirm"));
             var success = Shown<LHACPartnerMatchSuccessPage>(p => true);
             Appear(success);
-            app.Host.Invoke(() => ((IButtonController)success.FindByName<Button>("ConfirmBtn")).SendClicked());
+            Touches.Click(app.Host.Invoke(() => success.FindByName<Button>("ConfirmBtn")));
             Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
             Appear(page);
             page = Shown<LHAcPartnerDevicePage>(p => p.ContentTable.Root.SelectMany(x => x).OfType<LHBaseCell>().Any(c => c.Title == R("ACPartner_Match_Title") && ((LHTextCell)c).Detail?.StartsWith("Gree") == true));
@@ -133,14 +133,23 @@ namespace AlnoRio.Tests
             var control = Shown<LHACControlPage>(p => ((LHACControlPageViewModel)p.BindingContext).currentState.brand_id != 0);
             var vm = (LHACControlPageViewModel)control.BindingContext;
             string state = Point("dev.ac001", "14.10.85");
-            app.Host.Invoke(() => vm.modeTypeList.First(m => m.Title == R("ACPartner_ModeHeat")).ClickAction());
+            // A key of the page's grid (its view bound to the key) opens its menu, whose row is tapped
+            void Pick(int key, string option)
+            {
+                Assert.True(app.Host.WaitFor(() => vm.ModeList.Count > 4, wait));
+                Touches.Tap(app.Host.Invoke(() => Tree(control).OfType<View>().First(v => v.BindingContext == vm.ModeList[key] && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())));
+                View row = null;
+                Assert.True(app.Host.WaitFor(() => (row = DevicePages.Popups().OfType<View>().LastOrDefault(v => v.GestureRecognizers.Any() && Tree(v).OfType<Label>().Any(l => l.Text == option))) != null, wait), app.Host.Describe());
+                Touches.Tap(row);
+            }
+            Pick(1, R("ACPartner_ModeHeat"));
             Assert.True(app.Host.WaitFor(() => Point("dev.ac001", "14.10.85") != state && vm.currentState.Mode == LHACState.AC_MODE_HEAT, wait));
             // Each command reaches the AC partner before the next (a later one carries the whole state), and the page reads its state when it opens again
             LHACState Cloud() { var s = new LHACState("dev.ac001"); s.getACStateFromShortCmd(uint.Parse(Point("dev.ac001", "14.10.85"))); return s; }
             int temp = Cloud().Temp == 26 ? 25 : 26;
             app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single().ScrollEndCallBack(temp - LHACState.AC_MIN_TEMP));
             Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == temp && Cloud().Temp == temp, wait), Point("dev.ac001", "14.10.85"));
-            app.Host.Invoke(() => vm.windSpeedList.First(m => m.Title == R("ACPartner_WindSpeedHigh")).ClickAction());
+            Pick(2, R("ACPartner_WindSpeedHigh"));
             Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH && (Cloud().Mode, Cloud().Temp, Cloud().WindSpeed) == (LHACState.AC_MODE_HEAT, temp, LHACState.AC_SPEED_HIGH), wait), Point("dev.ac001", "14.10.85"));
             Back();
             // Opened again, the page shows the state the AC partner reports
@@ -156,12 +165,12 @@ namespace AlnoRio.Tests
             app.Host.Invoke(() =>
             {
                 var add = Tree(control).OfType<View>().First(v => v.BindingContext == shown.ModeList.Last() && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any());
-                add.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(add);
+                Touches.Tap(add);
             });
             var learning = Shown<LHACControlLearnFucPage>(p => true);
             string irid = null;
             Assert.True(app.Host.WaitFor(() => (irid = app.Cloud.HearIr("dev.ac001", "learned-code-1")) != null, wait));
-            app.Host.Invoke(() => ((IButtonController)learning.FindByName<Button>("bottomBtn")).SendClicked());
+            Touches.Click(app.Host.Invoke(() => learning.FindByName<Button>("bottomBtn")));
             Assert.Same(control, Shown<LHACControlPage>(p => true));
             Back();
             Tap(page, R("ACPartner_Control"));
@@ -233,7 +242,7 @@ namespace AlnoRio.Tests
                 var wheels = Tree(picker).OfType<PickerListView>().ToList();
                 wheels[0].PickIndex = 1;
                 wheels[1].PickIndex = 30;
-                ((IButtonController)Tree(picker).OfType<LHButton>().Single()).SendClicked();
+                Touches.Click(Tree(picker).OfType<LHButton>().Single());
             });
             Assert.True(app.Host.WaitFor(() => Point("dev.ac001", time) == "90" && tips.Said(BelroTorLangCode.Instance.modify_successed), wait), app.Host.Describe());
             Assert.Equal(BelroTor.CommonUtils.FormatTime("90"), app.Host.Invoke(() => row.Detail));
@@ -252,7 +261,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var main = host.Invoke(() => App.TabMainPage.mainPage);
             var panel = Touches.OpenTile<LHMainVRVView>("svc.vrv001");
-            void TapOn(View v) => host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
+            void TapOn(View v) => Touches.Tap(v);
             TapOn(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
             // The centre page has read the VRV once it shows its temperature picker
             var centre = Shown<LHVRVAirconControlPage>(p => Tree(p).OfType<PickerListView>().Any());
@@ -284,7 +293,7 @@ namespace AlnoRio.Tests
             Back();
             Back();
             Back();
-            TapOn(host.Invoke(() => panel.FindByName<StackLayout>("closeLayout")));
+            // The panel closed as the main tab was left for the centre page
             Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainVRVView>().Any()), wait), host.Describe());
             TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
             Assert.Empty(host.Errors);
@@ -300,7 +309,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var main = host.Invoke(() => App.TabMainPage.mainPage);
             var view = Touches.OpenTile<LHMainVRVView>("svc.vrv001");
-            void TapOn(View v) => host.Invoke(() => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v));
+            void TapOn(View v) => Touches.Tap(v);
             try
             {
                 var power = host.Invoke(() => view.FindByName<Image>("AcIconClose"));
@@ -317,7 +326,7 @@ namespace AlnoRio.Tests
                 TapOn(steps.First());
                 Assert.True(host.WaitFor(() => State() == (1u << 28 | 24 << 8), wait), host.Describe());
                 TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
-                host.Invoke(() => { var l = view.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+                Touches.Tap(host.Invoke(() => view.FindByName<StackLayout>("closeLayout")));
                 Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainVRVView>().Any()), wait), host.Describe());
                 Assert.Empty(host.Errors);
             }

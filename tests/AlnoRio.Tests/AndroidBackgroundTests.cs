@@ -120,13 +120,13 @@ namespace AlnoRio.Tests
             host.Invoke(() => mic.OnUp(new MR.Gestures.DownUpEventArgs()));
             Button Preview() => host.Invoke(() => Tree(page).OfType<Button>().First(b => b.Text == IftText("Linkage_Record_Preview") || b.Text == IftText("Linkage_Record_StopPreview")));
             Assert.True(host.WaitFor(() => Preview().IsVisible && Preview().Parent is VisualElement v && v.IsVisible && !mic.IsVisible, wait), host.Describe());
-            host.Invoke(() => ((IButtonController)Preview()).SendClicked());
+            Touches.Click(host.Invoke(() => Preview()));
             Assert.Equal(IftText("Linkage_Record_StopPreview"), Preview().Text);
-            host.Invoke(() => ((IButtonController)Preview()).SendClicked());
+            Touches.Click(host.Invoke(() => Preview()));
             Assert.Equal(IftText("Linkage_Record_Preview"), Preview().Text);
 
             // Uploaded to the gateway: the gateway's push says it took it, and the user names it
-            host.Invoke(() => ((IButtonController)Tree(page).OfType<Button>().First(b => b.Text == IftText("Linkage_Record_Upload"))).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(page).OfType<Button>().First(b => b.Text == IftText("Linkage_Record_Upload"))));
             Assert.True(host.WaitFor(() => Music().Count == before + 1 && Nav.NavigationStack.Last() is LHDeviceUploadRecordPage, wait), host.Describe());
             var upload = host.Invoke(() => Nav.NavigationStack.Last());
             string musicId = (string)Music().Last()["musicId"];
@@ -137,7 +137,7 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 name.Text = "Doorbell";
-                ((IButtonController)Tree(upload).OfType<Button>().First(b => b.Parent == name.Parent && b.IsVisible)).SendClicked();
+                Touches.Click(Tree(upload).OfType<Button>().First(b => b.Parent == name.Parent && b.IsVisible));
             });
             Assert.True(host.WaitFor(() => (string)Music().Last()["musicName"] == "Doorbell" && !Nav.NavigationStack.Contains(upload), wait), host.Describe());
             host.Invoke(() => Nav.PopToRootAsync(false));
@@ -159,13 +159,13 @@ namespace AlnoRio.Tests
             {
                 // The account tab's user row opens the user centre; its photo row offers the album
                 var account = host.Invoke(() => Tree(App.TabMainPage).OfType<LHUserAccountPage>().First());
-                host.Invoke(() => { var label = account.FindByName<Label>("UserNameLabel"); label.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(label); });
+                Touches.Tap(host.Invoke(() => account.FindByName<Label>("UserNameLabel")));
                 LHUserCenterPage center = null;
                 Assert.True(host.WaitFor(() => (center = Nav.NavigationStack.LastOrDefault() as LHUserCenterPage) != null, wait), host.Describe());
                 Touches.TapRow(host.Invoke(() => center.FindByName<Cell>("PhotoCell")));
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.OfType<LHActionSheetPopup>().Any(), wait), host.Describe());
                 int asked = ActivityThread.Outside.Count;
-                host.Invoke(() => ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("User_Center_ChangePhoto_PickPhoto"))).SendClicked());
+                Touches.Click(host.Invoke(() => Popups().OfType<Button>().First(b => b.Text == Text("User_Center_ChangePhoto_PickPhoto"))));
 
                 // MediaClipActivity asks the crop app; the crop app writes the square photo and answers
                 Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > asked && ActivityThread.Activities.Any(a => a is MediaClipActivity), wait), host.Describe());

@@ -36,13 +36,13 @@ namespace AlnoRio.Tests
             var about = AccountSteps.Opened<LHAboutPage>();
 
             // "Check update": the cloud's newer version shows with its update log
-            host.Invoke(() => ((IButtonController)about.FindByName<Button>("checkupdate")).SendClicked());
+            Touches.Click(host.Invoke(() => about.FindByName<Button>("checkupdate")));
             PopupPage Shown() => PopupNavigation.PopupStack.LastOrDefault(p => p is LHAppUpgradeLogPopup && !before.Contains(p));
             Assert.True(host.WaitFor(() => Shown() != null, wait), host.Describe());
             Assert.Contains(host.Invoke(() => Tree(Shown()).OfType<Label>().Select(l => l.Text).ToList()), t => t == "New main tab blocks.");
 
             // Confirm: the package comes from the address the cloud gave, into the phone's download folder
-            host.Invoke(() => ((IButtonController)Tree(Shown()).OfType<Button>().Last()).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(Shown()).OfType<Button>().Last()));
             byte[] served;
             string model = host.Invoke(() => LHAppVersionManager.FetchAppModel());
             lock (app.Cloud.State) served = Convert.FromBase64String((string)app.Cloud.State["files"][(string)app.Cloud.State["latestApp"][model]["downloadPath"]]);

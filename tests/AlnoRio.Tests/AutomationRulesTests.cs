@@ -54,7 +54,7 @@ namespace AlnoRio.Tests
             Touches.TapOwnBar(tab, app.Host.Invoke(() => tab.RightItem.IconName));
             var recommended = Current<LHIFTRecomLinkListPage>();
             var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Create_Custom");
-            app.Host.Invoke(() => ((IButtonController)Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
+            Touches.Click(app.Host.Invoke(() => Tree(recommended).OfType<LHButton>().Single(b => b.Text == custom)));
             var edit = Current<LHLinkagePage>();
             app.Host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = name);
             return edit;
@@ -128,14 +128,14 @@ namespace AlnoRio.Tests
                 var picker = (LHTimePicker)PopupNavigation.PopupStack.Last();
                 var wheels = Tree(picker).OfType<PickerListView>().ToList();
                 for (int i = 0; i < rows.Length; i++) wheels[i].PickIndex = rows[i];
-                ((IButtonController)Tree(picker).OfType<LHButton>().Single()).SendClicked();
+                Touches.Click(Tree(picker).OfType<LHButton>().Single());
             });
             Assert.True(app.Host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTimePicker>().Any(), wait));
         }
 
         void Save(LHLinkagePage edit, Func<JObject, bool> saved)
         {
-            app.Host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+            Touches.Click(app.Host.Invoke(() => edit.FindByName<Button>("SaveBtn")));
             Assert.True(app.Host.WaitFor(() => Nav.CurrentPage != edit && saved(null), TimeSpan.FromSeconds(30)), app.Host.Describe());
         }
 
@@ -167,7 +167,7 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 var item = Tree(PopupNavigation.PopupStack.Last()).OfType<ContentView>().First(v => Tree(v).OfType<Label>().Any(l => l.Text == "Timer.Period"));
-                ((TapGestureRecognizer)item.GestureRecognizers[0]).SendTapped(item);
+                Touches.Tap(item);
             });
             var period = Current<LHTimerDetailPage>();
             host.Invoke(() => Tap(Table(period), Cells(period).OfType<LHTextCell>().First(c => c.Title == "Timer.Repeat")));
@@ -234,9 +234,9 @@ namespace AlnoRio.Tests
 
             // Deleted from its settings page, after the confirmation
             settings = Settings("Night motion", id);
-            host.Invoke(() => ((IButtonController)settings.FindByName<Button>("DeleteBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => settings.FindByName<Button>("DeleteBtn")));
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, wait), host.Describe());
-            host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)));
             Assert.True(host.WaitFor(() => CloudGroup("Night motion") == null, wait), host.Describe());
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTips>().Any(), wait), host.Describe());
             Assert.Empty(host.Errors);
@@ -297,7 +297,7 @@ namespace AlnoRio.Tests
                     var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((Xamarin.Forms.Platform.Android.ViewRenderer)Touches.View(picker)).Control;
                     Assert.True(host.WaitFor(() => host.Invoke(() => bar.SeekColor) == (int.Parse(Attr("dev.rgb001", "14.2.85")) & 0xFFFFFF), wait), host.Describe());
                     Touches.DragColourSeekbar(picker, 40, 0x00FF00);
-                    host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()).SendClicked());
+                    Touches.Click(host.Invoke(() => Tree(PopupNavigation.PopupStack.Last()).OfType<LHButton>().Distinct().Single()));
                 });
                 Save(edit, _ => CloudGroup("Mom's colour") != null);
                 Assert.Equal("65538", (string)Saved("Mom's colour", 0)["params"].Single()["value"]);
@@ -341,7 +341,7 @@ namespace AlnoRio.Tests
             var edit = New("No trigger");
             Pick(edit, 1, "dev.plug001", "AD.prisalin.plug.on");
             using var tips = new TipsHeard(host);
-            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => edit.FindByName<Button>("SaveBtn")));
             // What the app's tip (LHTips) says
             Assert.True(host.WaitFor(() => tips.Said("Linkage.NoCondition"), wait), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));

@@ -40,7 +40,7 @@ namespace AlnoRio.Tests
             Assert.Equal(("av.cam001", "pass.cam001"), (LHCameraViewRenderer_Android.userName, LHCameraViewRenderer_Android.passWord));
 
             // Sleep: the camera is told to stop its video, the panel shows it sleeping; a second tap wakes it
-            void TapSleep() => host.Invoke(() => { var l = panel.FindByName<StackLayout>("sleepLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+            void TapSleep() => Touches.Tap(host.Invoke(() => panel.FindByName<StackLayout>("sleepLayout")));
             var title = host.Invoke(() => panel.FindByName<Label>("loadingTitle"));
             TapSleep();
             Assert.True(host.WaitFor(() => Attr(Point("video_status")) == "0", Wait), host.Describe());
@@ -49,7 +49,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Attr(Point("video_status")) == "1", Wait), host.Describe());
 
             // Its full screen key opens the camera's control page for the same camera
-            host.Invoke(() => { var l = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+            Touches.Tap(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
             var full = Shown<CynoRen.LHCameraCtrlPage>();
             Assert.Equal(camera.did, host.Invoke(() => full.DeviceID));
 
@@ -59,7 +59,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => host.Invoke(() => Nav.CurrentPage is LHTabMainPage && (panel = Tree(main).OfType<LHMainCameraControlView>().SingleOrDefault()) != null), Wait), host.Describe());
 
             // Closing the panel removes it
-            host.Invoke(() => { var l = panel.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+            Touches.Tap(host.Invoke(() => panel.FindByName<StackLayout>("closeLayout")));
             Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(main).OfType<LHMainCameraControlView>().Any()), Wait), host.Describe());
             Home();
             Assert.Empty(host.Errors);

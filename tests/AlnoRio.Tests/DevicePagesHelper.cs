@@ -75,7 +75,7 @@ namespace AlnoRio.Tests
             Host.Invoke(() =>
             {
                 entry.Text = text;
-                ((IButtonController)Tree(tips).OfType<LHButton>().Last()).SendClicked();
+                Touches.Click(Tree(tips).OfType<LHButton>().Last());
             });
         }
 

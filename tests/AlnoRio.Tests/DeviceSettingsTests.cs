@@ -26,12 +26,12 @@ namespace AlnoRio.Tests
         static void Tap(Cell cell) => Touches.TapRow(cell);
         string Shown() => app.Host.Describe() + app.Host.Invoke(() => string.Concat(PopupNavigation.PopupStack.Select(p => "\nPopup: " + p.GetType().Name + " " + string.Join(" | ", Tree(p).OfType<Label>().Select(l => l.Text)))));
         static Element TopPopup() => PopupNavigation.PopupStack.LastOrDefault();
-        static void Press(Element root, string text) => ((IButtonController)Tree(root).OfType<Button>().First(b => b.Text == text)).SendClicked();
+        static void Press(Element root, string text) => Touches.Click(Tree(root).OfType<Button>().First(b => b.Text == text));
         /// <summary>Taps the row of a bottom menu that shows text.</summary>
         static void TapRow(Element root, string text)
         {
             var row = Tree(root).OfType<View>().Last(v => v.GestureRecognizers.OfType<TapGestureRecognizer>().Any() && Tree(v).OfType<Label>().Any(l => l.Text == text));
-            row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row);
+            Touches.Tap(row);
         }
 
         T Call<T>(Action<Action<T, Exception>> start)
@@ -90,7 +90,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.Any(p => p is LHTips || p is LHTipsWithAction), wait), Shown());
 
             // Assign: the menu's assign page, Bedroom ticked, confirmed
-            host.Invoke(() => page.addNewItem.ClickAction());
+            Touches.TapBarItem(page, 0);
             Assert.True(host.WaitFor(() => TopPopup() is LHBottomPopMenu, wait));
             host.Invoke(() => TapRow(TopPopup(), "Home.Assign.Device"));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHDeviceAssignPlacePage, wait), Shown());
@@ -106,7 +106,7 @@ namespace AlnoRio.Tests
             Assert.Contains(plugA, home.Rooms.Single(r => r.Name == "Bedroom").DeviceIds);
 
             // Replace: the spare plug takes the desk plug's name, room and place; the old record goes
-            host.Invoke(() => page.addNewItem.ClickAction());
+            Touches.TapBarItem(page, 0);
             Assert.True(host.WaitFor(() => TopPopup() is LHBottomPopMenu, wait));
             host.Invoke(() => TapRow(TopPopup(), "Home.Replace.Device"));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHReplaceDevicePage, wait), Shown());
@@ -165,7 +165,7 @@ namespace AlnoRio.Tests
                     string confirm = DevicePages.DeviceText("Device_DeteleTips_Delete_Confirm");
                     void Delete(string press)
                     {
-                        host.Invoke(() => gwPage.addNewItem.ClickAction());
+                        Touches.TapBarItem(gwPage, 0);
                         Assert.True(host.WaitFor(() => TopPopup() is LHBottomPopMenu, wait));
                         host.Invoke(() => TapRow(TopPopup(), BelroTorLangCode.Instance.delete));
                         Assert.True(host.WaitFor(() => TopPopup() is LHTipsWithAction && Tree(TopPopup()).OfType<Button>().Any(b => b.Text == confirm), wait), Shown());

@@ -58,7 +58,7 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 success.FindByName<LHEntry>("NameEntry").Text = "Grandpa";
-                ((IButtonController)success.FindByName<LHButton>("SaveBtn")).SendClicked();
+                Touches.Click(success.FindByName<LHButton>("SaveBtn"));
             });
             Assert.True(host.WaitFor(() => CloudName("65539") == "Grandpa" && Names().Contains("Grandpa"), Wait), host.Describe());
             if (signIn != null)
@@ -91,7 +91,7 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 phone.FindByName<LHEntry>("PhoneEntry").Text = "13800000007";
-                ((IButtonController)phone.FindByName<LHButton>("SaveBtn")).SendClicked();
+                Touches.Click(phone.FindByName<LHButton>("SaveBtn"));
             });
             Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)app.Cloud.State["deviceData"]["dev.lock001"]["lockAlarms"]?.FirstOrDefault()?["phoneNum"] == "13800000007"; }, Wait), host.Describe());
             host.Invoke(() => Nav.PopAsync(false));

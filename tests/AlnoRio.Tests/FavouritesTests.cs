@@ -33,7 +33,7 @@ namespace AlnoRio.Tests
             {
                 var tips = PopupNavigation.PopupStack.Last();
                 Tree(tips).OfType<LHEntry>().Single().Text = name;
-                ((IButtonController)Tree(tips).OfType<Button>().Single(b => b.Text == "Confirm")).SendClicked();
+                Touches.Click(Tree(tips).OfType<Button>().Single(b => b.Text == "Confirm"));
             });
         }
 
@@ -48,7 +48,7 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 var item = Tree(PopupNavigation.PopupStack.Last()).OfType<ContentView>().First(v => v.GestureRecognizers.Any() && Tree(v).OfType<Label>().Any(l => l.Text == entry));
-                item.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(item);
+                Touches.Tap(item);
             });
         }
 
@@ -63,7 +63,7 @@ namespace AlnoRio.Tests
             {
                 // The top menu's favourites button opens the manage page; its add item a main page for the new panel
                 MainPageTests.OpenTopMenu(main);
-                host.Invoke(() => ((IButtonController)Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().ElementAt(1)).SendClicked());
+                Touches.Click(host.Invoke(() => Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().ElementAt(1)));
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHFavoriteManagePage), wait), host.Describe());
                 var manage = host.Invoke(() => (LHFavoriteManagePage)nav.CurrentPage);
                 var vm = (LHFavoriteManageViewModel)manage.BindingContext;
@@ -82,7 +82,7 @@ namespace AlnoRio.Tests
 
                 // Saved: an empty name is refused (the prompt stays, nothing is sent), then it is named
                 TestPlatform.TipsClosed();
-                host.Invoke(() => panel.RightItem.ClickAction());
+                Touches.TapOwnBar(panel, host.Invoke(() => panel.RightItem.Title));
                 Answer("");
                 Assert.True(host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction && nav.CurrentPage == panel));
                 lock (app.Cloud.State) Assert.Empty(app.Cloud.List("panels"));

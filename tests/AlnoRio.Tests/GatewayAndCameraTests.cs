@@ -57,10 +57,10 @@ namespace AlnoRio.Tests
                 string[] Stations() => host.Invoke(() => add.ColListView.ItemsSource?.Cast<LHRadioCollectionData>().Select(r => r.Title).ToArray() ?? new string[0]);
                 // It opens on the stations by rank; Local: the popup lists the provinces; Beijing picked, the page lists its stations
                 Assert.True(host.WaitFor(() => Stations().SequenceEqual(new[] { "National News", "City FM", "Jazz 24", "Capital Traffic", "Bund Radio", "Pearl River News" }), Wait), string.Join(",", Stations()));
-                host.Invoke(() => { var local = (View)Tree(add).OfType<Label>().First(l => l.Text == DeviceText("Fm_Local")).Parent; local.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(local); });
+                Touches.Tap(host.Invoke(() => (View)Tree(add).OfType<Label>().First(l => l.Text == DeviceText("Fm_Local")).Parent));
                 View beijing = null;
                 Assert.True(host.WaitFor(() => (beijing = Popups().OfType<View>().FirstOrDefault(v => (v.BindingContext as LHRadioSelectData)?.Name == "Beijing" && v.GestureRecognizers.Any())) != null, Wait), host.Describe());
-                host.Invoke(() => beijing.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(beijing));
+                Touches.Tap(beijing);
                 Assert.True(host.WaitFor(() => Stations().SequenceEqual(new[] { "City FM", "Capital Traffic" }), Wait), string.Join(",", Stations()));
 
                 // Radio search (the add page's search icon): a word finds its station only, and the station's collect icon adds it to the gateway's favourites
@@ -85,7 +85,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => Nav.CurrentPage == fm && Favourites(fm).Contains("Jazz 24"), Wait), string.Join(",", Favourites(fm)));
                 Touches.TapRow(list, "Jazz 24");
                 Assert.True(host.WaitFor(() => Attr("dev.gw001", "14.12.85")?.Contains("http://127.0.0.1/fm/527782060.m3u8") == true, Wait), Attr("dev.gw001", "14.12.85"));
-                host.Invoke(() => { var playing = (View)fm.PlayingLayout.Children[1]; playing.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(playing); });
+                Touches.Tap(host.Invoke(() => (View)fm.PlayingLayout.Children[1]));
                 var detail = Shown<LHFmRadioDetailPage>();
                 string[] Programs() => host.Invoke(() => ((LHFmRadioDetailPageViewModel)detail.BindingContext).ProgramDetailList.Last().RadioDetailList.Select(d => d.ProgramName).ToArray());
                 Assert.True(host.WaitFor(() => Programs().SequenceEqual(new[] { "Blue Morning", "Late Swing" }), Wait), string.Join(",", Programs()));
@@ -177,7 +177,7 @@ namespace AlnoRio.Tests
             using (MainPageTests.MainTabLoaded(app))
             {
                 var panel = Touches.OpenTile<AlnoRio.LHMainCameraControlView>("svc.cam001", v => v.FindByName<LHCameraView>("cameraView").p2pID == "p2p.cam001");
-                host.Invoke(() => { var full = panel.FindByName<StackLayout>("refreshLayout"); ((TapGestureRecognizer)full.GestureRecognizers[0]).SendTapped(full); });
+                Touches.Tap(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
                 var ctrl = Shown<LHCameraCtrlPage>();
                 Assert.Equal("p2p.cam001", host.Invoke(() => ctrl.cameraView.p2pID));
                 Assert.True(host.Invoke(() => ctrl.SendBackButtonPressed()));

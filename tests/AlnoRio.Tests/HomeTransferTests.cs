@@ -68,7 +68,7 @@ namespace AlnoRio.Tests
             return page;
         }
 
-        void Press(Page page, string text) => app.Host.Invoke(() => ((IButtonController)Tree(page).OfType<Button>().First(b => b.Text == text)).SendClicked());
+        void Press(Page page, string text) => Touches.Click(app.Host.Invoke(() => Tree(page).OfType<Button>().First(b => b.Text == text)));
 
         void EnterCode(string code)
         {
@@ -77,7 +77,7 @@ namespace AlnoRio.Tests
             app.Host.Invoke(() =>
             {
                 input.Text = code;
-                ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("Confirm"))).SendClicked();
+                Touches.Click(Popups().OfType<Button>().First(b => b.Text == Text("Confirm")));
             });
         }
 
@@ -102,18 +102,18 @@ namespace AlnoRio.Tests
                 var settings = DevicePages.Shown<LHSettingPage>();
                 DevicePages.Tap(host.Invoke(() => settings.FindByName<Cell>("homeReplace")));
                 var send = DevicePages.Shown<LHHomeTransferPage>();
-                host.Invoke(() => { var row = Tree(send).OfType<StackLayout>().First(s => s.GestureRecognizers.Any()); row.GestureRecognizers.OfType<TapGestureRecognizer>().First().SendTapped(row); });
+                Touches.Tap(host.Invoke(() => Tree(send).OfType<StackLayout>().First(s => s.GestureRecognizers.Any())));
                 Assert.True(host.WaitFor(() => Popups().OfType<PickerListView>().Any(), wait), host.Describe());
                 host.Invoke(() =>
                 {
                     Popups().OfType<PickerListView>().First().PickIndex = LHPositionCache.GetHomeListCache().FindIndex(h => h.HomeId == (string)home["homeId"]);
-                    ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Popups().OfType<LHTimePicker>().First().ConfirmString)).SendClicked();
+                    Touches.Click(Popups().OfType<Button>().First(b => b.Text == Popups().OfType<LHTimePicker>().First().ConfirmString));
                 });
                 Assert.True(host.WaitFor(() => Tree(send).OfType<Label>().Any(l => l.Text == "Gift house"), wait), host.Describe());
                 host.Invoke(() => Tree(send).OfType<LHEntry>().Single().Text = OtherPhone);
                 Press(send, Text("Home_Transfer_Confirm"));
                 Assert.True(host.WaitFor(() => Popups().OfType<Button>().Any(b => b.Text == Text("Home_Transfer_Confirm")), wait), host.Describe());
-                host.Invoke(() => ((IButtonController)Popups().OfType<Button>().First(b => b.Text == Text("Home_Transfer_Confirm"))).SendClicked());
+                Touches.Click(host.Invoke(() => Popups().OfType<Button>().First(b => b.Text == Text("Home_Transfer_Confirm"))));
                 Assert.True(host.WaitFor(() => Nav.NavigationStack.LastOrDefault() is LHHomeTransOperationPage, wait), host.Describe());
                 string tcode;
                 lock (app.Cloud.State) tcode = (string)app.Cloud.List("transfers").Last(t => (string)t["objectId"] == (string)home["homeId"])["tcode"];

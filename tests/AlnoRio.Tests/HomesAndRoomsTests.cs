@@ -36,14 +36,14 @@ namespace AlnoRio.Tests
             host.Invoke(() =>
             {
                 add.FindByName<LHEntry>("EntryCell").Text = "Cottage";
-                ((IButtonController)add.FindByName<Button>("EnterButton")).SendClicked();
+                Touches.Click(add.FindByName<Button>("EnterButton"));
             });
             Assert.True(host.WaitFor(() => CloudHome(h => (string)h["homeName"] == "Cottage") != null && nav.CurrentPage != add, wait), host.Describe());
 
             // The home list (the main page's top menu, its home edit button) shows it; renamed and deleted from there
             MainPageTests.OpenTopMenu(host.Invoke(() => App.TabMainPage.mainPage));
             var edit = DevicePages.Text("LHPositionCOM", "LHPositionCOM.LHPositionResources", "Home_Edit");
-            host.Invoke(() => ((IButtonController)DevicePages.Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().Single(b => b.Text == edit)).SendClicked());
+            Touches.Click(host.Invoke(() => DevicePages.Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().Single(b => b.Text == edit)));
             var homes = DevicePages.Shown<LHHomeListPage>();
             var homesVm = (LHHomeListViewModel)homes.BindingContext;
             LHVirtualPosition Entry(LHHomeListViewModel vm, string name) => vm.HomeList.FirstOrDefault()?.FirstOrDefault(h => h.Name == name);
@@ -84,7 +84,7 @@ namespace AlnoRio.Tests
             DevicePages.Tap(other);
             var sensors = DevicePages.Shown<CynoRen.LHPositionDeviceChooseSensorsPage>();
             Touches.TapRow(host.Invoke(() => sensors.FindByName<LHBaseListView>("SensorListView")), "Smoke sensor");
-            host.Invoke(() => ((IButtonController)DevicePages.Tree(sensors).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)).SendClicked());
+            Touches.Click(host.Invoke(() => DevicePages.Tree(sensors).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.Confirm)));
             Assert.True(host.WaitFor(() => host.Invoke(() => DevicePages.Nav.CurrentPage == page && other.Detail == "Smoke sensor"), DevicePages.Wait), host.Describe());
 
             // Its "+" opens the other rooms' devices

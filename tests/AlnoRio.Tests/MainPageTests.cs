@@ -45,7 +45,7 @@ namespace AlnoRio.Tests
             bool tapped = false;
             Assert.True(host.WaitFor(() =>
             {
-                if (!tapped && !main.IsRefresh && !PopupNavigation.PopupStack.OfType<LHTips>().Any()) { main.CenterItem.ClickAction(); tapped = true; }
+                if (!tapped && !main.IsRefresh && !PopupNavigation.PopupStack.OfType<LHTips>().Any()) { Touches.TapOwnBar(main, main.CenterItem.Title); tapped = true; }
                 return tapped && PopupNavigation.PopupStack.Contains(LHPositionCOM.LHPositionTopMenuDataManager.Menu);
             }, TimeSpan.FromSeconds(30)), host.Describe());
         }
@@ -79,7 +79,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => !main.IsRefresh), wait));
                 var add = host.Invoke(() =>
                 {
-                    main.RightItem.ClickAction();
+                    Touches.TapOwnBar(main, main.RightItem.Title);
                     return main.mainPageView.CtrlDataList.First(d => d.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
                 });
                 Touches.TapTile(main.mainPageView, add);

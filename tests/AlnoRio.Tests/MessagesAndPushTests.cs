@@ -140,7 +140,7 @@ namespace AlnoRio.Tests
             Assert.Same(alarmPage, host.Invoke(() => nav.ModalStack.OfType<LHGatewayAlarmPushPage>().Single()));
             string GatewayAttrs() { lock (app.Cloud.State) return app.Cloud.Find("devices", "did", "dev.gw001")["attrs"].ToString(); }
             string attrs = GatewayAttrs();
-            host.Invoke(() => ((IButtonController)Tree(alarmPage).OfType<Button>().First(b => b.Text == Text("Push_Alarm_Cancle"))).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(alarmPage).OfType<Button>().First(b => b.Text == Text("Push_Alarm_Cancle"))));
             Assert.True(host.WaitFor(() => !nav.ModalStack.Contains(alarmPage) && GatewayAttrs() != attrs, wait), host.Describe() + GatewayAttrs());
 
             // A door-lock controller asking to be opened, through Alrinix: its page opens, and confirming opens the lock
@@ -157,7 +157,7 @@ namespace AlnoRio.Tests
                 LHDoorlockAlarmPushPage lockPage = null;
                 Assert.True(host.WaitFor(() => (lockPage = nav.ModalStack.OfType<LHDoorlockAlarmPushPage>().FirstOrDefault()) != null, wait), host.Describe());
                 Assert.True(host.Invoke(() => lockPage.FindByName<Button>("confirmButton").IsEnabled));
-                host.Invoke(() => ((IButtonController)lockPage.FindByName<Button>("confirmButton")).SendClicked());
+                Touches.Click(host.Invoke(() => lockPage.FindByName<Button>("confirmButton")));
                 Assert.True(host.WaitFor(() => !nav.ModalStack.Contains(lockPage) && LockState() == "0", wait), host.Describe());
             }
             finally

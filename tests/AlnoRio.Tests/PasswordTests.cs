@@ -36,7 +36,7 @@ namespace AlnoRio.Tests
                 // the code the cloud sent, then the new password
                 var login = SignOut();
                 var link = host.Invoke(() => login.FindByName<Label>("ForgetLabel"));
-                host.Invoke(() => ((TapGestureRecognizer)link.GestureRecognizers[0]).SendTapped(link));
+                Touches.Tap(link);
                 Assert.True(host.WaitFor(() => host.Invoke(() => login.Navigation.NavigationStack.Last()) is LHUserForgetPwdPage, Wait), Shown());
                 var forget = host.Invoke(() => (LHUserForgetPwdPage)login.Navigation.NavigationStack.Last());
                 host.Invoke(() => forget.FindByName<LHEntry>("UserNameEntry").Text = phone);

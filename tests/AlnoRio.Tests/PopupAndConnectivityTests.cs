@@ -32,7 +32,7 @@ namespace AlnoRio.Tests
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             // The main page's top menu, its home edit button
             MainPageTests.OpenTopMenu(host.Invoke(() => App.TabMainPage.mainPage));
-            host.Invoke(() => ((IButtonController)Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().Single(b => b.Text == "Home.Edit")).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(LHPositionTopMenuDataManager.Menu).OfType<LHButton>().Single(b => b.Text == "Home.Edit")));
             Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHHomeListPage), wait), host.Describe());
             var homes = host.Invoke(() => (LHHomeListPage)nav.CurrentPage);
             host.Invoke(() => Touches.TapBarItem(homes, 0));
@@ -41,10 +41,10 @@ namespace AlnoRio.Tests
             var entry = host.Invoke(() => Tree(popup).OfType<LHEntry>().Single());
             var confirm = host.Invoke(() => Tree(popup).OfType<Button>().Single(b => b.Text == "Confirm"));
 
-            host.Invoke(() => ((IButtonController)confirm).SendClicked()); // no name yet: the popup stays
+            Touches.Click(host.Invoke(() => confirm)); // no name yet: the popup stays
             Assert.True(host.Invoke(() => PopupNavigation.PopupStack.Contains(popup)));
 
-            host.Invoke(() => { entry.Text = "Attic"; ((IButtonController)confirm).SendClicked(); });
+            host.Invoke(() => { entry.Text = "Attic"; Touches.Click(confirm); });
             JObject Attic() { lock (app.Cloud.State) return app.Cloud.List("homes").Cast<JObject>().FirstOrDefault(h => (string)h["homeName"] == "Attic"); }
             Assert.True(host.WaitFor(() => Attic() != null && !host.Invoke(() => PopupNavigation.PopupStack.Contains(popup)), wait), host.Describe());
 

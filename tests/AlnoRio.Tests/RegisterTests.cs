@@ -35,13 +35,13 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             var login = AccountSteps.SignOut();
-            host.Invoke(() => ((IButtonController)login.FindByName<Button>("RegisterBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => login.FindByName<Button>("RegisterBtn")));
             LHUserRegStepOneInputAccountPage one = null;
             Assert.True(host.WaitFor(() => (one = host.Invoke(() => login.Navigation.NavigationStack.Last() as LHUserRegStepOneInputAccountPage)) != null, wait), host.Describe());
             host.Invoke(() =>
             {
                 one.FindByName<LHEntry>("UserNameEntry").Text = phone;
-                ((IButtonController)one.FindByName<Button>("IdentifyBtn")).SendClicked();
+                Touches.Click(one.FindByName<Button>("IdentifyBtn"));
             });
             Assert.True(host.WaitFor(() => AuthCode(phone) != null && one.FindByName<Button>("IdentifyBtn").Text.EndsWith("s"), wait), host.Describe());
             return (login, one);
@@ -60,7 +60,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() =>
                 {
                     one.FindByName<LHEntry>("IdentifyCodeEntry").Text = AuthCode(phone);
-                    ((IButtonController)one.FindByName<Button>("NetxBtn")).SendClicked();
+                    Touches.Click(one.FindByName<Button>("NetxBtn"));
                 });
                 Assert.True(host.WaitFor(() => one.Navigation.NavigationStack.LastOrDefault() is LHUserRegStepTwoInputPswPage, wait), host.Describe());
                 var two = host.Invoke(() => (LHUserRegStepTwoInputPswPage)one.Navigation.NavigationStack.Last());
@@ -68,7 +68,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() =>
                 {
                     two.FindByName<LHEntry>("PwdInput").Text = "newpass99";
-                    ((IButtonController)two.FindByName<Button>("NextBtn")).SendClicked();
+                    Touches.Click(two.FindByName<Button>("NextBtn"));
                 });
                 Assert.True(host.WaitFor(() => CloudUser(phone) != null && LHAuth.Instance.AuthId == (string)CloudUser(phone)["userId"], wait), host.Describe() + Said());
                 Assert.False(string.IsNullOrEmpty(LHAuth.Instance.Token));
@@ -77,7 +77,7 @@ namespace AlnoRio.Tests
                 // The app asks for the first home's name; confirming closes the registration
                 LHButton confirm = null;
                 Assert.True(host.WaitFor(() => (confirm = host.Invoke(() => PopupNavigation.PopupStack.OfType<LHTipsWithAction>().SelectMany(Tree).OfType<LHButton>().FirstOrDefault())) != null, wait), host.Describe());
-                host.Invoke(() => ((IButtonController)confirm).SendClicked());
+                Touches.Click(host.Invoke(() => confirm));
                 Assert.True(host.WaitFor(() => !host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.Any(m => m is NavigationPage n && n.RootPage == login)), wait), host.Describe() + Said());
                 Assert.Empty(host.Errors);
             }
@@ -102,7 +102,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() =>
                 {
                     one.FindByName<LHEntry>("IdentifyCodeEntry").Text = wrong;
-                    ((IButtonController)one.FindByName<Button>("NetxBtn")).SendClicked();
+                    Touches.Click(one.FindByName<Button>("NetxBtn"));
                 });
                 string failed = Text("User_Reg_AuthFailed");
                 Assert.True(host.WaitFor(() => Popups().OfType<Label>().Any(l => l.Text == failed), wait), host.Describe() + Said());

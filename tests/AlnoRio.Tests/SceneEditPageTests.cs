@@ -76,7 +76,7 @@ namespace AlnoRio.Tests
                 var wheels = Tree(picker).OfType<PickerListView>().ToList();
                 wheels[0].PickIndex = minutes;
                 wheels[1].PickIndex = seconds;
-                ((IButtonController)Tree(picker).OfType<LHButton>().Single()).SendClicked();
+                Touches.Click(Tree(picker).OfType<LHButton>().Single());
             });
         }
 
@@ -116,7 +116,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var list = Recommended(scenes);
             var custom = DevicePages.Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Scene_Add_Custom");
-            host.Invoke(() => ((IButtonController)Tree(list).OfType<LHButton>().Single(b => b.Text == custom)).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(list).OfType<LHButton>().Single(b => b.Text == custom)));
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHIFTSceneEditPage, wait), host.Describe());
             var edit = host.Invoke(() => (LHIFTSceneEditPage)Nav.CurrentPage);
             Assert.Empty(edit.currentScene.ActionList);
@@ -147,12 +147,12 @@ namespace AlnoRio.Tests
             Assert.IsType<LHDelayTimeCell>(host.Invoke(() => edit.FindByName<LHBaseTableView>("SceneActionsTableView").Root[0][2]));
 
             // Tried: the cloud runs the actions on the devices, nothing is stored
-            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("tryBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => edit.FindByName<Button>("tryBtn")));
             Assert.True(host.WaitFor(() => Attr("dev.plug001", "4.1.85") == "0" && Attr("dev.curtain001", "1.1.85") == "100", wait), host.Describe());
             Assert.Null(CloudScene("Leave home"));
 
             // Saved: the cloud keeps both device actions, the curtain's after the 5 s delay
-            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => edit.FindByName<Button>("SaveBtn")));
             Assert.True(host.WaitFor(() => CloudScene("Leave home") != null && Nav.CurrentPage != edit, TimeSpan.FromSeconds(30)), host.Describe());
             var saved = CloudScene("Leave home");
             Assert.Equal(new[] { "AD.prisalin.plug.off", "AD.prisalin.curtain.open" }, saved["content"].Select(a => (string)a["actionDefinitionId"]));
@@ -185,7 +185,7 @@ namespace AlnoRio.Tests
                 // Its settings (the gear), delete, confirmed: back on the scene list, which no longer shows it
                 Touches.TapBarItem(edit, host.Invoke(() => edit.BarItems.Count) - 1);
                 Assert.True(host.WaitFor(() => Nav.CurrentPage is LHSceneSettingPage, wait), AccountSteps.Shown());
-                host.Invoke(() => ((IButtonController)((LHSceneSettingPage)Nav.CurrentPage).FindByName<Button>("DeleteBtn")).SendClicked());
+                Touches.Click(host.Invoke(() => ((LHSceneSettingPage)Nav.CurrentPage).FindByName<Button>("DeleteBtn")));
                 Assert.True(host.WaitFor(() => AccountSteps.PopupButtons().Any(), wait), AccountSteps.Shown());
                 AccountSteps.Click(AccountSteps.PopupButtons().Last());
                 Assert.True(host.WaitFor(() => CloudScene("Gone soon") == null && Nav.CurrentPage == tab && !Listed() && !scenes.IsBusy, wait), AccountSteps.Shown());
@@ -208,7 +208,7 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Nav.CurrentPage == edit && edit.currentScene.ActionList.Count == 2, wait), host.Describe());
 
             using var tips = new TipsHeard(host);
-            host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => edit.FindByName<Button>("SaveBtn")));
             // What the app's tip (LHTips) says
             Assert.True(host.WaitFor(() => tips.Said("Linkage.Edit.Last.Delay"), wait), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));

@@ -52,7 +52,7 @@ namespace AlnoRio.Tests
                 Touches.TapRow(list, name);
                 var edit = DevicePages.Shown<LHIFTSceneEditPage>();
                 host.Invoke(() => edit.FindByName<LHEntry>("UserNameEntry").Text = newName);
-                host.Invoke(() => ((IButtonController)edit.FindByName<Button>("SaveBtn")).SendClicked());
+                Touches.Click(host.Invoke(() => edit.FindByName<Button>("SaveBtn")));
                 Assert.True(host.WaitFor(() => host.Invoke(() => DevicePages.Nav.CurrentPage) != edit, TimeSpan.FromSeconds(30)), host.Describe());
                 TestPlatform.TipsClosed();
             }

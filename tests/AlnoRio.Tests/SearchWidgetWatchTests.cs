@@ -37,7 +37,7 @@ namespace AlnoRio.Tests
             var grid = app.Host.Invoke(() => page.FindByName<LHGridCollectionView>("GridView"));
             View card = null;
             Assert.True(app.Host.WaitFor(() => (card = app.Host.Invoke(() => grid.Children.FirstOrDefault(c => pick(c.BindingContext)))) != null, wait), app.Host.Describe());
-            app.Host.Invoke(() => card.GestureRecognizers.OfType<TapGestureRecognizer>().Single().SendTapped(card));
+            Touches.Tap(card);
         }
 
         /// <summary>Taps the watch grid's card of the item matching pick: the grid reports the tap of a card bound to it
@@ -65,7 +65,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             var main = host.Invoke(() => App.TabMainPage.mainPage);
-            host.Invoke(() => main.LeftItem.ClickAction());
+            Touches.TapOwnBar(main, host.Invoke(() => main.LeftItem.IconName));
             Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage is LHSearchCenterPage), wait), host.Describe());
             var page = host.Invoke(() => (LHSearchCenterPage)nav.CurrentPage);
             void Search(string text) => host.Invoke(() =>

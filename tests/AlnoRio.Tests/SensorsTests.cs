@@ -81,7 +81,7 @@ namespace AlnoRio.Tests
                 PushService.DeliverFromCloud(app.Cloud, LHPushInfo.Instance.ClientId);
                 return Popups().OfType<Label>().Any(l => l.Text == DeviceText("Device_Buzzing"));
             }, Wait), host.Describe());
-            host.Invoke(() => ((IButtonController)Popups().OfType<Button>().Single(b => b.Text == DeviceText("Device_Buzzing_Yes"))).SendClicked());
+            Touches.Click(host.Invoke(() => Popups().OfType<Button>().Single(b => b.Text == DeviceText("Device_Buzzing_Yes"))));
             Assert.True(host.WaitFor(() => Tree(check).OfType<Label>().Any(l => l.Text == DeviceText("Device_SelfCheck_Succeeded")), Wait), host.Describe());
 
             // Its installation place still reads low sensitivity (no smoke area)
@@ -147,7 +147,7 @@ namespace AlnoRio.Tests
             Assert.True(Says(Text("AlnoRio", "AlnoRio.PrisalinResources", "More_Chart_Preview_LeastTwoTip")), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
             Assert.Equal(before, charts());
-            host.Invoke(() => ((IButtonController)Popups().OfType<LHButton>().Last()).SendClicked());
+            Touches.Click(host.Invoke(() => Popups().OfType<LHButton>().Last()));
             Home();
             Assert.Empty(host.Errors);
         }

@@ -43,7 +43,7 @@ namespace AlnoRio.Tests
                 void Pick(string name)
                 {
                     var tips = host.Invoke(() => register.FindByName<Label>("CountryTips"));
-                    host.Invoke(() => ((TapGestureRecognizer)tips.GestureRecognizers[0]).SendTapped(tips));
+                    Touches.Tap(tips);
                     LHEnvironmentPage countries = null;
                     Assert.True(host.WaitFor(() => (countries = host.Invoke(() => register.Navigation.NavigationStack.Last() as LHEnvironmentPage)) != null, wait), host.Describe());
                     var list = host.Invoke(() => countries.FindByName<LHBaseListView>("AddDeviceListView"));

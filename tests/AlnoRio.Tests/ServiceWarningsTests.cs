@@ -63,10 +63,10 @@ namespace AlnoRio.Tests
             return app.Host.Invoke(() => (LHWarningColorSettingPage)Nav.CurrentPage);
         }
 
-        static void Tap(View v) => ((TapGestureRecognizer)v.GestureRecognizers[0]).SendTapped(v);
+        static void Tap(View v) => Touches.Tap(v);
         /// <summary>The colour choices blue, orange, red: the 40-wide images under "show colour".</summary>
         static LHImage[] Colours(Page p) => Tree(p).OfType<LHImage>().Where(i => i.WidthRequest == 40).ToArray();
-        static void Save(Page p) => ((IButtonController)Tree(p).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save)).SendClicked();
+        static void Save(Page p) => Touches.Click(Tree(p).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save));
 
         [Fact]
         public void AWarningRuleIsAddedChangedAndDeleted() => TestPlatform.WithoutSignInPage(() =>
@@ -78,7 +78,7 @@ namespace AlnoRio.Tests
             int before = vm.RuleList.Count;
 
             // Added: the default rule (temperature and humidity at their minimum) shown orange
-            host.Invoke(() => ((IButtonController)Tree(warnings).OfType<LHButton>().Single()).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(warnings).OfType<LHButton>().Single()));
             var add = ColourPage();
             host.Invoke(() => { Tap(Colours(add)[1]); Save(add); });
             Assert.True(host.WaitFor(() => Nav.CurrentPage == warnings && vm.RuleList.Count == before + 1, wait), host.Describe());
@@ -116,14 +116,14 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var warnings = OpenWarnings();
             int before = CloudRules().Length;
-            host.Invoke(() => ((IButtonController)Tree(warnings).OfType<LHButton>().Single()).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(warnings).OfType<LHButton>().Single()));
             var add = ColourPage();
             using var tips = new TipsHeard(host);
             host.Invoke(() =>
             {
                 // Each condition row's delete button
                 foreach (var cell in Tree(add).OfType<LHBaseTableView>().Single().Root[0].OfType<LHServiceRuleContentCell>().ToList())
-                    ((IButtonController)Tree(cell.View).OfType<LHButton>().Single()).SendClicked();
+                    Touches.Click(Tree(cell.View).OfType<LHButton>().Single());
                 Save(add);
             });
             // What the app's tip (LHTips) says

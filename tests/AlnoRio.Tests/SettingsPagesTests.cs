@@ -24,11 +24,12 @@ namespace AlnoRio.Tests
         INavigation Nav => app.Host.Invoke(() => Application.Current.MainPage.Navigation);
 
         /// <summary>Taps the settings row titled by the resource key and returns the page it opened.</summary>
-        Page Open(LHSettingPage settings, string key)
+        Page Open(LHSettingPage settings, string key, Action<Page> onIt = null)
         {
             Touches.TapRow(app.Host.Invoke(() => settings.FindByName<TableView>("TableView")), AccountSteps.Text(key));
             Page opened = null;
             Assert.True(app.Host.WaitFor(() => (opened = Nav.NavigationStack.Last()) != settings, wait), app.Host.Describe());
+            onIt?.Invoke(opened);
             app.Host.Invoke(() => Nav.PopAsync(false));
             Assert.True(app.Host.WaitFor(() => Nav.NavigationStack.Last() == settings, wait));
             return opened;
@@ -57,10 +58,9 @@ namespace AlnoRio.Tests
                 Assert.False(string.IsNullOrEmpty(version));
                 Assert.EndsWith(" " + version, host.Invoke(() => about.FindByName<Label>("NameTips").Text));
 
-                var permission = Assert.IsType<LHPermissionPage>(Open(settings, "More_Setting_Permission"));
-                Assert.Equal(LHAppConstants.HUAWEI_CH, host.Invoke(() => permission.FindByName<Label>("phoneModel").Text));
                 int before = ActivityThread.Outside.Count;
-                host.Invoke(() => ((IButtonController)permission.FindByName<Button>("fastSet")).SendClicked());
+                var permission = Assert.IsType<LHPermissionPage>(Open(settings, "More_Setting_Permission", page => Touches.Click(host.Invoke(() => page.FindByName<Button>("fastSet")))));
+                Assert.Equal(LHAppConstants.HUAWEI_CH, host.Invoke(() => permission.FindByName<Label>("phoneModel").Text));
                 Assert.True(host.WaitFor(() => ActivityThread.Outside.Count > before, wait));
                 Assert.Equal("com.huawei.systemmanager", ActivityThread.Outside.Last().Intent.Component.PackageName);
                 var prefs = Android.App.Application.Context.GetSharedPreferences("prisalin_prefs", Android.Content.FileCreationMode.Private);
@@ -101,11 +101,11 @@ namespace AlnoRio.Tests
             Touches.TapRow(ac.ContentTable, DeviceText("ACPartner_Match_Title"));
             var brands = DevicePages.Shown<LHACBrandListPage>();
             Touches.TapRow(host.Invoke(() => brands.FindByName<BelroTor.LHBaseListView>("CommonListView")), "Gree");
-            host.Invoke(() => ((IButtonController)Tree(brands).OfType<Button>().First(b => b.Text == BelroTor.BelroTorLangCode.Instance.Confirm)).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(brands).OfType<Button>().First(b => b.Text == BelroTor.BelroTorLangCode.Instance.Confirm)));
             Assert.True(DevicePages.Says(DeviceText("Device_Page_AcMatch_Confirm")), Said());
-            host.Invoke(() => ((IButtonController)DevicePages.Popups().OfType<Button>().Last(b => b.Text == DeviceText("Device_Page_AcMatch_Can_Show"))).SendClicked());
+            Touches.Click(host.Invoke(() => DevicePages.Popups().OfType<Button>().Last(b => b.Text == DeviceText("Device_Page_AcMatch_Can_Show"))));
             var match = DevicePages.Shown<LHACPartnerMatchNewPage>();
-            host.Invoke(() => ((IButtonController)match.FindByName<Button>("SendCmdBut")).SendClicked());
+            Touches.Click(host.Invoke(() => match.FindByName<Button>("SendCmdBut")));
             var left = new HashSet<Page>();
             string[] cancels = { DeviceText("ACPartner_Brand_Scheme_Pop_State_Cancel"), DeviceText("ACPartner_Brand_Scheme_Pop_NoneState_Cancel") };
             Assert.True(host.WaitFor(() => host.Invoke(() =>
@@ -113,18 +113,18 @@ namespace AlnoRio.Tests
                 var box = PopupNavigation.PopupStack.LastOrDefault();
                 var cancel = box == null ? null : Tree(box).OfType<Button>().FirstOrDefault(b => cancels.Contains(b.Text));
                 if (cancel != null && left.Add(box))
-                    ((IButtonController)cancel).SendClicked();
+                    Touches.Click(cancel);
                 return Nav.NavigationStack.Last() is LHACPartnerMatchFailPage;
             }), wait), host.Describe() + Said());
             var fail = DevicePages.Shown<LHACPartnerMatchFailPage>();
-            host.Invoke(() => ((IButtonController)fail.FindByName<Button>(fail.FindByName<StackLayout>("FailLayout").IsVisible ? "FailPostBtn" : "PostBtn")).SendClicked());
+            Touches.Click(host.Invoke(() => fail.FindByName<Button>(fail.FindByName<StackLayout>("FailLayout").IsVisible ? "FailPostBtn" : "PostBtn")));
             var page = DevicePages.Shown<LHACPartnerMatchPhotoPage>();
             var model = (LHACPartnerMatchPhotoViewModel)page.BindingContext;
             var confirm = host.Invoke(() => Tree(page).OfType<Button>().Single());
 
             // Only the front photo: the app asks for the back one and sends nothing
             model.FrontImagePath = Photo("front");
-            host.Invoke(() => ((IButtonController)confirm).SendClicked());
+            Touches.Click(host.Invoke(() => confirm));
             string need = DeviceText("ACPartner_Brand_Scheme_Photo_NeedReverse");
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.SelectMany(Tree).OfType<Label>().Any(l => l.Text == need), wait), Said());
             Assert.Equal(before, Feedback());
@@ -132,7 +132,7 @@ namespace AlnoRio.Tests
 
             // Both photos: uploaded, and one feedback entry names them
             model.BackImagePath = Photo("back");
-            host.Invoke(() => ((IButtonController)confirm).SendClicked());
+            Touches.Click(host.Invoke(() => confirm));
             Assert.True(host.WaitFor(() => Feedback() == before + 1 && !Nav.NavigationStack.Contains(page), wait), host.Describe() + Said());
             lock (app.Cloud.State)
             {

@@ -29,7 +29,7 @@ namespace AlnoRio.Tests
         {
             login.FindByName<LHEntry>("UserNameEntry").Text = "18600000001";
             login.FindByName<LHEntry>("PasswordEntry").Text = password;
-            ((IButtonController)login.FindByName<Button>("LoginBtn")).SendClicked();
+            Touches.Click(login.FindByName<Button>("LoginBtn"));
         }
 
         [Fact]
@@ -76,9 +76,9 @@ namespace AlnoRio.Tests
             var center = AccountSteps.OpenUserCentre();
 
             // "User.Logout", then the confirm button of the popup that asks
-            host.Invoke(() => ((IButtonController)Tree(center).OfType<Button>().Single()).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(center).OfType<Button>().Single()));
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction, wait), host.Describe());
-            host.Invoke(() => ((IButtonController)Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == "Confirm")).SendClicked());
+            Touches.Click(host.Invoke(() => Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == "Confirm")));
 
             Assert.True(host.WaitFor(() => !CloudHasSession(token), wait), host.Describe());
             Assert.True(host.WaitFor(() => nav.Navigation.ModalStack.LastOrDefault() is NavigationPage n && n.CurrentPage is LHUserLoginMainPage, wait), host.Describe());

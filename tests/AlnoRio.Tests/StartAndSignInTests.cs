@@ -27,7 +27,7 @@ namespace AlnoRio.Tests
             // The region row opens the countries; the one picked is the region signed in with
             var signIn = host.Invoke(() => (NavigationPage)root.Navigation.ModalStack.Last());
             var region = host.Invoke(() => signIn.CurrentPage.FindByName<Label>("CountryTips"));
-            host.Invoke(() => ((TapGestureRecognizer)region.GestureRecognizers[0]).SendTapped(region));
+            Touches.Tap(region);
             Assert.True(host.WaitFor(() => host.Invoke(() => signIn.CurrentPage) is LHEnvironmentPage, TimeSpan.FromSeconds(20)), host.Describe());
             var countries = host.Invoke(() => signIn.CurrentPage.FindByName<LHBaseListView>("AddDeviceListView"));
             host.Invoke(() => countries.NotifyItemSelected(SearchWidgetWatchTests.Rows(countries).OfType<LHTextCell>().Single(c => c.Title == "China").BindingContext));
@@ -38,7 +38,7 @@ namespace AlnoRio.Tests
                 var login = (LHUserLoginMainPage)((NavigationPage)root.Navigation.ModalStack.Last()).CurrentPage;
                 login.FindByName<LHEntry>("UserNameEntry").Text = "18600000001";
                 login.FindByName<LHEntry>("PasswordEntry").Text = "aiot1234";
-                ((IButtonController)login.FindByName<Button>("LoginBtn")).SendClicked();
+                Touches.Click(login.FindByName<Button>("LoginBtn"));
             });
             Assert.True(host.WaitFor(() => root.Navigation.ModalStack.Count == 0, TimeSpan.FromSeconds(30)), host.Describe());
             Assert.Equal("u.1001", LHAuth.Instance.AuthId);

@@ -108,7 +108,7 @@ namespace AlnoRio.Tests
                 ContentView Control(string sid, Func<ContentView, bool> showing) => Touches.OpenTile(sid, showing);
                 void Close(ContentView view)
                 {
-                    app.Host.Invoke(() => { var l = view.FindByName<StackLayout>("closeLayout"); ((TapGestureRecognizer)l.GestureRecognizers[0]).SendTapped(l); });
+                    Touches.Tap(app.Host.Invoke(() => view.FindByName<StackLayout>("closeLayout")));
                     Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !Tree(main).Contains(view)), TimeSpan.FromSeconds(20)), app.Host.Describe());
                 }
                 // Its tile on the main tab opens its control, whose colour temperature is dragged on the seek bar; both read when the control opens again
@@ -152,7 +152,7 @@ namespace AlnoRio.Tests
             ServiceTypesCached();
             var page = Control<LHCurtainControlPage>("dev.curtain001", p => true);
             var vm = (LHCurtainControlViewModel)page.BindingContext;
-            void Tap(string name) => app.Host.Invoke(() => { var image = page.FindByName<Image>(name); ((TapGestureRecognizer)image.GestureRecognizers[0]).SendTapped(image); });
+            void Tap(string name) => Touches.Tap(app.Host.Invoke(() => page.FindByName<Image>(name)));
             Tap("openImage");
             Assert.True(app.Host.WaitFor(() => Point("dev.curtain001", "14.2.85") == "1", TimeSpan.FromSeconds(10)));
             Tap("closeImage");

@@ -41,10 +41,10 @@ namespace AlnoRio.Tests
         static void Tap(LHGridCollectionView grid, Func<object, bool> item)
         {
             var cell = grid.Children.First(c => item(c.BindingContext));
-            ((TapGestureRecognizer)cell.GestureRecognizers[0]).SendTapped(cell);
+            Touches.Tap(cell);
         }
 
-        static void Save(Page page) => ((IButtonController)Tree(page).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save)).SendClicked();
+        static void Save(Page page) => Touches.Click(Tree(page).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save));
 
         [Fact]
         public void ThemeAndBackgroundAreAppliedAndKeptForTheNextStart()

@@ -23,6 +23,24 @@ namespace AlnoRio.Tests
             return renderer.View;
         }
 
+        /// <summary>Clicks the button on the Android button of its renderer (nothing happens while it is disabled). Called off the main thread.</summary>
+        public static void Click(Button button)
+        {
+            var view = (ViewRenderer<Button, Android.Widget.Button>)View(button);
+            Host.Invoke(() => view.Control.PerformClick());
+        }
+
+        /// <summary>Taps the view: a touch put down and lifted on the Android view of its renderer. Called off the main thread.</summary>
+        public static void Tap(View view)
+        {
+            var android = View(view);
+            Host.Invoke(() =>
+            {
+                android.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Down, 0, 0, 0));
+                android.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Up, 0, 0, 0));
+            });
+        }
+
         /// <summary>The views in the view, depth first.</summary>
         public static IEnumerable<AView> Tree(AView view) =>
             new[] { view }.Concat(view is Android.Views.ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Tree(g.GetChildAt(i))) : Enumerable.Empty<AView>());
@@ -74,14 +92,14 @@ namespace AlnoRio.Tests
             });
         }
     
-        /// <summary>Taps the item of the page's own bar (LHCustomNaviBarPage, as the tabs' pages draw it) that shows the text or the icon of that name.</summary>
+        /// <summary>Taps the item of the page's own bar (LHCustomNaviBarPage, as the tabs' pages draw it) that shows the text or the icon of that name (its resource or its file).</summary>
         public static void TapOwnBar(LHCustomNaviBarPage page, string textOrIcon)
         {
             // Once the page shows its bar (it adds it as it appears)
             Xamarin.Forms.View item = null;
             Assert.True(Host.WaitFor(() => (item = Host.Invoke(() => DevicePages.Tree(page).OfType<Xamarin.Forms.View>().LastOrDefault(v => v.GestureRecognizers.Count > 0
-                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon)))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
-            Host.Invoke(() => ((TapGestureRecognizer)item.GestureRecognizers[0]).SendTapped(item));
+                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon || e is Image m && m.Source is FileImageSource f && f.File.EndsWith(textOrIcon))))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
+            Touches.Tap(item);
         }
 
         /// <summary>Taps the tile of the service on the main tab and returns the panel of that type that it opens there, once it shows what is asked.</summary>
