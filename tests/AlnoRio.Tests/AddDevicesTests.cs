@@ -213,7 +213,7 @@ namespace AlnoRio.Tests
                 List<LHTextCell> Listed() => host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>().ToList());
                 Assert.True(host.WaitFor(() => Listed().Any(c => ((LHDeviceBase)c.BindingContext).did == gateway.Did), wait), Shown());
                 Assert.Contains(Listed(), c => ((LHDeviceBase)c.BindingContext).did == "dev.gw001" && c.Title == ((LHDeviceBase)c.BindingContext).name);
-                host.Invoke(() => rows.NotifyItemSelected(Listed().Single(c => ((LHDeviceBase)c.BindingContext).did == gateway.Did).BindingContext));
+                Touches.TapItem(rows, host.Invoke(() => Listed().Single(c => ((LHDeviceBase)c.BindingContext).did == gateway.Did).BindingContext));
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddCommonSubDevicesPage, wait), Shown());
 
                 // The page has the gateway take sub-devices; the sensor's button pressed near it pairs it
@@ -251,7 +251,7 @@ namespace AlnoRio.Tests
                 var choose = host.Invoke(() => { var p = new LHAddSubDeviceChooseGatewayPage("prisalin.sensor_magnet.v2"); nav.PushAsync(p); return p; });
                 // Unplugged after the list was shown: the cloud refuses to pair through it, the page says so
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)["isOnline"] = 0;
-                host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView").NotifyItemSelected(
+                Touches.TapItem(host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView")), host.Invoke(() => 
                     ((LHAddSubDeviceChooseGatewayViewModel)choose.BindingContext).DeviceList.Single(d => d.did == gateway.Did)));
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
                     && Tree(t).OfType<Label>().Any(l => l.Text == "sys.error.602"), wait), Shown());

@@ -76,7 +76,7 @@ namespace AlnoRio.Tests
             // The brand is picked by its row, which then shows its check
             var brandList = app.Host.Invoke(() => brands.FindByName<LHBaseListView>("CommonListView"));
             List<LHTextActionCell> Gree() => app.Host.Invoke(() => SearchWidgetWatchTests.Rows(brandList).OfType<LHTextActionCell>().Where(c => c.Title == "Gree").ToList());
-            app.Host.Invoke(() => brandList.NotifyItemSelected(Gree().Last().BindingContext));
+            Touches.TapItem(brandList, app.Host.Invoke(() => Gree().Last().BindingContext));
             Assert.True(app.Host.WaitFor(() => Gree().Last().ActionIcon == "ld_0.png", wait), app.Host.Describe());
             Click(brands, BelroTorLangCode.Instance.Confirm);
             Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), app.Host.Describe());
@@ -194,7 +194,7 @@ namespace AlnoRio.Tests
             Tap(page, R("Device_Page_Quick_Cool_Hot"));
             var quick = Shown<LHQuickCoolHotSettingPage>(p => true);
             var choices = app.Host.Invoke(() => Tree(quick).OfType<LHBaseListView>().Single());
-            app.Host.Invoke(() => choices.NotifyItemSelected(SearchWidgetWatchTests.Rows(choices).OfType<LHTextActionCell>().Single(c => c.Title == R("Device_Page_Quick_Cool")).BindingContext));
+            Touches.TapItem(choices, app.Host.Invoke(() => SearchWidgetWatchTests.Rows(choices).OfType<LHTextActionCell>().Single(c => c.Title == R("Device_Page_Quick_Cool")).BindingContext));
             Assert.Same(page, Shown<LHAcPartnerDevicePage>(p => true));
             Assert.StartsWith("[1,0,", Point("dev.ac001", LHPointDeviceACGateway.FetchPointByAttributeName("quick_cool_cfg")));
             Appear(page);

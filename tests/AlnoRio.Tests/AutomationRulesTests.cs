@@ -162,7 +162,7 @@ namespace AlnoRio.Tests
             Assert.Equal("AD.prisalin.plug.on", model.currentLinkage.actionList.Single().actionDefinitionId);
 
             // A time window for the motion trigger: its row's menu, "period", every day 18:00 to 23:30
-            host.Invoke(() => Table(edit).Root[0].OfType<LHIFTLinkageConditionCell>().First().MoreBtnClicked());
+            Touches.Tap(host.Invoke(() => Tree(Table(edit).Root[0].OfType<LHIFTLinkageConditionCell>().First().View).OfType<AbsoluteLayout>().Last(l => l.GestureRecognizers.Any())));
             Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopMenu, wait), host.Describe());
             host.Invoke(() =>
             {

@@ -111,12 +111,9 @@ namespace AlnoRio.Tests
             host.Invoke(() => TapRow(TopPopup(), "Home.Replace.Device"));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHReplaceDevicePage, wait), Shown());
             var replace = (LHReplaceDevicePage)host.Invoke(() => nav.CurrentPage);
-            host.Invoke(() =>
-            {
-                var list = replace.FindByName<LHBaseListView>("DeviceListView");
-                list.NotifyItemSelected(((IEnumerable<LHReplaceDeviceModel>)list.ItemsSource).Single(m => m.Identify == plugB));
-                Touches.TapBarItem(replace, 0);
-            });
+            var list = host.Invoke(() => replace.FindByName<LHBaseListView>("DeviceListView"));
+            Touches.TapItem(list, host.Invoke(() => ((IEnumerable<LHReplaceDeviceModel>)list.ItemsSource).Single(m => m.Identify == plugB)));
+            Touches.TapBarItem(replace, 0);
             Assert.True(host.WaitFor(() => CloudDevice(plugA) == null, wait), Shown());
             Assert.Equal("Desk lamp", (string)CloudDevice(plugB)["name"]);
             Assert.Equal("room.2002", (string)CloudDevice(plugB)["positionId"]);

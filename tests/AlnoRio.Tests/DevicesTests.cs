@@ -61,7 +61,7 @@ namespace AlnoRio.Tests
             Cell row = null;
             Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => c.BindingContext is LHPositionDevice d && d.did == "dev.plug001"
                 && ((LHEditDeviceCell)c).Title == plug.name))) != null, TimeSpan.FromSeconds(30)), host.Describe());
-            host.Invoke(() => list.NotifyItemSelected(row.BindingContext));
+            Touches.TapItem(list, host.Invoke(() => row.BindingContext));
             var nav = host.Invoke(() => Xamarin.Forms.Application.Current.MainPage.Navigation);
             Assert.True(host.WaitFor(() => host.Invoke(() => nav.NavigationStack.Last()) is LHPlugSettingPage, TimeSpan.FromSeconds(30)), host.Describe());
             host.Invoke(() => nav.PopToRootAsync(false));

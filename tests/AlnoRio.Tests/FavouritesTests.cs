@@ -43,7 +43,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             TestPlatform.TipsClosed();
             var list = host.Invoke(() => manage.FindByName<LHBaseListView>("FavoriteListView"));
-            host.Invoke(() => list.NotifyItemSelected(SearchWidgetWatchTests.Rows(list).OfType<LHTextActionCell>().Single(c => c.Title == panel.name).BindingContext));
+            Touches.TapItem(list, host.Invoke(() => SearchWidgetWatchTests.Rows(list).OfType<LHTextActionCell>().Single(c => c.Title == panel.name).BindingContext));
             Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopMenu), wait), host.Describe() + host.Invoke(() => string.Join(",", PopupNavigation.PopupStack.Select(p => p.GetType().Name))) + string.Join("|", host.Errors));
             host.Invoke(() =>
             {

@@ -47,7 +47,7 @@ namespace AlnoRio.Tests
             LHIFTVirtualDevice item = null;
             Assert.True(host.WaitFor(() => !list.viewModel.IsBusy && (item = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextCell>()
                 .Where(c => c.BindingContext is LHIFTVirtualDevice d && select(d) && !string.IsNullOrEmpty(c.Title) && c.Title == d.Name).Select(c => (LHIFTVirtualDevice)c.BindingContext).FirstOrDefault())) != null, wait), host.Describe());
-            host.Invoke(() => rows.NotifyItemSelected(item));
+            Touches.TapItem(rows, host.Invoke(() => item));
         }
 
         /// <summary>On the action page of the device just chosen, picks the action with that definition.</summary>
@@ -56,13 +56,10 @@ namespace AlnoRio.Tests
             var host = app.Host;
             Assert.True(host.WaitFor(() => Nav.CurrentPage is LHLinkageActionPage, wait), host.Describe());
             // Its row, titled with the action's name
-            host.Invoke(() =>
-            {
-                var rows = ((LHLinkageActionPage)Nav.CurrentPage).FindByName<LHBaseListView>("ActionListView");
-                var row = SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().Single(c => ((LHVirtualAction)c.BindingContext).realAction.actionDefinitionId == definitionId);
-                Assert.Equal(((LHVirtualAction)row.BindingContext).realAction.name, row.Title);
-                rows.NotifyItemSelected(row.BindingContext);
-            });
+            var rows = host.Invoke(() => ((LHLinkageActionPage)Nav.CurrentPage).FindByName<LHBaseListView>("ActionListView"));
+            var row = host.Invoke(() => SearchWidgetWatchTests.Rows(rows).OfType<LHTextActionCell>().Single(c => ((LHVirtualAction)c.BindingContext).realAction.actionDefinitionId == definitionId));
+            Assert.Equal(((LHVirtualAction)row.BindingContext).realAction.name, host.Invoke(() => row.Title));
+            Touches.TapItem(rows, row.BindingContext);
         }
 
         /// <summary>The delay picker the delay entry opens: minutes and seconds set, confirmed.</summary>

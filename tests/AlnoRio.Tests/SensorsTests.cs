@@ -126,7 +126,7 @@ namespace AlnoRio.Tests
             Cell row = null;
             Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => ((LHTextActionCell)c).Title == "Climate"))) != null, Wait), host.Describe());
             Assert.Equal(2, host.Invoke(() => ((LHServicesChart)row.BindingContext).SubServices.Count));
-            host.Invoke(() => list.NotifyItemSelected(row.BindingContext));
+            Touches.TapItem(list, host.Invoke(() => row.BindingContext));
             var opened = Shown<LHChartWebViewPage>();
             Assert.Equal("Climate", host.Invoke(() => opened.Title));
             Home();

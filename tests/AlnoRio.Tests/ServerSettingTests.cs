@@ -48,7 +48,7 @@ namespace AlnoRio.Tests
                     Assert.True(host.WaitFor(() => (countries = host.Invoke(() => register.Navigation.NavigationStack.Last() as LHEnvironmentPage)) != null, wait), host.Describe());
                     var list = host.Invoke(() => countries.FindByName<LHBaseListView>("AddDeviceListView"));
                     var row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).OfType<LHTextCell>().Single(c => c.Title == name));
-                    host.Invoke(() => list.NotifyItemSelected(row.BindingContext));
+                    Touches.TapItem(list, host.Invoke(() => row.BindingContext));
                     Assert.True(host.WaitFor(() => host.Invoke(() => register.Navigation.NavigationStack.Last()) == register, wait), host.Describe());
                     Assert.StartsWith(name + " ", host.Invoke(() => tips.Text));
                 }

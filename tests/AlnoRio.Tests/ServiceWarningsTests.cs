@@ -44,7 +44,7 @@ namespace AlnoRio.Tests
             var vm = host.Invoke(() => (LHServiceShowSettingViewModel)settings.BindingContext);
             LHServiceShowData colour = null;
             Assert.True(host.WaitFor(() => (colour = vm.ServiceDataList.SelectMany(g => g).FirstOrDefault(d => d.Name == row)) != null, wait), host.Describe());
-            host.Invoke(() => settings.FindByName<LHBaseListView>("SettingListView").NotifyItemSelected(colour));
+            Touches.TapItem(host.Invoke(() => settings.FindByName<LHBaseListView>("SettingListView")), host.Invoke(() => colour));
             Assert.True(host.WaitFor(() => Nav.CurrentPage != settings, wait), host.Describe());
             return host.Invoke(() => Nav.CurrentPage);
         }
@@ -90,7 +90,7 @@ namespace AlnoRio.Tests
             Assert.Equal("temperatureabove-20℃ Or humidityabove0%", shown.Desc);
 
             // Changed: opened from the list, red and "all conditions"
-            host.Invoke(() => warnings.FindByName<LHBaseListView>("WarningListView").NotifyItemSelected(shown));
+            Touches.TapItem(host.Invoke(() => warnings.FindByName<LHBaseListView>("WarningListView")), host.Invoke(() => shown));
             var edit = ColourPage();
             host.Invoke(() =>
             {

@@ -30,7 +30,7 @@ namespace AlnoRio.Tests
             Touches.Tap(region);
             Assert.True(host.WaitFor(() => host.Invoke(() => signIn.CurrentPage) is LHEnvironmentPage, TimeSpan.FromSeconds(20)), host.Describe());
             var countries = host.Invoke(() => signIn.CurrentPage.FindByName<LHBaseListView>("AddDeviceListView"));
-            host.Invoke(() => countries.NotifyItemSelected(SearchWidgetWatchTests.Rows(countries).OfType<LHTextCell>().Single(c => c.Title == "China").BindingContext));
+            Touches.TapItem(countries, host.Invoke(() => SearchWidgetWatchTests.Rows(countries).OfType<LHTextCell>().Single(c => c.Title == "China").BindingContext));
             Assert.True(host.WaitFor(() => host.Invoke(() => signIn.CurrentPage) is LHUserLoginMainPage, TimeSpan.FromSeconds(20)), host.Describe());
             Assert.Equal("China +86", host.Invoke(() => region.Text));
             host.Invoke(() =>

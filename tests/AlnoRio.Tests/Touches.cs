@@ -61,6 +61,16 @@ namespace AlnoRio.Tests
             Host.Invoke(() => { if (tap != null) tap(rows.GetChildAt(position)); else rows.PerformItemClick(rows.GetChildAt(position), position, position); });
         }
 
+        /// <summary>Taps the list's row of the item: the Android list's item click at the row of the item's cell in the list's adapter.</summary>
+        public static void TapItem(ListView list, object item)
+        {
+            var rows = (AListView)((ViewRenderer<ListView, AListView>)View(list)).Control;
+            var cells = rows.Adapter.GetType().GetMethod("Rows", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            int position = -1;
+            Assert.True(Host.WaitFor(() => (position = ((List<Cell>)cells.Invoke(rows.Adapter, null)).FindIndex(c => c != null && c.BindingContext == item)) >= 0 && position < rows.ChildCount, TimeSpan.FromSeconds(20)), Host.Describe());
+            Host.Invoke(() => rows.PerformItemClick(rows.GetChildAt(position), position, position));
+        }
+
         /// <summary>Taps the main tabs' tab at the index (0: home, 3: "Mine"), on the tab layout of the tabbed page's renderer.</summary>
         public static void TapTab(int index)
         {
@@ -98,7 +108,7 @@ namespace AlnoRio.Tests
             // Once the page shows its bar (it adds it as it appears)
             Xamarin.Forms.View item = null;
             Assert.True(Host.WaitFor(() => (item = Host.Invoke(() => DevicePages.Tree(page).OfType<Xamarin.Forms.View>().LastOrDefault(v => v.GestureRecognizers.Count > 0
-                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon || e is Image m && m.Source is FileImageSource f && f.File.EndsWith(textOrIcon))))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
+                && DevicePages.Tree(v).Any(e => e is Label l && l.Text == textOrIcon || e is LHImage i && i.UpdateImageWithResource == textOrIcon || e is Image m && m.Source is FileImageSource f && System.IO.Path.GetFileNameWithoutExtension(f.File) == System.IO.Path.GetFileNameWithoutExtension(textOrIcon))))) != null, TimeSpan.FromSeconds(20)), Host.Describe());
             Touches.Tap(item);
         }
 
