@@ -93,6 +93,23 @@ namespace AlnoRio.Tests
             Assert.Empty(host.Errors);
         }
 
+        /// <summary>A new chart's edit page, reached as the user does: the "Mine" tab's chart row, the chart list's add item,
+        /// the temperature and humidity and the motion sensor ticked in the list of services, then confirmed.</summary>
+        LHChartEditPage NewChart()
+        {
+            var host = app.Host;
+            Home();
+            Touches.TapTab(3);
+            Tap(Cell(host.Invoke(() => App.TabMainPage.userCenter), Text("AlnoRio", "AlnoRio.PrisalinResources", "More_Chart")));
+            var charts = Shown<LHChartListPage>();
+            host.Invoke(() => Touches.TapBarItem(charts, 0));
+            var add = Shown<LHAddServicesToChartPage>();
+            foreach (var name in new[] { "Temperature and humidity", "Motion sensor" })
+                Touches.TapRowView(host.Invoke(() => add.BaseFavouriteServiceListView), name);
+            Touches.Tap(host.Invoke(() => (View)Tree(add).OfType<Label>().Single(l => l.Text == BelroTorLangCode.Instance.Confirm).Parent));
+            return Shown<LHChartEditPage>();
+        }
+
         [Fact]
         public void AChartOfTwoServicesIsCreatedAndShowsTheirValues()
         {
@@ -101,12 +118,7 @@ namespace AlnoRio.Tests
             app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2300" });
             app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2500" });
             Device("dev.ht001");
-            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001", "dev.motion001" }, null, 0, false))
-                .Where(s => s.ServiceId == "svc.ht001" || s.ServiceId == "svc.motion001").ToList();
-            Assert.Equal(2, services.Count);
-
-            Home();
-            var edit = host.Invoke(() => { var p = new LHChartEditPage(new LHServicesChart { ServiceName = "Preview", SubServices = services }, true); Nav.PushAsync(p); return p; });
+            var edit = NewChart();
             host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             Input("Climate");
             var chart = Shown<LHChartWebViewPage>();
@@ -130,6 +142,7 @@ namespace AlnoRio.Tests
             var opened = Shown<LHChartWebViewPage>();
             Assert.Equal("Climate", host.Invoke(() => opened.Title));
             Home();
+            Touches.TapTab(0);
             Assert.Empty(host.Errors);
         }
 
@@ -138,17 +151,18 @@ namespace AlnoRio.Tests
         {
             var host = app.Host;
             Device("dev.ht001");
-            var services = TestPlatform.Call<List<LHBaseService>>(k => LHServiceRequestManager.FetchServicesByPositionUI((s, e) => k(s), null, null, new List<string> { "dev.ht001" }, null, 1, false));
             int charts() { lock (app.Cloud.State) return app.Cloud.List("services").Count(s => (string)s["sType"] == "S_SERVICE_MIX"); }
             int before = charts();
-            Home();
-            var edit = host.Invoke(() => { var p = new LHChartEditPage(new LHServicesChart { ServiceName = "Preview", SubServices = services }, true); Nav.PushAsync(p); return p; });
+            // The new chart of the two services, then the motion sensor deleted on its edit page (its row's delete icon): one left
+            var edit = NewChart();
+            Touches.TapRowView(host.Invoke(() => Tree(edit).OfType<LHDragView>().Single()), "Motion sensor", BelroTorAndroid.Resource.Id.icon);
             host.Invoke(() => Touches.TapBarItem(edit, edit.BarItems.Count - 1));
             Assert.True(Says(Text("AlnoRio", "AlnoRio.PrisalinResources", "More_Chart_Preview_LeastTwoTip")), host.Describe());
             Assert.Same(edit, host.Invoke(() => Nav.CurrentPage));
             Assert.Equal(before, charts());
             Touches.Click(host.Invoke(() => Popups().OfType<LHButton>().Last()));
             Home();
+            Touches.TapTab(0);
             Assert.Empty(host.Errors);
         }
     }

@@ -158,5 +158,9 @@ namespace AlnoRio.Tests
                 listener.OnStopTrackingTouch(bar);
             });
         }
+
+        /// <summary>Taps the list's row whose title reads the text on the row's own view, or on its view of the id: a row, or a part of it,
+        /// that takes its clicks itself (LHEditServiceCell's row, the delete icon of LHDragView's row).</summary>
+        public static void TapRowView(View list, string title, int id = 0) => TapRow(list, title, row => (id == 0 ? row : row.FindViewById(id)).PerformClick());
     }
 }
