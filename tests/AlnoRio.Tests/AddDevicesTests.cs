@@ -69,11 +69,14 @@ namespace AlnoRio.Tests
             });
         }
 
-        /// <summary>On the add-device page (a new one unless given), the tile of the device that pick chooses, showing its name, tapped.</summary>
-        void TapTile(NavigationPage nav, Func<LHDeviceBase, bool> pick, Page add = null)
+        /// <summary>The device tab's + on its own bar opens the add-device page; there the tile of the device that pick chooses, showing its name, tapped.</summary>
+        void TapTile(NavigationPage nav, Func<LHDeviceBase, bool> pick)
         {
             var host = app.Host;
-            add ??= host.Invoke(() => { var p = new LHAddDevicePage(); nav.PushAsync(p); return p; });
+            Touches.TapTab(1);
+            Touches.TapOwnBar(App.TabMainPage.deviceListPage, host.Invoke(() => App.TabMainPage.deviceListPage.RightItem.IconName));
+            Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDevicePage, wait), Shown());
+            var add = host.Invoke(() => nav.CurrentPage);
             View tile = null;
             Assert.True(host.WaitFor(() => (tile = host.Invoke(() => Tree(add).OfType<LHFastLink.Views.LHAddDeviceItemView>()
                 .Select(t => t.FindByName<View>("item_detail")).FirstOrDefault(d => d.BindingContext is LHDeviceBase b && pick(b)))) != null, wait), Shown());
@@ -81,7 +84,7 @@ namespace AlnoRio.Tests
             Touches.Tap(tile);
         }
 
-        /// <summary>From the add-device page's gateway tile to the Wi-Fi page.</summary>
+        /// <summary>From the device tab's +, the add-device page's gateway tile to the Wi-Fi page.</summary>
         LHAddGatewayWiFiSetPage OpenWifiPage(NavigationPage nav)
         {
             var host = app.Host;
@@ -95,7 +98,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void GatewayIsLinkedOntoTheHomeWifiAndShowsInTheDeviceList()
         {
-            TestPlatform.SignedIn();
+            using var shown = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             using var gateway = new Gateway(app.Cloud) { Networks = new Dictionary<string, string> { ["HomeNet"] = "secret123" } };
             gateway.Start();
@@ -117,8 +120,6 @@ namespace AlnoRio.Tests
                 });
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayApiOSPage, wait), Shown());
                 var apPage = (LHAddGatewayApiOSPage)host.Invoke(() => nav.CurrentPage);
-                // On the phone the page is on screen (here the sign-in page of the test run stays above it)
-                host.Invoke(() => ((IPageController)apPage).SendAppearing());
 
                 // The user goes to the Wi-Fi settings, which join the gateway's hotspot (192.168.4.1), and comes back
                 host.Invoke(() => Press(Tree(apPage).OfType<Button>().Single()));
@@ -148,6 +149,7 @@ namespace AlnoRio.Tests
             {
                 Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
                 host.Invoke(() => nav.PopToRootAsync(false));
+                Touches.TapTab(0);
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)?.Remove();
             }
         }
@@ -167,10 +169,7 @@ namespace AlnoRio.Tests
             try
             {
                 // The device tab's + opens the add-device page; the dongle's tile its search, which lists the dongle it hears
-                Touches.TapTab(1);
-                Touches.TapOwnBar(App.TabMainPage.deviceListPage, host.Invoke(() => App.TabMainPage.deviceListPage.RightItem.IconName));
-                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDevicePage, wait), Shown());
-                TapTile(nav, d => d is LHDeviceDongle, host.Invoke(() => nav.CurrentPage));
+                TapTile(nav, d => d is LHDeviceDongle);
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDongleDevice, wait), Shown());
                 var search = host.Invoke(() => nav.CurrentPage);
                 LHSearchDevice found = null;
@@ -187,7 +186,8 @@ namespace AlnoRio.Tests
             finally
             {
                 Environment.SetEnvironmentVariable("ALNORIO_HOSTS", hosts);
-                host.Invoke(() => { nav.PopToRootAsync(false); App.TabMainPage.CurrentPage = App.TabMainPage.mainPage; });
+                host.Invoke(() => nav.PopToRootAsync(false));
+                Touches.TapTab(0);
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", dongle.Did)?.Remove();
             }
         }
@@ -195,7 +195,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void SubDeviceIsPairedThroughTheChosenGatewayAndShowsInTheDeviceList()
         {
-            TestPlatform.SignedIn();
+            using var shown = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             using var gateway = new Gateway(app.Cloud);
             gateway.Start();
@@ -231,6 +231,7 @@ namespace AlnoRio.Tests
             finally
             {
                 host.Invoke(() => nav.PopToRootAsync(false));
+                Touches.TapTab(0);
                 lock (app.Cloud.State)
                     foreach (var d in app.Cloud.List("devices").Where(d => (string)d["did"] == gateway.Did || (string)d["parentId"] == gateway.Did).ToList()) d.Remove();
             }
@@ -239,7 +240,7 @@ namespace AlnoRio.Tests
         [Fact]
         public void AGatewayThatWentOfflineDoesNotPair()
         {
-            TestPlatform.SignedIn();
+            using var shown = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             using var gateway = new Gateway(app.Cloud);
             gateway.Start();
@@ -248,11 +249,15 @@ namespace AlnoRio.Tests
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
             try
             {
-                var choose = host.Invoke(() => { var p = new LHAddSubDeviceChooseGatewayPage("prisalin.sensor_magnet.v2"); nav.PushAsync(p); return p; });
+                // From the door sensor's tile: the home's online gateways to choose from, the new one among them
+                TapTile(nav, d => d is LHDeviceSensorMagnet);
+                Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddSubDeviceChooseGatewayPage, wait), Shown());
+                var choose = host.Invoke(() => (LHAddSubDeviceChooseGatewayPage)nav.CurrentPage);
+                LHDeviceBase listed = null;
+                Assert.True(host.WaitFor(() => (listed = host.Invoke(() => ((LHAddSubDeviceChooseGatewayViewModel)choose.BindingContext).DeviceList?.SingleOrDefault(d => d.did == gateway.Did))) != null, wait), Shown());
                 // Unplugged after the list was shown: the cloud refuses to pair through it, the page says so
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)["isOnline"] = 0;
-                Touches.TapItem(host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView")), host.Invoke(() => 
-                    ((LHAddSubDeviceChooseGatewayViewModel)choose.BindingContext).DeviceList.Single(d => d.did == gateway.Did)));
+                Touches.TapItem(host.Invoke(() => choose.FindByName<LHBaseListView>("GatewayListView")), listed);
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
                     && Tree(t).OfType<Label>().Any(l => l.Text == "sys.error.602"), wait), Shown());
                 Assert.Null(gateway.PairSubDevice("prisalin.sensor_magnet.v2", "Door sensor"));
@@ -267,6 +272,7 @@ namespace AlnoRio.Tests
             finally
             {
                 host.Invoke(() => nav.PopToRootAsync(false));
+                Touches.TapTab(0);
                 lock (app.Cloud.State) app.Cloud.Find("devices", "did", gateway.Did)?.Remove();
             }
         }
@@ -274,23 +280,30 @@ namespace AlnoRio.Tests
         [Fact]
         public void AWifiWithoutPasswordIsRefused()
         {
-            TestPlatform.SignedIn();
+            using var shown = MainPageTests.MainTabLoaded(app);
             var host = app.Host;
             var nav = host.Invoke(() => (NavigationPage)Application.Current.MainPage);
-            PhoneOnHomeWifi("prisalin-gateway_0000");
-            var wifiPage = OpenWifiPage(nav);
-            host.Invoke(() =>
+            try
             {
-                wifiPage.FindByName<Entry>("PasswordEntry").Text = "";
-                Press(wifiPage.FindByName<Button>("nextBtn"));
-            });
-            Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
-                && Tree(t).OfType<Label>().Any(l => l.Text == "No Password"), wait), Shown());
-            Assert.Same(wifiPage, host.Invoke(() => nav.CurrentPage));
-            host.Invoke(() => Press(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single()));
-            Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), Shown());
-            host.Invoke(() => nav.PopToRootAsync(false));
-            Assert.Empty(host.Errors);
+                PhoneOnHomeWifi("prisalin-gateway_0000");
+                var wifiPage = OpenWifiPage(nav);
+                host.Invoke(() =>
+                {
+                    wifiPage.FindByName<Entry>("PasswordEntry").Text = "";
+                    Press(wifiPage.FindByName<Button>("nextBtn"));
+                });
+                Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
+                    && Tree(t).OfType<Label>().Any(l => l.Text == "No Password"), wait), Shown());
+                Assert.Same(wifiPage, host.Invoke(() => nav.CurrentPage));
+                host.Invoke(() => Press(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single()));
+                Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), Shown());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                host.Invoke(() => nav.PopToRootAsync(false));
+                Touches.TapTab(0);
+            }
         }
     }
 }
