@@ -236,6 +236,14 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 			}
 			base.OnElementChanged(e);
 		}
+
+		/// <summary>A page made current in code selects its tab, as the tab layout shows it.</summary>
+		protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			base.OnElementPropertyChanged(sender, e);
+			if (e.PropertyName == nameof(TabbedPage.CurrentPage) && Element.CurrentPage != null)
+				_tabLayout?.GetTabAt(Element.Children.IndexOf(Element.CurrentPage))?.Select();
+		}
 	}
 
 	public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
