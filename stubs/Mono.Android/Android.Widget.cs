@@ -451,6 +451,10 @@ namespace Android.Widget
 		protected AbsListView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public virtual Android.Graphics.Drawables.Drawable Selector { get; set; }
 		public event EventHandler<ScrollStateChangedEventArgs> ScrollStateChanged;
+		// As Android: the list scrolled so that the row at the position is the first in view
+		int firstVisiblePosition;
+		public override int FirstVisiblePosition => firstVisiblePosition;
+		public void SetSelectionFromTop (int position, int y) { firstVisiblePosition = position; }
 		/// <summary>What the user's fling does: the list scrolls, then comes to rest.</summary>
 		public void Fling ()
 		{

@@ -132,12 +132,20 @@ namespace AlnoRio.Tests
             Tap(page, R("ACPartner_Control"));
             var control = Shown<LHACControlPage>(p => ((LHACControlPageViewModel)p.BindingContext).currentState.brand_id != 0);
             var vm = (LHACControlPageViewModel)control.BindingContext;
-            string state = Point("dev.ac001", "14.10.85");
-            // A key of the page's grid (its view bound to the key) opens its menu, whose row is tapped
-            void Pick(int key, string option)
+            // A key of the page's grid: its view bound to the key, tapped
+            void Key(int key)
             {
                 Assert.True(app.Host.WaitFor(() => vm.ModeList.Count > 4, wait));
                 Touches.Tap(app.Host.Invoke(() => Tree(control).OfType<View>().First(v => v.BindingContext == vm.ModeList[key] && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any())));
+            }
+            // The AC (off as seeded) is switched on with the power key: the mode and speed keys open their menus only while it is on
+            Key(0);
+            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => vm.currentState.isPowerOn()) && Point("dev.ac001", "14.10.85") != "0", wait), Point("dev.ac001", "14.10.85"));
+            string state = Point("dev.ac001", "14.10.85");
+            // A key that opens its menu, whose row is tapped
+            void Pick(int key, string option)
+            {
+                Key(key);
                 View row = null;
                 Assert.True(app.Host.WaitFor(() => (row = DevicePages.Popups().OfType<View>().LastOrDefault(v => v.GestureRecognizers.Any() && Tree(v).OfType<Label>().Any(l => l.Text == option))) != null, wait), app.Host.Describe());
                 Touches.Tap(row);
@@ -147,7 +155,9 @@ namespace AlnoRio.Tests
             // Each command reaches the AC partner before the next (a later one carries the whole state), and the page reads its state when it opens again
             LHACState Cloud() { var s = new LHACState("dev.ac001"); s.getACStateFromShortCmd(uint.Parse(Point("dev.ac001", "14.10.85"))); return s; }
             int temp = Cloud().Temp == 26 ? 25 : 26;
-            app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single().ScrollEndCallBack(temp - LHACState.AC_MIN_TEMP));
+            // The temperature wheel scrolled with the finger comes to rest with the temperature in the middle of its three rows: the
+            // row above it first in view (the Android list's header, the wheel's blank row, then the temperatures from AC_MIN_TEMP)
+            Touches.ScrollList(app.Host.Invoke(() => Tree(control).OfType<PickerListView>().Single()), temp - LHACState.AC_MIN_TEMP + 1);
             Assert.True(app.Host.WaitFor(() => vm.currentState.Temp == temp && Cloud().Temp == temp, wait), Point("dev.ac001", "14.10.85"));
             Pick(2, R("ACPartner_WindSpeedHigh"));
             Assert.True(app.Host.WaitFor(() => vm.currentState.WindSpeed == LHACState.AC_SPEED_HIGH && (Cloud().Mode, Cloud().Temp, Cloud().WindSpeed) == (LHACState.AC_MODE_HEAT, temp, LHACState.AC_SPEED_HIGH), wait), Point("dev.ac001", "14.10.85"));

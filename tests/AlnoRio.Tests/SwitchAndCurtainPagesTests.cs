@@ -111,9 +111,9 @@ namespace AlnoRio.Tests
                     Touches.Tap(app.Host.Invoke(() => view.FindByName<StackLayout>("closeLayout")));
                     Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => !Tree(main).Contains(view)), TimeSpan.FromSeconds(20)), app.Host.Describe());
                 }
-                // Its tile on the main tab opens its control, whose colour temperature is dragged on the seek bar; both read when the control opens again
+                // Its tile on the main tab opens its control, whose brightness and colour temperature are dragged on their seek bars; both read when the control opens again
                 var view = (LHMainCTControlView)Control("svc.ct001", v => v is LHMainCTControlView);
-                app.Host.Invoke(() => view.FindByName<LHBrightPicker>("lightPicker").SelectBrightAction(30));
+                Touches.DragBrightSeekbar(app.Host.Invoke(() => view.FindByName<LHBrightPicker>("lightPicker")), 30);
                 Touches.DragColourSeekbar(app.Host.Invoke(() => view.FindByName<LHColorPicker>("colourTempPicker")), 1300, 0xFFFFFF);
                 Assert.True(app.Host.WaitFor(() => Point("dev.ct001", "14.1.85") == "30" && Point("dev.ct001", "14.2.85") == "250", TimeSpan.FromSeconds(10)));
                 Close(view);

@@ -144,18 +144,42 @@ namespace AlnoRio.Tests
     
         /// <summary>Drags the picker's colour seek bar (part 001's ColorSeekbar that LHColorPickerRenderer_Android made) and lets go
         /// where it shows the progress and colour: as the Java seek bar does, it then tells its listener that the touch ended.</summary>
-        public static void DragColourSeekbar(LHColorPicker picker, int progress, int colour)
+        public static void DragColourSeekbar(LHColorPicker picker, int progress, int colour) =>
+            DragSeekbar((Com.Prisalin.Colorseekbar.ColorSeekbar)((ViewRenderer)View(picker)).Control, progress, bar => ((Com.Prisalin.Colorseekbar.ColorSeekbar)bar).SeekColor = colour);
+
+        /// <summary>Drags the brightness picker's seek bar (part 001's ProgressSeekbar that LHBrightPickerRenderer_Android made) and lets go
+        /// where it shows the progress, which the renderer reports to the picker as the touch ends.</summary>
+        public static void DragBrightSeekbar(LHBrightPicker picker, int progress) =>
+            DragSeekbar((Com.Prisalin.Colorseekbar.ProgressSeekbar)((ViewRenderer)View(picker)).Control, progress, bar => { });
+
+        /// <summary>The touch on part 001's seek bar, told to the listener that its events set: started, the progress (and what else the bar shows there) changed, stopped.</summary>
+        static void DragSeekbar(Com.Prisalin.Colorseekbar.PopSeekbar bar, int progress, Action<Com.Prisalin.Colorseekbar.PopSeekbar> shows)
         {
-            var bar = (Com.Prisalin.Colorseekbar.ColorSeekbar)((ViewRenderer)View(picker)).Control;
             Host.Invoke(() =>
             {
                 var listener = (Com.Prisalin.Colorseekbar.PopSeekbar.IOnSeekBarChangeListener)((WeakReference)typeof(Com.Prisalin.Colorseekbar.PopSeekbar)
                     .GetField("weak_implementor_SetOnSeekBarChangeListener", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(bar)).Target;
                 listener.OnStartTrackingTouch(bar);
                 bar.ShowProgress = progress;
-                bar.SeekColor = colour;
+                shows(bar);
                 listener.OnProgressChanged(bar, progress, true);
                 listener.OnStopTrackingTouch(bar);
+            });
+        }
+
+        /// <summary>Scrolls the list with the finger and flings it: the finger put down and lifted on the Android view of the list's renderer,
+        /// then the Android list comes to rest with the row at the position first in view (position 0 is the list's header). The finger's
+        /// moves are left out: LHTimePickerRenderer tells its Android parent on each move, and the stand-in's renderer views have none.</summary>
+        public static void ScrollList(ListView list, int firstVisible)
+        {
+            var view = View(list);
+            var rows = (AListView)((ViewRenderer<ListView, AListView>)view).Control;
+            Host.Invoke(() =>
+            {
+                view.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Down, 0, 0, 0));
+                view.DispatchTouchEvent(Android.Views.MotionEvent.Obtain(0, 0, Android.Views.MotionEventActions.Up, 0, 0, 0));
+                rows.SetSelectionFromTop(firstVisible, 0);
+                rows.Fling();
             });
         }
     }
