@@ -73,6 +73,8 @@ namespace AlnoRio.Tests
         void TapTile(NavigationPage nav, Func<LHDeviceBase, bool> pick)
         {
             var host = app.Host;
+            host.Invoke(() => nav.PopToRootAsync(false)); // back to the tabs
+            Assert.True(host.WaitFor(() => nav.CurrentPage is LHTabMainPage, wait), Shown());
             Touches.TapTab(1);
             Touches.TapOwnBar(App.TabMainPage.deviceListPage, host.Invoke(() => App.TabMainPage.deviceListPage.RightItem.IconName));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddDevicePage, wait), Shown());

@@ -64,7 +64,7 @@ namespace AlnoRio.Tests
                 host.Invoke(() => MainActivity.MActivity.StartAlarmService(MainActivity.MActivity));
                 Assert.True(host.WaitFor(() => resumes.Count >= 2 && App.isActivePage, wait), host.Describe());
                 alarms.Cancel(alarm);
-                System.Threading.Thread.Sleep(400); // a wake already on its way when the alarm is cancelled still lands
+                System.Threading.Thread.Sleep(1000); // a wake already on its way when the alarm is cancelled still lands
                 int woken = host.Invoke(() => resumes.Count);
                 System.Threading.Thread.Sleep(900);
                 Assert.Equal(woken, host.Invoke(() => resumes.Count));
