@@ -31,7 +31,6 @@ namespace AlnoRio.Tests
         public AddDevicesTests(AppFixture app) { this.app = app; }
 
         static IEnumerable<Element> Tree(Element e) => new[] { e }.Concat(((IElementController)e).LogicalChildren.SelectMany(Tree));
-        static void Press(Button b) => Touches.Click(b);
         static int Ip(string address) => BitConverter.ToInt32(IPAddress.Parse(address).GetAddressBytes(), 0);
         static WifiManager Wifi => WifiManager.FromContext(Android.App.Application.Context);
         string Shown() => app.Host.Describe() + app.Host.Invoke(() => string.Concat(PopupNavigation.PopupStack.Select(p => "\nPopup: " + p.GetType().Name + " " + string.Join(" | ", Tree(p).OfType<Label>().Select(l => l.Text)))));
@@ -92,7 +91,7 @@ namespace AlnoRio.Tests
             var host = app.Host;
             TapTile(nav, d => d.GetType() == typeof(LHDeviceGateway));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayPage, wait), Shown());
-            host.Invoke(() => Press(Tree(nav.CurrentPage).OfType<Button>().Single()));
+            host.Invoke(() => Touches.Click(Tree(nav.CurrentPage).OfType<Button>().Single()));
             Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayWiFiSetPage, wait), Shown());
             return (LHAddGatewayWiFiSetPage)host.Invoke(() => nav.CurrentPage);
         }
@@ -118,13 +117,13 @@ namespace AlnoRio.Tests
                 host.Invoke(() =>
                 {
                     wifiPage.FindByName<Entry>("PasswordEntry").Text = "secret123";
-                    Press(wifiPage.FindByName<Button>("nextBtn"));
+                    Touches.Click(wifiPage.FindByName<Button>("nextBtn"));
                 });
                 Assert.True(host.WaitFor(() => nav.CurrentPage is LHAddGatewayApiOSPage, wait), Shown());
                 var apPage = (LHAddGatewayApiOSPage)host.Invoke(() => nav.CurrentPage);
 
                 // The user goes to the Wi-Fi settings, which join the gateway's hotspot (192.168.4.1), and comes back
-                host.Invoke(() => Press(Tree(apPage).OfType<Button>().Single()));
+                host.Invoke(() => Touches.Click(Tree(apPage).OfType<Button>().Single()));
                 Assert.Equal("\"" + hotspot + "\"", host.Invoke(() => Wifi.ConnectionInfo.SSID));
                 host.Invoke(() =>
                 {
@@ -267,7 +266,7 @@ namespace AlnoRio.Tests
                 // Cancel leaves the page
                 var page = host.Invoke(() => nav.CurrentPage);
                 Assert.IsType<LHAddCommonSubDevicesPage>(page);
-                host.Invoke(() => Press(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == "Cancel")));
+                host.Invoke(() => Touches.Click(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single(b => b.Text == "Cancel")));
                 Assert.True(host.WaitFor(() => nav.CurrentPage != page && !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), Shown());
                 Assert.Empty(host.Errors);
             }
@@ -292,12 +291,12 @@ namespace AlnoRio.Tests
                 host.Invoke(() =>
                 {
                     wifiPage.FindByName<Entry>("PasswordEntry").Text = "";
-                    Press(wifiPage.FindByName<Button>("nextBtn"));
+                    Touches.Click(wifiPage.FindByName<Button>("nextBtn"));
                 });
                 Assert.True(host.WaitFor(() => PopupNavigation.PopupStack.LastOrDefault() is LHTipsWithAction t
                     && Tree(t).OfType<Label>().Any(l => l.Text == "No Password"), wait), Shown());
                 Assert.Same(wifiPage, host.Invoke(() => nav.CurrentPage));
-                host.Invoke(() => Press(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single()));
+                host.Invoke(() => Touches.Click(Tree(PopupNavigation.PopupStack.Last()).OfType<Button>().Single()));
                 Assert.True(host.WaitFor(() => !PopupNavigation.PopupStack.OfType<LHTipsWithAction>().Any(), wait), Shown());
                 Assert.Empty(host.Errors);
             }

@@ -271,14 +271,13 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var main = host.Invoke(() => App.TabMainPage.mainPage);
             var panel = Touches.OpenTile<LHMainVRVView>("svc.vrv001");
-            void TapOn(View v) => Touches.Tap(v);
-            TapOn(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
+            Touches.Tap(host.Invoke(() => panel.FindByName<StackLayout>("refreshLayout")));
             // The centre page has read the VRV once it shows its temperature picker
             var centre = Shown<LHVRVAirconControlPage>(p => Tree(p).OfType<PickerListView>().Any());
             Assert.Equal("VRV aircon", host.Invoke(() => centre.Title));
             LHVRVAirconControlPage SubPage(Func<LHVRVAirconControlPage, bool> ready)
             {
-                TapOn(host.Invoke(() => centre.FindByName<Image>("moreImage")));
+                Touches.Tap(host.Invoke(() => centre.FindByName<Image>("moreImage")));
                 var list = Shown<VRVSubAirconListPage>(p => true);
                 var rows = host.Invoke(() => Tree(list).OfType<LHBaseListView>().Single());
                 var names = host.Invoke(() => ((IEnumerable<SubVRVAircon>)rows.ItemsSource).Select(a => a.Name).ToList());
@@ -288,7 +287,7 @@ namespace AlnoRio.Tests
             }
             uint State() => uint.Parse(Point("dev.vrv001", "14.1.85"));
             var page = SubPage(p => ((LHVRVAirconControlViewModel)p.BindingContext).Temp == "24");
-            void Tap(string name) => TapOn(host.Invoke(() => page.FindByName<Image>(name)));
+            void Tap(string name) => Touches.Tap(host.Invoke(() => page.FindByName<Image>(name)));
             var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // the power key shows a loading tip that closes itself after 5 s
             Tap("IconOpen");
             Assert.True(host.WaitFor(() => State() >> 28 == 1, wait));
@@ -319,21 +318,20 @@ namespace AlnoRio.Tests
             var host = app.Host;
             var main = host.Invoke(() => App.TabMainPage.mainPage);
             var view = Touches.OpenTile<LHMainVRVView>("svc.vrv001");
-            void TapOn(View v) => Touches.Tap(v);
             try
             {
                 var power = host.Invoke(() => view.FindByName<Image>("AcIconClose"));
                 Assert.True(host.WaitFor(() => host.Invoke(() => power.IsVisible), wait), host.Describe());
-                TapOn(power);
+                Touches.Tap(power);
                 // The steps show once the widget has the state that the power command's answer gave
                 var onArea = host.Invoke(() => view.FindByName<StackLayout>("OnArea"));
                 Assert.True(host.WaitFor(() => State() >> 28 == 1 && host.Invoke(() => onArea.IsVisible && view.FindByName<Label>("AcTemp").Text == "24"), wait), host.Describe());
                 var steps = host.Invoke(() => onArea.Children.OfType<Image>().ToList());
-                TapOn(steps.Last());
+                Touches.Tap(steps.Last());
                 Assert.True(host.WaitFor(() => State() == (1u << 28 | 25 << 8) && host.Invoke(() => view.FindByName<Label>("AcTemp").Text) == "25", wait), host.Describe());
                 TipsClosed();
                 var sinceTimedTip = System.Diagnostics.Stopwatch.StartNew(); // each step shows a loading tip that closes itself after 5 s
-                TapOn(steps.First());
+                Touches.Tap(steps.First());
                 Assert.True(host.WaitFor(() => State() == (1u << 28 | 24 << 8), wait), host.Describe());
                 TipsClosed(TimeSpan.FromMilliseconds(Math.Max(0, 5500 - sinceTimedTip.ElapsedMilliseconds)));
                 Touches.Tap(host.Invoke(() => view.FindByName<StackLayout>("closeLayout")));

@@ -63,7 +63,6 @@ namespace AlnoRio.Tests
             return app.Host.Invoke(() => (LHWarningColorSettingPage)Nav.CurrentPage);
         }
 
-        static void Tap(View v) => Touches.Tap(v);
         /// <summary>The colour choices blue, orange, red: the 40-wide images under "show colour".</summary>
         static LHImage[] Colours(Page p) => Tree(p).OfType<LHImage>().Where(i => i.WidthRequest == 40).ToArray();
         static void Save(Page p) => Touches.Click(Tree(p).OfType<LHButton>().Single(b => b.Text == BelroTorLangCode.Instance.save));
@@ -80,7 +79,7 @@ namespace AlnoRio.Tests
             // Added: the default rule (temperature and humidity at their minimum) shown orange
             Touches.Click(host.Invoke(() => Tree(warnings).OfType<LHButton>().Single()));
             var add = ColourPage();
-            host.Invoke(() => { Tap(Colours(add)[1]); Save(add); });
+            host.Invoke(() => { Touches.Tap(Colours(add)[1]); Save(add); });
             Assert.True(host.WaitFor(() => Nav.CurrentPage == warnings && vm.RuleList.Count == before + 1, wait), host.Describe());
             var rule = CloudRules().Last();
             Assert.Equal(2, (int)rule["showLevel"]);
@@ -94,8 +93,8 @@ namespace AlnoRio.Tests
             var edit = ColourPage();
             host.Invoke(() =>
             {
-                Tap(Colours(edit)[2]);
-                Tap(Tree(edit).OfType<StackLayout>().First(s => s.Children.OfType<LHLabel>().Any(l => l.Text == "All")));
+                Touches.Tap(Colours(edit)[2]);
+                Touches.Tap(Tree(edit).OfType<StackLayout>().First(s => s.Children.OfType<LHLabel>().Any(l => l.Text == "All")));
                 Save(edit);
             });
             Assert.True(host.WaitFor(() => Nav.CurrentPage == warnings && vm.RuleList.Any(r => r.Identify == (string)rule["ruleId"] && r.IconName == "custom_c_list_r.png"), wait), host.Describe());
