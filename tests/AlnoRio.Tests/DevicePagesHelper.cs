@@ -87,8 +87,8 @@ namespace AlnoRio.Tests
             (string)Assembly.Load(assembly).GetType(type).GetProperty(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
         public static string DeviceText(string name) => Text("CynoRen", "CynoRen.LHDeviceResources", name);
 
-        /// <summary>Plays the page's web view as its script does: asks for data with the message and returns what the app writes back.</summary>
-        public static string AskWebView(Page page, string message)
+        /// <summary>Plays the web view of the page (or panel) as its script does: asks for data with the message and returns what the app writes back.</summary>
+        public static string AskWebView(Element page, string message)
         {
             string script = null;
             var browser = Host.Invoke(() => Tree(page).OfType<LHBaseWebView>().First());

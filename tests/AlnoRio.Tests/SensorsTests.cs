@@ -111,6 +111,22 @@ namespace AlnoRio.Tests
         }
 
         [Fact]
+        public void TheMainTabsTemperatureTileChartsTheLoggedTemperatures()
+        {
+            // The main tab's reading tile opens its chart panel, whose script asks for a day's data: the sensor's logged temperatures
+            var host = app.Host;
+            app.Cloud.Report("dev.ht001", new JObject { ["0.1.85"] = "2350" });
+            Home();
+            using var mainTab = MainPageTests.MainTabLoaded(app);
+            Touches.TapTab(0);
+            var panel = Touches.OpenTile<LHMainInfoView>("svc.ht001.temperature");
+            Assert.Matches("^H5Invoke\\('showData'.*\"temperature_value\":\\[.*\"value\":\"23.5\"", AskWebView(panel, DataRequest));
+            Touches.Tap(host.Invoke(() => panel.FindByName<StackLayout>("closeLayout")));
+            Assert.True(host.WaitFor(() => host.Invoke(() => !Tree(App.TabMainPage.mainPage).OfType<LHMainInfoView>().Any()), Wait), host.Describe());
+            Assert.Empty(host.Errors);
+        }
+
+        [Fact]
         public void AChartOfTwoServicesIsCreatedAndShowsTheirValues()
         {
             var host = app.Host;
