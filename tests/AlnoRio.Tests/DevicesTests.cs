@@ -52,8 +52,9 @@ namespace AlnoRio.Tests
             Assert.Equal(to.ToString(), (string)((Dictionary<string, object>)after["isOpened"])["value"]);
             Assert.Equal(to.ToString(), Read());
 
-            // The device tab lists the devices in their groups; the plug's row opens the plug's page
+            // The device tab, tapped, lists the devices in their groups; the plug's row opens the plug's page
             var host = app.Host;
+            Touches.TapTab(1);
             var tab = host.Invoke(() => App.TabMainPage.deviceListPage);
             var list = host.Invoke(() => tab.FindByName<LHDeviceListView>("DeviceListView").deviceListView);
             host.Invoke(() => tab.RefreshOnBackground(true));
