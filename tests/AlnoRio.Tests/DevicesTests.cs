@@ -58,11 +58,10 @@ namespace AlnoRio.Tests
             var tab = host.Invoke(() => App.TabMainPage.deviceListPage);
             var list = host.Invoke(() => tab.FindByName<LHDeviceListView>("DeviceListView").deviceListView);
             host.Invoke(() => tab.RefreshOnBackground(true));
-            // (the list may first show the devices it kept, then those of the refresh)
-            Cell row = null;
-            Assert.True(host.WaitFor(() => (row = host.Invoke(() => SearchWidgetWatchTests.Rows(list).FirstOrDefault(c => c.BindingContext is LHPositionDevice d && d.did == "dev.plug001"
-                && ((LHEditDeviceCell)c).Title == plug.name))) != null, TimeSpan.FromSeconds(30)), host.Describe());
-            Touches.TapItem(list, host.Invoke(() => row.BindingContext));
+            // (the list may first show the devices it kept, then those of the refresh, each time as new items)
+            Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(list).Any(c => c.BindingContext is LHPositionDevice d && d.did == "dev.plug001"
+                && ((LHEditDeviceCell)c).Title == plug.name)), TimeSpan.FromSeconds(30)), host.Describe());
+            Touches.TapItem(list, o => o is LHPositionDevice d && d.did == "dev.plug001");
             var nav = host.Invoke(() => Xamarin.Forms.Application.Current.MainPage.Navigation);
             Assert.True(host.WaitFor(() => host.Invoke(() => nav.NavigationStack.Last()) is LHPlugSettingPage, TimeSpan.FromSeconds(30)), host.Describe());
             host.Invoke(() => nav.PopToRootAsync(false));

@@ -62,12 +62,15 @@ namespace AlnoRio.Tests
         }
 
         /// <summary>Taps the list's row of the item: the Android list's item click at the row of the item's cell in the list's adapter.</summary>
-        public static void TapItem(ListView list, object item)
+        public static void TapItem(ListView list, object item) => TapItem(list, o => o == item);
+
+        /// <summary>Taps the list's row of the first item that matches, as the list shows it then (a refresh makes its items anew).</summary>
+        public static void TapItem(ListView list, Func<object, bool> match)
         {
             var rows = (AListView)((ViewRenderer<ListView, AListView>)View(list)).Control;
             var cells = rows.Adapter.GetType().GetMethod("Rows", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             int position = -1;
-            Assert.True(Host.WaitFor(() => (position = ((List<Cell>)cells.Invoke(rows.Adapter, null)).FindIndex(c => c != null && c.BindingContext == item)) >= 0 && position < rows.ChildCount, TimeSpan.FromSeconds(20)), Host.Describe());
+            Assert.True(Host.WaitFor(() => (position = ((List<Cell>)cells.Invoke(rows.Adapter, null)).FindIndex(c => c != null && match(c.BindingContext))) >= 0 && position < rows.ChildCount, TimeSpan.FromSeconds(20)), Host.Describe());
             Host.Invoke(() => rows.PerformItemClick(rows.GetChildAt(position), position, position));
         }
 
