@@ -37,6 +37,7 @@ namespace AlnoRio.Droid
                 else
                 {
                     intent = new Intent(Android.Provider.Settings.ActionSettings);
+                    intent.SetFlags(ActivityFlags.NewTask);
                 }
                 context.StartActivity(intent);
             }
@@ -44,6 +45,7 @@ namespace AlnoRio.Droid
             {
                 LHLog.Log(e.ToString());
                 intent = new Intent(Android.Provider.Settings.ActionSettings);
+                intent.SetFlags(ActivityFlags.NewTask);
                 context.StartActivity(intent);
             }
         }
