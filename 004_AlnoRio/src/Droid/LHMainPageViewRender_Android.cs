@@ -71,9 +71,8 @@ namespace AlnoRio.Droid
 
 			infoLabel = new TextView(Context);
 			infoLabel.Text = page.InfoTitle;
-			// The size is multiplied by density although TextSize is already in scaled units, so
-			// the title grows with screen density twice.
-			infoLabel.TextSize = 16 * scale;
+			// TextSize is already in scaled units, so the size is not multiplied by density.
+			infoLabel.TextSize = 16;
 			infoLabel.SetPadding((int)(6 * scale), 0, 0, 0);
 
 			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
@@ -108,7 +107,7 @@ namespace AlnoRio.Droid
 
 			ctrlLabel = new TextView(Context);
 			ctrlLabel.Text = page.CtrlTitle;
-			ctrlLabel.TextSize = 16 * scale;
+			ctrlLabel.TextSize = 16;
 			ctrlLabel.SetPadding((int)(6 * scale), 0, 0, 0);
 
 			if (LHAppThemeManager.Instance.AppThemeType == ThemeType.CustomTheme)
@@ -266,6 +265,7 @@ namespace AlnoRio.Droid
 				{
 					var des = LHGridItemDataBuild.BuildFakeData(true);
 					infodataList.Insert(0, des);
+					infoRecyclerAdapter.NotifyItemInserted(0);
 				}
 
 				itemData = ctrldataList.Find(obj => obj.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
@@ -273,6 +273,7 @@ namespace AlnoRio.Droid
 				{
 					var des = LHGridItemDataBuild.BuildFakeData(false);
 					ctrldataList.Insert(0, des);
+					ctrlRecyclerAdapter.NotifyItemInserted(0);
 
 					UpdateCtrlView();
 				}
@@ -436,6 +437,13 @@ namespace AlnoRio.Droid
 			} catch (Exception ex) {
 				LHLog.Log (LHLog.Error, "Android mainpage refreshAll error:" + ex.Message);
 			}
+		}
+
+		protected override void OnAttachedToWindow()
+		{
+			base.OnAttachedToWindow();
+
+			swipelayout = Control as LHSwipeRefreshLayout;
 		}
 
 		protected override void OnDetachedFromWindow()
