@@ -17,6 +17,8 @@ namespace Android.Media
 	public partial class AudioRecord : Java.Lang.Object
 	{
 		public AudioRecord (AudioSource audioSource, int sampleRateInHz, ChannelIn channelConfig, Encoding audioFormat, int bufferSizeInBytes) { }
+		/// <summary>A tenth of a second of 16-bit samples at the given rate.</summary>
+		public static int GetMinBufferSize (int sampleRateInHz, ChannelIn channelConfig, Encoding audioFormat) => sampleRateInHz / 10 * 2;
 		public RecordState RecordingState { get; private set; } = RecordState.Stopped;
 		public void StartRecording () { RecordingState = RecordState.Recording; }
 		public void Stop () { RecordingState = RecordState.Stopped; }

@@ -28,7 +28,7 @@ namespace AlnoRio.Droid
         {
             try
             {
-                var bufferSize = 100;
+                var bufferSize = Math.Max(100, AudioRecord.GetMinBufferSize(44100, ChannelIn.Default, Encoding.Pcm16bit));
                 var recoder = new AudioRecord(AudioSource.Default,
                 44100,
                 ChannelIn.Default,
@@ -87,11 +87,20 @@ namespace AlnoRio.Droid
           
                 if(mediaRecorder!=null)
                 {
-                    mediaRecorder.Stop();
+                    bool stopped = true;
+                    try
+                    {
+                        mediaRecorder.Stop();
+                    }
+                    catch (Java.Lang.RuntimeException e)
+                    {
+                        stopped = false;
+                        LorlaRia.LHLog.Log(LorlaRia.LHLog.Error, string.Format("LHMediaRecorder_Android EndRecord ERROR:{0}", e.Message));
+                    }
                                          // 释放一下
                     mediaRecorder.Reset();
                     mediaRecorder.Release();
-                    recordPathcallback?.Invoke(mRecoderPath);
+                    recordPathcallback?.Invoke(stopped ? mRecoderPath : null);
                     mediaRecorder = null;
             }
           else
