@@ -155,6 +155,9 @@ namespace AlnoRio.Droid
 				} else {
 					myHolder.tvTitle.SetTextColor (Color.White);
 					myHolder.tvDetail.SetTextColor (Color.White);
+					if (myHolder.tvTitle.Text.Contains("textColorRed")){
+						myHolder.tvTitle.Text = myHolder.tvTitle.Text.Replace("textColorRed","");
+					}
 				}
 
 				// In edit mode every non-group cell shows its delete icon.
