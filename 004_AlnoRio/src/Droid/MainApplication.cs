@@ -134,7 +134,14 @@ namespace AlnoRio.Droid
 
         protected void HandleUnhandledException(object sender, System.UnhandledExceptionEventArgs args)
         {
-            Java.Lang.Exception e = (Java.Lang.Exception)args.ExceptionObject;
+            Java.Lang.Exception e = args.ExceptionObject as Java.Lang.Exception;
+            if (e == null)
+            {
+                System.Console.WriteLine("========= MyHandler caught : " + args.ExceptionObject);
+                //保存截获的异常信息
+                saveCrashLog(args.ExceptionObject?.ToString());
+                return;
+            }
 
             System.Console.WriteLine("========= MyHandler caught : " + e.Message);
             //保存截获的异常信息
