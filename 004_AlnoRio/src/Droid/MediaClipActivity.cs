@@ -64,7 +64,7 @@ namespace AlnoRio.Droid
 		private void ClipImage(){
 			try {
 				// Uses the system crop intent with a 1:1 ratio; if no app handles it the exception
-				// is logged and the activity stays open with no result.
+				// is logged, null is returned and the activity finishes.
 				Intent intent = new Intent("com.android.camera.action.CROP");
 				Android.Net.Uri uri=Android.Net.Uri.FromFile(new File(tempFile.Path));
 				intent.SetDataAndType(uri,"image/*");
@@ -78,6 +78,8 @@ namespace AlnoRio.Droid
 				StartActivityForResult(intent, 0);
 			} catch (Exception ex) {
 				LHLog.Log (LHLog.Error, "MediaClipActivity ClipImage " + ex.Message);
+				ImageCut?.Invoke(null);
+				Finish();
 			}
 
 		}
