@@ -427,7 +427,7 @@ namespace LHAbstractLogic
         {
             if (remote_id == HVAC_REMOTEID)
             {
-                return hvacGetShortCmdForACCommon(state);
+                return hvacGetShortCmdForACCommon(state, isPowerCmd);
             }
             // The command is built as a hex string of decimal digits and then parsed as base 16.
             // This only works while mode, speed and sweep stay single digits and the temperature
