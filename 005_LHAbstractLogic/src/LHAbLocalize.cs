@@ -8,8 +8,8 @@ using Xamarin.Forms;
 namespace LHAbstractLogic
 {	
 	/// <summary>
-	/// Two separate cultures are kept: GetString reads the one fixed when the class first loads,
-	/// while SetLocale changes only the culture used by the generated resource properties.
+	/// Two separate cultures are kept: GetString reads the one set by SetLocale, else the one fixed when the class first loads,
+	/// while SetLocale changes the culture used by the generated resource properties.
 	/// </summary>
 	public static class LHAbLocalize
 	{
@@ -40,7 +40,7 @@ namespace LHAbstractLogic
 		{
 			var assembly = typeof(LHAbLocalize).GetTypeInfo().Assembly;
 			var res = new ResourceManager(baseName, assembly);
-			return res.GetString(key, ci);
+			return res.GetString(key, LHAbstractLogicResources.Culture ?? ci);
 		}
 	}
 }
