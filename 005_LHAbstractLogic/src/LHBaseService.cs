@@ -56,16 +56,15 @@ namespace LHAbstractLogic
 			var allTypes = LHServiceTypesConstants.Instance.CachedTypes;
 			// Find returns null when sType is absent from the cached types; ServiceType then stays
 			// null, and that service is skipped by the read, subscribe and clone-deep paths.
-			ServiceType = allTypes.Find(obj => obj.ServiceTypeName == stypeStr);
+			ServiceType = allTypes.Find(obj => obj.ServiceTypeName == stypeStr)?.Clone();
 
             if (ServiceType?.Attrs != null)
             {
                 var serviceAttr = LHServiceCache.FetchServicesAttrCache();
                 foreach (var attr in ServiceType.Attrs)
                 {
-                    // Cached values are copied into the attribute objects of the shared cached
-                    // type, so every service built from the same sType sees the same attribute
-                    // values until it is cloned.
+                    // Cached values are copied into the attribute objects of this service's own
+                    // copy of the cached type.
                     var ac = serviceAttr.Find(obj => obj.ServiceId == ServiceId && obj.AttrName == attr.Attr);
                     if (ac != null)
                     {
