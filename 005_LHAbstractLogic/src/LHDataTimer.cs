@@ -229,16 +229,17 @@ namespace LHAbstractLogic
 			crontab += string.Format ("{0} ", BeginHour);
 			// With no weekday list the rule is one-off: if the time has already passed today
 			// (compared as HHmm, e.g. 0930 >= 0905) it is dated tomorrow, otherwise today. The
-			// check uses UTC and overwrites BeginDay and BeginMonth on every read.
+			// check uses local time and overwrites BeginDay and BeginMonth on every read.
 			if (BeginWeek == null) {
-				string nowTime1 = DateTime.UtcNow.Hour.ToString ("D2") + DateTime.UtcNow.Minute.ToString ("D2");
+				DateTime now1 = DateTime.Now;
+				string nowTime1 = now1.Hour.ToString ("D2") + now1.Minute.ToString ("D2");
 				string beginTime1 = BeginHour.ToString ("D2") + BeginMinute.ToString ("D2");
 				if (Convert.ToInt32 (nowTime1) >= Convert.ToInt32 (beginTime1)) {
-					BeginMonth = DateTime.UtcNow.AddDays (1).Month;
-					BeginDay = DateTime.UtcNow.AddDays (1).Day;
+					BeginMonth = now1.AddDays (1).Month;
+					BeginDay = now1.AddDays (1).Day;
 				} else {
-					BeginMonth = DateTime.UtcNow.Month;
-					BeginDay = DateTime.UtcNow.Day;
+					BeginMonth = now1.Month;
+					BeginDay = now1.Day;
 				}
 			}
 			// A day or month of 0 or less is written as "*".
@@ -256,14 +257,15 @@ namespace LHAbstractLogic
 			crontab = string.Format ("{0} ", EndMinute);
 			crontab += string.Format ("{0} ", EndHour);
 			if (EndWeek == null) {
-				string nowTime = DateTime.UtcNow.Hour.ToString ("D2") + DateTime.UtcNow.Minute.ToString ("D2");
+				DateTime now = DateTime.Now;
+				string nowTime = now.Hour.ToString ("D2") + now.Minute.ToString ("D2");
 				string beginTime = EndHour.ToString ("D2") + EndMinute.ToString ("D2");
 				if (Convert.ToInt32 (nowTime) >= Convert.ToInt32 (beginTime)) {
-					EndMonth = DateTime.UtcNow.AddDays (1).Month;
-					EndDay = DateTime.UtcNow.AddDays (1).Day;
+					EndMonth = now.AddDays (1).Month;
+					EndDay = now.AddDays (1).Day;
 				} else {
-					EndMonth = DateTime.UtcNow.Month;
-					EndDay = DateTime.UtcNow.Day;
+					EndMonth = now.Month;
+					EndDay = now.Day;
 				}
 			}
 			if(EndDay > 0){crontab += string.Format ("{0} ", EndDay);}else{crontab += "* ";}
