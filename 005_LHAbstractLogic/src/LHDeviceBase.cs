@@ -203,7 +203,7 @@ namespace LHAbstractLogic
         {
             if (obj == null) {
                 return false;
-            } else if (obj.GetType () != typeof(LHDeviceBase)) {
+            } else if (!(obj is LHDeviceBase)) {
                 return false;
             } else {
                 LHDeviceBase tmp = (LHDeviceBase)obj;
@@ -609,10 +609,9 @@ namespace LHAbstractLogic
 			foreach (var item in attrs) {
 				var point = LHPointMap.FetchPointByAttributeName (item, this);
 				keysArray.Add (point);
-				// The callback is built inside the loop, so the entry stored for the attribute at
-				// position n matches only the points of attributes 0 through n. The last entry
-				// covers every point in the list.
-				var certain = buildCertain (attrs, keysArray, completionHandler);
+				// The callback is built inside the loop, and the entry stored for each attribute
+				// matches only that attribute's own point.
+				var certain = buildCertain (new List<string> { item }, new List<string> { point }, completionHandler);
 				if (certainCallBacks.ContainsKey (item)) {
 					certainCallBacks [item] = certain;
 				} else {
@@ -621,9 +620,7 @@ namespace LHAbstractLogic
                 // A fresh listener is registered for each attribute on each call. Calling this
                 // again for the same attributes adds further listeners, so one push can reach the
                 // handler more than once.
-                LHPushManager.SubscribeDeviceAttrConnected(obj => {
-                    certain?.Invoke(obj);
-                });
+                LHPushManager.SubscribeDeviceAttrConnected(certain);
 			}
 		}
 
