@@ -162,8 +162,8 @@ namespace LHAbstractLogic
 
 			try
 			{
-				// A non-numeric pair leaves status at its previous value.
-				status = int.Parse(cfg_param.Substring(8, 2));
+				// A non-numeric pair leaves motorStatus at its previous value.
+				motorStatus = int.Parse(cfg_param.Substring(8, 2));
 			}
 			catch
 			{
