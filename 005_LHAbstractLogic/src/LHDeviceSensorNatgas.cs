@@ -46,7 +46,7 @@ namespace LHAbstractLogic
         }
 
         /// <summary>
-        /// completionHandler is never called. Only a successful write triggers a want_read of "1",
+        /// completionHandler receives the write result and error. Only a successful write triggers a want_read of "1",
         /// and that follow-up has no handler.
         /// </summary>
         public void SendWrite_InfoCommand(string cmdValue, Action<Dictionary<string, object>, Exception> completionHandler = null) 
@@ -56,6 +56,8 @@ namespace LHAbstractLogic
                 {
                     this.SendWant_ReadCommand("1");
                 }
+                if (completionHandler != null)
+                    completionHandler(result, ex);
             });
         } 
         /// <summary>
