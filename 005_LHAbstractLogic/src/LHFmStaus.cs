@@ -122,11 +122,14 @@ namespace LHAbstractLogic
 			object objValue;
 			if (arg1.TryGetValue(Method_Fm_Status, out objValue))
 			{
-				// IsPlaying is only ever set to true here, so a "0" status leaves an earlier true
-				// unchanged; a missing "value" entry throws on Equals.
+				// IsPlaying is true only for a "1" status; a missing "value" entry throws on Equals.
 				if (LHValidation.ToObject(objValue as Dictionary<string, object>, "value").Equals("1"))
 				{
 					IsPlaying = true;
+				}
+				else
+				{
+					IsPlaying = false;
 				}
 			}
 
