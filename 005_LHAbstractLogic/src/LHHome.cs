@@ -312,8 +312,13 @@ namespace LHAbstractLogic
         {
             LHPositionRequestManager.CreatePostion("home", Name, (string result, Exception error) =>
             {
-                // Runs even on error, so the id becomes whatever the request returns and is
-                // appended to DeviceIds, and the home is cached, before the error is reported.
+                if (error != null)
+                {
+                    completion(error);
+                    return;
+                }
+                // On success the id becomes whatever the request returns and is appended to
+                // DeviceIds, and the home is cached, before the completion runs.
                 HomeId = result;
                 if (DeviceIds == null)
                 {
