@@ -109,14 +109,14 @@ namespace LHAbstractLogic
 					this.beginTimeBand,
 					this.endTimeBand,
 					this.serialNum,
-					this.Params.Count
+					this.Params != null ? this.Params.Count : 0
 				});
 		}
 		public override int GetHashCode()
 		{
-			// Hash rests on actionId alone; a template-built action has none, so this throws until
+			// Hash rests on actionId alone; a template-built action has none, so it hashes to 0 until
 			// one is set.
-			return this.actionId.GetHashCode();
+			return this.actionId == null ? 0 : this.actionId.GetHashCode();
 		}
 		public Dictionary<string, object> jsonObjectForUpload()
 		{
