@@ -189,12 +189,11 @@ namespace LHAbstractLogic
 				});
 		}
 		/// <summary>
-		/// Hashes ActionSceneId while Equals compares SerialNum, and a null ActionSceneId throws
-		/// here.
+		/// Hashes SerialNum, the field Equals always compares.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this.ActionSceneId.GetHashCode();
+			return this.SerialNum.GetHashCode();
 		}
 		public LHIFTActionScene Clone()
 		{
