@@ -5,10 +5,10 @@ namespace LHAbstractLogic
 	public class LHIFTApplicationCache
 	{
 		/// <summary>
-		/// Built once when the class is first used, so the user id is fixed from then on. A later
-		/// user change keeps using the first user's folder.
+		/// Built on each use from the current user id, so a later
+		/// user change uses that user's folder.
 		/// </summary>
-		static string TemplatesFileName = "/LH_IFT_Template_Applications/" + LHUser.instance.UserId + "/";
+		static string TemplatesFileName => "/LH_IFT_Template_Applications/" + LHUser.instance.UserId + "/";
 		static string ApplicationsFileName = "LH_IFT_AllApps";
 
 		public LHIFTApplicationCache ()
