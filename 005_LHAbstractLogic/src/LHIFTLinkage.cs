@@ -69,14 +69,16 @@ namespace LHAbstractLogic
             //condition fetch end
 
             //Action fetch begin
+            actionList = new List<LHIFTAction>();
+            actionScenes = new List<LHIFTActionScene>();
             if (rawData.ContainsKey("actions") && rawData["actions"] != null)
             {
                 Dictionary<string, object> actions = LHJsonParser.JsonStringToDictionary(rawData["actions"].ToString());
                 this.actionsName = LHValidation.ToString(actions, "name");
                 this.actionListId = LHValidation.ToString(actions, "actionListId");
 
-                // If "actions" is absent or null, these two lists stay null, and the Sort below
-                // and the Count calls in Equals, ToString and Clone will throw.
+                // If "actions" is absent or null, these two lists stay empty, because they are
+                // also created before this block.
                 actionList = new List<LHIFTAction>();
                 actionScenes = new List<LHIFTActionScene>();
 
