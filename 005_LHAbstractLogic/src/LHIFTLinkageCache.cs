@@ -5,10 +5,9 @@ namespace LHAbstractLogic
 	public class LHIFTLinkageCache
 	{
 		/// <summary>
-		/// Fixed when the class is first used, so reads can target an earlier user's file while the
-		/// setter below rebuilds the path with the current id.
+		/// Built from the current user id on each read, matching the path the setter below uses.
 		/// </summary>
-		static string userCachePath = "/LHIFTLinkage/" + LHUser.instance.UserId + "/LHIFTLinkageGroupList";
+		static string userCachePath => "/LHIFTLinkage/" + LHUser.instance.UserId + "/LHIFTLinkageGroupList";
 
 		/// <summary>
 		/// Sets all IFT linkage list from server
