@@ -178,8 +178,8 @@ namespace LHAbstractLogic
 		}
 		public override int GetHashCode()
 		{
-			// A scene not yet created has a null SceneId, so hashing it throws.
-			return this.SceneId.GetHashCode();
+			// A scene not yet created has a null SceneId, which hashes to 0.
+			return this.SceneId?.GetHashCode() ?? 0;
 		}
 		/// <summary>
 		/// Scene icons are service icons of the current theme; a scene without one shows the
