@@ -93,7 +93,7 @@ namespace LHAbstractLogic
 
         public void Insert<T>(List<T> item)
         {
-            var t = this.dbCn.DataBase.InsertAsync(item);
+            var t = this.dbCn.DataBase.InsertAllAsync(item);
 
         }
 
