@@ -144,7 +144,7 @@ namespace LHAbstractLogic
 
         /// <summary>
         /// Reverse of FetchPointByAttributeName. Unlike that method, it returns "UnKnown" instead
-        /// of falling back to the base class. Music_Status and the linkage alarm points have no
+        /// of falling back to the base class. The linkage alarm points have no
         /// reverse entry, so they come back as "UnKnown".
         /// </summary>
         public static string FetchAttributeNameByPoint(string point)
@@ -184,6 +184,10 @@ namespace LHAbstractLogic
 
             if (point.Equals(LHPointDeviceGateway.OBJECT_MO_CLUSTER_Music_PROP_VOLUME)) {
                 return "Music_Volume";
+            }
+
+            if (point.Equals(LHPointDeviceGateway.OBJECT_MO_CLUSTER_Music_PROP_STATUS_FLAGS)) {
+                return "Music_Status";
             }
 
             if (point.Equals(LHPointDeviceGateway.OBJECT_MO_CLUSTER_Doorbell_PROP_PRESENT_VALUE)) {
