@@ -17,9 +17,12 @@ namespace LHAbstractLogic
         {
             get
             {
-                // The stored preference always wins over the cached field, so every read goes back
-                // to storage first.
-                clientId = LHPreferencesHelper.GetStringValue("ClientId", "");
+                // A non-empty stored preference wins over the cached field; an empty one keeps it.
+                string storedId = LHPreferencesHelper.GetStringValue("ClientId", "");
+                if (!string.IsNullOrEmpty(storedId))
+                {
+                    clientId = storedId;
+                }
                 if (string.IsNullOrEmpty(clientId))
                 {
                     try
