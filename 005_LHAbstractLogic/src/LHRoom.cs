@@ -119,8 +119,7 @@ namespace LHAbstractLogic
 
         public static void FetchRoomsForUI(LHHome home, Action<List<LHRoom>, Exception> completion = null)
         {
-            // Nothing is reported back when the request fails; the completion only runs when there
-            // is no error.
+            // The completion runs on success and on failure; a failed request passes its error on.
             LHPositionRequestManager.FetchRoomListUI(home.HomeId, (LHHome resultHome, Exception error) =>
             {
                 if (error == null)
@@ -141,6 +140,10 @@ namespace LHAbstractLogic
                         completion?.Invoke(null, error);
                     }
 
+                }
+                else
+                {
+                    completion?.Invoke(null, error);
                 }
             });
 
