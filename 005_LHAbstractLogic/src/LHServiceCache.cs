@@ -22,12 +22,12 @@ namespace LHAbstractLogic
 	{
 		static string ServiceTypeFileName = "/LHServiceTypes/AllServiceTypes";
 		/// <summary>
-		/// These paths are built once from the user id at type initialisation, so a later change of
-		/// user does not change them.
+		/// These paths are built from the current user id each time they are read, so a later change of
+		/// user changes them.
 		/// </summary>
-		static string ServicesFileName = "/LHBaseService/" + LHUser.instance.UserId + "/AllServices";
-		static string ServicesAttrName = "/LHBaseService/" + LHUser.instance.UserId + "/AllServicesAtrr";
-		static string WidgetServicesFileName = "/LHWidgetSettingService/" + LHUser.instance.UserId + "/AllServices";
+		static string ServicesFileName { get { return "/LHBaseService/" + LHUser.instance.UserId + "/AllServices"; } }
+		static string ServicesAttrName { get { return "/LHBaseService/" + LHUser.instance.UserId + "/AllServicesAtrr"; } }
+		static string WidgetServicesFileName { get { return "/LHWidgetSettingService/" + LHUser.instance.UserId + "/AllServices"; } }
 
 		public LHServiceCache ()
 		{
