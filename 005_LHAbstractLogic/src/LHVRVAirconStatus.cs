@@ -361,9 +361,14 @@ namespace LHAbstractLogic
 
 
 		#region 电源
+		private uint CommandBaseState()
+		{
+			return _currentUint32State == uint.MaxValue ? ALL_RESET : _currentUint32State;
+		}
+
 		public void ChangePowerStatus(bool isOpen, Action<LHVRVAirconStatus,Exception> handler = null)
 		{
-			uint temp = _currentUint32State;
+			uint temp = CommandBaseState();
 
 			if (isOpen)
 			{
@@ -411,7 +416,7 @@ namespace LHAbstractLogic
 		public void ChangeMode(uint mode, Action<LHVRVAirconStatus, Exception> handler = null){
 			// Uses the cached state, so fields the device changed since the last fetch are
 			// overwritten.
-			var tempAttr = (_currentUint32State & MODE_RESET) | mode;
+			var tempAttr = (CommandBaseState() & MODE_RESET) | mode;
             var apiString = this.IsVRVCenter ? AIRCON_ALL : CurrentIdentify;
 
             _device.SendCommand(apiString, tempAttr, (Dictionary<string, object> result, Exception e) => {
@@ -456,7 +461,7 @@ namespace LHAbstractLogic
 		#region 风速
 		public void ChangeWindSpeed(uint speedInt, Action<LHVRVAirconStatus, Exception> handler = null)
 		{
-			var tempAttr = (_currentUint32State & SPEED_RESET) | speedInt;
+			var tempAttr = (CommandBaseState() & SPEED_RESET) | speedInt;
             string apiString = this.IsVRVCenter ? AIRCON_ALL : CurrentIdentify;
 
             _device.SendCommand(apiString, tempAttr, (Dictionary<string, object> result, Exception e) => {
@@ -512,7 +517,7 @@ namespace LHAbstractLogic
 			}
 
 			// For example, 26 << 8 = 0x1A00 lands in bits 8-15.
-			var tempAttr = (_currentUint32State & TEMP_RESET) | (temp << TEMP_OFFSET);
+			var tempAttr = (CommandBaseState() & TEMP_RESET) | (temp << TEMP_OFFSET);
             string apiString = this.IsVRVCenter ? AIRCON_ALL : CurrentIdentify;
 
 			_device.SendCommand(apiString, tempAttr, (Dictionary<string, object> result, Exception e) => {
