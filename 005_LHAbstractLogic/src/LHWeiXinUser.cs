@@ -194,6 +194,15 @@ namespace LHAbstractLogic
                         ListWXCallback.RemoveAt(i);
                     }
                 }
+                else
+                {
+                    for (int i = ListWXCallback.Count - 1; i >= 0; i--)
+                    {
+                        Action<Dictionary<string, object>> callback = ListWXCallback[i];
+                        ListWXCallback.RemoveAt(i);
+                        callback(new Dictionary<string, object> { { "CODE", null } });
+                    }
+                }
             });
 
         }
