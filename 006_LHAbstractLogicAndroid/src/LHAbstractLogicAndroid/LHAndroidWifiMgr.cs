@@ -70,7 +70,7 @@ namespace LHAbstractLogicAndroid
                     // The callback binds the whole process to the Wi-Fi network once it comes up,
                     // so later sockets use the hotspot even if it has no internet.
                     NetCallBack callback = new NetCallBack(Manager);
-                    Manager.RegisterNetworkCallback(request, callback);
+                    Manager.RegisterNetworkCallback(request, new NetCallBack(Manager));
                     Manager.RequestNetwork(request, callback);
 
                     return;
