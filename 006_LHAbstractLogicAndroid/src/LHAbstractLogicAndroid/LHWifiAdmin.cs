@@ -121,9 +121,13 @@ namespace LHAbstractLogicAndroid
             }
             // 得到配置好的网络连接
             mWifiConfiguration = new List<WifiConfiguration>();
-            foreach (WifiConfiguration wc in mWifiManager.ConfiguredNetworks)
+            IList<WifiConfiguration> configuredNetworks = mWifiManager.ConfiguredNetworks;
+            if (configuredNetworks != null)
             {
-                mWifiConfiguration.Add(wc);
+                foreach (WifiConfiguration wc in configuredNetworks)
+                {
+                    mWifiConfiguration.Add(wc);
+                }
             }
         }
 
@@ -287,8 +291,12 @@ namespace LHAbstractLogicAndroid
         // 提供Configuration对象
         private WifiConfiguration IsExsits(String SSID)
         {
-            // ConfiguredNetworks can be null when Wi-Fi is off, and a null here throws.
+            // ConfiguredNetworks can be null when Wi-Fi is off, and then no saved profile is found.
             IList<WifiConfiguration> existingConfigs = mWifiManager.ConfiguredNetworks;
+            if (existingConfigs == null)
+            {
+                return null;
+            }
             foreach (WifiConfiguration existingConfig in existingConfigs)
             {
                 if (existingConfig.Ssid.Equals("\"" + SSID + "\""))
