@@ -30,10 +30,12 @@ namespace LorlaRia
 
             LHLog.LogUpload(String.Format("{0:yyyy/MM/dd HH:mm:ss ffff} 0 - start Request {1}: {2}", DateTime.Now, currentRequestId, request.RequestUri), "NetWorkLogList", Device.RuntimePlatform);
 
-            // These flags are shared between the timer and the network callbacks without locking.
+            // These flags are shared between the timer and the network callbacks; done makes sure
+            // only one of them calls the handler.
             // The timeout only fires while TaskTimeOutFlag is still true.
             bool TaskCancelFlag = false;
             bool TaskTimeOutFlag = true;
+            int done = 0;
             var cts = new CancellationTokenSource();
             var ct = cts.Token;
 
@@ -50,7 +52,7 @@ namespace LorlaRia
                         {
                             // After a timeout has fired, late responses are dropped so the handler
                             // is not called a second time.
-                            if (!TaskCancelFlag)
+                            if (!TaskCancelFlag && Interlocked.CompareExchange(ref done, 1, 0) == 0)
                             {
                                 TaskTimeOutFlag = false;
                                 Dictionary<string, object> JsonValue = LHJsonParser.JsonStringToDictionary(responseData);
@@ -90,6 +92,7 @@ namespace LorlaRia
                 }
                 catch
                 {
+                    if (Interlocked.CompareExchange(ref done, 1, 0) != 0) return;
                     Exception e = new Exception();
                     e.Source = "100";
                     completionHandler(null, e);
@@ -105,7 +108,7 @@ namespace LorlaRia
                 {
                     try
                     {
-                        if (TaskTimeOutFlag)
+                        if (TaskTimeOutFlag && Interlocked.CompareExchange(ref done, 1, 0) == 0)
                         {
                             //timeout 之后，停止所有task   
                             TaskCancelFlag = true;
@@ -144,6 +147,7 @@ namespace LorlaRia
                     catch (Exception)
                     {
                         TaskTimeOutFlag = false;
+                        if (Interlocked.CompareExchange(ref done, 1, 0) != 0) return;
                         Exception e = new Exception();
                         e.Source = "100";
                         completionHandler(null, e);
@@ -155,6 +159,7 @@ namespace LorlaRia
             catch (Exception)
             {
                 TaskTimeOutFlag = false;
+                if (Interlocked.CompareExchange(ref done, 1, 0) != 0) return;
                 Exception e = new Exception();
                 e.Source = "100";
                 completionHandler(null, e);
@@ -181,8 +186,8 @@ namespace LorlaRia
 		}
 
         /// <summary>
-        /// Failures while reading the body after a successful response are swallowed, so the
-        /// handler may never be called.
+        /// Failures while reading the body after a successful response are passed to the
+        /// handler.
         /// </summary>
         private static void SendRequest(HttpWebRequest request, Action<string, Exception> completionHandler)
         {
@@ -195,18 +200,20 @@ namespace LorlaRia
                     {
                         using (WebResponse webres = request.EndGetResponse(token))
                         {
+                            string body = null;
                             try
                             {
                                 using (var responseStream = webres.GetResponseStream())
                                 {
                                     if (responseStream.CanTimeout) responseStream.ReadTimeout = TimeOutMS;
                                     StreamReader sr = new StreamReader(responseStream);
-                                    completionHandler(sr.ReadToEnd(), null);
+                                    body = sr.ReadToEnd();
+                                    completionHandler(body, null);
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception readErr)
                             {
-
+                                if (body == null) completionHandler(null, readErr);
 
                             }
 
