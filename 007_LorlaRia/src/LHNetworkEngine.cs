@@ -96,10 +96,10 @@ namespace LorlaRia
         public static void SendPlainGETRequest(string Url, string ParmaString, Action<Dictionary<string,object>, Exception> completionHandler)
         {
             LHPlainRequest request = new LHPlainRequest();
-            request.LHPlainGetRequest(Url, ParmaString);
-            // GET requests built from a query string still go through LHBasePostResponse with
-            // requestData, unlike SendPlainRequest's GET path.
-            LHBasePostResponse.ReceiveAsync(request.BaseRequest, request.requestData, (Dictionary<string, object> response, Exception error) => {
+            request.LHPlainGetRequest(string.IsNullOrEmpty(ParmaString) ? Url : Url + (Url.Contains("?") ? "&" : "?") + ParmaString, ParmaString);
+            // GET requests built from a query string carry it in the URL and go through
+            // LHPlainResponse without a body, like SendPlainRequest's GET path.
+            LHPlainResponse.ReceiveAsync(request.BaseRequest, (Dictionary<string, object> response, Exception error) => {
                 completionHandler(response, error);
             });
         }
@@ -107,8 +107,8 @@ namespace LorlaRia
         public static void SendPlainGETRequestUI(string Url, string ParmaString, Action<Dictionary<string, object>, Exception> completionHandler)
         {
             LHPlainRequest request = new LHPlainRequest();
-            request.LHPlainGetRequest(Url, ParmaString);
-            LHBasePostResponse.ReceiveAsync(request.BaseRequest, request.requestData, (Dictionary<string, object> response, Exception error) => {
+            request.LHPlainGetRequest(string.IsNullOrEmpty(ParmaString) ? Url : Url + (Url.Contains("?") ? "&" : "?") + ParmaString, ParmaString);
+            LHPlainResponse.ReceiveAsync(request.BaseRequest, (Dictionary<string, object> response, Exception error) => {
                 LHThread2UIHandler.HandleAction(completionHandler, response, error);
             });
         }
