@@ -22,6 +22,9 @@ namespace LorlaRia
 		// 记录segment一直监听的对象
 		private Dictionary<string,List<Action<Dictionary<string, object>>>> PermenentListPushCallback = new Dictionary<string,List<Action<Dictionary<string, object>>>>();
 
+		// wrapper stored in ListPushCallback -> callback passed to RegisterSegment
+		private Dictionary<Action<Dictionary<string, object>>, Action<object>> SegmentWrapperOwners = new Dictionary<Action<Dictionary<string, object>>, Action<object>>();
+
 		public LHNotificationManager() {}
 
 		/// <summary>
@@ -156,13 +159,15 @@ namespace LorlaRia
 		/// </summary>
 		public void RegisterSegment(string segment, Action<object> callBack)
 		{
-			AddPushCallback(segment, delegate (Dictionary<string, object> result)
+			Action<Dictionary<string, object>> wrapper = delegate (Dictionary<string, object> result)
 			{
 				result.TryGetValue ("type", out object seg);
 				if (seg != null && seg.Equals (segment)) {
 					LHThread2UIHandler.HandleAction<object>(callBack, LHValidation.toDic(result, "result"));
 				}
-			});
+			};
+			SegmentWrapperOwners[wrapper] = callBack;
+			AddPushCallback(segment, wrapper);
 		}
 
 		/// <summary>
@@ -185,8 +190,8 @@ namespace LorlaRia
 		}
 
 		/// <summary>
-		/// The stored delegates are wrappers built in RegisterSegment, so an Action&lt;object&gt;
-		/// passed here never matches one of them. Passing null removes the whole segment.
+		/// The stored delegates are wrappers built in RegisterSegment; the wrappers made for the
+		/// Action&lt;object&gt; passed here are removed. Passing null removes the whole segment.
 		/// </summary>
 		public void UnRegisterSegment(string segment, Action<object> certainCallBack = null)
 		{
@@ -194,15 +199,13 @@ namespace LorlaRia
 			{
 				if (certainCallBack == null)
 				{
+					foreach (var d in ListPushCallback[segment]) SegmentWrapperOwners.Remove(d);
 					ListPushCallback.Remove(segment);
 				}
 				else
 				{
 					List<Action<Dictionary<string, object>>> delegates = ListPushCallback[segment];
-					if (delegates.Contains(certainCallBack))
-					{
-						delegates.Remove(certainCallBack);
-					}
+					delegates.RemoveAll(d => SegmentWrapperOwners.TryGetValue(d, out Action<object> owner) && owner == certainCallBack && SegmentWrapperOwners.Remove(d));
 
 					ListPushCallback[segment] = delegates;
 				}
