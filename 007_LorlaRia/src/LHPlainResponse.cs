@@ -21,8 +21,7 @@ namespace LorlaRia
                     completionHandler(JsonValue, error);
                 });
             };
-            // Any failure in writing or sending is swallowed, and completionHandler is then never
-            // called.
+            // Any failure in writing or sending is passed to completionHandler.
             request.BeginGetRequestStream((ar) =>
             {
                 try
@@ -35,9 +34,9 @@ namespace LorlaRia
                     sendReq();
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    
+                    completionHandler(null, ex);
                 }
             }, request);
         }
