@@ -6,8 +6,8 @@ using Sockets.Plugin;
 namespace LorlaRia
 {
 	/// <summary>
-	/// Singleton holding one multicast client and one receiver. New calls overwrite the old
-	/// references without stopping them.
+	/// Singleton holding one multicast client and one receiver. New receiver calls overwrite the old
+	/// reference without stopping it.
 	/// </summary>
 	public class LHUdpManager
 	{
@@ -78,6 +78,10 @@ namespace LorlaRia
             try
             {
 				// 每次发送都重建client
+                if (_MBroastClient != null)
+                {
+                    LHUdpClient.StopMulticastUDPClient(_MBroastClient);
+                }
                 _MBroastClient = await LHUdpClient.BuildMulticastUDPClient(targetPort, targetAddress, (Dictionary<string, object> result, Exception ex) =>
                 {
                     if(completion != null)
