@@ -24,12 +24,12 @@ namespace LorlaRiaAndroid
 			});
 
 
-			// The returned action drops the caller's error and always passes null; results
+			// The returned action passes on the caller's result and error; results
 			// arriving after the timeout are dropped.
 			Action<T, Exception> retAction = (t, err) => {
 				if(isTimeout == false){
 					isCalled = true;
-					action(t, null);
+					action(t, err);
 				}
 			};
 			return retAction;
