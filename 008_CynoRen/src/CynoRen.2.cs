@@ -764,8 +764,8 @@ namespace CynoRen
         /// </summary>
         public LHVirtualDeviceChecked(LHDeviceBase device, bool hasChecked = false, bool isMutiple = true)
         {
-            // The constructor assigns CheckedIcon directly and does not set the check field, so
-            // Checked reads false even when hasChecked is true until the setter is used.
+            // The constructor assigns CheckedIcon directly and sets the check field from hasChecked.
+            check = hasChecked;
             Title = device.name;
             RealDevice = device;
             Identify = RealDevice.did;
