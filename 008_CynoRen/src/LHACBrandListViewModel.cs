@@ -63,6 +63,7 @@ namespace CynoRen
                         + DeviceType.ToString(), new Dictionary<string, object>(), "GET",
                         delegate (Dictionary<string, object> responseData, Exception error)
                         {
+                            bool handlerCalled = false;
                             try
                             {
                                 if (error == null)
@@ -71,20 +72,31 @@ namespace CynoRen
                                     if (responseData.TryGetValue("result", out var result))
                                     {
                                         var dic=LHJsonParser.JsonStringToDictionary(LHGzipParser.DeCompressString((string)result));
+                                        handlerCalled = true;
                                         completionHandler?.Invoke(dic, error);
                                         // The cache is written only after the handler returns, so
                                         // a throwing handler leaves the cache unchanged.
                                         LHACPartnerBrandCache.saveBrandList(dic);
                                     }
+                                    else
+                                    {
+                                        handlerCalled = true;
+                                        completionHandler?.Invoke((Dictionary<string, object>)null, new Exception("NetworkFailed"));
+                                    }
                                 }
                                 else
                                 {
+                                    handlerCalled = true;
                                     completionHandler?.Invoke((Dictionary<string, object>)null, error);
                                 }
                             }
                             catch (Exception e)
                             {
                                 LHLog.Log(LHLog.Error, string.Format("LHACBrandListViewModel FetchBrandList:{0}", e.Message));
+                                if (!handlerCalled)
+                                {
+                                    completionHandler?.Invoke((Dictionary<string, object>)null, e);
+                                }
                             }
                         });
         }
