@@ -93,6 +93,10 @@ namespace CynoRen
 			circleWidget.title = "30s";
 			LHSystemTimer.StartTimer(1, () =>
 			{
+				if (!isRunProgress)
+				{
+					return false;
+				}
 				circleWidget.currentValue++;
 				// The count wraps back to 0 after passing totalValue.
 				if (circleWidget.currentValue == circleWidget.totalValue + 1)
@@ -131,6 +135,8 @@ namespace CynoRen
 			viewModel.GetIrcodeList(AcDevice.did, (list,error) =>
 			{
 				//ac更新ir码列表成功
+				// originList is the control page's ModeList: four local tiles and the add tile around
+				// the learned codes, so it holds 5 more entries than the code list.
 				if (list != null && list.Count > originList.Count-5)
 				{
 					var ac = list[list.Count - 1];
@@ -148,6 +154,7 @@ namespace CynoRen
 		private void cancelBtnAction(object sender, EventArgs e)
 		{
 			// Unsubscribes from the learning notification before leaving the page.
+			isRunProgress = false;
 			LHAbstractLogic.LHPushManager.UnSubscribeACCControlStudyConnected(result =>{
 			});
 			this.Navigation.PopAsync();
