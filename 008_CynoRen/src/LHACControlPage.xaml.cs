@@ -177,6 +177,10 @@ namespace CynoRen {
 						(obj1, obj2)=>{
 							// After matching, the page rebuilds itself as matched and closes any
 							// modal page that is still open.
+							this.ControlAreaRelativeLayout.Children.Remove(matchLabel);
+							this.Background.GestureRecognizers.Remove(tapGesture);
+							this.ControlAreaRelativeLayout.Children.Remove(this.pickerView);
+							this.ElectricStackLayout.IsVisible = true;
 							buildSubView(ac,acState,true);
 							if (Navigation.ModalStack.Count>0)
 								Navigation.PopModalAsync(true);
