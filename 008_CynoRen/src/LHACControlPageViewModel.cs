@@ -119,7 +119,7 @@ namespace CynoRen
             int oldParamType = oldState.Temp + oldState.Mode + oldState.Sweep + oldState.WindSpeed;
 
             bool newOn = newState.isPowerOn();
-            int newParamType = newState.Temp;
+            int newParamType = newState.Temp + newState.Mode + newState.Sweep + newState.WindSpeed;
 
             if (oldParamType != newParamType)
             {
