@@ -462,9 +462,14 @@ namespace CynoRen
                 return;
             }
             // The fail page offers to apply the best partial match (MaxMatch). If MaxMatch is
-            // still -1, SetACModel would index the list with -1.
+            // still -1, nothing is applied and a failure tip is shown.
             page?.Navigation.PushAsync(new LHACPartnerMatchFailPage(MaxMatch, async () =>
                                                                            {
+                                                                               if (MaxMatch < 0 || MaxMatch >= remoteList.Count)
+                                                                               {
+                                                                                   await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.setting_failed, 2d, true);
+                                                                                   return;
+                                                                               }
                                                                                await LHTips.instance.ShowLoading(LHDeviceResources.ACPartner_Brand_Scheme_LHTips_Setting_Model, true);
                                                                                SetACModel(MaxMatch, async (dict, e) =>
                                                                                {
