@@ -32,12 +32,12 @@ namespace CynoRen
 
         public override void updateMatchStatesUI(bool succeed)
         {
-            // Index 0 or -1 counts as the first scheme, so there is no left arrow. With a single
-            // scheme the right arrow still shows.
+            // Index 0 or -1 counts as the first scheme, so there is no left arrow. The right
+            // arrow shows only when there is more than one scheme.
             if(CurrentScheme == 0 || CurrentScheme == -1)
             {
                 currentPage?.ShowOrHideLeftIcon(false);
-                currentPage?.ShowOrHideRightIcon(true);
+                currentPage?.ShowOrHideRightIcon(remoteList?.Count > 1);
             }
             else
             {
