@@ -33,8 +33,8 @@ namespace CynoRen
                     LHDeviceResources.ACPartner_Brand_Scheme_Photo_Pop_Cancel,
                     () =>
                     {
-                        // The task is not awaited, so the popup callback returns at once.
-                        TakePhoto(true);
+                        // Failures are handled inside, so the popup callback returns at once.
+                        TakePhotoReported(true);
                     },
                     () =>
                     {
@@ -53,7 +53,7 @@ namespace CynoRen
                     LHDeviceResources.ACPartner_Brand_Scheme_Photo_Pop_Cancel,
                     () =>
                     {
-                        TakePhoto(false);
+                        TakePhotoReported(false);
                     },
                     () =>
                     {
@@ -70,6 +70,19 @@ namespace CynoRen
             model.Upload();
         }
 
+        async void TakePhotoReported(bool isFront)
+        {
+            try
+            {
+                await TakePhoto(isFront);
+            }
+            catch (Exception ex)
+            {
+                await BelroTor.LHTips.instance.OnClose();
+                await DisplayAlert("", ex.Message, LHDeviceResources.ACPartner_Brand_Scheme_Photo_Pop_Cancel);
+            }
+        }
+
         async Task TakePhoto(bool isFront)
         {
 
@@ -80,10 +93,11 @@ namespace CynoRen
             await CrossMedia.Current.Initialize();
             bool canTakePhoto = CrossMedia.Current.IsCameraAvailable;
             bool canSavePhoto = CrossMedia.Current.IsTakePhotoSupported;
-            // Both a camera and photo capture support are required. This early return leaves the
-            // loading overlay opened above still showing.
+            // Both a camera and photo capture support are required. This early return closes the
+            // loading overlay opened above.
             if (!canTakePhoto || !canSavePhoto)
             {
+                await BelroTor.LHTips.instance.OnClose();
                 return;
             }
             // Fixed names per side mean a retake overwrites the earlier capture for that side
