@@ -164,15 +164,16 @@ namespace CynoRen
                         // The local list, the view model and the cache change only after the
                         // device confirms with a null error, so a failed call leaves them
                         // untouched.
-                        LHTellavioFmLibManager.Instance.AddCollRadio(FmDevice.did, viewModel.RadioItemDatas[findIndex],
+                        var radio = viewModel.RadioItemDatas[findIndex];
+                        LHTellavioFmLibManager.Instance.AddCollRadio(FmDevice.did, radio,
                             (error) =>
                             {
                                 if (error == null)
                                 {
-                                    // findIndex is captured before the async call; if
-                                    // RadioItemDatas is reloaded by a tab switch before the
-                                    // callback runs, this index can point at a different station.
-                                    CollRadioDatas.Add(viewModel.RadioItemDatas[findIndex]);
+                                    // The station is captured before the async call, so a
+                                    // reload of RadioItemDatas by a tab switch before the
+                                    // callback runs does not change which station is saved.
+                                    CollRadioDatas.Add(radio);
                                     viewModel.UpdateCollData();
                                     LHFmRadioCache.SaveCollList(CollRadioDatas);
                                 }
