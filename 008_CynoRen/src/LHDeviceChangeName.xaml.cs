@@ -152,7 +152,7 @@ namespace CynoRen
                 // ["L","R"] becomes "L&R"; newName then holds the full joined name.
                 if (currentIdx < tempName.Length)
                 {
-                    tempName[currentIdx] = newName;
+                    tempName[currentIdx] = NameEntry.Text;
                     string tmp = "";
                     for (int i = 0; i < tempName.Length; i++)
                     {
