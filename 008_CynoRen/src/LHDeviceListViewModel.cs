@@ -66,10 +66,9 @@ namespace CynoRen
 				foreach (var model in models) {
 					foreach (LHDeviceBase sDevice in cacheDeviceList) {
 						var temp = sDevice.model;
-						// The cache filter asks whether the model string contains the device
-						// model, while the refresh filter asks the reverse, so the two paths can
-						// keep different devices for the same models.
-						if (model.Contains (temp)) {
+						// The cache filter asks whether the device model contains the model
+						// string, as the refresh filter does, so both paths keep the same devices.
+						if (temp.Contains (model)) {
 							tempDevLists.Add (sDevice);
 						}
 					}
@@ -269,10 +268,13 @@ namespace CynoRen
 								return rlt.ContainsKey (device.did);
 							});
 							if (tempResult.Count > 0) {
-								var tempValue = (tempResult [0] [device.did] as Dictionary<string, object>) [attrName] as Dictionary<string, object>;
+								object attrValue = null;
+								(tempResult [0] [device.did] as Dictionary<string, object>)?.TryGetValue (attrName, out attrValue);
+								var tempValue = attrValue as Dictionary<string, object>;
+								int voltage;
 								// A voltage value below 2800 marks the device as low power, e.g.
 								// 2750 is marked and 2800 is not.
-								if (tempValue.ContainsKey ("value") && (int.Parse (tempValue ["value"].ToString ()) < 2800)) {
+								if (tempValue != null && tempValue.ContainsKey ("value") && int.TryParse (tempValue ["value"]?.ToString (), out voltage) && voltage < 2800) {
 									lowPowerList.Add (device.did);
 								}
 							}
