@@ -293,11 +293,11 @@ namespace CynoRen
             else if (model.Contains(LHDeviceModelInfo.LHCtrlDimmerModel))
             {
                 string[] names = CurrentDevice.name.Split('&');
-                // The dimmer expects three parts. The fallback supplies only two names, so
-                // BuildMulitNameCell then produces two cells, not three.
+                // The dimmer expects three parts. The fallback supplies three names, so
+                // BuildMulitNameCell then produces three cells.
                 if (names == null || names.Length < 3)
                 {
-                    names = new string[] { CurrentDevice.name.Replace("&", ""), CurrentDevice.name.Replace("&", "") };
+                    names = new string[] { CurrentDevice.name.Replace("&", ""), CurrentDevice.name.Replace("&", ""), CurrentDevice.name.Replace("&", "") };
                 }
                 var hintTitle = new string[] {
                     LHDeviceResources.Device_ChangeName_FirstChannel_Title, LHDeviceResources.Device_ChangeName_SecondChannel_Title,
@@ -484,6 +484,22 @@ namespace CynoRen
                                     }
                                 });
                             }
+                            else
+                            {
+                                Device.BeginInvokeOnMainThread(async () =>
+                                {
+                                    await LHTips.instance.OnClose();
+                                    await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.excute_failed, 2, true);
+                                });
+                            }
+                        });
+                    }
+                    else
+                    {
+                        Device.BeginInvokeOnMainThread(async () =>
+                        {
+                            await LHTips.instance.OnClose();
+                            await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.excute_failed, 2, true);
                         });
                     }
                 });
