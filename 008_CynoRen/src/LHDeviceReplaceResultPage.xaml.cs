@@ -162,8 +162,15 @@ namespace CynoRen
 
         async void BtnRetryOnClicked(object sender, EventArgs eventArgs)
         {
-            // Retry only pops this page, leaving the previous page on screen to try again.
-            await Navigation.PopAsync();
+            // Without a retry callback this page only pops, leaving the previous page on screen to try again.
+            if (retryAction == null)
+            {
+                await Navigation.PopAsync();
+            }
+            else
+            {
+                retryAction();
+            }
         }
 
         void BtnDoneOnClicked(object sender, System.EventArgs eventArgs)
