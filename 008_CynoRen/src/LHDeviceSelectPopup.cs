@@ -336,7 +336,7 @@ namespace CynoRen
 					// Tapping the selected row again changes nothing in single-select mode. In
 					// multi-select mode it flips every item in the second list between all checked
 					// and none, then repaints that list.
-					if (firstPreSelectIndex == index) {
+					if (firstPreSelectIndex == index && md.IsChecked) {
 						if (isMultiSelect) {
 							IsAllSelect = !IsAllSelect;
 							foreach (var item in plainSecondSource) {
@@ -509,7 +509,7 @@ namespace CynoRen
 			}
 			// Cells are repainted by position. This assumes the section rows line up one-to-one
 			// with plainSecondSource.
-			for (int i = 0; i < secondTableSection.Count; i++) {
+			for (int i = 0; plainSecondSource != null && i < secondTableSection.Count && i < plainSecondSource.Count; i++) {
 				var vcell =secondTableSection [i] as LHTextActionCell;
 				vcell.TextColor = plainSecondSource [i].IsChecked ? BelroTorConstants.BackgroundBlueColor : BelroTorConstants.LHHardBlackColor;
 			}
