@@ -169,12 +169,12 @@ namespace CynoRen
 				key = LHAttributeType.AttributeName[0];
 			}
 
-			if (attrList.Find(at => { return at.type == LHAttributeType.AType.Sleep; }) != null)
+			if (attrList?.Find(at => { return at.type == LHAttributeType.AType.Sleep; }) != null)
 			{
 				key = LHAttributeType.AttributeName[9];
 			}
 
-			if (attrList.Find(at => { return at.type == LHAttributeType.AType.ACSwitch; }) != null)
+			if (attrList?.Find(at => { return at.type == LHAttributeType.AType.ACSwitch; }) != null)
 			{
 				LHDeviceBase baseD = LHFactory.CreateDeviceByModel(service.AppType);
 				baseD.did = service.AppId;
@@ -199,12 +199,12 @@ namespace CynoRen
 				return;
 			}
 
-			if (attrList.Find(at => { return at.type == LHAttributeType.AType.Power; }) != null)
+			if (attrList?.Find(at => { return at.type == LHAttributeType.AType.Power; }) != null)
 			{
 				key = LHAttributeType.AttributeName[37];
 			}
 
-			if (attrList.Find(at => { return at.type == LHAttributeType.AType.KeyState; }) != null)
+			if (attrList?.Find(at => { return at.type == LHAttributeType.AType.KeyState; }) != null)
 			{
 				key = LHAttributeType.AttributeName[38];
 			}
