@@ -73,10 +73,10 @@ namespace CynoRen
                         // reply.
                         LHDoorLockManage.UserNameDic[did] = users;
                         completeAction?.Invoke(lUsers, err);
-                        // If the reply parses to null, no callback runs at all, so a caller
-                        // waiting on it will not hear back.
                         return;
                     }
+                    // A reply that parses to null is taken as no users, so the caller still hears back.
+                    completeAction?.Invoke(new List<LHLockUserData>(), err);
                 }
                 else
                 {
