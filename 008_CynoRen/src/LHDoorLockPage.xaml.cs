@@ -104,6 +104,7 @@ namespace CynoRen {
             };
 
             ContentSection.Add(openManageCell);
+            ContentSection.Add(pwdManageCell);
             ContentSection.Add(authUnlockCell);            
             ContentSection.Add(volCell);
             ContentSection.Add(langCell);
