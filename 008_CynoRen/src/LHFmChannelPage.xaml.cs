@@ -173,6 +173,10 @@ namespace CynoRen
         private async void OnItemSelected(object sender, SelectedItemChangedEventArgs selectedItemChangedEventArgs)
         {
             var item = selectedItemChangedEventArgs.SelectedItem as LHRadioCollectionData;
+            if (item == null)
+            {
+                return;
+            }
 
             // A row flagged IsAdd opens the add-station page instead of playing.
             if (item.IsAdd)
