@@ -185,6 +185,8 @@ namespace CynoRen
             }
             else
             {//收藏
+                if (CollRadioDatas == null)
+                    CollRadioDatas = new List<LHFmRadioItemData>();
                 if (CollRadioDatas.Count >= 20)
                 {
                     await LHTips.instance.ShowFailed(LHDeviceResources.Fm_Coll_Over, 2.0, true);
@@ -217,7 +219,7 @@ namespace CynoRen
 
         public void PlayPrevious()
         {
-            if (CollRadioDatas?.Count < 1)
+            if (CollRadioDatas == null || CollRadioDatas.Count < 1)
                 return;
             var index = 0;
             for (var i = 0; i < CollRadioDatas.Count; i++)
@@ -252,7 +254,7 @@ namespace CynoRen
             var index = -1;
             if (CollRadioDatas?.Count >= 0)
                 index = 0;
-            for (var i = 0; i < CollRadioDatas.Count; i++)
+            for (var i = 0; i < (CollRadioDatas?.Count ?? 0); i++)
             {
                 if (FmStatus.nFmId.Equals(CollRadioDatas[i].RadioId))
                 {
