@@ -44,6 +44,10 @@ namespace CynoRen
                     defaultVolume = (float)(LHValidation.ToInt(attr, "value") / 100f);
                     // iOS takes the fraction directly as the slider value; other platforms are
                     // pushed an integer percent through ProgressSet, so 0.65 goes back out as 65.
+                    if (this.slider == null)
+                    {
+                        return;
+                    }
                     if (Device.RuntimePlatform == "iOS")
                     {
                         this.slider.Value = defaultVolume;
