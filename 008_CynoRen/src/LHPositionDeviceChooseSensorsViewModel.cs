@@ -119,12 +119,11 @@ namespace CynoRen
                                 }
                             }
                         }
-                        SetCellRankByBaseDataList(virtualSensors);
-                        // Unlike single-select, nothing is shown when the fetch fails, and
-                        // AddRange appends rather than replaces.
-                        SensorList.AddRange(virtualSensors);
-                        currentPage.RefreshTable();
                     }
+                    SetCellRankByBaseDataList(virtualSensors);
+                    // AddRange appends rather than replaces.
+                    SensorList.AddRange(virtualSensors);
+                    currentPage.RefreshTable();
                 });
             }
         }
