@@ -43,7 +43,7 @@ namespace CynoRen
             currentViewType = viewType;
             // With an empty device list nothing is shown in place of the list.
             DeviceListView.NoShowEmptyList = true;
-            BindingContext = viewModel= new LHReplaceDeviceViewModel(this,device , action);
+            BindingContext = viewModel= new LHReplaceDeviceViewModel(this,device , action, viewType);
 
             DeviceListView.ItemsSource = viewModel.DeviceList;
             DeviceListView.ItemSelected += (sender, e) =>
