@@ -177,14 +177,14 @@ namespace CynoRen
 
         /// <summary>
         /// Marks only the rows whose id matches the selection and then replaces the whole list so
-        /// the page redraws every row; selectData must be set before this is called.
+        /// the page redraws every row; with no selectData every row is left unchecked.
         /// </summary>
         public void UpdateList()
         {
             tempList.Clear();
             foreach (LHReplaceDeviceModel item in DeviceList)
             {
-                if (item.Identify.Equals(selectData.Identify))
+                if (selectData != null && item.Identify.Equals(selectData.Identify))
                 {
                     item.Checked = true;
                 }
