@@ -24,7 +24,7 @@ namespace CynoRen
             curtainPage = page;
             // The page is updated even when the status has no "level", and then shows the previous
             // levelProgress.
-            curtainDevice.FetchStatus((arg1, arg2) => {
+            curtainDevice?.FetchStatus((arg1, arg2) => {
                 if (arg1.ContainsKey("level"))
                 {
                     var level = (Dictionary<string, object>)arg1["level"];
