@@ -29,8 +29,8 @@ namespace CynoRen
 
         protected override void AddSubView()
         {
-            // With no device or model, no cells are added; OnAppearing still reads model, so a
-            // null model is not guarded there.
+            // With no device or model, no cells are added; OnAppearing also skips the unit fetch
+            // in that case.
             if (this.CurrentDevice == null || this.CurrentDevice.model == null)
             {
                 return;
@@ -149,8 +149,9 @@ namespace CynoRen
             base.OnAppearing();
             // The unit is fetched again on every appearance, so a change made on the unit page
             // shows after navigating back.
-            if (this.CurrentDevice.model.Contains(LHAbstractLogic.LHDeviceModelInfo.LHHTModel) ||
-                   this.CurrentDevice.model.Contains(LHAbstractLogic.LHDeviceModelInfo.LHWeatherModel))
+            if (this.CurrentDevice?.model != null &&
+                (this.CurrentDevice.model.Contains(LHAbstractLogic.LHDeviceModelInfo.LHHTModel) ||
+                   this.CurrentDevice.model.Contains(LHAbstractLogic.LHDeviceModelInfo.LHWeatherModel)))
             {
                 this.viewModel.UpdateUnit();
             }
