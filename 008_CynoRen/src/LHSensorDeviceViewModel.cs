@@ -21,6 +21,7 @@ namespace CynoRen
         /// succeeds.
         /// </summary>
         int power_off_memory = 0;
+        bool switchHandlerAdded = false;
 
         public List<LHBaseService> currentServices;
 
@@ -184,8 +185,11 @@ namespace CynoRen
         void UpdataUI()
         {
             sensorDevicePage.powerOffMemorySwitchCell.SwitchOn = power_off_memory == 1;
-            // Each call adds another handler, so repeated refreshes make one tap send several
-            // commands.
+            // The handler is added only once, so repeated refreshes do not make one tap send
+            // several commands.
+            if (!switchHandlerAdded)
+            {
+            switchHandlerAdded = true;
             sensorDevicePage.powerOffMemorySwitchCell.Switched += (object sender, SelectedItemChangedEventArgs e) =>
             {
                 // The new value is the inverse of the confirmed state, not read from the switch
@@ -193,6 +197,7 @@ namespace CynoRen
                 int value = power_off_memory == 0 ? 1 : 0;
                 SendCommand(value);
             };
+            }
             sensorDevicePage.ContentTable.ReloadTable?.Invoke();
         }
 
