@@ -49,7 +49,7 @@ namespace CynoRen
         {
             foreach (var s in tempList)
             {
-                if (currUnit.Contains(s.Identify))
+                if (currUnit != null && currUnit.Contains(s.Identify))
                     s.Checked = true;
                 else
                     s.Checked = false;
@@ -68,6 +68,7 @@ namespace CynoRen
             this.rebuildData();
             await LHTips.instance.ShowLoading("",true);
             var index = 0;
+            var failed = false;
             foreach (var u in currentServices)
             {
                 Dictionary<string, object> dict1 = new Dictionary<string, object>
@@ -79,10 +80,12 @@ namespace CynoRen
                 LHNetworkManager.SendRequestUI(new LHCommonRequest(updateServiceUnitApi, dict1), async (result, err) =>
                  {
                 index++;
+                if (err != null)
+                    failed = true;
                 if (index == currentServices.Count)
                 {
                         await LHTips.instance.OnClose();
-                        if (err == null)
+                        if (!failed)
                             await currPage.Navigation.PopAsync();
                         else
                             await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.setting_failed, 2.0, true);
