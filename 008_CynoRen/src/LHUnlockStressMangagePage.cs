@@ -51,8 +51,8 @@ namespace CynoRen
 		{
 			var vc = new LHChangeTextPage (LHDeviceResources.Lock_Alarm_Information, viewModel.alarmInfo.Content,LHDeviceResources.Please_Input_Message);
 			vc.TextAction = (content) => {
-				// Only the displayed detail changes here; viewModel.alarmInfo.Content keeps its
-				// old value, so reopening the editor shows the previous text.
+				// Store the edited text in viewModel.alarmInfo.Content and show it in the detail.
+				viewModel.alarmInfo.Content = content;
 				MessageCell.Detail = content;
 				// ReloadTable may be unset; the null-conditional skips the refresh instead of
 				// throwing.
