@@ -13,6 +13,7 @@ using LorlaRia;
 using Android.Runtime;
 using Android.Text;
 using Android.Support.V4.Content;
+using System.Runtime.CompilerServices;
 using Resource = CynoRenAndroid.Resource;
 
 [assembly: Xamarin.Forms.ExportCell(typeof(CynoRen.LHEditDeviceCell), typeof(CynoRenAndroid.LHEditDeviceCellRenderer_Android))]
@@ -21,6 +22,7 @@ namespace CynoRenAndroid
 	public class LHEditDeviceCellRenderer_Android: LHBaseCellRenderer_Android
 	{
 		View curView;
+		private static readonly ConditionalWeakTable<ImageView, EventHandler> clickHandlers = new ConditionalWeakTable<ImageView, EventHandler>();
 		public LHEditDeviceCellRenderer_Android()
 		{
 		}
@@ -64,7 +66,7 @@ namespace CynoRenAndroid
                     tvOfflineSubtitle.Visibility = ViewStates.Visible;
                     title.SetTextColor(BelroTorConstants.LHLightBlackColor.ToAndroid());
                 }
-                else
+                else if (!stackCell.IsShowLowPower)
                 {
                     tvOfflineSubtitle.Visibility = ViewStates.Gone;
                 }
@@ -84,6 +86,16 @@ namespace CynoRenAndroid
 				iconBlack.Visibility = ViewStates.Visible;	
 			}
 		
+			EventHandler oldHandler;
+			if (clickHandlers.TryGetValue(iconHide, out oldHandler))
+			{
+				iconHide.Click -= oldHandler;
+				clickHandlers.Remove(iconHide);
+			}
+			EventHandler clickHandler = (object sender, EventArgs args) => {
+				stackCell.NotifyButtonClicked(stackCell);
+			};
+
 			if (stackCell.EditBtnIconType == LHEditDeviceCell.EditBtnType.EditBtn_Non)
 			{
 				iconHide.Visibility = ViewStates.Gone;
@@ -91,17 +103,15 @@ namespace CynoRenAndroid
 			{
 				iconHide.SetImageResource(Resource.Drawable.gy_5);
 				iconHide.Visibility = ViewStates.Visible;
-				// Each bind adds another handler to the same button, so a recycled view can raise
-				// the click more than once.
-				iconHide.Click += (object sender, EventArgs args) => {
-					stackCell.NotifyButtonClicked(stackCell);
-				};
+				// The handler from the previous bind was removed above, so a recycled view raises
+				// the click once.
+				iconHide.Click += clickHandler;
+				clickHandlers.Add(iconHide, clickHandler);
 			}else
 			{
 				iconHide.Visibility = ViewStates.Visible;
-				iconHide.Click += (object sender, EventArgs args) => {
-					stackCell.NotifyButtonClicked(stackCell);
-				};
+				iconHide.Click += clickHandler;
+				clickHandlers.Add(iconHide, clickHandler);
 			}
 
 
