@@ -34,6 +34,7 @@ namespace CynoRenAndroid
         /// not the data item; true means a timer for that view is running.
         /// </summary>
         static Dictionary<IntPtr, bool> StateDic = new Dictionary<IntPtr, bool>();
+        static System.Runtime.CompilerServices.ConditionalWeakTable<Android.Widget.Button, EventHandler> ClickDic = new System.Runtime.CompilerServices.ConditionalWeakTable<Android.Widget.Button, EventHandler>();
 
         Activity _activity;
         ImageView icon;
@@ -87,8 +88,15 @@ namespace CynoRenAndroid
                 }
                 // Removing before adding keeps a single handler when the same view is bound more
                 // than once.
+                EventHandler oldClick;
+                if (ClickDic.TryGetValue(btn, out oldClick))
+                {
+                    btn.Click -= oldClick;
+                    ClickDic.Remove(btn);
+                }
                 btn.Click -= OnClick;
                 btn.Click += OnClick;
+                ClickDic.Add(btn, OnClick);
             }
             catch (System.Exception e)
             {
@@ -123,6 +131,11 @@ namespace CynoRenAndroid
                         StateDic[id] = true;
                         LHSystemTimer.StartTimer(0.25, () =>
                         {
+                            if (!iconView.IsAttachedToWindow)
+                            {
+                                StateDic[id] = false;
+                                return false;
+                            }
                             // Post-increment: the frame index goes 1, 2, 3, 4 and then back to 1.
                             // The check runs on the value before the increment, so 5 is never
                             // shown.

@@ -202,8 +202,11 @@ namespace Android.Views
 		protected virtual void DispatchDraw (Canvas canvas) { }
 		protected virtual void OnAttachedToWindow () { }
 		protected virtual void OnDetachedFromWindow () { }
-		internal void Attach () { OnAttachedToWindow (); (this as ViewGroup)?.ForEachChild (c => c.Attach ()); }
-		internal void Detach () { (this as ViewGroup)?.ForEachChild (c => c.Detach ()); OnDetachedFromWindow (); }
+		bool attached;
+		/// <summary>Attached itself, or held by a parent that is.</summary>
+		public bool IsAttachedToWindow => attached || (Parent as View)?.IsAttachedToWindow == true;
+		internal void Attach () { attached = true; OnAttachedToWindow (); (this as ViewGroup)?.ForEachChild (c => c.Attach ()); }
+		internal void Detach () { (this as ViewGroup)?.ForEachChild (c => c.Detach ()); attached = false; OnDetachedFromWindow (); }
 
 		public ViewPropertyAnimator Animate () => new ViewPropertyAnimator (this);
 		public virtual float PivotX { get; set; }
