@@ -159,8 +159,8 @@ namespace CynoRenAndroid
 
         public void GetSearchRadios(string key, int page, Action<List<LHFmRadioItemData>> completeAction)
         {
-            // page is not sent, so every call asks for the same result page.
-            var param = new Dictionary<string, string> { { "q", key } };
+            // page selects which result page is returned.
+            var param = new Dictionary<string, string> { { "q", key }, { "page", page.ToString() } };
             CommonRequest.GetSearchedRadios(param, new CateCallBack(rst =>
             {
                 LHThread2UIHandler.HandleAction(completeAction, TransToRadioItemDatas((rst as RadioList)?.Radios));
@@ -181,9 +181,9 @@ namespace CynoRenAndroid
                     {
                         var nickName = "";
                         var program = schedule.RelatedProgram;
-                        // A schedule without a related program makes this loop and the ProgramId
-                        // cast fail, even with the null-conditional operator on program.
-                        foreach (var item in program?.AnnouncerList)
+                        // A schedule without a related program has no announcers and no program id.
+                        if (program?.AnnouncerList != null)
+                        foreach (var item in program.AnnouncerList)
                         {
                             nickName += item.NickName + " ";
                         }
@@ -193,21 +193,24 @@ namespace CynoRenAndroid
                             StartTime = schedule.StartTime,
                             EndTime = schedule.EndTime,
                             NickName = nickName,
-                            ProgramId = (long)program.ProgramId
+                            ProgramId = (long)(program?.ProgramId ?? 0)
                         };
                         detailDatas.Add(detailData);
                     }
                 }
                 // The same radio_id parameters are reused to fetch the current program.
-                // completeAction runs only when that list is not empty, so an empty program list
-                // means the caller is never called back, even if schedules were found.
+                // When that list is empty, completeAction receives a null default program.
                 CommonRequest.GetProgram(param, new CateCallBack(rst1 =>
                 {
-                    var programList = (rst1 as ProgramList).GetmProgramList();
+                    var programList = (rst1 as ProgramList)?.GetmProgramList();
                     if (programList != null && programList.Count > 0)
                     {
                         var defProgram = new LHRadioDetailData { ProgramId = programList[0].ProgramId, ProgramName = programList[0].ProgramName };
                         completeAction?.Invoke(detailDatas, defProgram);
+                    }
+                    else
+                    {
+                        completeAction?.Invoke(detailDatas, null);
                     }
                 }));
             }));
