@@ -71,6 +71,10 @@ namespace LHFastLink
 
 		private bool hasStartQuary = false;
 		/// <summary>
+		/// Set once a device list has been stored in _deviceIds for this page.
+		/// </summary>
+		private bool hasBaseline = false;
+		/// <summary>
 		/// Takes a snapshot of the devices already at the primary position, then polls every 3
 		/// seconds. Any did missing from the snapshot counts as the newly paired device.
 		/// </summary>
@@ -80,10 +84,10 @@ namespace LHFastLink
 			var positionType = LHPositionCache.GetPrimaryPositionType ();
 
 			LHDevicesListManager.FetchAllDeviceListByPositionUI ((devices, exception) => {
-				// Cleared even when the fetch fails. In that case the baseline stays empty, and
-				// the first device returned by a poll is taken as new.
-				_deviceIds.Clear();
+				// Replaced only when the fetch succeeds. Otherwise the first successful poll
+				// result is taken as the baseline.
 				if(exception == null){
+					_deviceIds.Clear();
 					_offlineDeviceType.Clear ();
 
 					foreach (var device in devices) {
@@ -92,6 +96,7 @@ namespace LHFastLink
 						}
 						_deviceIds.Add (device.did);
 					}
+					hasBaseline = true;
 				}
 			}, positionId, positionType);
 
@@ -116,6 +121,21 @@ namespace LHFastLink
 					}
 					if (exception == null)
 					{
+						if (!hasBaseline)
+						{
+							_deviceIds.Clear();
+							_offlineDeviceType.Clear();
+							foreach (var known in devices)
+							{
+								if (!known.IsOnline)
+								{
+									_offlineDeviceType.Add(known);
+								}
+								_deviceIds.Add(known.did);
+							}
+							hasBaseline = true;
+							return;
+						}
 						foreach (var device in devices)
 						{
 							if (!_deviceIds.Contains(device.did))
