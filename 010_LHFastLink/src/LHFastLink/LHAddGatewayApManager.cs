@@ -18,6 +18,7 @@ namespace LHFastLink
 
         bool hasSuccessFlag = false;
         bool hasFailedFlag = false;
+        int timeOutGeneration = 0;
 
         public LHAddGatewayApManager(string sid, string pwd)
         {
@@ -70,11 +71,12 @@ namespace LHFastLink
                 LHGatewayConnector.Instance.SendMsg(info);
 
                 // The timer starts only after SendMsg returns; any exception before it skips the
-                // timeout, so ConnectFinish then never fires.
+                // timeout and reports failure through ConnectFinish at once.
                 SetTimeOutCheck(120);
             }
             catch (Exception)
             {
+                proccessFailed();
             }
         }
 
@@ -87,10 +89,11 @@ namespace LHFastLink
         {
             // The timer fires once and reports failure only if no success or failure has been
             // recorded by then.
+            int generation = ++timeOutGeneration;
             LorlaRia.LHSystemTimer.StartTimerWithOutRepeat(interval, () =>
             {
                 //add timeout
-                if (!hasSuccessFlag && !hasFailedFlag)
+                if (generation == timeOutGeneration && !hasSuccessFlag && !hasFailedFlag)
                 {
                     proccessFailed();
                 }
