@@ -18,8 +18,8 @@ namespace LHFastLink
             DependencyService.Get<ILHWifiMgr>().GetWifiSimpleInfoList((results) =>
 		    {
 		        // An empty list counts as location access being off, so a tip is shown and the
-		        // list stays empty. A null result skips the check, because null == 0 is false.
-		        if (results?.Count == 0)
+		        // list stays empty. A null result is treated the same way.
+		        if (results == null || results.Count == 0)
 		        {
 		            LHTips.instance.ShowFailed("请先开启定位功能",  2, true);
                     return;
