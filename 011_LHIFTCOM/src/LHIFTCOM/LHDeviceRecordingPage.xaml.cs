@@ -17,6 +17,7 @@ namespace LHIFTCOM
 		int secondNum;
 		int minutesNum;
 		int totalNum;
+		int recordSeconds;
 		bool isRecoring;
 		bool isPlaying;
 		bool isContinuePlayingTimer;
@@ -243,7 +244,7 @@ namespace LHIFTCOM
 				TextColor = Color.White
 			};
 			uploadRecordBtn.Clicked += (sender, e) => {
-				Navigation.PushAsync(new LHDeviceUploadRecordPage(recordPath,"record.aac",totalNum,currentDevice));
+				Navigation.PushAsync(new LHDeviceUploadRecordPage(recordPath,"record.aac",recordSeconds,currentDevice));
 			};
 
 			uploadLayout.Children.Add (uploadRecordBtn,
@@ -300,6 +301,7 @@ namespace LHIFTCOM
 			{
 				// After a valid clip the mic is hidden and the preview and upload controls are
 				// shown, so no new recording can start from this screen.
+				recordSeconds = totalNum;
 				uploadLayout.IsVisible = true;
 				touchBtn.IsVisible = false;
 			}
