@@ -321,8 +321,9 @@ namespace LHIFTCOM
                 var temp2 = actionScene.showDetail.Split(')')?.Length > 1 ? actionScene.showDetail.Split(')')?[1] : "";
                 subTitle = temp1 + temp2 + "(" + timeDise + ")";
             }
-            // Both branches below overwrite subTitle, so the showDetail result above is never
-            // returned; only the Name/name-based text and its Period suffix are.
+            // Both branches below overwrite subTitle unless RealData yields no action, so the
+            // showDetail result above is only returned in that case; otherwise only the
+            // Name/name-based text and its Period suffix are.
             if (actionScene.Type == LHIFTActionScene.ActionSceneType.ActionSceneType_Scene)
             {
                 subTitle = actionScene.Name + Period(actionScene.beginTimeBand, actionScene.endTimeBand);
@@ -330,11 +331,15 @@ namespace LHIFTCOM
             else
             {
                 LHIFTAction cmd = actionScene.RealData as LHIFTAction;
+                if (cmd == null && actionScene.RealData is JToken)
+                {
+                    cmd = new LHIFTAction(LHJsonParser.JsonObjectToObject<System.Collections.Generic.Dictionary<string, object>>(actionScene.RealData));
+                }
                 if (cmd != null && cmd.Params?.Count > 0)
                 {
                     subTitle = GetSubTitleFromAction(cmd);
                 }
-                else
+                else if (cmd != null)
                 {
                     subTitle = cmd.name + Period(cmd.beginTimeBand, cmd.endTimeBand);
                 }
