@@ -105,7 +105,7 @@ namespace LHIFTCOM
                 List<LHIFTActionScene> currentPipSence = new List<LHIFTActionScene>();
 
                 // Only the first linkage of the group is fitted.
-                if (link.linkages?[0]!=null && link.linkages[0].conditionList!=null) {
+                if (link.linkages?.FirstOrDefault()!=null && link.linkages[0].conditionList!=null) {
                     foreach (LHIFTCondition cnd in link.linkages[0].conditionList)
                     {
                         // Matching checks whether the device model contains the template's appType
@@ -128,7 +128,7 @@ namespace LHIFTCOM
                         }
                     }
                 }
-                if (link.linkages?[0] != null && link.linkages[0].actionList != null) {
+                if (link.linkages?.FirstOrDefault() != null && link.linkages[0].actionList != null) {
                     // i only advances on a match, so scene indexes stay contiguous (0, 1, 2…) even
                     // when actions are skipped.
                     int i = 0;
@@ -155,9 +155,12 @@ namespace LHIFTCOM
 
                 // These lists are replaced even when empty, so a template with no matches yields a
                 // linkage with no conditions or actions.
-                link.linkages[0].conditionList = repColumns;
-                link.linkages[0].actionScenes = currentPipSence;
-                link.linkages[0].actionList = repPips;
+                if (link.linkages?.FirstOrDefault() != null)
+                {
+                    link.linkages[0].conditionList = repColumns;
+                    link.linkages[0].actionScenes = currentPipSence;
+                    link.linkages[0].actionList = repPips;
+                }
                 completion?.Invoke(link.Clone());
 
 
