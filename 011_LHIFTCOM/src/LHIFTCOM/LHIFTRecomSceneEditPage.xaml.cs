@@ -158,7 +158,7 @@ namespace LHIFTCOM
 													// The edited action is swapped for its clone at the
 													// same index, so the list entry is no longer the
 													// object captured by the cells.
-													int index = viewModel.currentRecomScene.ActionList.FindIndex((LHIFTAction obj) => { return obj.appId.Equals(act.appId) && obj.actionDefinitionId.Equals(act.actionDefinitionId); });
+													int index = viewModel.currentRecomScene.ActionList.FindIndex((LHIFTAction obj) => { return object.Equals(obj.appId, act.appId) && object.Equals(obj.actionDefinitionId, act.actionDefinitionId); });
 													if (index != -1)
 													{
 														viewModel.currentRecomScene.ActionList.RemoveAt(index);
