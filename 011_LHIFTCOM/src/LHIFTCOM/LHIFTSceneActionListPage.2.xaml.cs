@@ -295,6 +295,9 @@ namespace LHIFTCOM
             // filtered by.
             searchBar.Text = noNaviSearchBar.Text;
             NavigationPage.SetHasNavigationBar(this, true);
+            MainLayout.Children.Remove(searchBarLayout);
+            MainLayout.Children.Remove(searchBar);
+            MainLayout.Children.Remove(gotoSeachBtn);
             MainLayout.Children.Add(searchBarLayout, Constraint.RelativeToParent((parent) =>
             {
                 return 0;
@@ -421,22 +424,22 @@ namespace LHIFTCOM
             if(Device.RuntimePlatform == Device.iOS)
             {
                 // On iOS, focus is deferred to a later pass on the main thread with a 10 ms delay,
-                // after the navigation bar change and re-layout above. Focus is requested before
-                // the field is made visible.
+                // after the navigation bar change and re-layout above. The field is made visible
+                // before focus is requested.
                 Task.Run(() =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
                         await Task.Delay(10);
-                        noNaviSearchBar.Focus();
                         noNaviSearchBar.IsVisible = true;
+                        noNaviSearchBar.Focus();
                     });
                 });
             }
             else
             {
-                noNaviSearchBar.Focus();
                 noNaviSearchBar.IsVisible = true;
+                noNaviSearchBar.Focus();
             }
         }
 
