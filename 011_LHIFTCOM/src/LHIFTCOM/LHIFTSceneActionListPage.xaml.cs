@@ -242,6 +242,10 @@ namespace LHIFTCOM
             // The matching application is shared, so the id and name written here stay on it for
             // later selections.
             var application = applications.Find(obj => virtualDevice.model == obj.AppType);
+            if (application == null)
+            {
+                return;
+            }
             application.AppId = virtualDevice.did;
             application.Name = virtualDevice.name;
             LHLinkageActionPage page = new LHLinkageActionPage(null, true, virtualDevice);
