@@ -332,6 +332,8 @@ namespace LHIFTCOM
 		// 小齿轮点击
 		async void OnSettingBtnClicked()
 		{
+			if (currentScene == null || viewModel == null)
+				return;
 			LHSceneSettingPage page = new LHSceneSettingPage(currentScene, viewModel.DeleteScene);
 			await Navigation.PushAsync(page);
 		}
