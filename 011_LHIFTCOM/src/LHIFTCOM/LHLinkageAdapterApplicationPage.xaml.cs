@@ -227,6 +227,9 @@ namespace LHIFTCOM
             // Copies the search text back, so the header bar shows what was searched.
             searchBar.Text = noNaviSearchBar.Text;
             NavigationPage.SetHasNavigationBar(this, true);
+            MainLayout.Children.Remove(searchBarLayout);
+            MainLayout.Children.Remove(searchBar);
+            MainLayout.Children.Remove(gotoSeachBtn);
             // The search header is added back on each return to nav-bar mode, because
             // WithoutNavigationBar removes all three views. gotoSeachBtn goes in last so it sits
             // on top of searchBar. A tap on the header then reaches the transparent button and
