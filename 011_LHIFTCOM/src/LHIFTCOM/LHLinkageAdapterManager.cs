@@ -174,16 +174,28 @@ namespace LHIFTCOM
             }
             else
             {
-                // An edit keeps the action's place in actionList, yet still appends a new scene
-                // entry; an action not found in actionList changes nothing.
+                // An edit keeps the action's place in actionList and replaces its scene entry in
+                // place; an action not found in actionList changes nothing.
                 var index = currentLinkage.actionList.IndexOf(action);
                 if (index != -1)
                 {
-                    var scount = currentLinkage.actionScenes.Count;
-                    action.serialNum = scount;
+                    var sceneIndex = -1;
+                    for (int i = 0; i < currentLinkage.actionScenes.Count; i++)
+                    {
+                        if (currentLinkage.actionScenes[i].ActionSceneId == action.actionId)
+                        {
+                            sceneIndex = i;
+                            break;
+                        }
+                    }
                     currentLinkage.actionList.RemoveAt(index);
                     currentLinkage.actionList.Insert(index, action);
-					currentLinkage.actionScenes.Add(new LHIFTActionScene(action, scount));
+                    if (sceneIndex != -1)
+                    {
+                        action.serialNum = sceneIndex;
+                        currentLinkage.actionScenes.RemoveAt(sceneIndex);
+                        currentLinkage.actionScenes.Insert(sceneIndex, new LHIFTActionScene(action, sceneIndex));
+                    }
                 }
             }
 
