@@ -247,6 +247,7 @@ namespace LHIFTCOM
 					con = 50;
 					Int32.TryParse(para.value ?? para.defaultValue, out nDef);
 					nDef /= con;
+					minValue /= con;
 					for (int i = minValue; i <= maxValue / con; i++)
 					{
 						if (String.IsNullOrWhiteSpace(para?.paramUnit))
