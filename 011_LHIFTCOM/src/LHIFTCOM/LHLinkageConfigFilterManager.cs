@@ -91,7 +91,7 @@ namespace LHIFTCOM
 								// Only the first linkage of a group is inspected for actions,
 								// scenes and conditions.
 								var actionList = group?.linkages?[0]?.actionList;
-								if (actionList?.Count < 1) {
+								if (actionList == null || actionList.Count < 1) {
 									continue;
 								}
 								foreach (var lhiftAction in actionList) {
@@ -104,7 +104,7 @@ namespace LHIFTCOM
 							if(selectMenuData.Title == LHLinkageAdapterManager.FilterLinkageDelay){
 								bool hasDelay = false;
 								var actionSceneList = group?.linkages?[0]?.actionScenes;
-								if(actionSceneList?.Count < 1){
+								if(actionSceneList == null || actionSceneList.Count < 1){
 									continue;
 								}
 								foreach(var lhiftActionScene in actionSceneList){
@@ -121,7 +121,7 @@ namespace LHIFTCOM
 							if(selectMenuData.Title == LHLinkageAdapterManager.FilterLinkageTimer){
 								bool hasTimer = false;
 								var conditionList = group?.linkages?[0].conditionList;
-								if (conditionList?.Count < 1) {
+								if (conditionList == null || conditionList.Count < 1) {
 									continue;
 								}
 								foreach (var lhiftCondition in conditionList) {
