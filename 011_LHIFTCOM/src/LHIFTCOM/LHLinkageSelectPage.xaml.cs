@@ -118,6 +118,9 @@ namespace LHIFTCOM
 			LHIFTApplication app = applications.Find((obj) => {
 				return device.model == obj.AppType;
 			});
+			if (app == null) {
+				return;
+			}
 
 			// In scene mode toggle actions are removed from the template list.
 			if (isScene)
@@ -160,6 +163,9 @@ namespace LHIFTCOM
 				LHIFTApplication app = applications.Find((obj) => {
 					return device.model == obj.AppType;
 				});
+				if (app == null) {
+					return;
+				}
 				app.AppId = device.did;
 				app.Name = device.name;
 				LHLinkageTriggerPage triggerPage = new LHLinkageTriggerPage(null,device);
@@ -196,12 +202,16 @@ namespace LHIFTCOM
 					// A copy is taken before lookup so the fetched list is not the one replaced.
 					applications = new List<LHIFTApplication>(apps);
 					List<LHIFTApplication> localCacheApps = LHIFTApplicationCache.FetchLinkageActionTemplate(applications);
-					// completion runs only when the cache yields templates, so a null or empty
-					// result leaves the spinner running.
+					// The cached templates replace the fetched ones only when the cache yields
+					// any; completion runs in either case.
 					if (localCacheApps != null && localCacheApps.Count > 0) {
 						applications = localCacheApps;
-						completion?.Invoke (applications);
 					}
+					completion?.Invoke (applications);
+				}
+				else
+				{
+					currentPage.StopRefresh ();
 				}
 			}));
 		}
