@@ -275,6 +275,7 @@ namespace LHIFTCOM
                 return;
             
             firstTableSection.Clear();
+            firstPreSelectIndex = -1;
             int index = 0;
             foreach (var md in plainFirstSource)
             {
@@ -287,7 +288,7 @@ namespace LHIFTCOM
                 {
                     cell.BackColor = BelroTorConstants.PageBackgroundColor;
                     // Ends up as the last checked row, so taps can compare against it. If no row
-                    // is checked, it keeps its previous value.
+                    // is checked, it stays -1.
                     firstPreSelectIndex = index;
                 }
                 else
@@ -322,7 +323,7 @@ namespace LHIFTCOM
                     }
                     // The 'as' cast yields null when the section holds a different cell type, and
                     // then the old row is left as it is.
-                    var preCell = firstTableSection[firstPreSelectIndex] as LHTextActionCell;
+                    var preCell = firstPreSelectIndex >= 0 ? firstTableSection[firstPreSelectIndex] as LHTextActionCell : null;
                     if (preCell !=  null)
                     {
                         preCell.BackColor = BelroTorConstants.BackgroundGrayColor;
