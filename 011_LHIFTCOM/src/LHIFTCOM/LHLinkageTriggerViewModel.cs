@@ -39,9 +39,9 @@ namespace LHIFTCOM
 				foreach (var group in conditionGroups) {
 					var conditionList = new LHVirtualConditionList(group.Key);
 					foreach (var obj in group) {
-						// When both ids are null, they count as equal, so the entry is marked
-						// selected.
-						var istSelect = obj?.triggerDefinitionId == this.currentCondition?.triggerDefinitionId;
+						// When a current condition exists and both ids are null, they count as
+						// equal, so the entry is marked selected.
+						var istSelect = this.currentCondition != null && obj?.triggerDefinitionId == this.currentCondition.triggerDefinitionId;
 						if (istSelect) {
 							// The selected entry reuses the edited condition object, so its
 							// existing settings are kept and only the name is refreshed.
