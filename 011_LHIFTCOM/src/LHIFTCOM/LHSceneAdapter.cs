@@ -26,8 +26,8 @@ namespace LHIFTCOM
 
 			string key = getNewAddSceneIdsCacheKey();
 
-            // The cached home or room is updated only when the list file already exists. The first
-            // scene ever saved for a user is recorded but not added to a home or room.
+            // The cached home or room is updated whenever a new scene id is recorded, including the
+            // first scene ever saved for a user.
             if (LHStoreWithText.IsFileExist(key))
 			{
 				newAddSceneIds = getNewAddSceneIds();
@@ -42,6 +42,7 @@ namespace LHIFTCOM
             else 
             {
                 newAddSceneIds.Add(sceneId);
+                updateHomeListSceneCacha(sceneId);
             }
 
 
