@@ -20,9 +20,13 @@ namespace LHIFTCOM
             currentView = sceneListView;
         }
         public void ServiceExcute(string serviceId, Action<bool> completion = null,Action<string> warningTip = null) {
-            // posScene is not null-checked, so an id missing from sceneList throws when SceneId is
-            // read.
+            // An id missing from sceneList completes with false and fires nothing.
             var posScene = sceneList?.Find(obj=>obj.SceneId == serviceId);
+            if (posScene == null)
+            {
+                completion?.Invoke(false);
+                return;
+            }
             LHIFTScene scene = new LHIFTScene
             {
                 SceneId = posScene.SceneId,
@@ -58,15 +62,15 @@ namespace LHIFTCOM
 
         public void FetchPositionScene()
         {
-            // The view's own position wins; the primary position is the fallback. CurParam is
-            // still dereferenced for models below without a null check.
+            // The view's own position wins; the primary position is the fallback. Without a
+            // CurParam, no models are passed below.
             var position = currentView.CurParam?.position ?? LHPositionCache.GetPrimaryPostion();
             var positionId = position?.PositionId;
             // PTypeString is indexed by the PositionType enum value, so the array has to cover
             // every enum member.
             var positionTypeString = position == null ? null : position.PTypeString[(int)position.PositionType];
             currentView.StartRefresh();
-            LHIFTSceneRequestManager.FetchSceneListForUIByPosition(positionTypeString, positionId, currentView.CurParam.models, async (List<LHIFTScene> scenes, Exception error) =>
+            LHIFTSceneRequestManager.FetchSceneListForUIByPosition(positionTypeString, positionId, currentView.CurParam?.models, async (List<LHIFTScene> scenes, Exception error) =>
             {
                 if (error != null)
                 {
