@@ -364,9 +364,13 @@ namespace LHIFTCOM
                 return;
             }
 
-            // A result of 0 counts as success only for this device and clip. Any other result,
-            // including one for a different device or clip, switches to the failure view.
-            if (did.Equals(currentDevice.did) && musId.Equals(musicId) && result == 0)
+            // A result of 0 counts as success only for this device and clip. Any other result
+            // for this device and clip switches to the failure view; pushes for others are ignored.
+            if (!did.Equals(currentDevice.did) || !musId.Equals(musicId))
+            {
+                return;
+            }
+            if (result == 0)
             {
                 progressLayout.IsVisible = false;
                 failureLayout.IsVisible = false;
