@@ -627,12 +627,12 @@ namespace LHIFTCOM
 
 		async void OnSettingBtnClicked()
 		{
-            await viewModel?.ClickSettingBtn();
+            if (viewModel != null) await viewModel.ClickSettingBtn();
 		}
 
         async void Save_Clicked(object sender, EventArgs e)
         {
-            await viewModel?.SaveLinkageData();
+            if (viewModel != null) await viewModel.SaveLinkageData();
         }
 
 		void OnActionClick(object sender, EventArgs e)
