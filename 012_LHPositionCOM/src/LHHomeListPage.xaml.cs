@@ -38,6 +38,8 @@ namespace LHPositionCOM
 		void Handle_ItemSelected(object sender, SelectedItemChangedEventArgs e)
 		{
 			LHVirtualPosition position = (LHVirtualPosition)e.SelectedItem;
+			if (position == null)
+				return;
 			viewModel.pushRoomPage(position.RealHome);
 		}
 
