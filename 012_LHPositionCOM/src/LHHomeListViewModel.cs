@@ -139,7 +139,9 @@ namespace LHPositionCOM
 			LHHome.FetchHomesForUI ((homeList,error) => {
 				// On failure the old list stays as it was; only the refresh indicator is stopped.
 				if (error != null || homeList == null) {
-					homeListPage.StopRefresh ();
+					LHThread2UIHandler.HandleAction (() => {
+						homeListPage.StopRefresh ();
+					});
 					return;
 				}
 				LHThread2UIHandler.HandleAction (() => {
