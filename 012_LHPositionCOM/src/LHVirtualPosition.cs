@@ -72,8 +72,8 @@ namespace LHPositionCOM
 		}
 
 		/// <summary>
-		/// Orders by Serial only and never returns 0, so two entries with the same Serial each sort
-		/// after the other; a bad argument is logged and gives 0.
+		/// Orders by Serial only, so two entries with the same Serial compare equal;
+		/// a bad argument is logged and gives 0.
 		/// </summary>
 		public int CompareTo (object obj)
 		{
@@ -82,7 +82,7 @@ namespace LHPositionCOM
 				var me = (LHVirtualPosition)obj;
 				if (this.Serial > me.Serial) {
 					flag = 1;
-				} else {
+				} else if (this.Serial < me.Serial) {
 					flag = -1;
 				}
 
