@@ -394,7 +394,7 @@ namespace WelveTro
             {
                 curTableSection.Remove(contentCell);
                 MainTableView.ReloadTable?.Invoke();
-                viewModel.ruleInfo.Triggers.Remove(viewModel.ruleInfo.Triggers.Find((obj) => { return obj.TriggerId == trig.TriggerId; }));
+                viewModel.ruleInfo.Triggers?.Remove(viewModel.ruleInfo.Triggers.Find((obj) => { return obj.TriggerId == trig.TriggerId; }));
                 UpdateContentCell();
             };
 
