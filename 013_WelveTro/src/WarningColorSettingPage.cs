@@ -322,6 +322,7 @@ namespace WelveTro
 				if (indx1 == 0)
 				{
 					info.Attr = LHAttributeType.AttributeName[50];
+					info.Operator = LHServiceRuleOperator.Operator_Equal;
 					if (indx3 < doorDatas?.Count)
 					{
 						info.TargetValue = doorDatas?[indx3].UserId;
@@ -414,7 +415,6 @@ namespace WelveTro
 						if (attr.Attr == LHAttributeType.AttributeName[45])
 						{
 							valueList.Add(string.Format("{0}{1}", i * 100, unit.ShowUnit));
-							info.MultiValue = 100;
 						}
 						else
 						{
@@ -438,7 +438,7 @@ namespace WelveTro
 				}
 				else
 				{
-					noRangeValueList.Clear();
+					noRangeValueList = new List<string>();
 					int count = 0;
 					foreach (var obj in attr.valueList)
 					{
@@ -450,6 +450,7 @@ namespace WelveTro
 						count++;
 					}
 					orinoRangeValueDic = attr.valueList;
+					oriValueList.Add(new List<int>());
 
 					List<string> operaStrList = new List<string>() { "=" };
 					piker3.Add(new LHTimePicker.LHTimeSourceData(noRangeValueList, index3));
@@ -469,7 +470,7 @@ namespace WelveTro
 			LHTimePicker _lhTimePicker = new LHTimePicker(tmps, "", null);
 			_lhTimePicker.ConfirmAction = () =>
 			{
-				List<LHAttributeType> attrs = service.ServiceType.Attrs;
+				List<LHAttributeType> attrs = service.ServiceType.Attrs?.Where(a => a.Attr != "natgas_density" && a.Attr != "smoke_density").ToList();
 				var attrIndx = _lhTimePicker.GetSelectIndex(0);
 				var indx2 = _lhTimePicker.GetSelectIndex(1);
 
@@ -478,6 +479,8 @@ namespace WelveTro
 
 				if (valueTypeDic[_lhTimePicker.GetSelectIndex(0)] == 1)
 				{
+					orinoRangeValueDic = attrs?[attrIndx].valueList;
+					noRangeValueList = orinoRangeValueDic?.Values.Select(v => v.ToString()).ToList();
 					if(orinoRangeValueDic != null)
 					{
 						foreach (var obj in orinoRangeValueDic)
@@ -495,11 +498,11 @@ namespace WelveTro
 				{
 					// This stores the raw value. Picker step 25 with MultiValue 10 is saved as
 					// "250".
-					info.TargetValue = (oriValueList?[_lhTimePicker.GetSelectIndex(0)][_lhTimePicker.GetSelectIndex(2)]*info.MultiValue).ToString();
+					var newUnit = LHServiceWarningManager.AttritypeUnits.Find(obj => obj.Attr.Equals(info?.Attr));
+					info.TargetValue = (oriValueList?[_lhTimePicker.GetSelectIndex(0)][_lhTimePicker.GetSelectIndex(2)]*(newUnit?.MultiValue ?? info.MultiValue)).ToString();
 				}
 
-				// Unit and MultiValue are refreshed for the newly chosen attribute after
-				// TargetValue has been computed with the old MultiValue.
+				// Unit and MultiValue are refreshed for the newly chosen attribute.
 				var unit = LHServiceWarningManager.AttritypeUnits.Find(obj => obj.Attr.Equals(info?.Attr));
 				if (unit != null)
 				{
