@@ -143,13 +143,13 @@ namespace BelroTor
         // float值
         public static float DeviceFloat(int ios, int android, int winphone)
         {
-            // The arguments are not used: the 35, 40 and 50 values are fixed in the call, and 40
-            // is kept if the platform lookup throws.
-            int result = 40;
+            // The value for the current platform is returned, and the Android value is kept if
+            // the platform lookup throws.
+            int result = android;
 
             try
             {
-                result = Device.OnPlatform(35, 40, 50);
+                result = Device.OnPlatform(ios, android, winphone);
             }
             catch (Exception e)
             {
