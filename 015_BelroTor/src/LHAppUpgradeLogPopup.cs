@@ -105,9 +105,13 @@ namespace BelroTor
                 TextColor = BelroTorConstants.LHMiddleUpBlackColor,
                 Text = this.cancleText
             };
-            // Cancel only closes the popup; CancleAction is stored but never invoked here.
+            // Cancel runs CancleAction when one was given, then closes the popup.
             cancleBtn.Clicked += (sender, e) =>
             {
+                if (this.CancleAction != null)
+                {
+                    this.CancleAction();
+                }
                 CloseThisView();
             };
             LHButton confirmBtn = new LHButton
