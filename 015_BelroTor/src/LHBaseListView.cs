@@ -143,12 +143,12 @@ namespace BelroTor
 				return;
 			}
 
-			// One ViewCell instance is returned by the template for every group header, and its
+			// The template builds a new ViewCell for each group header, and its
 			// height is read from SectionHeaderHeight at the moment this runs.
-			var cell = new ViewCell{ Height = SectionHeaderHeight, View = GetContentView() };
+			var headerHeight = SectionHeaderHeight;
 
 			this.HasUnevenRows = true;
-			this.GroupHeaderTemplate = new DataTemplate (()=> cell);
+			this.GroupHeaderTemplate = new DataTemplate (()=> new ViewCell{ Height = headerHeight, View = GetContentView() });
 		}
 
 		public ContentView GetContentView()
