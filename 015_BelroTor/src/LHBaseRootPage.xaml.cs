@@ -68,17 +68,21 @@ namespace BelroTor
                 return;
             }
 
-            // The handlers capture this page and are never removed, so each constructed page stays
-            // reachable from these events.
-            BelroTor.OnAppSleep += (sender, e) =>
-            {
-                OnResign();
-            };
+            // The handlers capture this page; they are removed in OnDisappearing and added again
+            // in OnAppearing.
+            BelroTor.OnAppSleep += HandleAppSleep;
 
-			BelroTor.OnAppResume += (sender, e) =>
-			{
-				OnResume();
-			};
+			BelroTor.OnAppResume += HandleAppResume;
+        }
+
+        private void HandleAppSleep(object sender, EventArgs e)
+        {
+            OnResign();
+        }
+
+        private void HandleAppResume(object sender, EventArgs e)
+        {
+            OnResume();
         }
 
         /// <summary>
@@ -99,6 +103,14 @@ namespace BelroTor
             isPoped_Android = false;
             base.OnAppearing();
             LHLog.Log("Current page: ", GetType().Name);
+
+            if (Device.RuntimePlatform != Device.Android)
+            {
+                BelroTor.OnAppSleep -= HandleAppSleep;
+                BelroTor.OnAppResume -= HandleAppResume;
+                BelroTor.OnAppSleep += HandleAppSleep;
+                BelroTor.OnAppResume += HandleAppResume;
+            }
 
             if (Device.RuntimePlatform == Device.Android)
             {
@@ -121,6 +133,8 @@ namespace BelroTor
             {
                 OnPageDisappear(this, null);
             }
+            BelroTor.OnAppSleep -= HandleAppSleep;
+            BelroTor.OnAppResume -= HandleAppResume;
             base.OnDisappearing();
         }
 
