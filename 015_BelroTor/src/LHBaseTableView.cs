@@ -79,7 +79,7 @@ namespace BelroTor
 			// Any RowHeight change is overwritten by CellHeight, so RowHeight cannot be set
 			// directly while CellHeight is non-empty; writing an equal value raises no further
 			// change, which ends the recursion.
-			if (propertyName == "RowHeight" && !string.IsNullOrEmpty (CellHeight)) {
+			if ((propertyName == "RowHeight" || propertyName == "CellHeight") && !string.IsNullOrEmpty (CellHeight)) {
 
 				this.RowHeight = Convert.ToInt32(CellHeight);
 			}
