@@ -92,8 +92,8 @@ namespace BelroTor
 
 		/// <summary>
 		/// The api argument is overwritten, so the same archive is always downloaded. Completion
-		/// gets false when no file path comes back, and true once unpacking reports back, whatever
-		/// its flag.
+		/// gets false when no file path comes back, and otherwise the flag that unpacking reports
+		/// back.
 		/// </summary>
 		public void LoadCloudHTMLFile(string api, Action<bool> completion = null)
 		{
@@ -105,7 +105,7 @@ namespace BelroTor
                 {
                     LHGzipParser.UnzipFolder(filePath, true, flag =>
                     {
-                        completion?.Invoke(true);
+                        completion?.Invoke(!string.IsNullOrEmpty(flag));
                     });
                 }
                 else
