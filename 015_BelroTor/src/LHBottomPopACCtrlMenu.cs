@@ -194,6 +194,7 @@ namespace BelroTor
         /// </summary>
         public void Show()
         {
+            isClose = false;
             buildSubview();
             Application.Current.MainPage.Navigation.PushPopupAsync(this, true);
         }
