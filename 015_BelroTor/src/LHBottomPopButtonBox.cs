@@ -100,6 +100,7 @@ namespace BelroTor
 			List<StackLayout> itemStackList = new List<StackLayout>();
 			// Checks are reset on every build, so a re-shown popup needs every button pressed
 			// again.
+			canRightButClick = false;
 			if (isCheckList == null)
 			{
 				isCheckList = new List<bool>();
