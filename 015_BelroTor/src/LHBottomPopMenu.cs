@@ -269,9 +269,9 @@ namespace BelroTor
 						}
 					}
 
-					// Three or more ticked items count as a match, whatever the list length; with
-					// fewer than three items the label never reaches the match text.
-					if (cc >= 3)
+					// Only when every item is ticked does the list count as a match and the
+					// label show the match text.
+					if (cc == isCheckList.Count)
 					{
                         button.Text = Text_But_AllMatch;
 					}
@@ -312,9 +312,9 @@ namespace BelroTor
 					}
 				}
 
-				// Same three-tick threshold as the tap handler, so the action taken always agrees
+				// Same all-ticked rule as the tap handler, so the action taken always agrees
 				// with the label the user saw.
-				if (cc >= 3)
+				if (cc == isCheckList.Count)
 				{
 					Close();
 				}
