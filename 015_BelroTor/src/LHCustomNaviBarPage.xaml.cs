@@ -85,7 +85,7 @@ namespace BelroTor
 
 				// When the left item has text, the icon shrinks to 12x12 so it fits beside the
 				// label.
-				if (!string.IsNullOrEmpty(LeftItem.Title))
+				if (leftImg != null && !string.IsNullOrEmpty(LeftItem.Title))
 				{
 					leftImg.HeightRequest = 12;
 					leftImg.WidthRequest = 12;
