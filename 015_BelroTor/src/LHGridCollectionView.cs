@@ -69,6 +69,10 @@ namespace BelroTor
         private static void OnItemSourceChanged(BindableObject bindable, object oldValue, object newValue)
         {
             var gridView = ((LHGridCollectionView)bindable);
+            if (newValue is INotifyCollectionChanged source)
+            {
+                source.CollectionChanged += gridView.SourceOnCollectionChanged;
+            }
             gridView.RefreshItems(false);
         }
 
@@ -100,9 +104,9 @@ namespace BelroTor
                 return;
             }
 
-            // Skips the rebuild while the grid already holds at least as many children as the last
-            // counted items.
-            if(Children.Count >= TotalCount){
+            // Skips the rebuild while the grid already holds at least as many children as the
+            // source has items.
+            if(sender is ICollection collection && Children.Count >= collection.Count){
                 return;
             }
 
@@ -112,7 +116,7 @@ namespace BelroTor
         public void RefreshItems(bool animation = false)
         {
             // Every refresh starts from an empty grid, so earlier children are never reused.
-            Children?.Clear();
+            Device.BeginInvokeOnMainThread(() => { Children?.Clear(); });
             
             if (ItemsSource == null)
             {
