@@ -36,8 +36,8 @@ namespace BelroTor
         public String IconName { get; set; }
 
         /// <summary>
-        /// Items sort by DataType, then by Title; when types differ and this item is one of the
-        /// three gateway types, 10 is returned, putting it after the other item.
+        /// Items sort by DataType, then by Title; when only one of the two items is of the
+        /// three gateway types, the gateway item sorts after the other item.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -56,9 +56,10 @@ namespace BelroTor
                 }
                 else
                 {
-                    if ((DataType == "BelroTor.LHDeviceGateway") || (DataType == "BelroTor.LHDeviceCameraGateway") || (DataType == "BelroTor.LHDeviceACGateway"))
+                    bool thisGateway = IsGatewayType(DataType);
+                    if (thisGateway != IsGatewayType(other.DataType))
                     {
-                        result = 10;
+                        result = thisGateway ? 10 : -10;
                     }
                 }
             }
@@ -68,6 +69,11 @@ namespace BelroTor
             }
 
             return result;
+        }
+
+        private static bool IsGatewayType(String dataType)
+        {
+            return (dataType == "BelroTor.LHDeviceGateway") || (dataType == "BelroTor.LHDeviceCameraGateway") || (dataType == "BelroTor.LHDeviceACGateway");
         }
 
         public override String ToString()
