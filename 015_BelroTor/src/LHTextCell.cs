@@ -35,10 +35,9 @@ namespace BelroTor
 			);
 
 		/// <summary>
-		/// Per-instance property object, not static like the others, with a default of true; each
-		/// LHTextCell registers its own.
+		/// Shared static property object, like the others, with a default of true.
 		/// </summary>
-		private BindableProperty isSubTitleSingleLineProperty = BindableProperty.Create(nameof(isSubTitleSingleLine), typeof(bool), typeof(LHTextCell), true, BindingMode.TwoWay,
+		public static readonly BindableProperty isSubTitleSingleLineProperty = BindableProperty.Create(nameof(isSubTitleSingleLine), typeof(bool), typeof(LHTextCell), true, BindingMode.TwoWay,
 			 propertyChanged: null);
 
 		public LHTextCell()
@@ -78,8 +77,7 @@ namespace BelroTor
 			set { SetValue(SubTitleProperty, value); }
 		}
 		/// <summary>
-		/// Reads and writes through the per-instance property object declared above rather than a
-		/// shared static one.
+		/// Reads and writes through the shared static property object declared above.
 		/// </summary>
 		public bool isSubTitleSingleLine
 		{
