@@ -38,6 +38,11 @@ namespace BelroTor
         /// </summary>
         private bool flag = false;
 
+        /// <summary>
+        /// Incremented by every Show call. A timer only closes the tip if no later Show has run.
+        /// </summary>
+        private int showVersion = 0;
+
         public LHTips()
         {
             IsAnimating = false;
@@ -88,9 +93,8 @@ namespace BelroTor
 
                 try
                 {
-                    // Pops the top popup, not necessarily this page. Another popup pushed above it
-                    // would be removed instead.
-                    await Application.Current.MainPage.Navigation.PopPopupAsync(false);
+                    // Removes this page, even if another popup was pushed above it.
+                    await Application.Current.MainPage.Navigation.RemovePopupPageAsync(this, false);
 
                 }
                 catch (Exception ex)
@@ -106,6 +110,7 @@ namespace BelroTor
         /// </summary>
         public async Task ShowLoading(string loadingTips = null, bool isModel = true)
         {
+            showVersion++;
             BackgroundColor = BelroTorConstants.PopupViewBackColor;
             CloseWhenBackgroundIsClicked = !isModel;
 
@@ -191,16 +196,18 @@ namespace BelroTor
         {
             await ShowLoading(loadingTips);
 
-            // The timer is not cancelled if another tip replaces this one. It may then close that
-            // newer tip early.
+            // If another tip replaces this one, the timer does nothing.
+            var version = showVersion;
             LorlaRia.LHSystemTimer.StartTimerWithOutRepeat(delayTime, async () =>
             {
+                if (version != showVersion) return;
                 await OnClose();
             });
         }
 
         public async Task ShowFailed(string failedTips, double second = 2, bool isModel = true)
         {
+            showVersion++;
             BackgroundColor = BelroTorConstants.PopupViewBackColor;
             CloseWhenBackgroundIsClicked = !isModel;
 
@@ -277,10 +284,12 @@ namespace BelroTor
                 await OnShow();
             }
 
-            // Each call starts its own timer. An earlier timer can close a later tip before that
-            // tip's own delay ends.
+            // Each call starts its own timer. An earlier timer does nothing once a later tip is
+            // shown.
+            var version = showVersion;
             LorlaRia.LHSystemTimer.StartTimerWithOutRepeat(second, async () =>
             {
+                if (version != showVersion) return;
                 await OnClose();
             });
 
@@ -288,6 +297,7 @@ namespace BelroTor
 
         public async Task ShowSuccessed(string successedTips, double second = 2, bool isModel = true)
         {
+            showVersion++;
             BackgroundColor = BelroTorConstants.PopupViewBackColor;
             CloseWhenBackgroundIsClicked = !isModel;
 
@@ -362,12 +372,14 @@ namespace BelroTor
                 await OnShow();
             }
 
+            var version = showVersion;
             LorlaRia.LHSystemTimer.StartTimerWithOutRepeat(second, async () =>
             {
+                if (version != showVersion) return;
                 await OnClose();
 
                 // OnClose has already cleared this. It only matters if OnClose returned early.
-                flag = false;
+                if (version == showVersion) flag = false;
 
             });
 

@@ -115,6 +115,11 @@ namespace Rg.Plugins.Popup.Extensions
         {
             return PopupNavigation.PopAsync(animate);
         }
+
+        public static Task RemovePopupPageAsync(this INavigation sender, PopupPage page, bool animate = true)
+        {
+            return PopupNavigation.RemovePageAsync(page, animate);
+        }
     }
 }
 
