@@ -555,11 +555,11 @@ namespace BelroTor
 					HorizontalOptions = LayoutOptions.Center,
 				};
 
-				positiveBtn.Clicked += (o, e) =>
+				positiveBtn.Clicked += async (o, e) =>
 				{
-                    // Not awaited, so the callback runs while the pop is still in progress; a
-                    // callback that shows this shared dialog again can race that pop.
-                    OnClose();
+                    // Awaited, so the pop finishes before the callback runs; a callback that
+                    // shows this shared dialog again pushes after the pop has completed.
+                    await OnClose();
 					if (firstCall != null)
 						firstCall();
 				};
@@ -578,9 +578,9 @@ namespace BelroTor
 					VerticalOptions = LayoutOptions.Center,
 					HorizontalOptions = LayoutOptions.Center,
 				};
-				midBtn.Clicked += (o, e) =>
+				midBtn.Clicked += async (o, e) =>
 				{
-                    OnClose();
+                    await OnClose();
 					if (secondCall != null)
 						secondCall();
 				};
@@ -599,9 +599,9 @@ namespace BelroTor
 					VerticalOptions = LayoutOptions.Center,
 					HorizontalOptions = LayoutOptions.Center,
 				};
-				determineBtn.Clicked += (o, e) =>
+				determineBtn.Clicked += async (o, e) =>
 				{
-                    OnClose();
+                    await OnClose();
 					if (thirdCall != null)
 						thirdCall();
 				};
