@@ -29,7 +29,11 @@ namespace BelroTor
 
 		public async Task Appearing(View content, Rg.Plugins.Popup.Pages.PopupPage page)
 		{
-			(page as LHTopTwoRowMenuPopup).IsVisible = false;
+			if (page is LHTopTwoRowMenuPopup) {
+
+				(page as LHTopTwoRowMenuPopup).bottomLayer.IsVisible = false;
+
+			}
 
 			// Before layout Height may be -1, which gives an offset of 0 and no slide.
 			int offset = this.GetTopOffset (content, page);
@@ -40,7 +44,11 @@ namespace BelroTor
 
 			await content.TranslateTo (0,0, 200, Easing.CubicOut);
 
-			(page as LHTopTwoRowMenuPopup).bottomLayer.IsVisible = true;
+			if (page is LHTopTwoRowMenuPopup) {
+
+				(page as LHTopTwoRowMenuPopup).bottomLayer.IsVisible = true;
+
+			}
 
 		}
 
