@@ -62,7 +62,7 @@ namespace BelroTorAndroid
 					// A tap counts as a clear only if its X falls within the right-end drawable's
 					// width from the view's right edge. With no drawable, the comparison with null
 					// is false.
-					if (e.GetX() >= (et.Right - et.GetCompoundDrawables()?[2]?.Bounds?.Width()))
+					if (e.GetX() >= (et.Width - et.GetCompoundDrawables()?[2]?.Bounds?.Width()))
 					{
 						((EditText)v).Text = string.Empty;
 						// Returning false leaves normal EditText touch handling, such as the
