@@ -52,12 +52,14 @@ namespace BelroTorAndroid
 			//Set Icon
 			var icon = view.FindViewById<ImageView> (Resource.Id.icon);
 			if (icon != null) {
+				icon.SetTag (Resource.Id.icon, new Java.Lang.String (x.Icon ?? ""));
 				if (!string.IsNullOrWhiteSpace(x.Icon)) {
 					
 					// An icon containing "http" is fetched by URL, one with a dot is a drawable
 					// resource name, and anything else is looked up as a cached file path.
 					if (x.Icon.Contains ("http")) {
-						
+						icon.Visibility = ViewStates.Visible;
+						var iconUrl = x.Icon;
 						try {
 							using (var bitmap = LHImage_Android.GetFromUrlSync (x.Icon)) {
 								// When the synchronous fetch returns null the image is loaded
@@ -65,7 +67,9 @@ namespace BelroTorAndroid
 								// set on the view.
 								if(bitmap==null){
 													LHImage_Android.FromUrl(x.Icon,delegate(global::Android.Graphics.Bitmap obj) {
-														icon.SetImageBitmap(obj);
+														if (iconUrl == icon.GetTag (Resource.Id.icon)?.ToString ()) {
+															icon.SetImageBitmap(obj);
+														}
 														obj?.Dispose();
 													});
 								}else{
