@@ -168,7 +168,7 @@ namespace BelroTorAndroid
 			}
 			var bl = Element as LHBaseListView;
 			// Row 0 of section 0 never triggers the action. Other sections need IsAllSection and
-			// report the raw position minus 1 as the row.
+			// report the row inside the section (the raw position minus 1 when ungrouped).
 			if (indexpath.Section == 0 && indexpath.Row > 0)
 			{
 				if (baseListView.isOpenEditMode)
@@ -182,7 +182,7 @@ namespace BelroTorAndroid
 			{
 				if (bl.isOpenEditMode && bl.IsAllSection)
 				{
-					bl.LongClickAction?.Invoke(indexpath.Section, e.Position - 1);
+					bl.LongClickAction?.Invoke(indexpath.Section, bl.IsGroupingEnabled ? indexpath.Row : e.Position - 1);
 				}
 				
 			}
