@@ -43,6 +43,12 @@ namespace BelroTorAndroid
 
         public TextView _barRightText;
 
+        private EventHandler _barRightTextClick;
+
+        private EventHandler _barIconMore1Click;
+
+        private EventHandler _barIconMore2Click;
+
         protected override void OnElementChanged(ElementChangedEventArgs<Page> e)
         {
             base.OnElementChanged(e);
@@ -205,26 +211,30 @@ namespace BelroTorAndroid
                     _barIconMore1.Visibility = ViewStates.Gone;
                     _barRightText.Visibility = ViewStates.Visible;
                     _barRightText.Text = barItems[0].Title;
-                    // Each call adds another click handler, so repeated binds can fire ClickAction
-                    // more than once per tap.
-                    _barRightText.Click += (sender, args) => {
+                    // The previous click handler is removed first, so each tap fires ClickAction
+                    // once.
+                    _barRightText.Click -= _barRightTextClick;
+                    _barRightTextClick = (sender, args) => {
                         if (Element != null){
                             barItems[0].ClickAction.Invoke();
                             refreshItem();
                         }
                     };
+                    _barRightText.Click += _barRightTextClick;
                 }
                 else{
                     // The file extension is removed before resolving the drawable, so "x.png"
                     // looks up "x".
                     var iconName = barItems[0].IconName.Split('.')[0];
                     _barIconMore1.SetImageResource(ResourceManager.GetDrawableByName(iconName));
-                    _barIconMore1.Click += (sender, args) => {
+                    _barIconMore1.Click -= _barIconMore1Click;
+                    _barIconMore1Click = (sender, args) => {
                         if (Element != null){
                             barItems[0].ClickAction.Invoke();
                             refreshItem();
                         }
                     };
+                    _barIconMore1.Click += _barIconMore1Click;
                 }
             }
             else if (count == 2){
@@ -242,21 +252,25 @@ namespace BelroTorAndroid
 
                 var firstIconName = barItems[0].IconName.Split('.')[0];
                 _barIconMore1.SetImageResource(ResourceManager.GetDrawableByName(firstIconName));
-                _barIconMore1.Click += (sender, args) => {
+                _barIconMore1.Click -= _barIconMore1Click;
+                _barIconMore1Click = (sender, args) => {
                     if (Element != null){
                         barItems[0].ClickAction.Invoke();
                         refreshItem();
                     }
                 };
+                _barIconMore1.Click += _barIconMore1Click;
 
                 var secondIconName = barItems[1].IconName.Split('.')[0];
                 _barIconMore2.SetImageResource(ResourceManager.GetDrawableByName(secondIconName));
-                _barIconMore2.Click += (sender, args) => {
+                _barIconMore2.Click -= _barIconMore2Click;
+                _barIconMore2Click = (sender, args) => {
                     if (Element != null){
                         barItems[1].ClickAction.Invoke();
                         refreshItem();
                     }
                 };
+                _barIconMore2.Click += _barIconMore2Click;
             }
 
             if (Element is AlnoRio.LHWebViewPage || Element is LHBaseWebViewPage){
