@@ -22,9 +22,10 @@ namespace BelroTorAndroid
 		/// </summary>
 		public override Android.Views.View GetView(int position, Android.Views.View convertView, Android.Views.ViewGroup parent)
 		{
+			Android.Views.View view = null;
 			try
 			{
-				Android.Views.View view = base.GetView(position, convertView, parent);
+				view = base.GetView(position, convertView, parent);
 				if (GetCellForPosition(position).GetType() != typeof(Xamarin.Forms.TextCell))
 					return view;
 				var vg = ((ViewGroup)view);
@@ -37,8 +38,10 @@ namespace BelroTorAndroid
 			}
 			catch (Exception e)
 			{
-				// Any exception leaves the adapter returning a null view for this position.
-				return null;
+				// A failed restyle returns the unstyled view; a failed base view creation is rethrown.
+				if (view == null)
+					throw;
+				return view;
 			}
 		}
 	}
