@@ -66,13 +66,10 @@ namespace BelroTorAndroid
                         webView.VerticalScrollBarEnabled = scrollAble;
                         webView.HorizontalScrollBarEnabled = scrollAble;
                     }
-                    // The chrome client is created only once, so it keeps the JsCallAction and
-                    // element of the first element it saw.
-                    if (chromeClient == null)
-                    {
-                        chromeClient = new myWebChromeClient(Element.JsCallAction, webview);
-                        webView.SetWebChromeClient(chromeClient);
-                    }
+                    // A new chrome client is set on each element change so that prompts reach the
+                    // current element's JsCallAction and element.
+                    chromeClient = new myWebChromeClient(Element.JsCallAction, webview);
+                    webView.SetWebChromeClient(chromeClient);
                     webView.Settings.JavaScriptEnabled = true;
                     // A new client is set on each element change so that LoadedFinish reaches the
                     // current element.
@@ -135,8 +132,8 @@ namespace BelroTorAndroid
         protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             base.OnElementPropertyChanged(sender, e);
-            // Any property change except IsFocused reloads Uri when Uri is not empty.
-            if (!e.PropertyName.Equals("IsFocused") && !string.IsNullOrEmpty(Element.Uri))
+            // A change of Uri reloads it when Uri is not empty.
+            if (e.PropertyName == nameof(BelroTor.LHBaseWebView.Uri) && !string.IsNullOrEmpty(Element.Uri))
             {
                 Control.LoadUrl(Element.Uri);
             }
@@ -215,11 +212,14 @@ namespace BelroTorAndroid
                 }
                 else if (message.ToLower() == "androidselectimg")
                 {
-                    // This replaces the CallJsFunction set in OnElementChanged. From now on,
-                    // calling it takes an image file path and answers the waiting prompt instead
-                    // of running script.
+                    // This replaces the CallJsFunction set in OnElementChanged. Until the prompt is
+                    // answered, calling it takes an image file path and answers the waiting prompt
+                    // instead of running script; the previous one is then restored.
+                    var element = webView;
+                    var previous = element.CallJsFunction;
                     webView.CallJsFunction = (obj) =>
                     {
+                        element.CallJsFunction = previous;
                         // An empty or null path answers the prompt with that value, without
                         // decoding anything.
                         if (string.IsNullOrEmpty(obj))
@@ -229,6 +229,11 @@ namespace BelroTorAndroid
                         }
 
                         var bitmap = BitmapFactory.DecodeFile(obj);
+                        if (bitmap == null)
+                        {
+                            result.Confirm(null);
+                            return;
+                        }
                         const int maxSize = 2457600;
                         if (bitmap.ByteCount > maxSize)
                         {
