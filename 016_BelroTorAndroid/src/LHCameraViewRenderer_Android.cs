@@ -67,7 +67,7 @@ namespace BelroTorAndroid
             {
                 // Clicking the mute image toggles the state, so it is clicked only when the
                 // requested state differs from the current one.
-                if (isMute != wrapper.IsMute)
+                if (wrapper != null && isMute != wrapper.IsMute)
                 {
                     cameraView.FindViewById<ImageView>(Resource.Id.mute_img).CallOnClick();
                 }
