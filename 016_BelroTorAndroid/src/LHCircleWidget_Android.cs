@@ -40,16 +40,19 @@ namespace BelroTorAndroid
 			{
 				base.OnElementChanged(e);
 
-				int totalVale = Element.totalValue;
-				int currentValue = Element.currentValue;
-				int roundValue = Element.roundValue;
+				if (Element != null)
+				{
+					int totalVale = Element.totalValue;
+					int currentValue = Element.currentValue;
+					int roundValue = Element.roundValue;
 
-				setupValues(totalVale, currentValue, roundValue);
+					setupValues(totalVale, currentValue, roundValue);
 
-				isTouch = Element.isTouch;
+					isTouch = Element.isTouch;
 
-				title = Element.title;
-				subTitle = Element.subTitle;
+					title = Element.title;
+					subTitle = Element.subTitle;
+				}
 
 				// Detach the refresh callback from the old element so it no longer drives this
 				// renderer.
@@ -444,6 +447,7 @@ namespace BelroTorAndroid
 
 			// The progress arc shows only when isArming is 0 and the value is positive; otherwise
 			// it is fully transparent.
+			mCircleArcPaint.Color = mLineColor;
 			if (!(isArming == 0 && mCurrentValue > 0))
 			{
 				mCircleArcPaint.Alpha = 0;
@@ -460,7 +464,6 @@ namespace BelroTorAndroid
 			mLinePaint.Color = Color.Gray;
 			initCircleArcRect();
 
-			mCircleArcPaint.Color = mLineColor;
 			var defaultPadd = mRes.DisplayMetrics.Density;
 			canvas.DrawCircle(mCircleArcRect.CenterX(), mCircleArcRect.CenterY(), mCircleArcRect.Width() / 2, mCircleBackPaint);
 			// Sweep is proportional to current/total starting at -90 (twelve o'clock); a zero
