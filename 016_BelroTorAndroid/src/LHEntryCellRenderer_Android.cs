@@ -13,8 +13,8 @@ using Xamarin.Forms.Platform.Android;
 namespace BelroTorAndroid
 {
 	/// <summary>
-	/// Text-entry row; a reused RelativeLayout is returned unchanged after requesting the soft
-	/// keyboard, so only fresh inflations get their icon, hint and background set.
+	/// Text-entry row; a reused RelativeLayout requests the soft keyboard and is then bound
+	/// like a fresh inflation, so every row gets its icon, hint and background set.
 	/// </summary>
 	public class LHEntryCellRenderer_Android : LHBaseCellRenderer_Android
 	{
@@ -30,7 +30,6 @@ namespace BelroTorAndroid
 				var inputMethodManager = (Android.Views.InputMethods.InputMethodManager)context.GetSystemService (Context.InputMethodService);
 				inputMethodManager.ShowSoftInput (edittext, Android.Views.InputMethods.ShowFlags.Implicit);
 				inputMethodManager.ToggleSoftInput (0, Android.Views.InputMethods.HideSoftInputFlags.ImplicitOnly);
-				return view;
 			}
 		
 
@@ -57,6 +56,7 @@ namespace BelroTorAndroid
 			edittext.Hint = x.PlaceHolder;
 			//监听键盘的输入事件
 			edittext.KeyPress += (object sender, View.KeyEventArgs e) => {
+				e.Handled = false;
 			};
 			return view;
 		}
