@@ -14,7 +14,7 @@ namespace BelroTorAndroid
 	{
 		public static Bitmap CreateBlurredImage(Bitmap originalBitmap, int radius, Context context)
 		{
-			Bitmap outputBitmap = Bitmap.CreateBitmap(originalBitmap);
+			Bitmap outputBitmap = originalBitmap.Copy(originalBitmap.GetConfig(), true);
 			RenderScript renderScript = RenderScript.Create(context);
 			Allocation tmpIn = Allocation.CreateFromBitmap(renderScript, originalBitmap, Allocation.MipmapControl.MipmapFull, AllocationUsage.Script);
 			Allocation tmpOut = Allocation.CreateTyped(renderScript, tmpIn.Type);
@@ -26,6 +26,10 @@ namespace BelroTorAndroid
 			// The blurred pixels are copied into a bitmap made from the original, so the caller
 			// gets a new bitmap with the same size and config as the input.
 			tmpOut.CopyTo(outputBitmap);
+			tmpIn.Destroy();
+			tmpOut.Destroy();
+			blurImageScript.Destroy();
+			renderScript.Destroy();
 
 			return outputBitmap;
 		}

@@ -233,6 +233,8 @@ namespace Android.Graphics
 			return new Bitmap (width, height);
 		}
 		public static Bitmap CreateBitmap (Bitmap src) => new Bitmap (src.Width, src.Height, (int []) src.pixels.Clone ());
+		public Bitmap Copy (Config config, bool isMutable) => new Bitmap (Width, Height, (int []) pixels.Clone ());
+		public Config GetConfig () => Config.Argb8888;
 		/// <summary>The part x, y, width, height of source, scaled by the matrix (nearest pixel).</summary>
 		public static Bitmap CreateBitmap (Bitmap source, int x, int y, int width, int height, Matrix m, bool filter)
 		{
@@ -438,6 +440,8 @@ namespace Android.Renderscripts
 	public partial class RenderScript : Java.Lang.Object
 	{
 		public static RenderScript Create (Android.Content.Context ctx) => new RenderScript ();
+		/// <summary>No native context is held here, so there is nothing to free.</summary>
+		public void Destroy () { }
 	}
 
 	[Flags] public enum AllocationUsage { Script = 1, GraphicsTexture = 2 }
@@ -463,6 +467,7 @@ namespace Android.Renderscripts
 			new Allocation { data = (int []) b.pixels.Clone (), Type = new Type { x = b.Width, y = b.Height } };
 		public static Allocation CreateTyped (RenderScript rs, Type type) => new Allocation { data = new int [type.x * type.y], Type = type };
 		public void CopyTo (Android.Graphics.Bitmap b) { Array.Copy (data, b.pixels, Math.Min (data.Length, b.pixels.Length)); }
+		public void Destroy () { data = null; }
 
 		[Register ("android/renderscript/Allocation$MipmapControl", DoNotGenerateAcw = true)]
 		public sealed class MipmapControl : Java.Lang.Object
@@ -479,6 +484,7 @@ namespace Android.Renderscripts
 		Allocation input;
 		float radius = 5;
 		public static ScriptIntrinsicBlur Create (RenderScript rs, Element e) => new ScriptIntrinsicBlur ();
+		public void Destroy () { input = null; }
 		public void SetInput (Allocation ain) { input = ain; }
 		public void SetRadius (float radius)
 		{
