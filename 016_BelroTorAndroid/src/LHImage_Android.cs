@@ -71,15 +71,15 @@ using System;
 				var fileStr = (string)((Element as LHImage).GetValue(LHImage.UpdateImageWithResourceProperty));
 				var filePathStr = (string)((Element as LHImage).GetValue(LHImage.UpdateImageWithFileProperty));
 
-				// Priority at start is URL, then file path, then resource; both file values load
-				// as compiled resources here, unlike the property change path.
+				// Priority at start is URL, then file path, then resource; the file path loads from
+				// disk and the resource as a compiled resource, as in the property change path.
 				if (!string.IsNullOrWhiteSpace(urlStr))
 				{
 					ImageService.Instance.LoadUrl(urlStr).Into(imageView);
 				}
 				else if (!string.IsNullOrWhiteSpace(filePathStr))
 				{
-					ImageService.Instance.LoadCompiledResource(filePathStr).Into(imageView);
+					ImageService.Instance.LoadFile(filePathStr).Into(imageView);
 				}
 				else if (!string.IsNullOrWhiteSpace(fileStr))
 				{
