@@ -78,6 +78,7 @@ namespace BelroTorAndroid
 			}
 			//设置副标题
 			if (!string.IsNullOrEmpty (x.SubTitle)) {
+				view.FindViewById<TextView> (Resource.Id.sub_title).Visibility = ViewStates.Visible;
 				view.FindViewById<TextView> (Resource.Id.sub_title).Text = x.SubTitle;
 				if (!x.isSubTitleSingleLine) {
 					view.FindViewById<TextView> (Resource.Id.sub_title).SetSingleLine (false);
@@ -107,6 +108,7 @@ namespace BelroTorAndroid
 					if (x.ActionIcon == "login_4.png") {
 						pressBtn.Visibility = ViewStates.Gone;
 					} else if (!x.isClickedNull ()) {
+						pressBtn.Visibility = ViewStates.Visible;
 						pressBtn.SetOnClickListener (new OnClickListener (new Action (OnClick)));
 
 					} else {
