@@ -48,6 +48,7 @@ namespace BelroTorAndroid
 				//设置副标题
 				if (!string.IsNullOrEmpty (x.SubTitle)) {
 					view.FindViewById<TextView> (Resource.Id.sub_title).Text = x.SubTitle;
+					view.FindViewById<TextView> (Resource.Id.sub_title).Visibility = ViewStates.Visible;
 					if (!x.isSubTitleSingleLine) {
 						view.FindViewById<TextView> (Resource.Id.sub_title).SetSingleLine (false);
 
@@ -93,6 +94,7 @@ namespace BelroTorAndroid
 				} else {
 					iconSpotView.Visibility = ViewStates.Gone;
 					spotView.Visibility = ViewStates.Gone;
+					message_view.Visibility = ViewStates.Gone;
 				}
 			} catch (Exception ex) {
 				// After a failed bind, one fresh layout is inflated and bound again; a second
