@@ -62,7 +62,7 @@ namespace AlnoRio
             if (isAddInfo) {
 				List<LHBaseService> allInfoServices;
 				if (isAllService) {
-					allInfoServices = currentServices;
+					allInfoServices = new List<LHBaseService> (currentServices);
 				} else {
 					allInfoServices = currentServices.FindAll (objS => objS.ServiceType!=null&&objS.ServiceType.Access=="r");
 				}
@@ -309,8 +309,7 @@ namespace AlnoRio
 		public void FetchDeviceListByPosition(LHPosition position,Action<List<LHDeviceBase>,Exception>completionHandler)
 		{
 			string type;
-            // A null position falls back to "room", but position.PositionId is still read when the
-            // request is made.
+            // A null position falls back to "room".
             if (position != null && position.PositionType == LHPosition.PType.Position_Home)
             {
                 type = "home";
@@ -324,7 +323,7 @@ namespace AlnoRio
 				{
 					completionHandler?.Invoke(result,null);
 				}
-			},position.PositionId,type);
+			},position?.PositionId,type);
 		}
 
 		public Dictionary<string,Dictionary<string,string>> GetDeviceTypeAndDeviceList(List<LHDeviceBase>deviceList)
@@ -395,7 +394,7 @@ namespace AlnoRio
 			// only "rw" services.
 			if (currentPage.isInfo) {
 				if (isAllService) {
-					return currentServices.FindAll (objS => objS.ServiceType != null&&(objS.ServiceType.Access=="r"||(objS.ServiceType.type!=LHServiceType.SType.S_ArraySceneControl
+					return currentServices?.FindAll (objS => objS.ServiceType != null&&(objS.ServiceType.Access=="r"||(objS.ServiceType.type!=LHServiceType.SType.S_ArraySceneControl
 						&&objS.ServiceType.type!=LHServiceType.SType.S_SimpleSceneControl
 						&&objS.ServiceType.type!=LHServiceType.SType.S_ScanButton&&objS.ServiceType.type != LHServiceType.SType.T_CurtainJJ)));
 				}
