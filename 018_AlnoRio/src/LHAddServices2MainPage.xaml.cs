@@ -499,6 +499,8 @@ namespace AlnoRio
             // shows the last query.
             searchBar.Text = noNaviSearchBar.Text;
             NavigationPage.SetHasNavigationBar(this, true);
+            mainLayout.Children.Remove(searchBar);
+            mainLayout.Children.Remove(gotoSeachBtn);
             mainLayout.Children.Add(searchBar,
                                               xConstraint: Constraint.RelativeToParent(parent => { return 10; }),
                                               yConstraint: Constraint.RelativeToParent(parent => { return 0; }),
@@ -579,17 +581,17 @@ namespace AlnoRio
                     {
                         await Task.Delay(10);
 
-                        // Focus is requested before the bar is shown, in the same order on both
+                        // The bar is shown before focus is requested, in the same order on both
                         // platforms.
-                        noNaviSearchBar.Focus();
                         noNaviSearchBar.IsVisible = true;
+                        noNaviSearchBar.Focus();
                     });
                 });
             }
             else
             {
-                noNaviSearchBar.Focus();
                 noNaviSearchBar.IsVisible = true;
+                noNaviSearchBar.Focus();
             }
         }
 
