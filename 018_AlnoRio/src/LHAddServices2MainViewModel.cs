@@ -304,6 +304,10 @@ namespace AlnoRio
 
         public void SearchService(string str)
         {
+            if (curServiceList == null)
+            {
+                return;
+            }
             // An empty query restores the full list built by ProcessServices.
             if (string.IsNullOrEmpty(str))
             {
@@ -359,6 +363,10 @@ namespace AlnoRio
                     // device list fetch started above.
                     LHBlockUpdateManager.UpdateBlocks(currentPosition?.PositionId, (updateBlock, blocks) =>
                     {
+                        if (blocks != null)
+                        {
+                            currentAllBlocks = new List<LHServiceBlock>(blocks);
+                        }
                         LHDevicesListManager.FetchAllDeviceListByPositionUI(
                             (result, error) =>
                             {
