@@ -196,6 +196,9 @@ namespace AlnoRio
             {
                 blankBg = new Label() { BackgroundColor = Color.White, HeightRequest = SearchBarHeight };
             }
+            MainLayout.Children.Remove(blankBg);
+            MainLayout.Children.Remove(searchBar);
+            MainLayout.Children.Remove(gotoSeachBtn);
             MainLayout.Children.Add(blankBg,
                                      Constraint.RelativeToParent((parent) => { return 0; }),
                                      Constraint.RelativeToParent((parent) => { return 0; }),
