@@ -337,7 +337,7 @@ namespace AlnoRio
 				if(!string.IsNullOrEmpty(filePath))
 				{
 					UnZipThemeFiles(filePath, (obj)=>{
-						completion?.Invoke(true);
+						completion?.Invoke(obj);
 					});
 				}else{
 					completion?.Invoke(false);
@@ -356,7 +356,7 @@ namespace AlnoRio
 				if (!string.IsNullOrEmpty(filePath))
 				{
 					UnZipThemeFiles(filePath, (obj) => {
-						completionAction?.Invoke(true);
+						completionAction?.Invoke(obj);
                             });
 				}
 				else
