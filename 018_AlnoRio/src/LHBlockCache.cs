@@ -11,11 +11,10 @@ namespace AlnoRio
     public class LHBlockCache
     {
         /// <summary>
-        /// The user id is read once when the class is first used, so the paths stay fixed for the
-        /// rest of the process.
+        /// The user id is read on each access, so the paths follow the currently logged-in user.
         /// </summary>
-        private static string ServiceBlockFileName = "/LHServiceBlock/" + LHUser.instance.UserId + @"/AllBlocks";
-        private static string FavoriteBlockPath = "/LHServiceBlock/" + LHUser.instance.UserId + @"/FavoriteBlocks";
+        private static string ServiceBlockFileName => "/LHServiceBlock/" + LHUser.instance.UserId + @"/AllBlocks";
+        private static string FavoriteBlockPath => "/LHServiceBlock/" + LHUser.instance.UserId + @"/FavoriteBlocks";
 
         public LHBlockCache()
         {
