@@ -77,6 +77,12 @@ namespace AlnoRio
             {
                 LHBlockCache.FetchBlocksCache(posId, (localTime, localBlocks) =>
                 {
+                    if (err != null)
+                    {
+                        // The cloud copy could not be fetched; keep the cached layout untouched.
+                        completion?.Invoke(UpdateLocalBlock.UpdateLocalBlock_Equal, localBlocks);
+                        return;
+                    }
 
 
                     if (CompareDateTime(cloudTime, localTime) == UpdateLocalBlock.UpdateLocalBlock_LocalNew)
