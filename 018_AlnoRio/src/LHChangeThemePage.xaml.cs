@@ -514,8 +514,8 @@ namespace AlnoRio
 
         /// <summary>
         /// The background is saved only after the theme save returns. If no background with a
-        /// non-empty PicId is selected, the inner callback never runs, and the loading tip shown
-        /// here is not closed.
+        /// non-empty PicId is selected, the loading tip is closed and only the theme save result
+        /// is reported.
         /// </summary>
         public async void SetUserSelectedThemeOnCloud()
         {
@@ -562,6 +562,23 @@ namespace AlnoRio
                                                                    }
 
                                                                }, null);
+                                                           }
+                                                           else
+                                                           {
+                                                               await LHTips.instance.OnClose();
+                                                               if (arg2 == null)
+                                                               {
+                                                                   await LHTips.instance.ShowSuccessed(PrisalinResources.Theme_Set_Success, 2, true);
+                                                                   this.currentPage.OnBack();
+                                                                   LHSystemTimer.StartTimerWithOutRepeat(1d, async () =>
+                                                                   {
+                                                                       MessagingCenter.Send<Object>(this, LHSystemMessageManager.MainPageRefresh);
+                                                                   });
+                                                               }
+                                                               else
+                                                               {
+                                                                   await LHTips.instance.ShowFailed(PrisalinResources.Theme_Set_Failed, 2, true);
+                                                               }
                                                            }
                                                        });
         }
