@@ -55,6 +55,10 @@ namespace AlnoRio
 		async void Handle_ItemSelected(object sender, SelectedItemChangedEventArgs e)
 		{
 			var service = (LHServicesChart)e.SelectedItem;
+			if (service == null)
+			{
+				return;
+			}
 			if (service.SubServices?.Count == 0)
 			{
                 await LHTipsWithAction.instance.ShowTipsWithTwoButton(PrisalinResources.Service_NoChart_Tips, async () =>
