@@ -233,6 +233,7 @@ namespace AlnoRio
 		{
 			isRight = false; 
 			browser.Rotation = 0;
+			landRelativeLayout?.Children?.Remove(browser);
 			MainLayout.Children.Remove(browser);
             MainLayout.Children.Add(browser, Constraint.RelativeToParent(parent => {
                return 0;
