@@ -407,9 +407,12 @@ namespace AlnoRio
 			// Falls back to the primary home when the list has no applied position or home yet.
 			filterPosition = DeviceListView?.curParam?.position ?? LHPositionCache.GetPrimaryHome();
 			selectLHHome = DeviceListView?.curParam?.home ?? LHPositionCache.GetPrimaryHome();
-			// currSelectPosition must not be null here; RefreshOnBackground sets it on the first
-			// appearance.
-			viewModel.GetRoomList(selectLHHome, currSelectPosition.PositionId, out RoomMenuItems);
+			// currSelectPosition is null when there is no primary position; the room list is then
+			// left as built by InitSelectMenu.
+			if (currSelectPosition != null)
+			{
+				viewModel.GetRoomList(selectLHHome, currSelectPosition.PositionId, out RoomMenuItems);
+			}
 			deviceSelectDatas[0].SecondData = RoomMenuItems;
 			devicePopupPage.SetAllData(deviceSelectDatas);
 			devicePopupPage.FilterByLocation();
