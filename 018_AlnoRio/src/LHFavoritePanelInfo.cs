@@ -12,10 +12,10 @@ namespace AlnoRio
         public string panelId { get; set; }
         public string name { get; set; }
         /// <summary>
-        /// Worked out once, when the type is first used, from the user logged in at that moment. A
-        /// later change of user does not change this path.
+        /// Worked out on each use, from the user logged in at that moment, so a
+        /// later change of user changes this path.
         /// </summary>
-        static string FavoritePanelPath = "/LHFavoritePanel/" + LHAbstractLogic.LHUser.instance.UserId + "/FavoritePanels";
+        static string FavoritePanelPath => "/LHFavoritePanel/" + LHAbstractLogic.LHUser.instance.UserId + "/FavoritePanels";
 
         public LHFavoritePanelInfo()
         {
