@@ -81,6 +81,7 @@ namespace AlnoRio
 				// Picks the newest attribute timestamp; if every timestamp is zero or below, or
 				// there are no attributes, the plain name is kept.
 				long maxTime = 0;
+				if (service?.ServiceType?.Attrs != null)
                 foreach (var attr in service?.ServiceType?.Attrs)
 				{
 					if (attr.AttrValueTime > maxTime)
