@@ -40,9 +40,9 @@ namespace AlnoRio
 		public void ChangePower()
 		{
             LHTips.instance.ShowLoading("",true);
-            // oldState is the same object as currentState, so restoring it on failure does not
-            // undo changes SendCmd made to that object.
-            oldState = currentState;
+            // oldState is a clone of currentState, so restoring it on failure undoes changes
+            // SendCmd made to the current object.
+            oldState = currentState.Clone();
             currentState.SendCmd(acDevice, LHACState.ACState_CMDType.power, -1, async error =>
 			{
 				if (error == null)
