@@ -132,7 +132,7 @@ namespace AlnoRio
 				fmStatus.ImgUrl = data?.ImgUrlLarge;
 				fmStatus.RadioName = data?.RadioName;
 				PlayFmRadio();
-			}else if(favRadios.Count > 0)
+			}else if(favRadios?.Count > 0)
 			{
 				var data = favRadios?[0];
 				fmStatus.RadioName = data?.RadioName;
