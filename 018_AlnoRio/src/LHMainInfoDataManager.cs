@@ -507,18 +507,18 @@ namespace AlnoRio
 
             var json = new Dictionary<string, object>();
             var sum = 0;
+            var total = services.Count(s => ChooseAttrType(s).Count > 0);
             for (var i = 0; i < services.Count; i++)
             {
                 var service = services[i];
 
                 var attrs = ChooseAttrType(service);
 
-                // A service with no chartable attribute ends the whole method. Fetches already
-                // started still run, but sum can no longer reach services.Count, so no script is
-                // sent.
+                // A service with no chartable attribute is skipped; it is not counted in total
+                // and is left out of the list.
                 if (attrs == null || attrs.Count == 0)
                 {
-                    return;
+                    continue;
                 }
 
                 if (dateType == QueryDateType.dayType || (service.ServiceType.type != LHServiceType.SType.motor
@@ -561,12 +561,12 @@ namespace AlnoRio
                         sum++;
 
                         // The script is sent only once the last fetch has called back.
-                        if (sum == services.Count)
+                        if (sum == total)
                         {
                             var list = new List<object>();
                             // Services with a blank ServiceId are left out of the list, though
                             // they still count toward sum.
-                            foreach (var id in from s in services let id = s.ServiceId where !string.IsNullOrWhiteSpace(id) select id)
+                            foreach (var id in from s in services let id = s.ServiceId where !string.IsNullOrWhiteSpace(id) && json.ContainsKey(id) select id)
                             {
                                 list.Add(json[id]);
                             }
@@ -618,10 +618,10 @@ namespace AlnoRio
                         json[service.ServiceId] = dic;
                         sum++;
 
-                        if (sum == services.Count)
+                        if (sum == total)
                         {
                             var list = new List<object>();
-                            foreach (var id in from s in services let id = s.ServiceId where !string.IsNullOrWhiteSpace(id) select id)
+                            foreach (var id in from s in services let id = s.ServiceId where !string.IsNullOrWhiteSpace(id) && json.ContainsKey(id) select id)
                             {
                                 list.Add(json[id]);
                             }
