@@ -771,7 +771,7 @@ namespace AlnoRio
                     // The block cache timestamp is in seconds, taken from milliseconds divided by
                     // 1000.
                     long cur = LHTimeUtils.CurrentTimeMills() / 1000;
-                    LHBlockCache.SetBlockCache(favoritePanelId, viewModel.currentAllBlocks, cur);
+                    LHBlockCache.SetBlockCache(name, viewModel.currentAllBlocks, cur);
                     
                     viewModel.ProcessServices();
                 };
@@ -911,6 +911,10 @@ namespace AlnoRio
                 List<LHServiceBlock> arr = new List<LHServiceBlock>();
                 foreach (var item in alllist)
                 {
+                    if (item.DataType == LHGridItemDataType.LHGridItemDataType_Info_Fake || item.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake)
+                    {
+                        continue;
+                    }
                     LHServiceBlock serviceBlock = new LHServiceBlock();
                     serviceBlock.SerialNum = idx;
                     serviceBlock.ServiceId = item.Sid;
