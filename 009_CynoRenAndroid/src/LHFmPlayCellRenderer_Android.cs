@@ -66,6 +66,7 @@ namespace CynoRenAndroid
             if (!string.IsNullOrEmpty(((LHTextActionCell)x).SubTitle))
             {
                 cellView.FindViewById<TextView>(Resource.Id.sub_title).Text = ((LHTextActionCell)x).SubTitle;
+                cellView.FindViewById<TextView>(Resource.Id.sub_title).Visibility = ViewStates.Visible;
             }
             else
             {
