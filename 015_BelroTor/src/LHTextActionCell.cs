@@ -13,10 +13,9 @@ namespace BelroTor
         );
 
         /// <summary>
-        /// An instance field, not static, so each row creates its own property object, and it is
-        /// registered with LHTextCell as its owner. It defaults to true.
+        /// Shared static property object, like the others, with a default of true.
         /// </summary>
-        private BindableProperty isSubTitleSingleLineProperty = BindableProperty.Create(nameof(isSubTitleSingleLine), typeof(bool), typeof(LHTextCell), true, BindingMode.TwoWay,
+        public static readonly BindableProperty isSubTitleSingleLineProperty = BindableProperty.Create(nameof(isSubTitleSingleLine), typeof(bool), typeof(LHTextActionCell), true, BindingMode.TwoWay,
             propertyChanged: null);
         /// <summary>
         /// The is iam property.
