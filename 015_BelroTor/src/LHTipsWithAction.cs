@@ -109,7 +109,7 @@ namespace BelroTor
                 flag = false;
                 try
                 {
-                    await Application.Current.MainPage.Navigation.PopPopupAsync(false);
+                    await Application.Current.MainPage.Navigation.RemovePopupPageAsync(this, false);
                 }
                 catch (Exception e)
                 {
