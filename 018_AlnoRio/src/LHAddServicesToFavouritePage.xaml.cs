@@ -288,13 +288,13 @@ namespace AlnoRio
                     Device.BeginInvokeOnMainThread(async () =>
                     {
                         await System.Threading.Tasks.Task.Delay(10);
-                        noNaviSearchBar.Focus();
                         noNaviSearchBar.IsVisible = true;
+                        noNaviSearchBar.Focus();
                     });
                 });
             }else {
-            noNaviSearchBar.Focus();
             noNaviSearchBar.IsVisible = true;
+            noNaviSearchBar.Focus();
 
             }
         }
