@@ -309,22 +309,22 @@ namespace LHIFTCOM
             if (Device.RuntimePlatform == Device.iOS)
             {
                 // On iOS the focus and show are queued onto the main thread after a 10 ms delay.
-                // The layout changes above are posted first, before the bar is focused and made
-                // visible. Android does this straight away.
+                // The layout changes above are posted first, before the bar is made visible and
+                // focused. Android does this straight away.
                 Task.Run(() =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
                         await Task.Delay(10);
-                        noNaviSearchBar.Focus();
                         noNaviSearchBar.IsVisible = true;
+                        noNaviSearchBar.Focus();
                     });
                 });
             }
             else
             {
-                noNaviSearchBar.Focus();
                 noNaviSearchBar.IsVisible = true;
+                noNaviSearchBar.Focus();
             }
         }
 
