@@ -246,16 +246,16 @@ namespace CynoRen
                                 //由于不知道执行Focus时，是否已经将noNaviSearchBar放置到appView中，所以不能直接调用。
                                 //所以，再此线程中延时，才再执行Focus时，noNaviSearchBar已经放置到appView中了。从而显示搜索索引源的SeachBar。
                                 await Task.Delay(10);
-                                noNaviSearchBar.Focus();
                                 noNaviSearchBar.IsVisible = true;
+                                noNaviSearchBar.Focus();
                             }
                     );
                 });
             }
             else
             {
-                noNaviSearchBar.Focus();
                 noNaviSearchBar.IsVisible = true;
+                noNaviSearchBar.Focus();
             }
         }
 
