@@ -82,10 +82,20 @@ namespace AlnoRio.Tests
             Input("654321");
             Assert.True(host.WaitFor(() => Attr("4.2.85") == "1" && Attr("14.4.85").Contains("654321") && codeCell.Detail == "654321", Wait), Attr("14.4.85") + " " + host.Describe());
 
-            // The duress phone: saved to the lock's alarm contact, shown when the page opens again
-            host.Invoke(() => Nav.PushAsync(new LHUnlockStressMangagePage(door)));
+            // The duress phone: the lock page's stress cell opens its page; saved to the lock's alarm contact, shown when the page opens again
+            host.Invoke(() => Nav.PopAsync(false));
+            Tap(Cell(lockPage, DeviceText("Unlock_Stress_Manage")));
             var stress = Shown<LHUnlockStressMangagePage>();
             Assert.True(host.WaitFor(() => !string.IsNullOrEmpty(host.Invoke(() => stress.FindByName<LHTextCell>("MessageCell").Detail)), Wait), host.Describe());
+            // The duress message is edited first and goes to the lock with the phone
+            Tap(host.Invoke(() => stress.FindByName<LHTextCell>("MessageCell")));
+            var message = Shown<LHChangeTextPage>();
+            host.Invoke(() =>
+            {
+                message.FindByName<LHEntry>("InputEntry").Text = "Call the police";
+                Touches.Click(message.FindByName<LHButton>("SaveBtn"));
+            });
+            Assert.Same(stress, Shown<LHUnlockStressMangagePage>());
             Tap(host.Invoke(() => stress.FindByName<LHTextCell>("PhoneCell")));
             var phone = Shown<LHStressPhonePage>();
             host.Invoke(() =>
@@ -94,6 +104,7 @@ namespace AlnoRio.Tests
                 Touches.Click(phone.FindByName<LHButton>("SaveBtn"));
             });
             Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (string)app.Cloud.State["deviceData"]["dev.lock001"]["lockAlarms"]?.FirstOrDefault()?["phoneNum"] == "13800000007"; }, Wait), host.Describe());
+            lock (app.Cloud.State) Assert.Equal("Call the police", (string)app.Cloud.State["deviceData"]["dev.lock001"]["lockAlarms"].First()["content"]);
             host.Invoke(() => Nav.PopAsync(false));
             host.Invoke(() => Nav.PushAsync(new LHUnlockStressMangagePage(door)));
             var again = Shown<LHUnlockStressMangagePage>();
