@@ -6,8 +6,8 @@ using Sockets.Plugin;
 namespace LorlaRia
 {
 	/// <summary>
-	/// Singleton holding one multicast client and one receiver. New receiver calls overwrite the old
-	/// reference without stopping it.
+	/// Singleton holding one multicast client and one receiver. New calls stop the old ones
+	/// before replacing them.
 	/// </summary>
 	public class LHUdpManager
 	{
@@ -49,6 +49,7 @@ namespace LorlaRia
 		{
             MIpAddress = DependencyService.Get<ILHFetchNetworkInfo>().fetchIpAddress();
 			MPort = port;
+			LHUdpReceiver.StopUDPReceiver(_MUDPServer);
 			_MUDPServer = LHUdpReceiver.BuildUdpReceiver(MPort, (Dictionary<string, object> result, Exception ex) =>
             {
                 if (completionHandler != null)
