@@ -510,13 +510,12 @@ namespace LHAbstractLogic
 
 		public int CompareTo(object obj)
 		{
-			// Services sort ascending by SerialNum; equal serials return 1 both ways, so their
-			// order is not stable.
+			// Services sort ascending by SerialNum; equal serials compare equal.
 			if (!(obj is LHBaseService serv))
 				return -1;
 			if (serv.SerialNum > SerialNum)
 				return -1;
-			return 1;
+			return serv.SerialNum < SerialNum ? 1 : 0;
 		}
 
 		/// <summary>
