@@ -81,8 +81,7 @@ namespace AlnoRio
         #region IComparable
 
         /// <summary>
-        /// Never returns 0, so equal SerialNums are ordered arbitrarily by List.Sort; non-blocks
-        /// compare as smaller.
+        /// Equal SerialNums compare equal; non-blocks compare as smaller.
         /// </summary>
         public int CompareTo(object obj)
         {
@@ -95,7 +94,7 @@ namespace AlnoRio
                 {
                     return -1;
                 }else{
-                    return 1;
+                    return ((LHServiceBlock)obj).SerialNum < SerialNum ? 1 : 0;
                 }
             }
         }
