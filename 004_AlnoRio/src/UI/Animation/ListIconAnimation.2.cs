@@ -102,7 +102,7 @@ namespace AlnoRio.UI.Animation
 		static void List_out (View box, long startDelay)
 		{
 			
-			ObjectAnimator animatorTransAlpha = ObjectAnimator.OfFloat (box, "alpha", 0.2f, 1f);
+			ObjectAnimator animatorTransAlpha = ObjectAnimator.OfFloat (box, "alpha", 1f, 0f);
 			ObjectAnimator animatorRotationY = ObjectAnimator.OfFloat (box, "rotationY", 0, 45);
 			// Moves the row up three of its heights during the turn.
 			ObjectAnimator animatorTransY = ObjectAnimator.OfFloat (box, "translationY", 0,-box.Height*3);
