@@ -96,7 +96,7 @@ namespace LHAbstractLogic
 				(Dictionary<string, object> result, Exception error) =>
 				{
 					if (error == null) {
-						List<Dictionary<string, object>> rawSTCs = LHJsonParser.JsonObjectToObject<List<Dictionary<string,object>>> (result ["result"]);
+						List<Dictionary<string, object>> rawSTCs = LHJsonParser.JsonObjectToObject<List<Dictionary<string,object>>> (result ["result"]) ?? new List<Dictionary<string, object>> ();
 						List<LHServiceType> stcs = new List<LHServiceType> ();
 						foreach (Dictionary<string,object> d in rawSTCs) {
 							stcs.Add (new LHServiceType (d));
