@@ -184,8 +184,12 @@ namespace LHAbstractLogic
         {
             LHPositionRequestManager.CreatePostion("room", Name, (string result, Exception error) =>
             {
-                // Runs even on error, so the returned id is appended to DeviceIds regardless; the
-                // room is not cached here.
+                if (error != null)
+                {
+                    completion(error);
+                    return;
+                }
+                // On success the returned id is appended to DeviceIds; the room is not cached here.
                 RoomId = result;
                 if (DeviceIds == null)
                 {
