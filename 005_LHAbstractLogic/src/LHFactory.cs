@@ -25,7 +25,7 @@ namespace LHAbstractLogic
         public static LHBaseService CreateServiceById(string sid, string serviceType, string sName)
         {
             // Find ServiceType by name
-            LHServiceType result = LHServiceTypesConstants.Instance.CachedTypes?.Find(obj => obj.ServiceTypeName == serviceType);
+            LHServiceType result = LHServiceTypesConstants.Instance.CachedTypes?.Find(obj => obj.ServiceTypeName == serviceType)?.Clone();
 
             return new LHBaseService { ServiceId = sid, Name = sName, ServiceType = result };
         }
