@@ -18,8 +18,7 @@ namespace AlnoRio
 		static LHLangLocalize()
 		{
             baseName = "AlnoRio.PrisalinResources";
-			// The culture is read once when the class is first used, so a later SetLocale does not
-			// change what GetString returns.
+			// The culture is read once when the class is first used; GetString uses it until SetLocale sets one.
 			ci =  DependencyService.Get<ILHLangLocalize>().GetCurrentCultureInfo();
 		}
 
@@ -46,7 +45,7 @@ namespace AlnoRio
 		public static string GetString (string key, string comment)
 		{
 			var resourceMgr = new ResourceManager(baseName, typeof(LHLangLocalize).GetTypeInfo().Assembly);  
-			return resourceMgr.GetString(key, ci);
+			return resourceMgr.GetString(key, PrisalinResources.Culture ?? ci);
 		}
 	}
 }
