@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using LHAbstractLogic;
 using Xunit;
 
@@ -29,6 +30,29 @@ namespace AlnoRio.Tests
             Assert.Equal("isOpened", LHPointMap.FetchAttributeNameByPoint("4.1.85", plug));
             var gateway = new LHDeviceGateway(new Dictionary<string, object> { { "did", "dev.gw001" }, { "model", "prisalin.gateway.v3" } });
             Assert.Equal(typeof(LHPointDeviceGateway), LHPointDeviceBase.FetchPointDeviceType(gateway));
+        }
+
+        [Fact]
+        public void TwoServicesOfOneTypeShowTheirOwnCachedValues()
+        {
+            TestPlatform.SignedIn();
+            var cloud = TestPlatform.Cloud;
+            var host = TestPlatform.Host;
+            void Set(string point, string value) { lock (cloud.State) cloud.Find("devices", "did", "dev.sw001")["attrs"][point]["value"] = value; }
+            Dictionary<string, object> Raw(string sid) => new Dictionary<string, object> { { "sid", sid }, { "sType", "S_CONTROL_SWITCH" } };
+            string OnOff(LHBaseService s) => s.ServiceType.Attrs.Find(a => a.Attr == "on_off").AttrValue;
+            Set("4.1.85", "1");
+            Set("4.2.85", "0");
+            try
+            {
+                TestPlatform.Call<List<LHServiceType>>(k => LHServiceRequestManager.FetchServiceTypesUI((t, e) => k(t)));
+                // The switch's two channels read once, which caches their values; then built again from the service list
+                var read = host.Invoke(() => new List<LHBaseService> { new LHBaseService(Raw("svc.sw001.left")), new LHBaseService(Raw("svc.sw001.right")) });
+                TestPlatform.Call<List<LHBaseService>>(k => LHBaseService.BatchServicesFetchStatus(read, (s, e) => k(s)));
+                var shown = host.Invoke(() => new[] { new LHBaseService(Raw("svc.sw001.left")), new LHBaseService(Raw("svc.sw001.right")) }.Select(OnOff).ToArray());
+                Assert.Equal(new[] { "1", "0" }, shown);
+            }
+            finally { Set("4.1.85", "0"); }
         }
     }
 }
