@@ -170,6 +170,8 @@ namespace CynoRen
             // user still sees what was searched.
             searchBar.Text = noNaviSearchBar.Text;
             NavigationPage.SetHasNavigationBar(this, true);
+            MainLayout.Children.Remove(searchBar);
+            MainLayout.Children.Remove(gotoSeachBtn);
             MainLayout.Children.Add(
                     searchBar,
                     Constraint.RelativeToParent((parent) => { return 10; }),
