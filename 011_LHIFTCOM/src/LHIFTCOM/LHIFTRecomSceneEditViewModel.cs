@@ -189,7 +189,7 @@ namespace LHIFTCOM
             {
                 currentRecomScene.ActionList = new List<LHIFTAction>();
             }
-            int replaceIndex = currentRecomScene.ActionList.FindIndex((LHIFTAction actionIn) => { return actionIn.appId.Equals(action.appId) && actionIn.actionDefinitionId.Equals(action.actionDefinitionId); });
+            int replaceIndex = currentRecomScene.ActionList.FindIndex((LHIFTAction actionIn) => { return object.Equals(actionIn.appId, action.appId) && object.Equals(actionIn.actionDefinitionId, action.actionDefinitionId); });
             if (replaceIndex >= 0)
             {
                 currentRecomScene.ActionList.RemoveAt(replaceIndex);
@@ -267,11 +267,11 @@ namespace LHIFTCOM
                     if (string.IsNullOrEmpty(callbackAction.appId))
                     {
                         //ifttt /闹钟
-                        replaceIndex = currentRecomScene.ActionList.FindIndex((LHIFTAction obj) => { return obj.actionDefinitionId.Equals(action.actionDefinitionId); });
+                        replaceIndex = currentRecomScene.ActionList.FindIndex((LHIFTAction obj) => { return object.Equals(obj.actionDefinitionId, action.actionDefinitionId); });
                     }
                     else
                     {
-                        replaceIndex = currentRecomScene.ActionList.FindIndex((LHIFTAction obj) => { return obj.appId.Equals(action.appId) && obj.actionDefinitionId.Equals(action.actionDefinitionId); });
+                        replaceIndex = currentRecomScene.ActionList.FindIndex((LHIFTAction obj) => { return object.Equals(obj.appId, action.appId) && object.Equals(obj.actionDefinitionId, action.actionDefinitionId); });
                     }
 
                 }
