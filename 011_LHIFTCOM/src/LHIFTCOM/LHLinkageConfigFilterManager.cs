@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using BelroTor;
 using LHAbstractLogic;
 using LorlaRia;
@@ -90,7 +91,7 @@ namespace LHIFTCOM
 								}
 								// Only the first linkage of a group is inspected for actions,
 								// scenes and conditions.
-								var actionList = group?.linkages?[0]?.actionList;
+								var actionList = group?.linkages?.FirstOrDefault()?.actionList;
 								if (actionList == null || actionList.Count < 1) {
 									continue;
 								}
@@ -103,7 +104,7 @@ namespace LHIFTCOM
 							}
 							if(selectMenuData.Title == LHLinkageAdapterManager.FilterLinkageDelay){
 								bool hasDelay = false;
-								var actionSceneList = group?.linkages?[0]?.actionScenes;
+								var actionSceneList = group?.linkages?.FirstOrDefault()?.actionScenes;
 								if(actionSceneList == null || actionSceneList.Count < 1){
 									continue;
 								}
@@ -120,7 +121,7 @@ namespace LHIFTCOM
 							}
 							if(selectMenuData.Title == LHLinkageAdapterManager.FilterLinkageTimer){
 								bool hasTimer = false;
-								var conditionList = group?.linkages?[0].conditionList;
+								var conditionList = group?.linkages?.FirstOrDefault()?.conditionList;
 								if (conditionList == null || conditionList.Count < 1) {
 									continue;
 								}
@@ -138,9 +139,9 @@ namespace LHIFTCOM
 							// "Other" means none of the alarm, push, timer or delay traits; each
 							// match skips the item.
 							if(selectMenuData.Title == LHLinkageAdapterManager.FilterOther){
-								var conditionList = group?.linkages?[0].conditionList;
-								var actionList = group?.linkages?[0]?.actionList;
-								var actionSceneList = group?.linkages?[0]?.actionScenes;
+								var conditionList = group?.linkages?.FirstOrDefault()?.conditionList;
+								var actionList = group?.linkages?.FirstOrDefault()?.actionList;
+								var actionSceneList = group?.linkages?.FirstOrDefault()?.actionScenes;
 
 								if (group?.option == "alarm") {
 									continue;
