@@ -116,7 +116,19 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => CloudMusic().Length == count - 1 && !CloudMusic().Contains("Front door") && !Recorded().Contains("Front door"), Wait), string.Join(",", Recorded()));
             // The add row leads to recording a new one
             Touches.TapRow(rows, Text("LHIFTCOM", "PRIDATIA.LHIFTResources", "Linkage_Ring_Add"));
-            Shown<LHDeviceRecordingPage>();
+            var recording = Shown<LHDeviceRecordingPage>();
+            // Held for four seconds, released, previewed and uploaded halfway through the preview: the gateway keeps the clip's length
+            var mic = host.Invoke(() => Tree(recording).OfType<MR.Gestures.Image>().Single());
+            host.Invoke(() => mic.OnDown(null));
+            System.Threading.Thread.Sleep(4500);
+            host.Invoke(() => mic.OnUp(null));
+            LHButton Button(string name) => host.Invoke(() => Tree(recording).OfType<LHButton>().Single(b => b.Text == Text("LHIFTCOM", "PRIDATIA.LHIFTResources", name)));
+            Touches.Click(Button("Linkage_Record_Preview"));
+            System.Threading.Thread.Sleep(2500);
+            Touches.Click(Button("Linkage_Record_Upload"));
+            Assert.True(host.WaitFor(() => CloudMusic().Length == count, Wait), host.Describe());
+            Assert.InRange(Cloud(s => (int)s["deviceData"]["dev.gw001"]["music"].Last()["musicLength"]), 3, 5);
+            Cloud(s => { s["deviceData"]["dev.gw001"]["music"].Last().Remove(); return 0; });
             Home();
             Assert.Empty(host.Errors);
         }
