@@ -523,6 +523,34 @@ namespace AlnoRio
 
             LHAppThemeManager.Instance.SetUserThemeOnCloud(async (arg1, arg2) =>
                                                        {
+                                                           // Success is judged by the theme save result (arg2). A failure in the background save
+                                                           // alone only skips the local update.
+                                                           async System.Threading.Tasks.Task ReportSaved(bool bgSet)
+                                                           {
+                                                               await LHTips.instance.OnClose();
+                                                               if (arg2 == null)
+                                                               {
+                                                                   if (bgSet)
+                                                                   {
+                                                                       App.TabMainPage.mainPage.RefreshThemeBgAction?.Invoke();
+                                                                   }
+
+                                                                   await LHTips.instance.ShowSuccessed(PrisalinResources.Theme_Set_Success, 2, true);
+                                                                   this.currentPage.OnBack();// 直接退出当前页面
+
+                                                                   // The main page refresh message is sent one second
+                                                                   // after leaving the page, not at once.
+                                                                   LHSystemTimer.StartTimerWithOutRepeat(1d, async () =>
+                                                                   {
+                                                                       MessagingCenter.Send<Object>(this, LHSystemMessageManager.MainPageRefresh);
+                                                                   });
+                                                               }
+                                                               else
+                                                               {
+                                                                   await LHTips.instance.ShowFailed(PrisalinResources.Theme_Set_Failed, 2, true);
+                                                               }
+                                                           }
+
                                                            if (!string.IsNullOrEmpty(selectedBgPicData?.PicId))
                                                            {
 
@@ -538,47 +566,12 @@ namespace AlnoRio
                                                                        LHAppThemeManager.Instance.BackgroundImgFile = selectedBgPicData.IsDefault ? "" : selectedBgPicData.themePic;
                                                                        LHAppThemeManager.Instance.AppThemeType = selectedBgPicData.IsDefault ? ThemeType.Default : ThemeType.CustomTheme;
                                                                    }
-                                                                   await LHTips.instance.OnClose();
-                                                                   // Success is judged by the theme save result (arg2).
-                                                                   // A failure in the background save alone only skips
-                                                                   // the local update above.
-                                                                   if (arg2 == null)
-                                                                   {
-                                                                       App.TabMainPage.mainPage.RefreshThemeBgAction?.Invoke();
-
-                                                                       await LHTips.instance.ShowSuccessed(PrisalinResources.Theme_Set_Success, 2, true);
-                                                                       this.currentPage.OnBack();// 直接退出当前页面
-                                                                       
-                                                                       // The main page refresh message is sent one second
-                                                                       // after leaving the page, not at once.
-                                                                       LHSystemTimer.StartTimerWithOutRepeat(1d, async () =>
-                                                                       {
-                                                                           MessagingCenter.Send<Object>(this, LHSystemMessageManager.MainPageRefresh);
-                                                                       });
-                                                                   }
-                                                                   else
-                                                                   {
-                                                                       await LHTips.instance.ShowFailed(PrisalinResources.Theme_Set_Failed, 2, true);
-                                                                   }
-
+                                                                   await ReportSaved(true);
                                                                }, null);
                                                            }
                                                            else
                                                            {
-                                                               await LHTips.instance.OnClose();
-                                                               if (arg2 == null)
-                                                               {
-                                                                   await LHTips.instance.ShowSuccessed(PrisalinResources.Theme_Set_Success, 2, true);
-                                                                   this.currentPage.OnBack();
-                                                                   LHSystemTimer.StartTimerWithOutRepeat(1d, async () =>
-                                                                   {
-                                                                       MessagingCenter.Send<Object>(this, LHSystemMessageManager.MainPageRefresh);
-                                                                   });
-                                                               }
-                                                               else
-                                                               {
-                                                                   await LHTips.instance.ShowFailed(PrisalinResources.Theme_Set_Failed, 2, true);
-                                                               }
+                                                               await ReportSaved(false);
                                                            }
                                                        });
         }

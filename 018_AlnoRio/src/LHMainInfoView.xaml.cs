@@ -29,7 +29,7 @@ namespace AlnoRio
             {
                 if (obj == "title")
                 {
-                    var script = String.Format("getDeviceTitle('{0}')", EscapeJsString(currentService.Name));
+                    var script = String.Format("getDeviceTitle({0})", Newtonsoft.Json.JsonConvert.ToString(currentService.Name ?? String.Empty, '\''));
                     MyWeb.CallJsFunction?.Invoke(script);
                 }
                 else if (obj.Contains("startDate") && obj.Contains("endDate") && currentService != null)
@@ -103,27 +103,6 @@ namespace AlnoRio
                        MyWeb?.CallJsFunction?.Invoke(script);
                    }
                },jsFunction);
-        }
-
-        private static string EscapeJsString(string value)
-        {
-            if (value == null)
-            {
-                return String.Empty;
-            }
-            var sb = new System.Text.StringBuilder(value.Length);
-            foreach (var c in value)
-            {
-                if (c == '\\' || c == '\'' || c == '"' || c == '<' || c == '>' || c < 0x20 || c == '\u2028' || c == '\u2029')
-                {
-                    sb.AppendFormat("\\u{0:x4}", (int)c);
-                }
-                else
-                {
-                    sb.Append(c);
-                }
-            }
-            return sb.ToString();
         }
     }
 }

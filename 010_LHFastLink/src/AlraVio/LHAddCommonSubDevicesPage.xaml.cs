@@ -75,6 +75,22 @@ namespace LHFastLink
 		/// </summary>
 		private bool hasBaseline = false;
 		/// <summary>
+		/// Stores the devices already there as the snapshot that later polls are compared with.
+		/// </summary>
+		private void SetBaseline(List<LHDeviceBase> devices){
+			_deviceIds.Clear();
+			_offlineDeviceType.Clear ();
+
+			foreach (var device in devices) {
+				if (!device.IsOnline) {
+					_offlineDeviceType.Add (device);
+				}
+				_deviceIds.Add (device.did);
+			}
+			hasBaseline = true;
+		}
+
+		/// <summary>
 		/// Takes a snapshot of the devices already at the primary position, then polls every 3
 		/// seconds. Any did missing from the snapshot counts as the newly paired device.
 		/// </summary>
@@ -87,16 +103,7 @@ namespace LHFastLink
 				// Replaced only when the fetch succeeds. Otherwise the first successful poll
 				// result is taken as the baseline.
 				if(exception == null){
-					_deviceIds.Clear();
-					_offlineDeviceType.Clear ();
-
-					foreach (var device in devices) {
-						if (!device.IsOnline) {
-							_offlineDeviceType.Add (device);
-						}
-						_deviceIds.Add (device.did);
-					}
-					hasBaseline = true;
+					SetBaseline (devices);
 				}
 			}, positionId, positionType);
 
@@ -123,17 +130,7 @@ namespace LHFastLink
 					{
 						if (!hasBaseline)
 						{
-							_deviceIds.Clear();
-							_offlineDeviceType.Clear();
-							foreach (var known in devices)
-							{
-								if (!known.IsOnline)
-								{
-									_offlineDeviceType.Add(known);
-								}
-								_deviceIds.Add(known.did);
-							}
-							hasBaseline = true;
+							SetBaseline(devices);
 							return;
 						}
 						foreach (var device in devices)

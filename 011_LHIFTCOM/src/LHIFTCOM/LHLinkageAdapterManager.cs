@@ -179,15 +179,7 @@ namespace LHIFTCOM
                 var index = currentLinkage.actionList.IndexOf(action);
                 if (index != -1)
                 {
-                    var sceneIndex = -1;
-                    for (int i = 0; i < currentLinkage.actionScenes.Count; i++)
-                    {
-                        if (currentLinkage.actionScenes[i].ActionSceneId == action.actionId)
-                        {
-                            sceneIndex = i;
-                            break;
-                        }
-                    }
+                    var sceneIndex = currentLinkage.actionScenes.FindIndex(obj => obj.ActionSceneId == action.actionId);
                     currentLinkage.actionList.RemoveAt(index);
                     currentLinkage.actionList.Insert(index, action);
                     if (sceneIndex != -1)
