@@ -141,6 +141,7 @@ namespace AlnoRio
             };
             // Placed just below the navigation bar, at a fixed 64 on iOS and at the custom bar
             // height elsewhere, with the height of one title row.
+            (TopMessageView.Parent as RelativeLayout)?.Children.Remove(TopMessageView);
             mainContainer.Children.Add(TopMessageView,
                                               xConstraint: Constraint.RelativeToParent(parent => 0),
                                               yConstraint: Constraint.RelativeToParent(parent => Device.RuntimePlatform == "iOS" ? 64 : LHCustomNaviBarPage.AppCustomBarHeight),
