@@ -20,11 +20,11 @@ namespace AlnoRio
         	BindableProperty.Create ("CtrlDataList", typeof(List<LHGridItemData>), typeof(LHMainPageView), null,BindingMode.TwoWay);
 
         /// <summary>
-        /// The default collection is created once, when the property is registered, so every view
-        /// that never assigns InfoData reads and changes the same instance.
+        /// The default collection is created per view, so every view that never assigns InfoData
+        /// reads and changes its own instance.
         /// </summary>
         public static readonly BindableProperty InfoDataProperty =
-			BindableProperty.Create ("InfoData", typeof(ObservableRangeCollection<LHGridItemData>), typeof(LHMainPageView),new ObservableRangeCollection<LHGridItemData>(),BindingMode.TwoWay);
+			BindableProperty.Create ("InfoData", typeof(ObservableRangeCollection<LHGridItemData>), typeof(LHMainPageView),null,BindingMode.TwoWay, defaultValueCreator: bindable => new ObservableRangeCollection<LHGridItemData>());
         public static readonly BindableProperty IsRespondEditProperty =
        		BindableProperty.Create ("IsRespondEdit", typeof(bool), typeof(LHMainPageView), false,BindingMode.TwoWay);
 		
