@@ -57,9 +57,13 @@ namespace AlnoRio
         /// <param name="data"></param>
         public static void PushWebPage(LHGridItemData data)
         {
-            // Only Name is accessed null-safely. ServiceType, AppType and SetServiceLogParams all
-            // dereference service directly.
+            // An item with no service opens nothing: ServiceType, AppType and SetServiceLogParams
+            // all dereference it.
             LHBaseService service = data.Service;
+            if (service == null)
+            {
+                return;
+            }
             LHWebViewPage webPage = new LHWebViewPage(service?.Name, LHBaseAIOTURL.AIOT_URLType.CameraAlarmRecord, true, false, false, service, true, null);
             webPage.LocalHtmlPath = LHMainInfoDataManager.FetchWebViewFullPath(service.ServiceType.type, service.AppType, 1);;
             Application.Current.MainPage.Navigation.PushAsync(webPage);
