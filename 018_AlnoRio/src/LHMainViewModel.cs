@@ -102,7 +102,7 @@ namespace AlnoRio
 					
 					this.currentAllServices = services;
 					// Polling and subscribing start from the services alone, before the blocks
-					// arrive, so ProcessServices can run against the previous blocks.
+					// arrive; the tiles are laid out again once the blocks are in.
 					FetchAllStatus();
 
                     //获取blocks
@@ -111,6 +111,7 @@ namespace AlnoRio
 							this.currentAllBlocks = blocks;
 							//update cache
 							LHBlockCache.SetBlockCache(panelId, blocks);
+							ProcessServices();
 						}
 						// The loading tip closes whether or not fetching the blocks failed.
 						await LHTips.instance.OnClose();
