@@ -78,23 +78,31 @@ namespace AlnoRio
 
 		private async Task PickPhoto()
 		{
-			// No try/catch here, unlike TakePhoto, so exceptions from the picker propagate to the
-			// async click handler.
-			await CrossMedia.Current.Initialize();
-			if (!CrossMedia.Current.IsPickPhotoSupported)
+			// Exceptions from the picker are logged and reported through the callback with a null
+			// path.
+			try
 			{
-				return;
+				await CrossMedia.Current.Initialize();
+				if (!CrossMedia.Current.IsPickPhotoSupported)
+				{
+					return;
+				}
+				MediaFile file = await CrossMedia.Current.PickPhotoAsync(new PickMediaOptions
+				{
+					PhotoSize = PhotoSize.Medium
+				});
+				if (file == null)
+				{
+					callBack?.Invoke(null, true);
+					return;
+				}
+				callBack?.Invoke(file.Path, true);
 			}
-			MediaFile file = await CrossMedia.Current.PickPhotoAsync(new PickMediaOptions
+			catch (Exception ex)
 			{
-				PhotoSize = PhotoSize.Medium
-			});
-			if (file == null)
-			{
+				LHLog.Log(LHLog.Error, "PickPhoto:" + ex.Message);
 				callBack?.Invoke(null, true);
-				return;
 			}
-			callBack?.Invoke(file.Path, true);
 		}
 	}
 }
