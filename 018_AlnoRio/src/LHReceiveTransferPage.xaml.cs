@@ -82,6 +82,10 @@ namespace AlnoRio
             img.LoadFromUrlAction?.Invoke(imgUrl);
 
             IsModel = isModel;
+            viewModel = new LHReceiveTransferViewModel(this, positionId);
+            User = user;
+            HomeName = homeName;
+            DeviceCnt = deviceCnt;
 
             // Same span layout as in BuildSubViews; change both together. With DeviceCnt = 3 the
             // last line reads "\"Home\"" followed by Notify_3, " 3 " and Notify_4.
