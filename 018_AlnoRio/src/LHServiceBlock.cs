@@ -185,9 +185,8 @@ namespace AlnoRio
                             if (blockId == null) continue;
 
                             var _showLevel = LHValidation.ToInt(block, "showLevel");
-                            // valueUnit is read as an int here, whereas the block constructor
-                            // reads it as a string.
-                            var _valueUnit = LHValidation.ToInt(block, "valueUnit");
+                            // valueUnit is read as a string here, as in the block constructor.
+                            var _valueUnit = LHValidation.ToString(block, "valueUnit");
 
                             showLevel[blockId] = _showLevel;
                             valueUnit[blockId] = _valueUnit;
