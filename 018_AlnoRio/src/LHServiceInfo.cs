@@ -315,7 +315,11 @@ namespace AlnoRio
 					// Here the whole value is divided by 65536. Quotients 4 and 5 are key and
 					// authorised unlocks. For the other quotients the full raw value is looked up
 					// as a user key.
-					long openValue1 = long.Parse(latestAttr.AttrValue) / 65536;
+					long openValue1;
+					if (!long.TryParse(latestAttr.AttrValue, out openValue1)) {
+						break;
+					}
+					openValue1 = openValue1 / 65536;
 
 					service.ShowTitle = "";
 
