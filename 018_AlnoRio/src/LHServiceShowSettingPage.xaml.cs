@@ -265,7 +265,7 @@ namespace AlnoRio
             // The current home-screen blocks decide each service's initial switch state. A service
             // is shown as on only if a block with its ServiceId exists, and a null block list
             // makes every switch off.
-            LHBlockUpdateManager.UpdateBlocks(this.currentPosition.PositionId, (rst, blocks) =>
+            LHBlockUpdateManager.UpdateBlocks(this.currentPosition?.PositionId, (rst, blocks) =>
             {
                 if (this.currentServices == null || this.currentServices.Count == 0)
                 {
