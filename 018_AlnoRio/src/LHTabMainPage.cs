@@ -61,14 +61,14 @@ namespace AlnoRio
             if (Device.RuntimePlatform == Device.iOS)
             {
 				// On iOS the token check runs on the calling thread before the tabs exist;
-				// elsewhere it runs on a worker thread while the tabs are built.
+				// elsewhere it runs on the same thread after the tabs are built.
 				autoLogin();
                 addChildrenPage();
             }
             else
             {
-                Task.Run(() => autoLogin());
                 addChildrenPage();
+                autoLogin();
             }
 			LHMessagingCenterManager.SubRelogin(this, () =>
 			{
