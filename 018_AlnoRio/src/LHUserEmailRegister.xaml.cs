@@ -29,7 +29,7 @@ namespace AlnoRio
 
         /// <summary>
         /// Finds the default region from the device locale. It leaves _curCountry null if that
-        /// region is not supported, and the later fetch or next step would then throw.
+        /// region is not supported, and the later fetch or next step then does nothing.
         /// </summary>
         public void SetCountryTips()
         {
@@ -68,6 +68,10 @@ namespace AlnoRio
 				return;
 			}
 
+            if (_curCountry == null)
+            {
+                return;
+            }
             // The environment is set before the request, so the code comes from the region's
             // servers.
             viewModel.SetCurrentEnvironment(_curCountry);
@@ -76,7 +80,7 @@ namespace AlnoRio
 
 		void OnNext(object sender, EventArgs args)
 		{
-            if (string.IsNullOrEmpty(IdentifyCodeEntry.Text) || string.IsNullOrEmpty(UserNameEntry.Text))
+            if (string.IsNullOrEmpty(IdentifyCodeEntry.Text) || string.IsNullOrEmpty(UserNameEntry.Text) || _curCountry == null)
 			{
 				return;
 			}
