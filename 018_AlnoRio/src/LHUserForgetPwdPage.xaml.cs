@@ -33,8 +33,8 @@ namespace AlnoRio
 			if (country != null)
 			{
 				_curCountry = country;
-				// _curCountry stays null if no country tip is found. Confirm and fetch then throw
-				// on ShortPhone.
+				// _curCountry stays null if no country tip is found. Confirm and fetch then return
+				// early.
 				CountryTips.Text = country.ToNamePhone(PrisalinResources.Culture, false);
 				viewModel.SetCurrentEnvironment(country);
 			}
@@ -54,7 +54,7 @@ namespace AlnoRio
 		void Confirm_Clicked(object sender, System.EventArgs events)
 		{
 			// Input that is neither an email nor a phone number is silently ignored here.
-			if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(idCode)) { return; }
+			if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(idCode) || _curCountry == null) { return; }
 
 			if (CommonUtils.isEmail(userName))
             {
@@ -103,6 +103,7 @@ namespace AlnoRio
 				await LHTipsWithAction.instance.ShowTipsWithClose(PrisalinResources.User_Reg_EmptyAccount);
 				return;
 			}
+            if (_curCountry == null) { return; }
             // The environment is refreshed from the selected country before each code request.
             viewModel.SetCurrentEnvironment(_curCountry);
             if (CommonUtils.isEmail(userName))
