@@ -136,7 +136,10 @@ namespace AlnoRio
             var c = countrys.Find(n => n.Code == country);
             // The phone prefix is always set to "+86" whatever country is found; Find returns null
             // when the country is not supported.
-            c.ShortPhone = "+86";
+            if (c != null)
+            {
+                c.ShortPhone = "+86";
+            }
             return c;
         }
 
