@@ -93,8 +93,12 @@ namespace AlnoRio
 
             // The environment must be set before login so the request goes to the region's
             // servers.
+            // Login does not proceed if no country was found or picked, because _curCountry is then null.
+            if (_curCountry == null)
+            {
+                return;
+            }
             viewModel.SetCurrentEnvironment(_curCountry);
-            // This throws if no country was found or picked, because _curCountry is then null.
             await viewModel.handleOnLogin(PasswordEntry.Text, _curCountry.ShortPhone);
 		}
 
