@@ -75,6 +75,11 @@ namespace AlnoRio
 
             // The view model's environment is set again here because the user may never have
             // opened the country picker.
+            if (_curCountry == null)
+            {
+                OnChooseCountry(sender, args);
+                return;
+            }
             this.viewModel.SetCurrentEnvironment(_curCountry);
             // The e-mail format is tested before the phone format. The last argument to
             // handleOnFetch is true only for a phone number.
@@ -98,6 +103,11 @@ namespace AlnoRio
             // state.
             if ((string.IsNullOrEmpty(IdentifyCodeEntry.Text)) || (string.IsNullOrEmpty(UserNameEntry.Text)))
             {
+                return;
+            }
+            if (_curCountry == null)
+            {
+                OnChooseCountry(sender, args);
                 return;
             }
             viewModel.handleOnNext(UserNameEntry.Text, IdentifyCodeEntry.Text, _curCountry.ShortPhone);
