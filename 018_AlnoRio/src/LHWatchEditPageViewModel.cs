@@ -75,16 +75,16 @@ namespace AlnoRio
             ObservableRangeCollection<LHEditServiceList> CurrentServiceLists = new ObservableRangeCollection<LHEditServiceList>();
             List<LHBaseService> LHBaseServiceList ;
             // Services whose ServiceId is already on the watch are dropped; with nothing chosen,
-            // the position's list itself is used.
+            // a copy of the position's list is used.
             if (HadChosenServiceList != null && HadChosenServiceList.Count != 0)
             {
                 LHBaseServiceList = CurrentServiceList.FindAll(obj => !HadChosenServiceList.Exists(blk => blk.ServiceId == obj.ServiceId));
             }
             else
             {
-                 // This is the same list object as CurrentServiceList, so the Remove calls further
-                 // down shrink CurrentServiceList too.
-                 LHBaseServiceList = CurrentServiceList;
+                 // This is a separate list, so the Remove calls further down leave
+                 // CurrentServiceList whole.
+                 LHBaseServiceList = new List<LHBaseService>(CurrentServiceList);
             }            
             var SensorGroupList = new LHEditServiceList(PrisalinResources.MainPage_Info);
             // Sensors are services with Access "r", excluding the SA3 and SA4 button sensor types.
