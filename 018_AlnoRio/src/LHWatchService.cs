@@ -41,7 +41,7 @@ namespace AlnoRio
                     DeleteIcon = ImageSource.FromFile("Images/bz_5");
                     break;
                 case Device.Android:
-                    DeleteIcon = ImageSource.FromFile("control_normal");
+                    DeleteIcon = ImageSource.FromFile("bz_5");
                     break;
                 case "WinPhone":
                     DeleteIcon = ImageSource.FromFile("Images/bz_5");
