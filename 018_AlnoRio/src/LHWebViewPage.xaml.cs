@@ -459,7 +459,7 @@ namespace AlnoRio
                 Constraint.RelativeToParent(
                     (parent ) =>
                     {
-                        return parent.Height;
+                        return ShowSwitchTitle ? parent.Height - 65 : parent.Height;
                     }
                 )
             );
