@@ -54,7 +54,7 @@ namespace AlnoRio
             {
                 foreach (LHBaseService s in baseServiceList)
                 {                   
-                    LHBaseService search = currentAllServices.Find(obj => obj.ServiceId == s.ServiceId);
+                    LHBaseService search = currentAllServices?.Find(obj => obj.ServiceId == s.ServiceId);
 
                     LHWidgetService service = new LHWidgetService(search != null ? search.IconId : s.IconId, true);
                     service.ServiceId = s.ServiceId;
@@ -130,6 +130,10 @@ namespace AlnoRio
                                 service.IconId = serviceDic["iconId"].ToString();
                                 service.Name = serviceDic["name"].ToString();
                                 service.AppId = serviceDic["appId"].ToString();
+                                service.AppName = LHValidation.ToString(serviceDic, "appName");
+                                service.AppType = LHValidation.ToString(serviceDic, "appType");
+                                service.iid = LHValidation.ToInt(serviceDic, "iid");
+                                service.IsOnline = LHValidation.ToBool(serviceDic, "isOnline");
                                 service.ServiceType = new LHServiceType();
                                 service.ServiceType.ServiceTypeName = serviceDic["sType"]?.ToString();
                                 temShowWidgetBaseServiceList.Add(service);
