@@ -11,6 +11,9 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Advertis
 		object sender;
 
 		public IXmAdsStatusListenerImplementor (object sender)
+			: base (
+				global::Android.Runtime.JNIEnv.StartCreateInstance (typeof (IXmAdsStatusListenerImplementor), "()V"),
+				JniHandleOwnership.TransferLocalRef)
 		{
 			// Creates the Java peer through its no-argument constructor; this must happen before
 			// the object is handed to Java.
