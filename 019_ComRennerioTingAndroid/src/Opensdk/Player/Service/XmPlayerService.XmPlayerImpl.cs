@@ -200,7 +200,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 				XmPlayerService.XmPlayerImpl __this = global::Java.Lang.Object.GetObject<Com.Rennerio.Ting.Android.Opensdk.Player.Service.XmPlayerService.XmPlayerImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				// The dictionary becomes a new local Java reference, which is handed back to Java
 				// as the return value of the native method.
-				return JavaDictionary.ToLocalJniHandle (__this.Param);
+				return global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (__this.Params);
 			}
 #pragma warning restore 0169
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rennerio.ting.android.opensdk.player.service']/class[@name='XmPlayerService.XmPlayerImpl']/method[@name='getParam' and count(parameter)=0]"
