@@ -11,6 +11,9 @@ namespace Com.Rennerio.Ting.Android.Player {
 			object sender;
 
 			public IOnBufferingUpdateListenerImplementor (object sender)
+				: base (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (typeof (IOnBufferingUpdateListenerImplementor), "()V"),
+					JniHandleOwnership.TransferLocalRef)
 			{
 				// Finishes the Java side of the instance before the sender is stored.
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
