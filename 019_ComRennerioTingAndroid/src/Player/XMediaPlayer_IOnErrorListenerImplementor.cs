@@ -11,6 +11,9 @@ namespace Com.Rennerio.Ting.Android.Player {
 			object sender;
 
 			public IOnErrorListenerImplementor (object sender)
+				: base (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (typeof (IOnErrorListenerImplementor), "()V"),
+					JniHandleOwnership.TransferLocalRef)
 			{
 				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 				this.sender = sender;
