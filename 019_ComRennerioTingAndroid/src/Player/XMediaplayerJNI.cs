@@ -2818,7 +2818,7 @@ namespace Com.Rennerio.Ting.Android.Player {
 		static IntPtr n_GetAudioType (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Rennerio.Ting.Android.Player.XMediaplayerJNI __this = global::Java.Lang.Object.GetObject<global::Com.Rennerio.Ting.Android.Player.XMediaplayerJNI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.audioType);
+			return JNIEnv.ToLocalJniHandle (__this.GetAudioType ());
 		}
 #pragma warning restore 0169
 
