@@ -51,7 +51,7 @@ namespace AlnoRio
 					this.DeleteIcon = ImageSource.FromFile("Images/bz_5");
 					break;
 				case "Android":
-					this.DeleteIcon = ImageSource.FromFile("control_normal");
+					this.DeleteIcon = ImageSource.FromFile("bz_5");
 					break;
 				case "WinPhone":
 					this.DeleteIcon = ImageSource.FromFile("Images/bz_5");
