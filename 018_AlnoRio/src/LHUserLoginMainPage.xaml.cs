@@ -102,6 +102,12 @@ namespace AlnoRio
             if (string.IsNullOrEmpty(PasswordEntry.Text) ||
                 string.IsNullOrEmpty(UserNameEntry.Text))
                 return;
+            // With the phone's region not in the list no region is known yet, so the user picks one.
+            if (_curCountry == null)
+            {
+                OnChooseCountry(sender, args);
+                return;
+            }
             // E-mail is checked before phone number. The last argument marks a phone login.
             if (CommonUtils.isEmail(UserNameEntry.Text))
             {
