@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using BelroTor;
 using LorlaRia;
@@ -57,6 +58,39 @@ namespace AlnoRio.Tests
             }
             finally
             {
+                AccountSteps.CloseModal();
+                TestPlatform.SignedIn();
+                AccountSteps.BackHome();
+            }
+        }
+
+        [Fact]
+        public void APhoneInARegionNotListedSignsOutToTheSignInPageWhichAsksForTheRegion()
+        {
+            TestPlatform.SignedIn();
+            var host = app.Host;
+            using var shown = MainPageTests.MainTabLoaded(app);
+            int modals = host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.Count);
+            // The phone's language is set to Australia's, which is not in the app's list (and writes numbers
+            // as the other tests' phone does); set on the main thread's own loop, where the app reads it
+            var culture = host.Invoke(() => CultureInfo.CurrentCulture);
+            void SetCulture(CultureInfo c) { new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(() => CultureInfo.CurrentCulture = c); host.Invoke(() => { }); }
+            SetCulture(new CultureInfo("en-AU"));
+            try
+            {
+                var login = AccountSteps.SignOut();
+                host.Invoke(() => SignInOn(login, "aiot1234"));
+                Assert.True(host.WaitFor(() => host.Invoke(() => login.Navigation.NavigationStack.Last()) is LHEnvironmentPage, wait), host.Describe());
+                var countries = host.Invoke(() => login.Navigation.NavigationStack.Last().FindByName<LHBaseListView>("AddDeviceListView"));
+                Touches.TapItem(countries, host.Invoke(() => SearchWidgetWatchTests.Rows(countries).OfType<LHTextCell>().Single(c => c.Title == "China").BindingContext));
+                Assert.True(host.WaitFor(() => host.Invoke(() => login.Navigation.NavigationStack.Last()) == login, wait), host.Describe());
+                host.Invoke(() => SignInOn(login, "aiot1234"));
+                Assert.True(host.WaitFor(() => !string.IsNullOrEmpty(LHAuth.Instance.Token) && host.Invoke(() => Application.Current.MainPage.Navigation.ModalStack.Count) == modals, wait), host.Describe());
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                SetCulture(culture);
                 AccountSteps.CloseModal();
                 TestPlatform.SignedIn();
                 AccountSteps.BackHome();
