@@ -186,5 +186,39 @@ namespace AlnoRio.Tests
                 CleanUp(home);
             }
         }
+
+        [Fact]
+        public void ASecondHomeSentWhileTheReceivePageShowsTakesItsPlace()
+        {
+            var first = Setup("Lake hut");
+            var second = Setup("Barn");
+            var host = app.Host;
+            JObject Transfer(JObject home) => (JObject)app.Cloud.List("transfers").Last(t => (string)t["objectId"] == (string)home["homeId"]);
+            void Send(JObject home) => Assert.Null(TestPlatform.Call<Exception>(done => LHHomeTransferManager.TransferPositionNotify((string)home["homeId"], OtherPhone, (r, e) => done(e))));
+            try
+            {
+                Send(first);
+                SignInAsOther();
+                host.Invoke(() => Nav.PopToRootAsync(false));
+                var receive = ReceivePageFromPush();
+
+                // The second home's notice reaches the page that shows: it tells of that home, and a refusal refuses it
+                TestPlatform.SignedIn();
+                Send(second);
+                SignInAsOther();
+                Assert.Contains("transfer_position_notify", PushService.DeliverFromCloud(app.Cloud, ClientId));
+                Assert.True(host.WaitFor(() => host.Invoke(() => string.Concat(Tree(receive).OfType<Label>().SelectMany(l => l.FormattedText?.Spans.Select(s => s.Text) ?? new string[0]))).Contains("\"Barn\""), wait), host.Describe());
+                Assert.Same(receive, host.Invoke(() => Nav.NavigationStack.Last()));
+                Press(receive, Text("Home_Transfer_Refused"));
+                Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (int)Transfer(second)["status"] == -1; }, wait), host.Describe());
+                lock (app.Cloud.State) Assert.NotEqual(-1, (int)Transfer(first)["status"]);
+                Assert.Empty(host.Errors);
+            }
+            finally
+            {
+                CleanUp(first);
+                lock (app.Cloud.State) second.Remove();
+            }
+        }
     }
 }
