@@ -91,13 +91,13 @@ namespace AlnoRio
 				return;
 			}
 
-            // The environment must be set before login so the request goes to the region's
-            // servers.
             // Login does not proceed if no country was found or picked, because _curCountry is then null.
             if (_curCountry == null)
             {
                 return;
             }
+            // The environment must be set before login so the request goes to the region's
+            // servers.
             viewModel.SetCurrentEnvironment(_curCountry);
             await viewModel.handleOnLogin(PasswordEntry.Text, _curCountry.ShortPhone);
 		}
