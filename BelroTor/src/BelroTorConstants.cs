@@ -67,7 +67,7 @@ namespace BelroTor
         public static readonly Color NaviBackgroundColor = Color.Transparent;
 
         /// <summary>
-        /// The transparent background 008's VRV aircon page gives its labels and buttons.
+        /// The transparent background CynoRen's VRV aircon page gives its labels and buttons.
         /// </summary>
         public static readonly Color AppTransparentColor = Color.Transparent;
 

@@ -1,14 +1,14 @@
 namespace BelroTor
 {
     /// <summary>
-    /// Named by LHLinkageListPage (011) as the alias BaseModel, which it never uses; no members.
+    /// Named by LHLinkageListPage (LHIFTCOM) as the alias BaseModel, which it never uses; no members.
     /// </summary>
     public class FavoritesViewModelItem
     {
     }
 
     /// <summary>
-    /// Named by "using static" in LHChartListViewModel and LHFavoriteManageViewModel (018), which
+    /// Named by "using static" in LHChartListViewModel and LHFavoriteManageViewModel (AlnoRio), which
     /// take nothing from it; no members.
     /// </summary>
     public static class LHTipsContent

@@ -1,4 +1,4 @@
-// Stands in for the AIOT cloud server: the account APIs of J03-J06 (LHUser: register with an auth code,
+// Stands in for the AIOT cloud server: the account APIs (LHUser: register with an auth code,
 // passwords, binding phone, e-mail and WeChat, profile and avatar). Auth codes live in the state under
 // "authCodes" (account -> {code, verified}), where a test reads them as a phone would receive them.
 using System;

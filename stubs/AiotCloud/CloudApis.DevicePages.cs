@@ -1,6 +1,6 @@
-// Stands in for the AIOT cloud server: what the device pages call besides commands, J10-J17 (005 LHBaseService,
-// LHServicesChart, LHDeviceBase, LHDeviceGateway, LHDeviceACGateway, LHFirmwareUpgradeManager; 008 AC partner, door lock
-// and FM pages; 011 ringtone pages). Logs and charts are read from each device's history of attribute changes; IR
+// Stands in for the AIOT cloud server: what the device pages call besides commands (LHAbstractLogic: LHBaseService,
+// LHServicesChart, LHDeviceBase, LHDeviceGateway, LHDeviceACGateway, LHFirmwareUpgradeManager; CynoRen: AC partner, door lock
+// and FM pages; LHIFTCOM: ringtone pages). Logs and charts are read from each device's history of attribute changes; IR
 // codes, lock users and alarms, FM favourites, music and the LAN key are kept per device under "deviceData". The IR
 // brand service ("irBrands" in the seed) answers plain GETs with gzip+base64 JSON, as LHGzipParser reads it. Firmware
 // comes from the seed ("firmwares", the latest per model). A device replace and a firmware update end with their progress

@@ -1,4 +1,4 @@
-// Stands in for the AIOT cloud server: the IFTTT APIs of J20/J21 (LHIFTSceneRequestManager, LHIFTTTRequestManager,
+// Stands in for the AIOT cloud server: the IFTTT APIs (LHIFTSceneRequestManager, LHIFTTTRequestManager,
 // LHIFTLinkageGroup, LHMainPageHappendLogManager). Templates come from the seed ("iftttApps"); scenes and automations
 // ("scenes", "linkageGroups") are kept in the state and run against the devices; each run leaves a news entry ("news").
 using System;

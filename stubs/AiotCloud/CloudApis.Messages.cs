@@ -1,5 +1,5 @@
-// Stands in for the AIOT cloud server: messages, chat, push subscriptions, home transfer, app update and feedback,
-// J24-J26, J29 (005 LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; 018 LHHomeTransferManager, LHChatCenterViewModel; 008
+// Stands in for the AIOT cloud server: messages, chat, push subscriptions, home transfer, app update and feedback
+// (LHAbstractLogic: LHMessageCenterManager, LHPushManager, LHAppUpgradeManager; AlnoRio: LHHomeTransferManager, LHChatCenterViewModel; CynoRen:
 // LHACPartnerMatchPhotoViewModel; LHDeviceBase's point subscriptions). Notices ("notices") are left by transfers; a transfer ("transfers") waits for the
 // receiver with a code (tcode) for TransferHours, then fails with cause 100. The app update answers from the seed's
 // "latestApp" (by appModel). Pushes the cloud sends wait under "pushes" ({clientId, message}) for the push service

@@ -1,4 +1,4 @@
-// Stands in for the AIOT cloud server: the position APIs of J07 (LHPositionRequestManager, LHHome, LHRoom,
+// Stands in for the AIOT cloud server: the position APIs (LHPositionRequestManager, LHHome, LHRoom,
 // LHVirtualPositionDevice): create, rename and delete homes and rooms, move devices and scenes, check in.
 using System.Linq;
 using Newtonsoft.Json.Linq;

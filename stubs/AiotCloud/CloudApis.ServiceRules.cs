@@ -1,4 +1,4 @@
-// Stands in for the AIOT cloud server: the warning rules of a service, J22 (013 LHServiceWarningManager), kept in
+// Stands in for the AIOT cloud server: the warning rules of a service (WelveTro: LHServiceWarningManager), kept in
 // the state under "serviceRules". The app sends triggers as a JSON string and reads them back as a list.
 using System.Collections.Generic;
 using System.Linq;

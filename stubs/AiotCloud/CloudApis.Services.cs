@@ -1,8 +1,8 @@
-// Stands in for the AIOT cloud server: services and the main tab's blocks, J08/J09 (005 LHServiceRequestManager,
-// LHServicesChart; 018 LHServiceBlock, LHBlockUpdateManager, LHFavoriteBlockManager). Service types come from the
+// Stands in for the AIOT cloud server: services and the main tab's blocks (LHAbstractLogic: LHServiceRequestManager,
+// LHServicesChart; AlnoRio: LHServiceBlock, LHBlockUpdateManager, LHFavoriteBlockManager). Service types come from the
 // seed ("serviceTypes"); a panel's blocks (a position, a favourite panel or a chart) are kept under "blockLayouts"
 // (panelId -> {time, blocks: [{sid, order}]}), favourite panels under "panels", a block's showLevel and valueUnit
-// on its service; the user's settings by key (widget and watch services, J28) under the user's "config".
+// on its service; the user's settings by key (widget and watch services) under the user's "config".
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json.Linq;

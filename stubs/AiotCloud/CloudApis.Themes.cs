@@ -1,4 +1,4 @@
-// Stands in for the AIOT cloud server: themes and backgrounds, J23 (018 LHAppThemeManager). The lists come from
+// Stands in for the AIOT cloud server: themes and backgrounds (AlnoRio: LHAppThemeManager). The lists come from
 // the seed ("themes", "backgrounds", packages under "files"); each user's choice is kept on the user ("theme", "picId").
 using System.Linq;
 using Newtonsoft.Json.Linq;

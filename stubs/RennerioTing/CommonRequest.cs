@@ -1,4 +1,4 @@
-// Stands in for the radio SDK's Java side behind part 019's binding (the Java class
+// Stands in for the radio SDK's Java side behind Com.Rennerio.Ting.Android's binding (the Java class
 // com.rennerio.ting.android.opensdk.datatrasfer.CommonRequest and the radio service it asks): no Java VM
 // and no radio service are here, so its radio requests are Java code of this file, loaded by the host
 // as Android loads an app's classes. Each request answers from the catalogue radios.json beside this

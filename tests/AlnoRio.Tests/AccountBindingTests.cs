@@ -13,7 +13,7 @@ using static AlnoRio.Tests.AccountSteps;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J05: an e-mail bound to the account from the user centre (LHUserEmailBindPage, LHBindStatusPage); WeChat sign-in through the WeChat app.</summary>
+    /// <summary>An e-mail bound to the account from the user centre (LHUserEmailBindPage, LHBindStatusPage); WeChat sign-in through the WeChat app.</summary>
     [Collection("app")]
     public class AccountBindingTests
     {

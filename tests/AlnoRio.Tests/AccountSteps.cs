@@ -13,7 +13,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>Steps the account tests (J02, J04-J06) share: an own cloud account, the app's sign-in, what the popups say;
+    /// <summary>Steps the account tests share: an own cloud account, the app's sign-in, what the popups say;
     /// the user centre, settings and sign-in pages reached as the user reaches them from the main tabs.</summary>
     static class AccountSteps
     {

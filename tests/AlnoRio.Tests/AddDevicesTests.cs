@@ -18,7 +18,7 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>
-    /// J18 and J19: a gateway is fast-linked onto the home Wi-Fi over UDP and joins the cloud; a dongle found on the LAN is
+    /// A gateway is fast-linked onto the home Wi-Fi over UDP and joins the cloud; a dongle found on the LAN is
     /// registered; a sub-device pairs through a chosen gateway; each then shows in the device list. A Wi-Fi without password is refused,
     /// and a gateway that went offline does not pair.
     /// </summary>

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J12: the AC partner's brand list, matching, control and learning; a VRV aircon.</summary>
+    /// <summary>The AC partner's brand list, matching, control and learning; a VRV aircon.</summary>
     [Collection("app")]
     public class AirConditioningTests
     {

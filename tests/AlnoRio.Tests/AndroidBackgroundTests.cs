@@ -19,7 +19,7 @@ using FormsApp = Xamarin.Forms.Application;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J30: the keep-alive alarm, wake receiver and protect service; door-bell recordings; the clipped avatar.</summary>
+    /// <summary>The keep-alive alarm, wake receiver and protect service; door-bell recordings; the clipped avatar.</summary>
     [Collection("app")]
     public class AndroidBackgroundTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J26: the about page asks the cloud for a newer app, shows its log, and the Android download stores the package.</summary>
+    /// <summary>The about page asks the cloud for a newer app, shows its log, and the Android download stores the package.</summary>
     [Collection("app")]
     public class AppUpdateTests
     {

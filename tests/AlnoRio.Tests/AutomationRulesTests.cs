@@ -12,7 +12,7 @@ using Xunit;
 namespace AlnoRio.Tests
 {
     /// <summary>
-    /// J21 on the automation edit page (from the automation tab's add, or an automation's row there): trigger "motion detected", a condition, an action and a time window picked on
+    /// Automations on the automation edit page (from the automation tab's add, or an automation's row there): trigger "motion detected", a condition, an action and a time window picked on
     /// the app's pages, saved; disabled and enabled on its settings page; its run in the log; renamed; deleted. Devices' parameters
     /// and the push message type picked on their pages.
     /// </summary>

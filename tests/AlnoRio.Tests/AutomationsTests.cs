@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J21: an automation "motion → plug on" is created, listed, fired and deleted through the app's linkage model and managers, and disabled by the switch of its row on the automations tab.</summary>
+    /// <summary>An automation "motion → plug on" is created, listed, fired and deleted through the app's linkage model and managers, and disabled by the switch of its row on the automations tab.</summary>
     [Collection("app")]
     public class AutomationsTests
     {

@@ -12,7 +12,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J16: the camera's live view, opened from its tile on the main tab and drawn by its registered renderer, its controls and full screen page.</summary>
+    /// <summary>The camera's live view, opened from its tile on the main tab and drawn by its registered renderer, its controls and full screen page.</summary>
     [Collection("app")]
     public class CameraControlsTests
     {

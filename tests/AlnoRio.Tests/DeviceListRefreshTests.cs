@@ -6,7 +6,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J08: a device whose state changed elsewhere shows its new state when the device list is pulled to refresh.</summary>
+    /// <summary>A device whose state changed elsewhere shows its new state when the device list is pulled to refresh.</summary>
     [Collection("app")]
     public class DeviceListRefreshTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>For the device page tests (J13-J16): a device of the signed-in home opened as the device list opens it, and what its pages show.</summary>
+    /// <summary>For the device page tests: a device of the signed-in home opened as the device list opens it, and what its pages show.</summary>
     static class DevicePages
     {
         public static readonly TimeSpan Wait = TimeSpan.FromSeconds(20);

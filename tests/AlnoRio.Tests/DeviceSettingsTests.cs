@@ -13,7 +13,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J17: from a device's own page it is renamed, assigned to a room, replaced, its firmware upgraded and deleted; a name made only of brackets and ampersands is refused.</summary>
+    /// <summary>From a device's own page it is renamed, assigned to a room, replaced, its firmware upgraded and deleted; a name made only of brackets and ampersands is refused.</summary>
     [Collection("app")]
     public class DeviceSettingsTests
     {

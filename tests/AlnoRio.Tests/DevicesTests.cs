@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J08 and J10: the home's devices by room with their state; a plug switched through its own device object.</summary>
+    /// <summary>The home's devices by room with their state; a plug switched through its own device object.</summary>
     [Collection("app")]
     public class DevicesTests
     {

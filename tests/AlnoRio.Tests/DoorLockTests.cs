@@ -10,7 +10,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J13: the door lock page, its users by unlock way (listed, added, renamed, deleted), the temporary unlock code and the duress phone.</summary>
+    /// <summary>The door lock page, its users by unlock way (listed, added, renamed, deleted), the temporary unlock code and the duress phone.</summary>
     [Collection("app")]
     public class DoorLockTests
     {

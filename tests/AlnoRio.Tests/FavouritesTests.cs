@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J09: a favourite panel is made from the top menu's favourites page (a service picked, an empty name refused, then named),
+    /// <summary>A favourite panel is made from the top menu's favourites page (a service picked, an empty name refused, then named),
     /// renamed and deleted there; the cloud holds it under /service/block/panel/*.</summary>
     [Collection("app")]
     public class FavouritesTests

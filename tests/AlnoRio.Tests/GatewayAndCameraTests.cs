@@ -13,7 +13,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J15 and J16: the gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page (from the camera's panel on the main tab).</summary>
+    /// <summary>The gateway page (light, ringtones reached through its automation action, FM favourites: stations found by province and by search, added, played) and the camera page's settings and control page (from the camera's panel on the main tab).</summary>
     [Collection("app")]
     public class GatewayAndCameraTests
     {

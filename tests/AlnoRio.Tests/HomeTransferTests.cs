@@ -14,7 +14,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J25: a home sent to another account from the transfer page, seen in the records, and accepted or refused by that account.</summary>
+    /// <summary>A home sent to another account from the transfer page, seen in the records, and accepted or refused by that account.</summary>
     [Collection("app")]
     public class HomeTransferTests
     {

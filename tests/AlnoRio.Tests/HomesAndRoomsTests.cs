@@ -8,7 +8,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J07: homes and rooms are added, renamed and deleted through the position pages, and the cloud holds the change; a room's sensors are picked on its page.</summary>
+    /// <summary>Homes and rooms are added, renamed and deleted through the position pages, and the cloud holds the change; a room's sensors are picked on its page.</summary>
     [Collection("app")]
     public class HomesAndRoomsTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J09: the main tab shows the home's blocks from the cloud; a service added to it, and removed again, through LHAddServices2MainPage reaches the cloud's layout and shows after a fresh load.</summary>
+    /// <summary>The main tab shows the home's blocks from the cloud; a service added to it, and removed again, through LHAddServices2MainPage reaches the cloud's layout and shows after a fresh load.</summary>
     [Collection("app")]
     public class MainPageTests
     {

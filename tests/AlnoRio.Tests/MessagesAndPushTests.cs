@@ -65,7 +65,7 @@ namespace AlnoRio.Tests
         });
     }
 
-    /// <summary>J24: notices counted and marked read; the chat centre answers; the push SDK's client id is the app's; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
+    /// <summary>Notices counted and marked read; the chat centre answers; the push SDK's client id is the app's; pushes through the Getui and Alrinix receivers open the alarm pages.</summary>
     [Collection("app")]
     public class MessagesAndPushTests
     {

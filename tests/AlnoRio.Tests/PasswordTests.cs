@@ -7,7 +7,7 @@ using static AlnoRio.Tests.AccountSteps;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J04: a forgotten password is reset with the cloud's auth code, then changed while signed in; each old one stops working.</summary>
+    /// <summary>A forgotten password is reset with the cloud's auth code, then changed while signed in; each old one stops working.</summary>
     [Collection("app")]
     public class PasswordTests
     {

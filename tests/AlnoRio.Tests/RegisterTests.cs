@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J03: a new account is registered in two steps with the auth code the cloud sent; a wrong code is refused.</summary>
+    /// <summary>A new account is registered in two steps with the auth code the cloud sent; a wrong code is refused.</summary>
     [Collection("app")]
     public class RegisterTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J20 on the scene edit page (from the device tab's scene list: its + and the recommended scenes, or a scene's row): actions picked from the action list (plug, delay, curtain), tried, saved; recommended scenes listed.</summary>
+    /// <summary>Scenes on the scene edit page (from the device tab's scene list: its + and the recommended scenes, or a scene's row): actions picked from the action list (plug, delay, curtain), tried, saved; recommended scenes listed.</summary>
     [Collection("app")]
     public class SceneEditPageTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J20: a scene created and deleted through the app's scene model and manager is run from its row of the scene list and renamed on its edit page, opened from its row.</summary>
+    /// <summary>A scene created and deleted through the app's scene model and manager is run from its row of the scene list and renamed on its edit page, opened from its row.</summary>
     [Collection("app")]
     public class ScenesTests
     {

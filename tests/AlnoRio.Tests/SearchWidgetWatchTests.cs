@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J28: the search centre finds services by name; the widget and watch setting pages list their services, save them to the cloud and read them back.</summary>
+    /// <summary>The search centre finds services by name; the widget and watch setting pages list their services, save them to the cloud and read them back.</summary>
     [Collection("app")]
     public class SearchWidgetWatchTests
     {

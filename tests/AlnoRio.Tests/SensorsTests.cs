@@ -12,7 +12,7 @@ using static AlnoRio.Tests.DevicePages;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J14: the motion, temperature and humidity, smoke and gas sensor pages with their state and log page (each with its history); a chart of two sensors' services shows their history from the cloud.</summary>
+    /// <summary>The motion, temperature and humidity, smoke and gas sensor pages with their state and log page (each with its history); a chart of two sensors' services shows their history from the cloud.</summary>
     [Collection("app")]
     public class SensorsTests
     {

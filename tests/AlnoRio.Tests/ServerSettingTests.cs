@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J27: the user picks the cloud on the environment page, or by the country of an e-mail account.</summary>
+    /// <summary>The user picks the cloud on the environment page, or by the country of an e-mail account.</summary>
     [Collection("app")]
     public class ServerSettingTests
     {

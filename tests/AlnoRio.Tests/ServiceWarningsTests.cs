@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J22: a service's warning rules on 013's pages, opened from the service settings of its device: added, changed, deleted.</summary>
+    /// <summary>A service's warning rules on WelveTro's pages, opened from the service settings of its device: added, changed, deleted.</summary>
     [Collection("app")]
     public class ServiceWarningsTests
     {

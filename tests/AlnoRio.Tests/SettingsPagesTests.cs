@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J29: the settings page opens its sub-pages (about with the app's version, permissions, on a phone of a named make, with its maker's auto-start settings); feedback with the remote's photos.</summary>
+    /// <summary>The settings page opens its sub-pages (about with the app's version, permissions, on a phone of a named make, with its maker's auto-start settings); feedback with the remote's photos.</summary>
     [Collection("app")]
     public class SettingsPagesTests
     {

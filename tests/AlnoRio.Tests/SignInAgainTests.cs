@@ -10,7 +10,7 @@ using static AlnoRio.Tests.AccountSteps;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J02: a restart signs in again with the kept token (/user/auto/login); signing in with the e-mail address.</summary>
+    /// <summary>A restart signs in again with the kept token (/user/auto/login); signing in with the e-mail address.</summary>
     [Collection("app")]
     public class SignInAgainTests
     {

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J02: a wrong password is refused on the sign-in page; the user signs out from the user centre.</summary>
+    /// <summary>A wrong password is refused on the sign-in page; the user signs out from the user centre.</summary>
     [Collection("app")]
     public class SignOutTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J01 and J02: the app opens on its main tabs; the user signs in with account and password.</summary>
+    /// <summary>The app opens on its main tabs; the user signs in with account and password.</summary>
     [Collection("app")]
     public class StartAndSignInTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J10 and J11: a wall switch, a plug, a light and a curtain controlled through their own pages.</summary>
+    /// <summary>A wall switch, a plug, a light and a curtain controlled through their own pages.</summary>
     [Collection("app")]
     public class SwitchAndCurtainPagesTests
     {
@@ -123,7 +123,7 @@ namespace AlnoRio.Tests
                 Close(view);
 
                 // Colour light: its tile opens its control, which shows its pickers once it has read the light; a colour dragged on
-                // part 001's seek bar is sent with the brightness in its top byte, and read when the control opens again
+                // Com.Prisalin.Colorseekbar's seek bar is sent with the brightness in its top byte, and read when the control opens again
                 var rgbView = (LHMainRGBLightControlView)Control("svc.rgb001", v => v is LHMainRGBLightControlView && v.Content is RelativeLayout);
                 Touches.DragColourSeekbar(app.Host.Invoke(() => rgbView.FindByName<LHColorPicker>("colorPicker")), 0, 0xFF0000);
                 Assert.True(app.Host.WaitFor(() => Point("dev.rgb001", "14.2.85") == red.ToString(), TimeSpan.FromSeconds(10)));

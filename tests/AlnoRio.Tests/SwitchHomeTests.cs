@@ -12,7 +12,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J07: the current home is switched through the main page's top menu (LHPositionTopMenu); the main page and the device list then show that home.</summary>
+    /// <summary>The current home is switched through the main page's top menu (LHPositionTopMenu); the main page and the device list then show that home.</summary>
     [Collection("app")]
     public class SwitchHomeTests
     {

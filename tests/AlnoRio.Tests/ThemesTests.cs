@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J23: on the theme page a theme (its package downloaded) and a background are applied, and kept in the preferences a restart reads.</summary>
+    /// <summary>On the theme page a theme (its package downloaded) and a background are applied, and kept in the preferences a restart reads.</summary>
     [Collection("app")]
     public class ThemesTests
     {

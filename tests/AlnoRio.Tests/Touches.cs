@@ -145,17 +145,17 @@ namespace AlnoRio.Tests
             Host.Invoke(() => shown.PerformClick());
         }
     
-        /// <summary>Drags the picker's colour seek bar (part 001's ColorSeekbar that LHColorPickerRenderer_Android made) and lets go
+        /// <summary>Drags the picker's colour seek bar (Com.Prisalin.Colorseekbar's ColorSeekbar that LHColorPickerRenderer_Android made) and lets go
         /// where it shows the progress and colour: as the Java seek bar does, it then tells its listener that the touch ended.</summary>
         public static void DragColourSeekbar(LHColorPicker picker, int progress, int colour) =>
             DragSeekbar((Com.Prisalin.Colorseekbar.ColorSeekbar)((ViewRenderer)View(picker)).Control, progress, bar => ((Com.Prisalin.Colorseekbar.ColorSeekbar)bar).SeekColor = colour);
 
-        /// <summary>Drags the brightness picker's seek bar (part 001's ProgressSeekbar that LHBrightPickerRenderer_Android made) and lets go
+        /// <summary>Drags the brightness picker's seek bar (Com.Prisalin.Colorseekbar's ProgressSeekbar that LHBrightPickerRenderer_Android made) and lets go
         /// where it shows the progress, which the renderer reports to the picker as the touch ends.</summary>
         public static void DragBrightSeekbar(LHBrightPicker picker, int progress) =>
             DragSeekbar((Com.Prisalin.Colorseekbar.ProgressSeekbar)((ViewRenderer)View(picker)).Control, progress, bar => { });
 
-        /// <summary>The touch on part 001's seek bar, told to the listener that its events set: started, the progress (and what else the bar shows there) changed, stopped.</summary>
+        /// <summary>The touch on Com.Prisalin.Colorseekbar's seek bar, told to the listener that its events set: started, the progress (and what else the bar shows there) changed, stopped.</summary>
         static void DragSeekbar(Com.Prisalin.Colorseekbar.PopSeekbar bar, int progress, Action<Com.Prisalin.Colorseekbar.PopSeekbar> shows)
         {
             Host.Invoke(() =>

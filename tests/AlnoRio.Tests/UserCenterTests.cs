@@ -8,7 +8,7 @@ using static AlnoRio.Tests.AccountSteps;
 
 namespace AlnoRio.Tests
 {
-    /// <summary>J06: the "Mine" tab and the user centre show the cloud's profile; the nickname is changed there.
+    /// <summary>The "Mine" tab and the user centre show the cloud's profile; the nickname is changed there.
     /// (The avatar upload through the crop app is AndroidBackgroundTests.PhotoClippedByTheCropAppBecomesTheAvatar.)</summary>
     [Collection("app")]
     public class UserCenterTests
