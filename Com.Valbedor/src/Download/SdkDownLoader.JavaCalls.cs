@@ -3,7 +3,7 @@ using System.Collections;
 using Android.Runtime;
 
 namespace Com.Valbedor.Download {
-	// The managed-to-Java calls of SdkDownLoader that Com.Valbedor.Download.SdkDownLoader.cs leaves
+	// The managed-to-Java calls of SdkDownLoader that SdkDownLoader.cs leaves
 	// out: each calls the Java method on the wrapped object through its cached method ID.
 	public partial class SdkDownLoader {
 
