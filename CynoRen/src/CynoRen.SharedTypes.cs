@@ -466,9 +466,7 @@ namespace CynoRen
 
         private static string brandData2string(LHACBrandItem data)
         {
-            // The cast assumes JsonObject returns a Dictionary<string, object>; anything else
-            // throws InvalidCastException.
-            return LHJsonParser.DictionayToJsonString((Dictionary<string, object>)data.JsonObject());
+            return LHJsonParser.DictionayToJsonString(data.JsonObject());
         }
 
         private static LHACBrandItem brandString2data(string s)
@@ -477,7 +475,7 @@ namespace CynoRen
             // handle a null item.
             try
             {
-                return new LHACBrandItem((Dictionary<string, object>)LHJsonParser.JsonStringToDictionary(s));
+                return new LHACBrandItem(LHJsonParser.JsonStringToDictionary(s));
             }
             catch (Exception e)
             {
@@ -524,14 +522,14 @@ namespace CynoRen
         #region Brand Remote Params
         private static string remoteData2string(LHRemoteItem data)
         {
-            return LHJsonParser.DictionayToJsonString((Dictionary<string, object>)data.JsonObject());
+            return LHJsonParser.DictionayToJsonString(data.JsonObject());
         }
 
         private static LHRemoteItem remoteString2data(string s)
         {
             try
             {
-                return new LHRemoteItem((Dictionary<string, object>)LHJsonParser.JsonStringToDictionary(s));
+                return new LHRemoteItem(LHJsonParser.JsonStringToDictionary(s));
             }
             catch (Exception e)
             {

@@ -81,13 +81,13 @@ namespace CynoRen
                                     else
                                     {
                                         handlerCalled = true;
-                                        completionHandler?.Invoke((Dictionary<string, object>)null, new Exception("NetworkFailed"));
+                                        completionHandler?.Invoke(null, new Exception("NetworkFailed"));
                                     }
                                 }
                                 else
                                 {
                                     handlerCalled = true;
-                                    completionHandler?.Invoke((Dictionary<string, object>)null, error);
+                                    completionHandler?.Invoke(null, error);
                                 }
                             }
                             catch (Exception e)
@@ -95,7 +95,7 @@ namespace CynoRen
                                 LHLog.Log(LHLog.Error, string.Format("LHACBrandListViewModel FetchBrandList:{0}", e.Message));
                                 if (!handlerCalled)
                                 {
-                                    completionHandler?.Invoke((Dictionary<string, object>)null, e);
+                                    completionHandler?.Invoke(null, e);
                                 }
                             }
                         });

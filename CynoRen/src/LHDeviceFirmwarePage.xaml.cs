@@ -293,7 +293,7 @@ namespace CynoRen {
 			button.TextColor = Color.White;
 			button.BorderWidth = 1;
 			button.BorderColor = Color.White;
-			button.BorderRadius = (int)BelroTorConstants.BottomButtonRedious;
+			button.BorderRadius = BelroTorConstants.BottomButtonRedious;
 			button.BackgroundColor = BelroTorConstants.BackgroundBlueColor;
 			button.Clicked += Button_Clicked;
 			mainLayout.Children.Add(button,

@@ -41,7 +41,7 @@ namespace CynoRen
                     var attr = (Dictionary<string, Object>)arg1[attrName];
                     // The attribute is stored as an integer percent, so a "value" of 65 becomes
                     // 0.65 here.
-                    defaultVolume = (float)(LHValidation.ToInt(attr, "value") / 100f);
+                    defaultVolume = LHValidation.ToInt(attr, "value") / 100f;
                     // iOS takes the fraction directly as the slider value; other platforms are
                     // pushed an integer percent through ProgressSet, so 0.65 goes back out as 65.
                     if (this.slider == null)

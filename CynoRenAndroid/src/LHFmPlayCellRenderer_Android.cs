@@ -50,7 +50,7 @@ namespace CynoRenAndroid
             _activity = context as Activity;
 			// A fresh layout is inflated when there is nothing to reuse, when the recycled view is
 			// of another kind, or when the cell opts out of reuse.
-			if (cellView == null || !(cellView is Android.Widget.RelativeLayout) || ((LHTextActionCell)x).IsNoReuseInAndroid)
+			if (cellView == null || !(cellView is Android.Widget.RelativeLayout) || x.IsNoReuseInAndroid)
 			{
                 cellView = (context as Activity).LayoutInflater.Inflate(Resource.Layout.LHTextActionCellAndroid, null);
 			}
@@ -61,11 +61,11 @@ namespace CynoRenAndroid
             var title = cellView.FindViewById<TextView>(Resource.Id.title);
             title.SetSingleLine(true);
             title.Text = x.Title;
-            if (((LHTextActionCell)x).TextColor != null)
-                title.SetTextColor(((LHTextActionCell)x).TextColor.ToAndroid());
-            if (!string.IsNullOrEmpty(((LHTextActionCell)x).SubTitle))
+            if (x.TextColor != null)
+                title.SetTextColor(x.TextColor.ToAndroid());
+            if (!string.IsNullOrEmpty(x.SubTitle))
             {
-                cellView.FindViewById<TextView>(Resource.Id.sub_title).Text = ((LHTextActionCell)x).SubTitle;
+                cellView.FindViewById<TextView>(Resource.Id.sub_title).Text = x.SubTitle;
                 cellView.FindViewById<TextView>(Resource.Id.sub_title).Visibility = ViewStates.Visible;
             }
             else
@@ -77,9 +77,9 @@ namespace CynoRenAndroid
             var btn = cellView.FindViewById<Android.Widget.Button>(Resource.Id.pressBtn);
             try
             {
-                if (!string.IsNullOrEmpty(((LHTextActionCell)x).ActionIcon))
+                if (!string.IsNullOrEmpty(x.ActionIcon))
                 {
-                    string icon = ((LHTextActionCell)x).ActionIcon.Split('.')[0];
+                    string icon = x.ActionIcon.Split('.')[0];
                     if (icon != null && icon.Length > 1)
                     {
                         indicatorIconView.Visibility = ViewStates.Visible;

@@ -89,7 +89,7 @@ namespace CynoRenAndroid
                 var itemData = new LHFmRadioItemData
                 {
                     RadioName = radio.RadioName,
-                    RadioId = (long)radio.DataId,
+                    RadioId = radio.DataId,
                     Rate24Url = radio.Rate24AacUrl,
                     Rate64Url = radio.Rate64AacUrl,
                     ImgUrlLarge = radio.CoverUrlLarge,
@@ -132,7 +132,7 @@ namespace CynoRenAndroid
                 {
                     var itemData = new LHRadioCategory
                     {
-                        CateId = (long)category.Id,
+                        CateId = category.Id,
                         CateName = category.RadioCategoryName
                     };
                     rstDatas.Add(itemData);
@@ -193,7 +193,7 @@ namespace CynoRenAndroid
                             StartTime = schedule.StartTime,
                             EndTime = schedule.EndTime,
                             NickName = nickName,
-                            ProgramId = (long)(program?.ProgramId ?? 0)
+                            ProgramId = program?.ProgramId ?? 0
                         };
                         detailDatas.Add(detailData);
                     }
