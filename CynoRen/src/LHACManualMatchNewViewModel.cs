@@ -621,7 +621,7 @@ namespace CynoRen
             acDevice.currentState.status_type = Convert.ToInt32(remoteList[currentScheme].type);
             // A status type of 0 switches the check dialog to the manual button box (power,
             // temperature, mode) instead of the checklist.
-            if (acDevice.currentState.status_type == 0)
+            if (acDevice.currentState.status_type == LHACState.AC_NONE_STATE)
             {
                 isACNoneState = true;
             }
