@@ -383,8 +383,8 @@ namespace CynoRen
                 case AcControlElectricDateType.Day:
                     return now.ToString("yyyy-MM-dd");
                 case AcControlElectricDateType.Month:
-                    var aas=new DateTime(now.Year,now.Month,1);
-                    return aas.ToString("yyyy-MM-dd");
+                    var monthStart=new DateTime(now.Year,now.Month,1);
+                    return monthStart.ToString("yyyy-MM-dd");
             }
             return null;
         }

@@ -47,11 +47,11 @@ namespace CynoRen
 			// Rotation 90 turns the horizontal slider vertical, so its progress runs opposite to
 			// the shown level.
 			slider = new LHRollSlider {HeightRequest = 160, WidthRequest = 350,Rotation = 90};
-			var tucaoImage = new LHImage{Source = LHFetchImageFIle.FetchImageFromFile("rolling.png")};
+			var rollingImage = new LHImage{Source = LHFetchImageFIle.FetchImageFromFile("rolling.png")};
 			levelLabel = new LHLabel () {FontSize = 15,HorizontalTextAlignment = TextAlignment.Center};
 			var sliderStackLayout = new StackLayout {
 				HorizontalOptions = LayoutOptions.Center,
-				Children ={tucaoImage,levelLabel},
+				Children ={rollingImage,levelLabel},
 			};
 			var tmpStackLayout = new StackLayout {
 				Spacing = 130,

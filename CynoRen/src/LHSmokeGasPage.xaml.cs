@@ -66,8 +66,8 @@ namespace CynoRen
 
         private void Sensitivity_Tapped(object sender, EventArgs e)
         {
-            LHSensitivitySettingPage lhtest = new LHSensitivitySettingPage(CurrentDevice);
-            this.Navigation.PushAsync(lhtest);
+            LHSensitivitySettingPage sensitivityPage = new LHSensitivitySettingPage(CurrentDevice);
+            this.Navigation.PushAsync(sensitivityPage);
         }
 
         private void SelfCheck_Tapped(object sender, EventArgs e)

@@ -29,12 +29,12 @@ namespace CynoRen
             // ac_state_3.
             for (int i = 1; i < _channelCount; i++)
             {
-                SubVRVAircon sacdoor = new SubVRVAircon()
+                SubVRVAircon subAircon = new SubVRVAircon()
                 {
                     Name = "子空调 " + i,
                     AirconIdentity = "ac_state_"+i
                 };
-                SubAircons.Add(sacdoor);
+                SubAircons.Add(subAircon);
             }
         }
     }
