@@ -72,8 +72,7 @@ namespace CynoRen
 		{
 			// Callers must handle a null or empty result when nothing has been saved under the
 			// key.
-			var list = LHStoreWithText.LoadText<List<LHRadioCategory>>(FmCateListKey);
-			return list;
+			return LHStoreWithText.LoadText<List<LHRadioCategory>>(FmCateListKey);
 		}
 
 		/// <summary>
@@ -89,8 +88,7 @@ namespace CynoRen
 		/// </summary>
 		public static List<LHRadioProvince> FetchProvinceList()
 		{
-			var list = LHStoreWithText.LoadText<List<LHRadioProvince>>(FmProvinceKey);
-			return list;
+			return LHStoreWithText.LoadText<List<LHRadioProvince>>(FmProvinceKey);
 		}
 
 		/// <summary>
@@ -106,8 +104,7 @@ namespace CynoRen
 		/// </summary>
 		public static List<LHFmRadioItemData> FetchRankList()
 		{
-			var list = LHStoreWithText.LoadText<List<LHFmRadioItemData>>(FmRankListKey);
-			return list;
+			return LHStoreWithText.LoadText<List<LHFmRadioItemData>>(FmRankListKey);
 		}
 
 		/// <summary>
@@ -123,8 +120,7 @@ namespace CynoRen
 		/// </summary>
 		public static List<LHFmRadioItemData> FetchCollList()
 		{
-			var list = LHStoreWithText.LoadText<List<LHFmRadioItemData>>(FmCollRadiosKey);
-			return list;
+			return LHStoreWithText.LoadText<List<LHFmRadioItemData>>(FmCollRadiosKey);
 		}
 
 		/// <summary>
@@ -142,8 +138,7 @@ namespace CynoRen
 		/// </summary>
 		public static List<string> FetchSearchHistory()
 		{
-			var list = LHStoreWithText.LoadText<List<string>>(FmSearchHistoryKey);
-			return list;
+			return LHStoreWithText.LoadText<List<string>>(FmSearchHistoryKey);
 		}
 	}
 }

@@ -115,8 +115,7 @@ namespace CynoRen
 
 		private void showLog(object sender, EventArgs e)
 		{
-			var baseURL = LHBaseAIOTURL.AIOT_URLType.Logging_Alarm;
-			var vc = new LHBaseWebViewPage(this.CurrentDevice.name + "-" + BelroTorLangCode.Instance.Log, baseURL, false, false);
+			var vc = new LHBaseWebViewPage(this.CurrentDevice.name + "-" + BelroTorLangCode.Instance.Log, LHBaseAIOTURL.AIOT_URLType.Logging_Alarm, false, false);
 			var param = "userId=" + LHUser.instance.UserId + "&token=" + LHUser.instance.Token + "&did=" + this.CurrentDevice.did
 				+ "&model=" + this.CurrentDevice.model + "&language=" + System.Globalization.CultureInfo.CurrentCulture.Name + "&fullscreen=1";
 			vc.ReloadURL(param);

@@ -60,7 +60,6 @@ namespace CynoRen
 				Children ={sliderStackLayout,slider},
 
 			};
-			var view = tmpStackLayout;
 			this.slider.ProgressChanged = (rst) => {
 				UpdateLevel(rst);
 			};
@@ -68,7 +67,7 @@ namespace CynoRen
 			this.slider.onKeyUpAction = (rst)=>{
 				this.viewModel.controlCutainLevel(100-rst);
 			};
-			Content = view;
+			Content = tmpStackLayout;
 
 		}
 		protected override void OnAppearing(){

@@ -120,8 +120,7 @@ namespace CynoRen
         }
         private LHSmokeGasSensitivityData GetSmokeGasDataItem(int identify, string title, string subTitle, string actionIcon = "")
         {
-            LHSmokeGasSensitivityData data = new LHSmokeGasSensitivityData() { Identify = identify, Title = title, SubTitle = subTitle, ActionIcon = actionIcon };
-            return data;
+            return new LHSmokeGasSensitivityData() { Identify = identify, Title = title, SubTitle = subTitle, ActionIcon = actionIcon };
         }
         private void BuildSmokeData()
         {
