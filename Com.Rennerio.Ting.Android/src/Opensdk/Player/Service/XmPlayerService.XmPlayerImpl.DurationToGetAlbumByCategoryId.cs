@@ -596,7 +596,7 @@ namespace Com.Rennerio.Ting.Android.Opensdk.Player.Service {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAlbumByCategoryId", "(JIIJ)V"), __args);
 			}
 
-			// GetGetAlbumByCategoryIdAndTag_JIIIJHandler is bound with its method in opensdk_1.2.4.64.cs.
+			// GetGetAlbumByCategoryIdAndTag_JIIIJHandler is bound with its method in XmPlayerService.XmPlayerImpl.GetAlbumByCategoryIdAndTagToGetPrePlayList.cs.
 		}
 	}
 }
