@@ -1,328 +1,468 @@
 using System;
 using System.Collections.Generic;
-using Xamarin.Forms;
-using MvvmHelpers;
+using System.Threading.Tasks;
 using LHAbstractLogic;
 using BelroTor;
-using System.Linq;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace LHIFTCOM
 {
-    public class LHIFTSceneActionListViewModel : LHViewModelBase
+    public partial class LHIFTSceneActionListPage : LHBaseRootPage
     {
-        public ObservableRangeCollection<LHIFTPositionVirtualDevice> DeviceList { get; set; }
-        public LHIFTRecomScene currentRecomScene;
-
-        private LHIFTSceneActionListPage currentPage;
-        private ObservableRangeCollection<LHIFTPositionVirtualDevice> tempSearchDevicesList;
-        private List<LHIFTApplication> applications;
-        private LHHome currentHome;
-
-        public LHIFTSceneActionListViewModel(LHIFTSceneActionListPage page) : base(page)
+        /// <summary>
+        /// Created with this page as its argument in the constructor and used as the
+        /// BindingContext, so bindings and the search calls go through the same instance.
+        /// </summary>
+        public LHIFTSceneActionListViewModel viewModel;
+        public Action<LHIFTAction> LHIFTActionCallBack;
+        /// <summary>
+        /// For a recommended scene (viewModel.currentRecomScene): the chosen action is added to it,
+        /// numbered as the scene edit page numbers its own, and the scene is handed back.
+        /// </summary>
+        public Action<LHIFTRecomScene> LHIFTRecomSceneCallBack
         {
-            currentPage = page;
-            Title = LHIFTResources.Scene_Add_Actions;
-            currentHome = LHPositionCache.GetPrimaryHome();
-            applications = new List<LHIFTApplication>();
-
-            DeviceList = new ObservableRangeCollection<LHIFTPositionVirtualDevice>();
-            var appTemplates = LHIFTApplicationCache.FetchSceneApplicationTemplate();
-            if (appTemplates != null && appTemplates.Count > 0)
+            set
             {
-                applications.AddRange(appTemplates);
+                LHIFTActionCallBack = (act) =>
+                {
+                    act.serialNum = viewModel.currentRecomScene.ActionList.Count;
+                    viewModel.currentRecomScene.ActionList.Add(act);
+                    value?.Invoke(viewModel.currentRecomScene);
+                };
             }
-            BuildDeviceList();
+        }
+        public Action RefreshedAction;
+        LHLabel CancelBtn;
+        bool hasNavBar;
+        LHSearchBar searchBar;
+        LHSearchBar noNaviSearchBar;
+        StackLayout searchBarLayout;
+        StackLayout noNaviSearchLayout;
+        LHButton gotoSeachBtn;
+        /// <summary>
+        /// Height of both search rows. Layout constraints read it each time they run, so changing
+        /// it moves the rows, the list and the overlay together.
+        /// </summary>
+        int SearchBarHeight = 45;
+        /// <summary>
+        /// Subtracted from the list height in every list placement. It must be set before layout
+        /// runs, or the list overlaps the bottom area.
+        /// </summary>
+        public int BottomHeight = 0;
+
+        public RelativeLayout MainLayout
+        {
+            get
+            {
+                return ContentCanvas;
+            }
         }
 
         /// <summary>
-        /// Order of groups is fixed: delay timer first, then home devices, rooms, and linkages
-        /// last.
+        /// Android gets no top inset; other platforms reserve 20 units above the search row.
         /// </summary>
-        private void BuildDeviceList()
-        {
-            DeviceList.Clear();
-            AddDelayTimer();
-            AddDevices();
-            AddPositionLinkages();
-            //搜索列表
-            tempSearchDevicesList = new ObservableRangeCollection<LHIFTPositionVirtualDevice>();
-            // Snapshot of the full list that search filters from and restores to; it must be taken
-            // after all groups are added.
-            tempSearchDevicesList.AddRange(DeviceList);
-        }
-
-        private void AddDelayTimer()
-        {
-            LHIFTPositionVirtualDevice vitualDevices = new LHIFTPositionVirtualDevice(LHIFTResources.Timer_Delay_Name, LHLinkageAdapterManager.VirtualDeviceType_Delay);
-            // A single delay-timer entry always heads the list, even when no devices are cached.
-            LHIFTVirtualDevice device = new LHIFTVirtualDevice(new LHDelayTimer(0, 1, 1));
-            vitualDevices.Add(device);
-            SetCellRankByBaseDataList(vitualDevices);
-            DeviceList.Add(vitualDevices);
-        }
-
-        private void AddDevices()
-        {
-            var home = LHPositionCache.GetPrimaryHome();
-            var cacheDevices = LHDeviceCache.FetchDeviceListCache(
-                LHPositionCache.GetPrimaryPostion(),
-                null,
-                null
-            );
-            var appTypes = new List<string>();
-            foreach (var app in applications)
-            {
-                appTypes.Add(app.AppType);
-            }
-            // Only devices whose model matches an application type are listed, so an empty
-            // application list hides every device.
-            var originDevice = cacheDevices.FindAll(obj => appTypes.Contains(obj.model));
-            // Devices attached directly to the home get their own group ahead of the rooms.
-            if (home.DeviceCount > 0)
-            {
-                AddHomeDevices(originDevice);
-            }
-            foreach (var room in home.Rooms)
-            {
-                AddRoomDevices(room, originDevice);
-            }
-        }
-
-        private void AddHomeDevices(List<LHDeviceBase> cacheDevices)
-        {
-            LHHome home = LHPositionCache.GetPrimaryHome();
-            var homeDevices = new List<LHDeviceBase>();
-            homeDevices = cacheDevices.FindAll(obj => home.DeviceIds.Contains(obj.did));
-            if (homeDevices.Count > 0)
-            {
-                
-                LHIFTPositionVirtualDevice vitualDevices = new LHIFTPositionVirtualDevice(home.Name,"home",home.HomeId);
-                foreach (var device in homeDevices)
-                {
-                    LHIFTVirtualDevice virtualDevice = new LHIFTVirtualDevice(device);
-                    vitualDevices.Add(virtualDevice);
-                }
-                SetCellRankByBaseDataList(vitualDevices);
-                DeviceList.Add(vitualDevices);
-            }
-        }
-
-        private void AddRoomDevices(LHRoom room, List<LHDeviceBase> cacheDevices)
-        {
-            //房间设备
-            var roomDevices = new List<LHDeviceBase>();
-            // A room with no matching devices gets no group at all.
-            roomDevices = cacheDevices.FindAll(obj => room.DeviceIds.Contains(obj.did));
-            if (roomDevices.Count > 0)
-            {
-                LHIFTPositionVirtualDevice vitualDevices = new LHIFTPositionVirtualDevice(room.Name,"room",room.RoomId);
-                foreach (var device in roomDevices)
-                {
-                    LHIFTVirtualDevice virtualDevice = new LHIFTVirtualDevice(device);
-                    vitualDevices.Add(virtualDevice);
-                }
-                SetCellRankByBaseDataList(vitualDevices);
-                DeviceList.Add(vitualDevices);
-            }
-        }
-
-        private void AddPositionLinkages()
-        {
-            var positionId = LHPositionCache.GetPrimaryPostion()?.PositionId;
-            var links = LHIFTLinkageCache.GetPositionLinakgeListCache(positionId);
-            if (links?.Count > 0)
-            {
-                LHIFTPositionVirtualDevice vitualDevices = new LHIFTPositionVirtualDevice(LHLinkageAdapterManager.Title_Linkage, LHLinkageAdapterManager.VirtualDeviceType_Linkage , positionId);
-                foreach (var link in links)
-                {
-                    // Linkages without a name are skipped, so the group can still be added with no
-                    // entries.
-                    if (!string.IsNullOrWhiteSpace(link.name))
-                    {
-                        vitualDevices.Add(new LHIFTVirtualDevice(link));
-                    }
-                }
-                SetCellRankByBaseDataList(vitualDevices);
-                DeviceList.Add(vitualDevices);
-            }
-        }
-
-        Command getDevicesCommand;
-        public Command GetDevicesCommand
-        {
-            get { return getDevicesCommand ?? (getDevicesCommand = new Command(ExecuteGetDevicesCommand, () => { return !IsBusy; })); }
-        }
+        protected double TopPadding => Device.RuntimePlatform == Device.Android ? 0 : 20;
 
         /// <summary>
-        /// IsBusy plus ChangeCanExecute keep a second refresh from starting while one is running.
+        /// A count of zero loads the device list immediately. Any other value leaves loading to
+        /// OnRefresh, called by pull-to-refresh or by the caller.
         /// </summary>
-        void ExecuteGetDevicesCommand()
+        public LHIFTSceneActionListPage(int count = 0)
         {
-            if (IsBusy)
-                return;
-
-            IsBusy = true;
-            GetDevicesCommand.ChangeCanExecute();
-
-            // Templates are fetched before rooms so BuildDeviceList filters by the new application
-            // types.
-            FetchSceneTemplates(() => 
+            // Starts in the navigation-bar state so that the first tap on the search row passes
+            // the guard in WithoutNavigationBar.
+            hasNavBar = true;
+            InitializeComponent();
+            BindingContext = viewModel = new LHIFTSceneActionListViewModel(this);
+            HomeDeviceListView.RefreshAction = OnRefresh;
+            HomeDeviceListView.CanPullToRefresh = true;
+            // Must come after InitializeComponent, because it places ContentCanvas,
+            // HomeDeviceListView and transBoxView from the XAML. It must also come before
+            // OnRefresh, which clears the search bars created here.
+            BuildSubView();
+            if (count == 0)
             {
-                LHRoom.FetchRoomsForUI(currentHome,(roomList,error) => 
-                {
-                    if (error == null)
-                    {
-                        // The list is rebuilt only on room fetch success; busy state and refresh
-                        // are reset in either case.
-                        BuildDeviceList();
-                    }
-                    IsBusy = false;
-                    GetDevicesCommand.ChangeCanExecute();
-                    currentPage.StopRefresh();
-                });
-            });
-        }
-
-        private void FetchSceneTemplates(Action completion = null)
-        {
-            LHIFTApplication.FetchTemplatesForUI(async (apps,error) => 
-            {
-                if (apps != null)
-                {
-                    await LHTips.instance.OnClose();
-                    // Only manual-control and time-alarm templates are kept; an empty match leaves
-                    // the previous applications in place.
-                    var manulApps = apps.FindAll(app => app.DetailType == LHIFTApplication.AppDetailType.AppDetailAction || app.DetailType == LHIFTApplication.AppDetailType.AppDetailAll);
-                    if (manulApps?.Count>0)
-                    {
-                        this.applications.Clear();
-                        this.applications.AddRange(manulApps);
-                    }
-                }
-                else
-                {
-                    await LHTips.instance.ShowFailed(LHIFTResources.Application_NoActions, 1.5, true);
-                }
-                // Completion runs on success and failure alike, so the caller's busy state is
-                // always cleared.
-                completion?.Invoke();
-            });
-        }
-
-        public void DeviceSelected(LHIFTVirtualDevice deviceSelected)
-        {
-            if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_Device)
-            {
-                PushDeviceDetailPage(deviceSelected);
-            }
-            else if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_DelayTimer)
-            {
-                PushTimerDelayPage(deviceSelected);
-            }
-            else if (deviceSelected.DeviceType == LHIFTVirtualDevice.VirtualType.VirtualType_Linkage)
-            {
-                PushLinkageActionPage(deviceSelected);
+                OnRefresh();
             }
         }
 
-        private void PushLinkageActionPage(LHIFTVirtualDevice deviceSelected)
+        protected override void OnAppearing()
         {
-            var linkGroup = (LHIFTLinkageGroup)deviceSelected.RealDevice;
-            LHDeviceBase virtualDevice;
-            // Option "alarm" picks the alarm wrapper; any other option is treated as an IFTTT
-            // device.
-            if (linkGroup.option == "alarm")
+            base.OnAppearing();
+            // Each time the page appears it returns to the navigation-bar state and copies the
+            // focused field's text into the bar.
+            HasNavigationBar();
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            // Runs every time the page disappears, including when another page is pushed on top.
+            RefreshedAction?.Invoke();
+        }
+
+        void Handle_ItemSelected(object sender, SelectedItemChangedEventArgs e)
+        {
+            // The cast assumes the list only holds LHIFTVirtualDevice items.
+            viewModel.DeviceSelected((LHIFTVirtualDevice)e.SelectedItem);
+        }
+
+        void BuildSubView()
+        {
+            // Top of the Android list, for example 0 + 45 = 45. On iOS the list is placed in
+            // HasNavigationBar and WithoutNavigationBar instead.
+            var listviewHeight = TopPadding + 45;
+            CancelBtn = new LHLabel()
             {
-                virtualDevice = new LHAlarmDevice(linkGroup);
+                Text = LHIFTResources.LinkageSearch_Cancel,
+                TextColor = BelroTorConstants.LHMiddleUpBlackColor,
+                HorizontalTextAlignment = TextAlignment.Center,
+                VerticalTextAlignment = TextAlignment.Center,
+                IsVisible = false
+            };
+            var cancelTAP = new TapGestureRecognizer();
+            cancelTAP.Tapped += (s, e) =>
+            {
+                // Clearing the text first raises TextChanged, which runs the search with an empty
+                // string. HasNavigationBar then copies that empty text into the navigation-bar
+                // field.
+                noNaviSearchBar.Text = "";
+                HasNavigationBar();
+            };
+            CancelBtn.GestureRecognizers.Add(cancelTAP);
+            // A transparent button laid over the navigation-bar search field with the same frame.
+            // A tap on the field reaches this button and opens the focused search mode instead of
+            // editing searchBar.
+            gotoSeachBtn = new LHButton()
+            {
+                BackgroundColor = Color.Transparent,
+                VerticalOptions = LayoutOptions.FillAndExpand,
+                HorizontalOptions = LayoutOptions.FillAndExpand
+            };
+            gotoSeachBtn.Clicked += GotoSeachBtn_Clicked;
+            noNaviSearchBar = new LHSearchBar()
+            {
+                Placeholder = LHIFTResources.LinkageSearch_Search,
+                EditTextBakColor = BelroTorConstants.BackgroundGrayColor,
+                BackgroundColor = Color.Transparent,
+                HeightRequest = 35,
+                VerticalOptions = LayoutOptions.Center,
+            };
+            noNaviSearchLayout = new StackLayout()
+            {
+                BackgroundColor = Color.White,
+                HeightRequest = SearchBarHeight
+            };
+            searchBarLayout = new
+            StackLayout()
+            {
+                BackgroundColor = Color.White,
+                HeightRequest = SearchBarHeight
+            };
+            noNaviSearchBar.TextChanged += Handle_TextChanged;
+            noNaviSearchBar.SearchButtonPressed += OnSearchBarPressed;
+            noNaviSearchBar.IsVisible = false;
+            MainLayout.Children.Add(noNaviSearchLayout, Constraint.RelativeToParent((parent) =>
+            {
+                return 0;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return TopPadding;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return parent.Width;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return SearchBarHeight;
+            }));
+            // 取消
+            MainLayout.Children.Add(CancelBtn, Constraint.RelativeToParent((parent) =>
+            {
+                // The cancel label sits in the last 55 units of the row. At a width of 375 it
+                // spans 320 to 375.
+                return parent.Width - 55;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return TopPadding;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return 55;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return 45;
+            }));
+            // 搜索框
+            MainLayout.Children.Add(noNaviSearchBar, Constraint.RelativeToParent((parent) =>
+            {
+                return 10;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return TopPadding;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                // Starting at 10, this field ends at width - 55. At a width of 375 it ends at 320,
+                // where the cancel label begins.
+                return parent.Width - 65;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return SearchBarHeight;
+            }));
+            transBoxView.BackgroundColor = BelroTorConstants.PopupViewBackColor;
+            var tap = new TapGestureRecognizer();
+            tap.Tapped += Handle_BoxViewTapped;
+            transBoxView.GestureRecognizers.Add(tap);
+            // 导航栏搜索框
+            searchBar = new LHSearchBar()
+            {
+                Placeholder = LHIFTResources.LinkageSearch_Search,
+                EditTextBakColor = BelroTorConstants.BackgroundGrayColor,
+                BackgroundColor = Color.Transparent,
+                HeightRequest = 35,
+                VerticalOptions = LayoutOptions.Center,
+            };
+
+            if (Device.RuntimePlatform == Device.Android)
+            {
+                // Removing the view and adding it again is how a RelativeLayout child gets new
+                // constraints.
+                MainLayout.Children.Remove(HomeDeviceListView);
+                MainLayout.Children.Add(HomeDeviceListView, Constraint.RelativeToParent((parent) =>
+                {
+                    return 0;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return listviewHeight;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return BelroTorConstants.ScreenWidth;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return parent.Height - listviewHeight - BottomHeight;
+                }));
+            }
+            // Re-adding the overlay after the list keeps it above the list in drawing order, so
+            // taps on the dimmed area reach Handle_BoxViewTapped.
+            MainLayout.Children.Remove(transBoxView);
+            MainLayout.Children.Add(transBoxView, Constraint.RelativeToParent((parent) =>
+            {
+                return 0;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return TopPadding + 45;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return parent.Width;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return parent.Height - TopPadding - 45;
+            }));
+        }
+
+        void Handle_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            // Every keystroke filters the list, including the empty text set by the cancel tap and
+            // by OnRefresh.
+            viewModel.SearchVirtualDevice(noNaviSearchBar.Text);
+        }
+
+        void GotoSeachBtn_Clicked(object sender, EventArgs e)
+        {
+            WithoutNavigationBar();
+        }
+
+        void OnSearchBarPressed(object sender, EventArgs e)
+        {
+            viewModel.SearchVirtualDevice(noNaviSearchBar.Text);
+            HasNavigationBar();
+        }
+
+        void NoNaviSearchBar_Unfocused(object sender, FocusEventArgs e)
+        {
+            HasNavigationBar();
+        }
+
+        void Handle_BoxViewTapped(object sender, EventArgs e)
+        {
+            HasNavigationBar();
+        }
+
+        void HasNavigationBar()
+        {
+            hasNavBar = true;
+            // Carries the typed filter back to the visible bar, so the bar shows what the list is
+            // filtered by.
+            searchBar.Text = noNaviSearchBar.Text;
+            NavigationPage.SetHasNavigationBar(this, true);
+            MainLayout.Children.Remove(searchBarLayout);
+            MainLayout.Children.Remove(searchBar);
+            MainLayout.Children.Remove(gotoSeachBtn);
+            MainLayout.Children.Add(searchBarLayout, Constraint.RelativeToParent((parent) =>
+            {
+                return 0;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return 0;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return parent.Width;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return SearchBarHeight;
+            }));
+            MainLayout.Children.Add(searchBar, Constraint.RelativeToParent((parent) =>
+            {
+                return 10;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return 0;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return parent.Width - 20;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return SearchBarHeight;
+            }));
+            // 搜索页面
+            MainLayout.Children.Add(gotoSeachBtn, Constraint.RelativeToParent((parent) =>
+            {
+                return 10;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return 0;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return parent.Width - 20;
+            }), Constraint.RelativeToParent((parent) =>
+            {
+                return SearchBarHeight;
+            }));
+
+            if (Device.RuntimePlatform == Device.iOS)
+            {
+                // With the navigation bar shown, iOS starts the list directly under the 45-unit
+                // search row at y = 45.
+                var listviewHeight = SearchBarHeight;
+                MainLayout.Children.Remove(HomeDeviceListView);
+                MainLayout.Children.Add(HomeDeviceListView, Constraint.RelativeToParent((parent) =>
+                {
+                    return 0;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return listviewHeight;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return BelroTorConstants.ScreenWidth;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return parent.Height - listviewHeight - BottomHeight;
+                }));
+            }
+            // Hides the focused-mode views. The text in noNaviSearchBar is kept, so the filter
+            // stays applied.
+            noNaviSearchBar.IsVisible = transBoxView.IsVisible = CancelBtn.IsVisible = false;
+        }
+
+        void WithoutNavigationBar()
+        {
+            // The flag makes repeated taps harmless: a second call while already in search mode
+            // returns before removing or adding anything.
+            if (hasNavBar)
+            {
+                hasNavBar = false;
             }
             else
             {
-                virtualDevice = new LHIFTTTDevice(linkGroup);
-            }
-            // The matching application is shared, so the id and name written here stay on it for
-            // later selections.
-            var application = applications.Find(obj => virtualDevice.model == obj.AppType);
-            if (application == null)
-            {
                 return;
             }
-            application.AppId = virtualDevice.did;
-            application.Name = virtualDevice.name;
-            LHLinkageActionPage page = new LHLinkageActionPage(null, true, virtualDevice);
-            page.Application = application;
-            page.OnSelected += (obj) =>
+            MainLayout.Children.Remove(searchBar);
+            MainLayout.Children.Remove(gotoSeachBtn);
+            MainLayout.Children.Remove(searchBarLayout);
+            NavigationPage.SetHasNavigationBar(this, false);
+            if (Device.RuntimePlatform == Device.iOS)
             {
-                currentPage.LHIFTActionCallBack?.Invoke(obj);
-                // Two pops: the first, without animation, removes the action page, the second
-                // returns past this list.
-                currentPage.Navigation.PopAsync(false);
-                currentPage.Navigation.PopAsync();
-            };
-            currentPage.Navigation.PushAsync(page);
-        }
-
-        private void PushDeviceDetailPage(LHIFTVirtualDevice virtualDevice)
-        {
-            LHDeviceBase device = (LHDeviceBase)virtualDevice.RealDevice;
-            var application = applications.Find(obj => device.model == obj.AppType);
-            application.AppId = device.did;
-            LHLinkageActionPage actionPage = new LHLinkageActionPage(null, true, device);
-            actionPage.Application = application;
-            actionPage.OnSelected += (obj) => 
-            {
-                currentPage.LHIFTActionCallBack?.Invoke(obj);
-                page.Navigation.PopAsync(false);
-                page.Navigation.PopAsync();
-            };
-            page.Navigation.PushAsync(actionPage);
-        }
-
-        private void PushTimerDelayPage(LHIFTVirtualDevice virtualDevice)
-        {
-            LHDelayTimePage timerPage = new LHDelayTimePage();
-            LHIFTAction result = new LHIFTAction();
-            timerPage.TimerSelectd = (obj) => 
-            {
-                if (result != null)
+                MainLayout.Children.Remove(HomeDeviceListView);
+                MainLayout.Children.Add(HomeDeviceListView, Constraint.RelativeToParent((parent) =>
                 {
-                    obj.modifyAction(result);
-                    currentPage.LHIFTActionCallBack?.Invoke(result);
-                    page.Navigation.PopAsync(false);
-                }
-            };
-        }
-
-        public void SearchVirtualDevice(string str)
-        {
-            // Blank or whitespace input restores the full snapshot.
-            if (string.IsNullOrWhiteSpace(str?.Trim()))
-            {
-                DeviceList.ReplaceRange(tempSearchDevicesList);
-                return;
+                    return 0;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return TopPadding + SearchBarHeight;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return parent.Width;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    // Example on iOS with BottomHeight 0: the list height is parent.Height - 20 -
+                    // 45.
+                    return parent.Height - TopPadding - SearchBarHeight - BottomHeight;
+                }));
+                MainLayout.Children.Remove(transBoxView);
+                MainLayout.Children.Add(transBoxView, Constraint.RelativeToParent((parent) =>
+                {
+                    return 0;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return TopPadding + 45;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return parent.Width;
+                }), Constraint.RelativeToParent((parent) =>
+                {
+                    return parent.Height - TopPadding - SearchBarHeight;
+                }));
             }
-            ObservableRangeCollection<LHIFTPositionVirtualDevice> searchList = new ObservableRangeCollection<LHIFTPositionVirtualDevice>();
-            // All matches are flattened into one unnamed group, dropping the home and room
-            // grouping.
-            LHIFTPositionVirtualDevice vitualDevices = new LHIFTPositionVirtualDevice("","");
-            var list = new List<LHIFTVirtualDevice>();
-
-            //搜索后插入列表
-            foreach (var vitualDevice in tempSearchDevicesList)
+            CancelBtn.IsVisible = transBoxView.IsVisible = true;
+            // Only non-empty text is copied, so text already in the focused field is not cleared
+            // by an empty bar.
+            if (!String.IsNullOrEmpty(searchBar.Text))
             {
-                foreach (var device in vitualDevice)
+                noNaviSearchBar.Text = searchBar.Text;
+            }
+            
+            if(Device.RuntimePlatform == Device.iOS)
+            {
+                // On iOS, focus is deferred to a later pass on the main thread with a 10 ms delay,
+                // after the navigation bar change and re-layout above. The field is made visible
+                // before focus is requested.
+                Task.Run(() =>
                 {
-                    // Matching is case-sensitive substring on Name against the trimmed query.
-                    if (device.Name.Contains(str?.Trim()))
+                    Device.BeginInvokeOnMainThread(async () =>
                     {
-                        list.Add(device);
-                    }
-                }
+                        await Task.Delay(10);
+                        noNaviSearchBar.IsVisible = true;
+                        noNaviSearchBar.Focus();
+                    });
+                });
             }
-            vitualDevices.AddRange(list);
-            searchList.Add(vitualDevices);
+            else
+            {
+                noNaviSearchBar.IsVisible = true;
+                noNaviSearchBar.Focus();
+            }
+        }
 
-            DeviceList.ReplaceRange(searchList);
+        public void OnRefresh()
+        {
+            // Both checks cover calls made before BuildSubView has created the search fields.
+            if(noNaviSearchBar != null){
+                // Setting the text raises TextChanged, so the current filter is cleared before the
+                // new device list is requested.
+                noNaviSearchBar.Text = "";
+            }
+			if (searchBar != null)
+			{
+				searchBar.Text = "";
+			}
+            // Shows the spinner. StopRefresh is the public way to end it.
+            HomeDeviceListView.IsRefreshing = true;
+            viewModel.GetDevicesCommand.Execute(null);
+		}
+
+        public void StopRefresh()
+        {
+            HomeDeviceListView.StopRefresh();
         }
     }
-
 }
