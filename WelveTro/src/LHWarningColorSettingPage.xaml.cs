@@ -437,7 +437,7 @@ namespace WelveTro
             // the table scrolls within it.
             if (curTableSection.Count < 6)
             {
-                MainTableView.HeightRequest = (int)(curTableSection.Count * 54);
+                MainTableView.HeightRequest = curTableSection.Count * 54;
             }
 
         }

@@ -124,7 +124,7 @@ namespace LHIFTCOM
             successLayout.IsVisible = false;
             var image = new Image();
             var fileName1 = "tjwg_7.png";
-            image.Source = Device.OnPlatform((ImageSource)ImageSource.FromFile("Images/" + fileName1), ImageSource.FromFile(fileName1), (ImageSource)ImageSource.FromFile("Images/" + fileName1));
+            image.Source = Device.OnPlatform(ImageSource.FromFile("Images/" + fileName1), ImageSource.FromFile(fileName1), ImageSource.FromFile("Images/" + fileName1));
             successLayout.Children.Add(image,
                 Constraint.RelativeToParent((parent) => { return (parent.Width - 151 * BelroTorConstants.ScaleWidth) / 2; }),
                 Constraint.RelativeToParent((parent) => { return 81 * BelroTorConstants.ScaleWidth; }),
@@ -195,7 +195,7 @@ namespace LHIFTCOM
             failureLayout.IsVisible = false;
             var image_1 = new Image();
             var fileName1_1 = "tjwg_6.png";
-            image_1.Source = Device.OnPlatform((ImageSource)ImageSource.FromFile("Images/" + fileName1_1), ImageSource.FromFile(fileName1_1), (ImageSource)ImageSource.FromFile("Images/" + fileName1_1));
+            image_1.Source = Device.OnPlatform(ImageSource.FromFile("Images/" + fileName1_1), ImageSource.FromFile(fileName1_1), ImageSource.FromFile("Images/" + fileName1_1));
             failureLayout.Children.Add(image_1,
                 Constraint.RelativeToParent((parent) => { return (parent.Width - 151 * BelroTorConstants.ScaleWidth) / 2; }),
                 Constraint.RelativeToParent((parent) => { return 81 * BelroTorConstants.ScaleWidth; }),

@@ -216,7 +216,7 @@ namespace LHIFTCOM
             var desc = "";
             // Finds the enum label whose value matches the chosen mode. If several match, the last
             // one wins. If none match, the text ends in an empty label.
-            foreach (var item in (System.Collections.Generic.Dictionary<string, object>)condition.Params[0].enums)
+            foreach (var item in condition.Params[0].enums)
             {
                 if (item.Value.ToString() == val)
                 {
@@ -415,7 +415,7 @@ namespace LHIFTCOM
             {
                 if (param.paramId == "PD.lockVol")
                 {
-                    foreach (var item in (System.Collections.Generic.Dictionary<string, object>)param.enums)
+                    foreach (var item in param.enums)
                     {
                         if (item.Value.ToString() == param.value)
                         {
@@ -466,7 +466,7 @@ namespace LHIFTCOM
             var value = "";
             if (parm.paramId == "PD.musicIndex" || parm.paramId == "PD.alarmIndex")
             {
-                foreach (var item in (System.Collections.Generic.Dictionary<string, object>)parm.enums)
+                foreach (var item in parm.enums)
                 {
                     if (item.Value.ToString() == parm.value)
                     {

@@ -47,7 +47,7 @@ namespace LHIFTCOM
             // combined. Any other id is looked up as a room. An unknown id returns an empty list.
             if (selectHome.HomeId.Equals(selectId)) // 家或者房间的选中时  的操作
             {
-                List<string> devIds = new List<string>((IEnumerable<string>)selectHome.DeviceIds);
+                List<string> devIds = new List<string>(selectHome.DeviceIds);
                 foreach (var room in selectHome.Rooms)
                 {
                     devIds.AddRange(room.DeviceIds);

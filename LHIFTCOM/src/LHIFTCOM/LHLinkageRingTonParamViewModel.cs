@@ -129,9 +129,8 @@ namespace LHIFTCOM
 
 
                 LHVirtualMusicList systemMusicList = new LHVirtualMusicList(LHIFTResources.Linkage_Ring_System);
-                // enums must hold a string-to-object dictionary; any other shape makes the cast
-                // throw.
-                foreach (KeyValuePair<string, object> pair in (Dictionary<string, object>)paramMusic.enums)
+                // A null enums throws here.
+                foreach (KeyValuePair<string, object> pair in paramMusic.enums)
                 {
                     LHIFTParams newParam = paramMusic.Clone();
                     newParam.value = pair.Value.ToString();

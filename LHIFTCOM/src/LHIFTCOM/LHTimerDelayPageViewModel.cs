@@ -98,13 +98,13 @@ namespace LHIFTCOM
             if (currentChoice == MINUTE_CHOICE)
 			{
                 currentMinute = Convert.ToInt32(value);
-                var currentSelectedTimeItem = ((LHDelayTimePage)currentPage).FindByName<LHTextCell>("minuteSection");
+                var currentSelectedTimeItem = currentPage.FindByName<LHTextCell>("minuteSection");
                 currentSelectedTimeItem.Detail = value;
 			}
             else if (currentChoice == SECOND_CHOICE)
 			{
                 currentSecond = Convert.ToInt32(value);
-                var currentSelectedTimeItem = ((LHDelayTimePage)currentPage).FindByName<LHTextCell>("secondSection");
+                var currentSelectedTimeItem = currentPage.FindByName<LHTextCell>("secondSection");
                 currentSelectedTimeItem.Detail = value;
 			}
         }
