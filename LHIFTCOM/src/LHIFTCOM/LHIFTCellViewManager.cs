@@ -317,9 +317,9 @@ namespace LHIFTCOM
             var timeDise = LHDataTimer.ConverPeriod(actionScene.beginTimeBand, actionScene.endTimeBand);
             if (!String.IsNullOrWhiteSpace(timeDise))
             {
-                var temp1 = actionScene.showDetail.Split('(')?[0];
-                var temp2 = actionScene.showDetail.Split(')')?.Length > 1 ? actionScene.showDetail.Split(')')?[1] : "";
-                subTitle = temp1 + temp2 + "(" + timeDise + ")";
+                var textBeforeBracket = actionScene.showDetail.Split('(')?[0];
+                var textAfterBracket = actionScene.showDetail.Split(')')?.Length > 1 ? actionScene.showDetail.Split(')')?[1] : "";
+                subTitle = textBeforeBracket + textAfterBracket + "(" + timeDise + ")";
             }
             // Both branches below overwrite subTitle unless RealData yields no action, so the
             // showDetail result above is only returned in that case; otherwise only the

@@ -34,9 +34,9 @@ namespace LHIFTCOM
         }
 
         /// <summary>
-        /// Odd name kept as is; it only forces a refresh by passing true to OnRefresh.
+        /// Forces a refresh by passing true to OnRefresh, which then starts no spinner.
         /// </summary>
-        void aqu()
+        void RefreshWithoutSpinner()
         {
             OnRefresh(true);
         }
