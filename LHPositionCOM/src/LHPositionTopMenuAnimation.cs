@@ -32,8 +32,7 @@ namespace LHPositionCOM
 		public async Task Appearing(View content, PopupPage page)
 		{
 			(page as LHPositionTopMenu).IsVisible = true;
-			var topOffset = GetTopOffset(content, page);
-			content.TranslationY = topOffset;
+			content.TranslationY = GetTopOffset(content, page);
 			content.Opacity = 1;
 			await content.TranslateTo(0, 0, 300, Easing.CubicOut);
 			(page as LHPositionTopMenu).bottomLayer.IsVisible = true;

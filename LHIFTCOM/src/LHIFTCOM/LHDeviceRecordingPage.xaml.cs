@@ -332,8 +332,7 @@ namespace LHIFTCOM
 			minutesNum = totalNum / 60;
 			secondNum = totalNum % 60;
 
-			var strTime = string.Format("{0}:{1}",minutesNum.ToString("D2"),secondNum.ToString("D2"));
-        	timerLabel.Text = strTime;
+			timerLabel.Text = string.Format("{0}:{1}",minutesNum.ToString("D2"),secondNum.ToString("D2"));
 		}
 
     }

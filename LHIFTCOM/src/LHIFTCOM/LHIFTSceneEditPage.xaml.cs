@@ -386,8 +386,7 @@ namespace LHIFTCOM
 		void Name_TextChanged(object sender, EventArgs e)
 		{
 			var entry = sender as LHEntry;
-			var text = entry.Text;
-			currentScene.Name = text;
+			currentScene.Name = entry.Text;
 		}
 
 		// 显示删除的菜单

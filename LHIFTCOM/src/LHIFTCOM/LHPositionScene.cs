@@ -110,8 +110,7 @@ namespace LHIFTCOM
         {
             // Uses the primary home from the position cache, so the result is empty when that
             // returns null.
-            List<LHPositionScene> output = FetchHomeScenes(LHPositionCache.GetPrimaryHome(), sceneList);
-            return output;
+            return FetchHomeScenes(LHPositionCache.GetPrimaryHome(), sceneList);
         }
 
         public override string ToString()
