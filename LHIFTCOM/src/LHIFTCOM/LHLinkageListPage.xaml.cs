@@ -553,7 +553,7 @@ namespace LHIFTCOM
 			{
 				return;
 			}
-			curCommitType = 0;
+			curCommitType = CommitType_Location;
 
 			rooms = viewModel.GetRooms(roomMenuItems);
 			var checkId = "";
@@ -603,7 +603,7 @@ namespace LHIFTCOM
 			{
 				return;
 			}
-			curCommitType = 1;
+			curCommitType = CommitType_Device;
 			appIds = viewModel.GetDids(deviceMenuItems);
 	
 
@@ -625,7 +625,7 @@ namespace LHIFTCOM
 			{
 				return;
 			}
-			curCommitType = 2;
+			curCommitType = CommitType_Type;
 			categorys = viewModel.GetCategorys(thenTypeMenuItems);
 			ChangeChannels();
 
