@@ -35,7 +35,7 @@ namespace BelroTor
         /// <summary>
         /// The text color property.
         /// </summary>
-        public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Color), typeof(LHBaseCell), (Color)Color.FromRgba(0, 0, 0, 0.9f), BindingMode.TwoWay,
+        public static readonly BindableProperty TextColorProperty = BindableProperty.Create(nameof(TextColor), typeof(Color), typeof(LHBaseCell), Color.FromRgba(0, 0, 0, 0.9f), BindingMode.TwoWay,
                 propertyChanged: null);
 
         /// <summary>

@@ -161,7 +161,7 @@ namespace BelroTor
                                 if (RelativeSourceItems[k].Count > lv.PickIndex)
                                 {
 
-                                    var relativeData = RelativeSourceItems?[k][(int)lv.PickIndex];
+                                    var relativeData = RelativeSourceItems?[k][lv.PickIndex];
                                     //prevent index cross the border
                                     if (relativeData.DefalultIndex < relativeData.Items.Count)
                                         SourceListView[k].PickIndex = relativeData.DefalultIndex;

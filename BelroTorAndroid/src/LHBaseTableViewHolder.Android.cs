@@ -31,9 +31,9 @@ namespace BelroTorAndroid
 				var vg = ((ViewGroup)view);
 				// This relies on the nested child layout of the stock TextCell view. A different
 				// tree makes the casts throw.
-				var cellView = (TextView)((ViewGroup)((ViewGroup)((ViewGroup)vg).GetChildAt(0)).GetChildAt(1)).GetChildAt(0);
+				var cellView = (TextView)((ViewGroup)((ViewGroup)vg.GetChildAt(0)).GetChildAt(1)).GetChildAt(0);
 				cellView.SetTextColor(Xamarin.Forms.Color.Black.ToAndroid());
-				((ViewGroup)vg).GetChildAt(1).SetBackgroundColor(Color.Transparent.ToAndroid());
+				vg.GetChildAt(1).SetBackgroundColor(Color.Transparent.ToAndroid());
 				return view;
 			}
 			catch (Exception e)

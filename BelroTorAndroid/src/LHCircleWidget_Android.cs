@@ -58,12 +58,12 @@ namespace BelroTorAndroid
 				// renderer.
 				if (e.OldElement != null)
 				{
-					((LHCircleWidget)e.OldElement).RefreshWidgetAction=null;
+					e.OldElement.RefreshWidgetAction=null;
 				}
 
 				if (e.NewElement != null)
 				{
-					((LHCircleWidget)e.NewElement).RefreshWidgetAction = new Action(refreshProgress);
+					e.NewElement.RefreshWidgetAction = new Action(refreshProgress);
 					refreshProgress();
 				}
 			}

@@ -28,13 +28,13 @@ namespace BelroTorAndroid
 			Control.Max = 107;
 			Control.StopTrackingTouch += (svm, args) =>
 			{
-				((Element as LHRollSlider) as LHSlider)?.onKeyUpAction?.Invoke(Control.Progress);
+				(Element as LHRollSlider)?.onKeyUpAction?.Invoke(Control.Progress);
 			};
 			Control.ProgressChanged += Control_ProgressChanged;
 
 			if (e.NewElement != null)
 			{
-				((Element as LHRollSlider) as LHSlider).ProgressSet = value =>
+				(Element as LHRollSlider).ProgressSet = value =>
 				{
 					Control.Progress = value;
 					if(value >= 100)

@@ -43,16 +43,16 @@ namespace BelroTorAndroid
                         // Maps the 0..Max track position onto 0..maxVolumNum; with Max 100 and
                         // maxVolumNum 15, progress 60 reports 9. Integer truncation means only a
                         // full track reports maxVolumNum.
-                        var value = (int)(((ProgressBar)Control).Progress * 1.0 / (((ProgressBar)Control).Max * 1.0) * (Element as LHSlider).maxVolumNum);
+                        var value = (int)(Control.Progress * 1.0 / (Control.Max * 1.0) * (Element as LHSlider).maxVolumNum);
                         // Fires only when the finger lifts, so dragging does not report every
                         // intermediate level.
                         temAction?.Invoke(value);
                     };
                     (Element as LHSlider).ProgressSet = new Action<int>((value) => {
-                        ((ProgressBar)Control).Progress = value;
+                        Control.Progress = value;
                     });
                     var progressColor = new PaintDrawable(BelroTorConstants.BackgroundBlueColor.ToAndroid());
-                    ((ProgressBar)Control).Max = 100;
+                    Control.Max = 100;
                     // Both layers get the same 2 dp intrinsic height so the blue fill and grey
                     // track line up as one thin bar.
                     progressColor.SetIntrinsicHeight(DpToPixels(Context, 2));
@@ -63,7 +63,7 @@ namespace BelroTorAndroid
                     var bgColor = new PaintDrawable(BelroTorConstants.BackgroundGrayColor.ToAndroid());
                     bgColor.SetIntrinsicHeight(DpToPixels(Context, 2));
 
-                    var drawables = (LayerDrawable)((ProgressBar)Control).ProgressDrawable;
+                    var drawables = (LayerDrawable)Control.ProgressDrawable;
                     drawables.SetDrawableByLayerId(Android.Resource.Id.Background, bgColor);
                     drawables.SetDrawableByLayerId(Android.Resource.Id.Progress, progress);
 
@@ -82,11 +82,11 @@ namespace BelroTorAndroid
                     seekbar.Max = 100;
                     seekbar.StopTrackingTouch += (svm, args) =>
                     {
-                        var value = (int)(((ProgressBar)seekbar).Progress * 1.0 / (((ProgressBar)seekbar).Max * 1.0) * (Element as LHSlider).maxVolumNum);
+                        var value = (int)(seekbar.Progress * 1.0 / (seekbar.Max * 1.0) * (Element as LHSlider).maxVolumNum);
                         temAction?.Invoke(value);
                     };
                     (Element as LHSlider).ProgressSet = new Action<int>((value) => {
-                        ((ProgressBar)seekbar).Progress = value;
+                        seekbar.Progress = value;
                     });
                     seekbar.Background = null;
 

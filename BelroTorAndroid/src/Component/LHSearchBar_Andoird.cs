@@ -83,7 +83,7 @@ namespace BelroTorAndroid.Component
                     {
                         // Child 1 of the edit frame is taken to be the layout that holds the
                         // input; the negative margin pulls it left.
-                        var layout = ((LinearLayout)frameGroup.GetChildAt(1) as LinearLayout);
+                        var layout = (LinearLayout)frameGroup.GetChildAt(1);
                         var param = (LinearLayout.LayoutParams)layout.LayoutParameters;
                         param.LeftMargin = (int)(-6 * BelroTorConstants.Density);
 

@@ -43,13 +43,13 @@ namespace com.qualator.alnorio {
                             // Matching is by substring on the raw JSON, so branch order decides
                             // which key wins when several type words appear.
                             if (dataString.Contains("alarming")) {
-                                receiverInfo = LorlaRia.LHValidation.ToString((System.Collections.Generic.Dictionary<string, object>) LorlaRia.LHValidation.toDic(messageDictionary, "result"), "did");
+                                receiverInfo = LorlaRia.LHValidation.ToString(LorlaRia.LHValidation.toDic(messageDictionary, "result"), "did");
                             }
                             else if (dataString.Contains("trigger_report")) {
-                                receiverInfo = LorlaRia.LHValidation.ToString((System.Collections.Generic.Dictionary<string, object>) LorlaRia.LHValidation.toDic(messageDictionary, "result"), "linkageId");
+                                receiverInfo = LorlaRia.LHValidation.ToString(LorlaRia.LHValidation.toDic(messageDictionary, "result"), "linkageId");
                             }
                             else if (dataString.Contains("doorlock_unlock_request")) {
-                                receiverInfo = LorlaRia.LHValidation.ToString((System.Collections.Generic.Dictionary<string, object>) LorlaRia.LHValidation.toDic(messageDictionary, "result"), "did");
+                                receiverInfo = LorlaRia.LHValidation.ToString(LorlaRia.LHValidation.toDic(messageDictionary, "result"), "did");
                             }
 
                             // These statics hold the latest push so later code can read it; each
