@@ -32,8 +32,8 @@ namespace AlnoRio.Droid
         {
             manager = (NotificationManager)context.GetSystemService(Context.NotificationService);
             builder = new Notification.Builder(context)
-                .SetSmallIcon(2130837916)
-                .SetLargeIcon(Android.Graphics.BitmapFactory.DecodeResource(context.Resources, 2130837916))
+                .SetSmallIcon(Resource.Drawable.icon_1024)
+                .SetLargeIcon(Android.Graphics.BitmapFactory.DecodeResource(context.Resources, Resource.Drawable.icon_1024))
                 .SetAutoCancel(true);
         }
 

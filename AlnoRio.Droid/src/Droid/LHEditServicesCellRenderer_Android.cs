@@ -28,9 +28,9 @@ namespace AlnoRio.Droid
         {
             x = (LHEditServiceCell)item;
             View view = convertView;
-            view = (context as Android.App.Activity).LayoutInflater.Inflate(2130968645, null);
-            icon = view.FindViewById<ImageView>(2131361858);
-            iconHide = view.FindViewById<ImageView>(2131361926);
+            view = (context as Android.App.Activity).LayoutInflater.Inflate(Resource.Layout.LHEditServiceCellAndroid, null);
+            icon = view.FindViewById<ImageView>(Resource.Id.icon);
+            iconHide = view.FindViewById<ImageView>(Resource.Id.indicator);
 
 
             IniCommonView(view, x);
@@ -49,17 +49,17 @@ namespace AlnoRio.Droid
             iconHide.Visibility = ViewStates.Visible;
             if (x.Indicator)
             {
-                iconHide.SetImageResource(2130837662);
+                iconHide.SetImageResource(Resource.Drawable.common_right);
             }
             else
             {
                 if (x.EditBtnIconType == (int)LHBtnIconType.EditAdd)
                 {
-                    iconHide.SetImageResource(2130837619);
+                    iconHide.SetImageResource(Resource.Drawable.bz_4);
                 }
                 else if (x.EditBtnIconType == (int)LHBtnIconType.EditSub)
                 {
-                    iconHide.SetImageResource(2130837620);
+                    iconHide.SetImageResource(Resource.Drawable.bz_5);
                 }
             }
 
@@ -71,7 +71,7 @@ namespace AlnoRio.Droid
                 }
                 else
                 {
-                    iconHide.SetImageResource(2130837619);
+                    iconHide.SetImageResource(Resource.Drawable.bz_4);
                 }
             };
 
@@ -106,7 +106,7 @@ namespace AlnoRio.Droid
                 if (x.EditBtnIconType == (int)LHBtnIconType.EditSub)
                 {
                     x.NotifyButtonClicked(x);
-                    actionicon.SetImageResource(2130837619);
+                    actionicon.SetImageResource(Resource.Drawable.bz_4);
                 }
                 else if(x.EditBtnIconType == (int)LHBtnIconType.EditAdd)
                 {
@@ -115,7 +115,7 @@ namespace AlnoRio.Droid
                     {
                         return;
                     }
-                    actionicon.SetImageResource(2130837620);
+                    actionicon.SetImageResource(Resource.Drawable.bz_5);
                 }
             }
 

@@ -10,7 +10,7 @@ namespace AlnoRio.Droid
         {
             if (mediaPlayer == null)
             {
-                mediaPlayer = MediaPlayer.Create(Android.App.Application.Context, 2131230720);
+                mediaPlayer = MediaPlayer.Create(Android.App.Application.Context, Resource.Raw.alarm_1);
             }
             mediaPlayer?.Start();
 

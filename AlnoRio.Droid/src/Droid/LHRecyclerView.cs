@@ -37,13 +37,13 @@ namespace AlnoRio.Droid
 				{
                     //这里的ui是内部定义好的
 					orientation = 0;
-					layoutResId = 2130968649;
+					layoutResId = Resource.Layout.LHGridInfoItem;
 					rank = 2;
 				}
 				else
 				{
 					orientation = 1;
-					layoutResId = 2130968648;
+					layoutResId = Resource.Layout.LHGridCtrlItem;
 					rank = 3;
 				}
 				
