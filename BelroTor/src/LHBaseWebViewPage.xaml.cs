@@ -160,14 +160,11 @@ namespace BelroTor
                 landRelativeLayout?.Children?.Add(indicator,
                             Constraint.RelativeToParent(parent =>
                             {
-                                var width = parent.Width / 2 -15;
-                                return width;
+                                return parent.Width / 2 -15;
                             }),
                             Constraint.RelativeToParent((parent) =>
                             {
-                                var height = 15;
-
-                                return height;
+                                return 15;
                             }),
                             Constraint.RelativeToParent((parent) =>
                             {
@@ -200,14 +197,11 @@ namespace BelroTor
                             {
                                 // These constraints read the page's Width and Height rather than
                                 // the parent's.
-                                var width = Width * 0.8;
-                                return width;
+                                return Width * 0.8;
                             }),
                             Constraint.RelativeToParent((parent) =>
                             {
-                                var height = Height * 0.8;
-
-                                return height;
+                                return Height * 0.8;
                             }),
                             Constraint.RelativeToParent((parent) =>
                             {
@@ -247,14 +241,11 @@ namespace BelroTor
                 landRelativeLayout?.Children?.Add(backImage,
                         Constraint.RelativeToParent(parent =>
                         {
-                            var width = Width - 36;
-                            return width;
+                            return Width - 36;
                         }),
                         Constraint.RelativeToParent((parent) =>
                         {
-                            var height = 15;
-
-                            return height;
+                            return 15;
                         }),
                         Constraint.RelativeToParent((parent) =>
                         {
@@ -295,14 +286,11 @@ namespace BelroTor
             landRelativeLayout.Children.Add(vertitcalTitle,
                   Constraint.RelativeToParent(parent =>
                   {
-                      var width = Width - 150 - 20;
-                      return width;
+                      return Width - 150 - 20;
                   }),
                   Constraint.RelativeToParent((parent) =>
                   {
-                      var height = Height / 2 - 20;
-
-                      return height;
+                      return Height / 2 - 20;
                   }),
                   Constraint.RelativeToParent((parent) =>
                   {
@@ -410,14 +398,11 @@ namespace BelroTor
             MainLayout.Children.Add(indicator,
                 Constraint.RelativeToParent(parent =>
                 {
-                    var width = parent.Width / 2 - 15;
-                    return width;
+                    return parent.Width / 2 - 15;
                 }),
                 Constraint.RelativeToParent((parent) =>
                 {
-                    var height = 15;
-
-                    return height;
+                    return 15;
                 }),
                 Constraint.RelativeToParent((parent) =>
                 {

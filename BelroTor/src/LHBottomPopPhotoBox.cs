@@ -40,8 +40,7 @@ namespace BelroTor
 			FromAlbumAction = fromAlbumAction;
 			HasSystemPadding = true;
 			CloseWhenBackgroundIsClicked = true;
-			LHBottomCheckAnimation animation = new LHBottomCheckAnimation(true, false);
-			Animation = animation;
+			Animation = new LHBottomCheckAnimation(true, false);
 			PopupViewBackColor = BelroTorConstants.PopupViewBackColor;
 			LayoutWidth = BelroTorConstants.ScreenWidth;
 			Title = title;

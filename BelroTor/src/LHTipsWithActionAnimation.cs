@@ -75,8 +75,7 @@ namespace BelroTor
         {
             // The sum is cast to int before halving, so halving uses integer division and an odd
             // total drops the half; 201 + 600 gives 400.
-            var topOffset = (int)(content.Height + page.Height) / 2;
-			return topOffset;
+			return (int)(content.Height + page.Height) / 2;
         }
     }
 }

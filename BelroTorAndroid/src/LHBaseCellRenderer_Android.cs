@@ -195,8 +195,7 @@ namespace BelroTorAndroid
 			// A freshly inflated row has no layout params, so they are created with MATCH_PARENT
 			// (-1) width and the cell height converted to pixels.
 			if (view.LayoutParameters == null) {
-				var layoutParams = new ViewGroup.MarginLayoutParams (-1, (int)(x.Height * BelroTorConstants.Density));
-				view.LayoutParameters = layoutParams;
+				view.LayoutParameters = new ViewGroup.MarginLayoutParams (-1, (int)(x.Height * BelroTorConstants.Density));
 			} else {
 				view.LayoutParameters.Height = (int)(x.Height * BelroTorConstants.Density);
 			}

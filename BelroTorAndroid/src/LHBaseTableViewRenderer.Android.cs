@@ -24,8 +24,7 @@ namespace BelroTorAndroid
 
 		protected override TableViewModelRenderer GetModelRenderer(ListView listView, Xamarin.Forms.TableView view)
 		{
-			var view1 = (Element as LHBaseTableView);
-			return new LHBaseTableViewModelRenderer(this.Context, listView, view, view1);
+			return new LHBaseTableViewModelRenderer(this.Context, listView, view, Element as LHBaseTableView);
 		}
 
 		protected override void OnElementChanged(ElementChangedEventArgs<Xamarin.Forms.TableView> e)

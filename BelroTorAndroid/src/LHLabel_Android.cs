@@ -25,8 +25,7 @@ namespace BelroTorAndroid
             {
                 // The font name is given without extension; the file must be a .ttf in the app's
                 // assets.
-                var typeFace = Typeface.CreateFromAsset(Xamarin.Forms.Forms.Context.ApplicationContext.Assets, fontStr + ".ttf");
-                Control.Typeface = typeFace;
+                Control.Typeface = Typeface.CreateFromAsset(Xamarin.Forms.Forms.Context.ApplicationContext.Assets, fontStr + ".ttf");
             }
 
 			if((Element as LHLabel).IsSingleLine)

@@ -61,8 +61,7 @@ namespace LorlaRia
                 }
             }
 
-            byte[] bs = Encoding.UTF8.GetBytes(postData);
-            this.requestData = bs;
+            this.requestData = Encoding.UTF8.GetBytes(postData);
             this.BaseRequest = request;
         }
 

@@ -33,8 +33,7 @@ namespace LorlaRia
 			MethodName = Method;
 			request.Method = MethodName;
 			DependencyService.Get<ILHServerCertificate>().AddServerCertificateValidation();
-			byte[] bs = UTF8Encoding.UTF8.GetBytes(postData);
-			this.requestData = bs;
+			this.requestData = UTF8Encoding.UTF8.GetBytes(postData);
 			this.BaseRequest = (HttpWebRequest)request;
 		}
 
@@ -48,8 +47,7 @@ namespace LorlaRia
 			request.ContentType = "application/x-www-form-urlencoded";
 			request.Method = "GET";
 			DependencyService.Get<ILHServerCertificate>().AddServerCertificateValidation();
-			byte[] bs = UTF8Encoding.UTF8.GetBytes(parmaString);
-			this.requestData = bs;
+			this.requestData = UTF8Encoding.UTF8.GetBytes(parmaString);
 			this.BaseRequest = (HttpWebRequest)request;
 		}
 	}

@@ -14,8 +14,7 @@ namespace LorlaRia
 			XmlParserContext ctx = new XmlParserContext(null, ns, null, XmlSpace.None);
 			XmlReaderSettings settings = new XmlReaderSettings();
 			settings.ConformanceLevel = ConformanceLevel.Fragment;
-			XmlReader reader = XmlReader.Create(new StringReader(xmlData), settings, ctx);
-			return reader;
+			return XmlReader.Create(new StringReader(xmlData), settings, ctx);
 		}
 	}
 }

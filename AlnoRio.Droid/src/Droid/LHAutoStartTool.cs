@@ -83,8 +83,7 @@ namespace AlnoRio.Droid
       public static bool GetAutoSartStatus(){
           var context = Application.Context.ApplicationContext;
           var sharedPreferences = context.GetSharedPreferences("prisalin_prefs", FileCreationMode.Private);
-          var isAutoStart = sharedPreferences.GetBoolean("autostart", false);
-          return isAutoStart;
+          return sharedPreferences.GetBoolean("autostart", false);
       }
 
 

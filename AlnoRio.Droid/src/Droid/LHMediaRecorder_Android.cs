@@ -152,8 +152,7 @@ namespace AlnoRio.Droid
         private string GetRecoderPath()
         {
             string SD_PATH = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments) + "/";
-            string path = "PrisalinRecoder.aac";
-            return SD_PATH + path;
+            return SD_PATH + "PrisalinRecoder.aac";
         }
 
         private void DeleteFile(string path)
