@@ -69,13 +69,13 @@ namespace LorlaRia
 					var rawText = System.Text.Encoding.UTF8.GetString(args.ByteData,0,args.ByteData.Length);
 					// Every received packet is treated as AES-encrypted; the decrypted text goes
 					// under "result".
-					var s0 = LHSecurity.AES_DefaultDecrypt(args.ByteData);
-					Dictionary<string, object> resonpser = new Dictionary<string, object>();
-					resonpser.Add("result", s0);
-					resonpser.Add("address", args.RemoteAddress);
-					resonpser.Add("port", args.RemotePort);
-					LHLog.Log(remoteInfo + " - " + s0);
-					completionHandler(resonpser, null);
+					var decryptedText = LHSecurity.AES_DefaultDecrypt(args.ByteData);
+					Dictionary<string, object> response = new Dictionary<string, object>();
+					response.Add("result", decryptedText);
+					response.Add("address", args.RemoteAddress);
+					response.Add("port", args.RemotePort);
+					LHLog.Log(remoteInfo + " - " + decryptedText);
+					completionHandler(response, null);
 
 				};
 

@@ -23,13 +23,13 @@ namespace LorlaRia
 			{
 				try
 				{
-					var s0 = LHSecurity.AES_DefaultDecrypt(args.ByteData);
-					Dictionary<string, object> resonpser = new Dictionary<string, object>();
-					resonpser.Add("result", s0);
-					resonpser.Add("address", args.RemoteAddress);
-					resonpser.Add("port", args.RemotePort);
-					LHLog.Log(args.RemoteAddress + ":" + args.RemotePort + " - " + s0);
-					completionHandler(resonpser, null);
+					var decryptedText = LHSecurity.AES_DefaultDecrypt(args.ByteData);
+					Dictionary<string, object> response = new Dictionary<string, object>();
+					response.Add("result", decryptedText);
+					response.Add("address", args.RemoteAddress);
+					response.Add("port", args.RemotePort);
+					LHLog.Log(args.RemoteAddress + ":" + args.RemotePort + " - " + decryptedText);
+					completionHandler(response, null);
 				}
 				catch (Exception ex)
 				{
