@@ -42,8 +42,8 @@ namespace AlnoRio.Droid
                         float y = ev.GetY();
 
                         // x的绝对值大于mTouchSlop并且大于y，也就是修正后的x偏移量比较大，所以，认为当前是横向滑动
-                        float xDiff = (float)System.Math.Abs(x - mPrevX);
-                        float yDiff = (float)System.Math.Abs(y - mPrevY);
+                        float xDiff = System.Math.Abs(x - mPrevX);
+                        float yDiff = System.Math.Abs(y - mPrevY);
                         if (xDiff > mTouchSlop&&xDiff > yDiff)
                         {
                             mIsVpDragger = true;
