@@ -260,10 +260,10 @@ namespace BelroTor
 							{
 								// Beyond ±3 the drag is damped to 3·√|TotalX|. For example, a
 								// 100-point drag moves the sheet 30.
-								var y = e.TotalX > 3 ? Math.Sqrt(e.TotalX) * 3 : e.TotalX < -3 ? -Math.Sqrt(-e.TotalX) * 3 : e.TotalX;
+								var dampedX = e.TotalX > 3 ? Math.Sqrt(e.TotalX) * 3 : e.TotalX < -3 ? -Math.Sqrt(-e.TotalX) * 3 : e.TotalX;
 								// Clamped between -Width/2 and Width/2 + ScreenWidth, measured
 								// from the start offset x.
-								stack.TranslationX = Math.Max(Math.Min(Content.Width / 2 + BelroTorConstants.ScreenWidth, x + y), -Content.Width / 2);
+								stack.TranslationX = Math.Max(Math.Min(Content.Width / 2 + BelroTorConstants.ScreenWidth, x + dampedX), -Content.Width / 2);
 							}
 							break;
 						case GestureStatus.Completed:

@@ -260,18 +260,18 @@ namespace BelroTor
 
 					iconImg.Source = GetCheckIcon(isCheckList[loc] ? "bz_5.png" : "bz_4.png");
 
-					var cc = 0;
+					var checkedCount = 0;
 					foreach (var c in isCheckList)
 					{
 						if (c == true)
 						{
-							cc++;
+							checkedCount++;
 						}
 					}
 
 					// Only when every item is ticked does the list count as a match and the
 					// label show the match text.
-					if (cc == isCheckList.Count)
+					if (checkedCount == isCheckList.Count)
 					{
                         button.Text = Text_But_AllMatch;
 					}
@@ -303,18 +303,18 @@ namespace BelroTor
 
 				isCloseByBtn = true;
 
-				var cc = 0;
+				var checkedCount = 0;
 				foreach (var c in isCheckList)
 				{
 					if (c == true)
 					{
-						cc++;
+						checkedCount++;
 					}
 				}
 
 				// Same all-ticked rule as the tap handler, so the action taken always agrees
 				// with the label the user saw.
-				if (cc == isCheckList.Count)
+				if (checkedCount == isCheckList.Count)
 				{
 					Close();
 				}
@@ -348,10 +348,10 @@ namespace BelroTor
                                 // Drags beyond 3 units are damped to three times their square
                                 // root, e.g. a 100-unit drag moves the sheet 30 units; smaller
                                 // drags pass through unchanged.
-                                double ss = e.TotalX > 3 ? Math.Sqrt(e.TotalX) * 3 : (e.TotalX < -3 ? -Math.Sqrt(-e.TotalX) * 3 : e.TotalX);
+                                double dampedX = e.TotalX > 3 ? Math.Sqrt(e.TotalX) * 3 : (e.TotalX < -3 ? -Math.Sqrt(-e.TotalX) * 3 : e.TotalX);
                                 // Clamps the offset to no further left than half the content width
                                 // and no further right than half the width plus the screen width.
-                                stack.TranslationX = Math.Max(Math.Min((Content.Width / 2 + BelroTorConstants.ScreenWidth), (x + ss)), -1 * Content.Width / 2);
+                                stack.TranslationX = Math.Max(Math.Min((Content.Width / 2 + BelroTorConstants.ScreenWidth), (x + dampedX)), -1 * Content.Width / 2);
                             }
                             break;
                         case GestureStatus.Completed:

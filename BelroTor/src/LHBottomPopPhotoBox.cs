@@ -124,23 +124,23 @@ namespace BelroTor
 			stackInFrame.Children.Add(titleLabel);
 
 			// A 0.5-high coloured label serves as a hairline divider.
-			Label label1 = new Label
+			Label titleSeparator = new Label
 			{
 				BackgroundColor = LabelBackColor,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				HeightRequest = 0.5
 			};
-			stackInFrame.Children.Add(label1);
+			stackInFrame.Children.Add(titleSeparator);
 
 			AddButton(stackInFrame, Text_But_TakePhoto, TakePhotoAction);
 
-			Label label2 = new Label
+			Label buttonSeparator = new Label
 			{
 				BackgroundColor = LabelBackColor,
 				HorizontalOptions = LayoutOptions.FillAndExpand,
 				HeightRequest = 0.5
 			};
-			stackInFrame.Children.Add(label2);
+			stackInFrame.Children.Add(buttonSeparator);
 
 			AddButton(stackInFrame, Text_But_FromAlbum, FromAlbumAction);
 

@@ -40,7 +40,7 @@ public LHNewSearchBar(bool isFullEditSpacing)
 	};
 	 textFrame.Content = textContentLayout;
 //Search治具
-	Image blurView = new Image()
+	Image searchIcon = new Image()
 	{
 		WidthRequest = 9,
 		HeightRequest = 9,
@@ -48,7 +48,7 @@ public LHNewSearchBar(bool isFullEditSpacing)
 		Source = LHFetchImageFIle.FetchImageFromFile("fm_search2.png"),
 		VerticalOptions = LayoutOptions.Center
 	};
-	textContentLayout.Children.Add(blurView);
+	textContentLayout.Children.Add(searchIcon);
 	//输入框
 	entry = new LHEntry()
 	{
