@@ -27,15 +27,15 @@ namespace BelroTorAndroid
             base.OnElementChanged(e);
 
 
-            ImageView oriBV = new ImageView(Context);
+            ImageView imageView = new ImageView(Context);
 
 
-            oriBV.SetImageBitmap(SaveCurrentImage());
+            imageView.SetImageBitmap(SaveCurrentImage());
             // Alpha 180 of 255 leaves roughly 30% of what is behind showing through.
-            oriBV.SetBackgroundColor(Android.Graphics.Color.Argb(180,230,59,0));
+            imageView.SetBackgroundColor(Android.Graphics.Color.Argb(180,230,59,0));
 
 
-            SetNativeControl(oriBV);
+            SetNativeControl(imageView);
 
 
         }
@@ -51,10 +51,10 @@ namespace BelroTorAndroid
 
             // Assumes the renderer's context is an AppCompatActivity; any other context throws
             // InvalidCastException.
-            var tt = (AppCompatActivity)Context;
+            var activity = (AppCompatActivity)Context;
 
             //获取当前屏幕的大小  
-            var view = tt.Window.DecorView.RootView;
+            var view = activity.Window.DecorView.RootView;
             int width = view.Width;
             // Width is 0 before the first layout pass, and CreateBitmap rejects zero sizes.
             if (width>0)

@@ -31,10 +31,10 @@ using System;
 			// The native view is built only once; a later element change reuses it.
 			if (e.OldElement == null)
             {
-                var box = Element as LHImage;
+                var lhImage = Element as LHImage;
 				imageView = new ImageViewAsync(Xamarin.Forms.Forms.Context) ;
                
-					switch (box.Aspect)
+					switch (lhImage.Aspect)
 					{
 						case Aspect.AspectFill:
 							imageView.SetScaleType(Android.Widget.ImageView.ScaleType.CenterCrop);
@@ -48,7 +48,7 @@ using System;
 					}
 
 				// Loading from this action forces FitXy, overriding the aspect set above.
-				box.LoadFromUrlAction = (string imageUrl) =>
+				lhImage.LoadFromUrlAction = (string imageUrl) =>
 				{
 					LHLog.Log("biu biu --->> change url:" + imageUrl);
 					try

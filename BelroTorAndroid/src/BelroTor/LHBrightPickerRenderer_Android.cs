@@ -31,7 +31,7 @@ namespace BelroTor
             if (e.OldElement!=null){
                 return;
             }
-           var lhColorPicker = Element as LHBrightPicker;
+           var lhBrightPicker = Element as LHBrightPicker;
 
             
             var layoutParams=new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent,ViewGroup.LayoutParams.WrapContent);
@@ -39,20 +39,20 @@ namespace BelroTor
             ProgressSeekbar lightPicker = new ProgressSeekbar(this.Context as Android.App.Activity);
 
             // A ShowMax of 0 means unset, so the bar falls back to a 0..100 range.
-            lightPicker.ShowMax = lhColorPicker.ShowMax == 0?100:lhColorPicker.ShowMax;
-            if (lhColorPicker.isDimmer)
+            lightPicker.ShowMax = lhBrightPicker.ShowMax == 0?100:lhBrightPicker.ShowMax;
+            if (lhBrightPicker.isDimmer)
             {
-                lightPicker.ShowProgress = lhColorPicker.DefaultSliderValue;
+                lightPicker.ShowProgress = lhBrightPicker.DefaultSliderValue;
             }
             // Brightness is reported only when the finger lifts, not on every drag step, so a drag
             // sends one value.
             lightPicker.StopTrackingTouch += (sender, args) => {
-                lhColorPicker.SelectBrightAction?.Invoke(lightPicker.ShowProgress);
+                lhBrightPicker.SelectBrightAction?.Invoke(lightPicker.ShowProgress);
             };
 
             // Values of 0 or below all clamp to 0; positive values are written only when they
             // differ from the current progress.
-            lhColorPicker.SetDefaultValueAction = (value) => {
+            lhBrightPicker.SetDefaultValueAction = (value) => {
                 try
                 {
                     if (value > 0)
