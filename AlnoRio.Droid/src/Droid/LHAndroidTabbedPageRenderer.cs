@@ -200,10 +200,10 @@ namespace AlnoRio.Droid
 
                         break;
                     case MotionEventActions.Move:
-                        float csrx = ev.GetX();
-                        float csry = ev.GetY();
-                        float deltaX = Java.Lang.Math.Abs(csrx - mPrevX);
-                        float deltaY = Java.Lang.Math.Abs(csry - mPrevY);
+                        float currentX = ev.GetX();
+                        float currentY = ev.GetY();
+                        float deltaX = Java.Lang.Math.Abs(currentX - mPrevX);
+                        float deltaY = Java.Lang.Math.Abs(currentY - mPrevY);
 
                         // With a slop of 16 px, a move of 20 across and 5 down is intercepted, but
                         // 20 across and 30 down is not.

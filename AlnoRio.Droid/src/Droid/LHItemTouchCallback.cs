@@ -45,10 +45,10 @@ namespace AlnoRio.Droid
             }
         }
 
-        public  override void OnChildDraw(Canvas cValue, RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder,
+        public  override void OnChildDraw(Canvas canvas, RecyclerView recyclerView, RecyclerView.ViewHolder viewHolder,
          float dX,  float dY, int actionState,bool isCurrentlyActive)
         {
-            base.OnChildDraw(cValue, recyclerView, viewHolder, dX, dY, actionState, isCurrentlyActive);
+            base.OnChildDraw(canvas, recyclerView, viewHolder, dX, dY, actionState, isCurrentlyActive);
         }
         public override void OnSelectedChanged(RecyclerView.ViewHolder viewHolder, int actionState)
         {

@@ -17,12 +17,12 @@ namespace AlnoRio.Droid
         /// </summary>
         public string GetPushClientId()
         {
-            string strTmp = null;
-            if(string.IsNullOrEmpty(strTmp))
+            string clientId = null;
+            if(string.IsNullOrEmpty(clientId))
             {
-                strTmp =  LHPreferencesHelper.GetStringValue("ClientId", "");
+                clientId =  LHPreferencesHelper.GetStringValue("ClientId", "");
             }
-            return strTmp;
+            return clientId;
         }
 
         public int GetPhoneType()

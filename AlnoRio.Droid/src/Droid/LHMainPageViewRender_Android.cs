@@ -128,11 +128,11 @@ namespace AlnoRio.Droid
 			ctrlRecyclerAdapter.ItemLongClick += OnCtrlItemLongClick;
 			ctrlRecyclerAdapter.DeleteIconClick += OnDeleteIconClick;
 
-			ItemTouchHelper itemTouchHelper1 = new ItemTouchHelper(new LHItemTouchCallback(ctrlRecyclerAdapter));
-			itemTouchHelper1.AttachToRecyclerView(ctrlRecyclerView);
+			ItemTouchHelper ctrlItemTouchHelper = new ItemTouchHelper(new LHItemTouchCallback(ctrlRecyclerAdapter));
+			ctrlItemTouchHelper.AttachToRecyclerView(ctrlRecyclerView);
 
 			ctrlRecyclerView.SetAdapter(ctrlRecyclerAdapter);
-			ctrlRecyclerView.SetItemTouchHelper(itemTouchHelper1);
+			ctrlRecyclerView.SetItemTouchHelper(ctrlItemTouchHelper);
 			ctrlRecyclerView.AddOnItemTouchListener(new LHOnRecyclerItemClickListener(ctrlRecyclerView));
 			// Starts at three rows of tiles; UpdateCtrlView later sizes it to the actual rows.
 			// Nested scrolling is off so the outer scroll view handles scrolling.
@@ -263,16 +263,16 @@ namespace AlnoRio.Droid
 				var itemData = infodataList.Find(obj => obj.DataType == LHGridItemDataType.LHGridItemDataType_Info_Fake);
 				if (itemData == null)
 				{
-					var des = LHGridItemDataBuild.BuildFakeData(true);
-					infodataList.Insert(0, des);
+					var fakeData = LHGridItemDataBuild.BuildFakeData(true);
+					infodataList.Insert(0, fakeData);
 					infoRecyclerAdapter.NotifyItemInserted(0);
 				}
 
 				itemData = ctrldataList.Find(obj => obj.DataType == LHGridItemDataType.LHGridItemDataType_Ctrl_Fake);
 				if (itemData == null)
 				{
-					var des = LHGridItemDataBuild.BuildFakeData(false);
-					ctrldataList.Insert(0, des);
+					var fakeData = LHGridItemDataBuild.BuildFakeData(false);
+					ctrldataList.Insert(0, fakeData);
 					ctrlRecyclerAdapter.NotifyItemInserted(0);
 
 					UpdateCtrlView();

@@ -42,10 +42,10 @@ namespace AlnoRio.Droid
                 }
                 else
                 {
-                    Intent intent1 = new Intent(context, typeof(MainActivity));
-                    intent1.AddFlags(ActivityFlags.FromBackground | ActivityFlags.NewTask);
-                    intent1.AddCategory("android.intent.category.LAUNCHER");
-                    context.StartActivity(intent1);
+                    Intent launchIntent = new Intent(context, typeof(MainActivity));
+                    launchIntent.AddFlags(ActivityFlags.FromBackground | ActivityFlags.NewTask);
+                    launchIntent.AddCategory("android.intent.category.LAUNCHER");
+                    context.StartActivity(launchIntent);
                 }
             }
         }

@@ -27,8 +27,8 @@ namespace AlnoRio.Droid
     {
         private Stopwatch stopWatch;
 
-        public MainApplication(IntPtr handle, JniHandleOwnership transer)
-            : base(handle, transer)
+        public MainApplication(IntPtr handle, JniHandleOwnership transfer)
+            : base(handle, transfer)
         {
             if (IsMIUI())
             {

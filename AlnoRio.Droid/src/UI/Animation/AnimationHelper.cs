@@ -52,7 +52,7 @@ namespace AlnoRio.UI.Animation
 			float totalY = CaculateDelta(listview);
 
 			int count = listview.ChildCount;
-			int calculon = 0;
+			int position = 0;
 
 			for (int i = 0; i < count; i++)
 			{
@@ -61,7 +61,7 @@ namespace AlnoRio.UI.Animation
 				Rect rect = new Rect();
 				// Counts every index, null or not, so with abs the hit is scaled by this 1-based
 				// position.
-				calculon++;
+				position++;
 
 				if (child != null)
 				{
@@ -73,7 +73,7 @@ namespace AlnoRio.UI.Animation
 
 					if (abs)
 					{
-						DoHideAnimation(listview, i, child, hit * calculon);
+						DoHideAnimation(listview, i, child, hit * position);
 					}
 					else
 					{
@@ -95,7 +95,7 @@ namespace AlnoRio.UI.Animation
 			float totalY = CaculateDelta(listview);
 
 			int count = listview.ChildCount;
-			int calculon = 0;
+			int position = 0;
 
 			// Indices past ChildCount make GetChildAt return null, and those are skipped.
 			for (int i = downFrom; i < count + downFrom; i++)
@@ -103,7 +103,7 @@ namespace AlnoRio.UI.Animation
 				View child = listview.GetChildAt(i);
 
 				Rect rect = new Rect();
-				calculon++;
+				position++;
 
 				if (child != null)
 				{
@@ -112,7 +112,7 @@ namespace AlnoRio.UI.Animation
 					hit = Math.Abs(rect.Top - (int)totalY) * 2 / child.MeasuredHeight;
 
 					if (Abs)
-						DoShowAnimation(listview, i - downFrom, child, hit * calculon);
+						DoShowAnimation(listview, i - downFrom, child, hit * position);
 					else
 						DoShowAnimation(listview, i - downFrom, child, hit);
 				}
