@@ -70,7 +70,7 @@ namespace BelroTorAndroid.Component
                             {
                                 // A centred, padded frame keeps the short input in the middle of
                                 // the circle.
-                                var linearLayout = ((sourceTextFrame as ViewGroup) as LinearLayout);
+                                var linearLayout = (sourceTextFrame as LinearLayout);
 
                                 linearLayout.SetPaddingRelative((int)(30 * BelroTorConstants.Density), 0, 0, 0);
                                 linearLayout.SetGravity(GravityFlags.Center);
