@@ -84,7 +84,7 @@ namespace LHAbstractLogic
 			try{
 			var homeList = LHPositionCache.GetHomeListCache();
 				if (position != null && position.PositionType == 0) {
-					primaryHome = (LHPosition)position;
+					primaryHome = position;
 					if (position != null) {
 						foreach (var home in homeList)
 						{
@@ -109,7 +109,7 @@ namespace LHAbstractLogic
 					foreach(var home in homeList){
 						if (home.HomeId == position.PositionId)
 						{
-							primaryHome = (LHPosition)home;
+							primaryHome = home;
 							if (position != null) {
 								((LHHome)position).Rooms = home.Rooms;
 							}
@@ -120,12 +120,12 @@ namespace LHAbstractLogic
 						// matches the view falls back to that home rather than the first one.
 						if (home.HomeId == primaryHome?.PositionId) {
 							//if not find home, use default home
-							primaryHome = (LHPosition)home;
+							primaryHome = home;
 							matchHome = true;
 						}
 						foreach(var room in home.Rooms){
 							if (room.RoomId == position?.PositionId) {
-								primaryHome = (LHPosition)home;
+								primaryHome = home;
 								if (position != null) {
 									position.DeviceIds = room.DeviceIds;
 									position.SceneIds = room.SceneIds;

@@ -136,7 +136,7 @@ namespace LHAbstractLogic
 			if (arg1.TryGetValue(Method_Fm_Id, out objValue))
 			{
 				var dic = objValue as Dictionary<string, object>;
-				FmId = LHValidation.ToString(dic as Dictionary<string, object>, "value");
+				FmId = LHValidation.ToString(dic, "value");
 			}
 
 			if (arg1.TryGetValue(Method_Volume, out objValue))

@@ -14,12 +14,12 @@ namespace LHAbstractLogic
 		{
 			Api = "/position/query/home";
 			Parmas = new Dictionary<string, Object>();
-			(Parmas as Dictionary<string, Object>).Add("userId", LHUser.instance.UserId);
+			Parmas.Add("userId", LHUser.instance.UserId);
 			// homeId is only sent when it is not empty. Without it, the server is asked for all
 			// homes.
 			if (!String.IsNullOrEmpty(homeId))
             {
-				(Parmas as Dictionary<string, Object>).Add("homeId", homeId);
+				Parmas.Add("homeId", homeId);
             }
             this.BuildBaseRequest();
 		}

@@ -19,7 +19,7 @@ namespace LHAbstractLogic
             set
             {
                 isOpen = value;
-                (Parmas as Dictionary<string, Object>).Add("isOpen", value);
+                Parmas.Add("isOpen", value);
                 this.BuildBaseRequest();
             }
         }
@@ -32,7 +32,7 @@ namespace LHAbstractLogic
             set
             {
                 appTypes = value;
-                (Parmas as Dictionary<string, Object>).Add("appType", value);
+                Parmas.Add("appType", value);
                 this.BuildBaseRequest();
             }
         }

@@ -14,21 +14,21 @@ namespace LHAbstractLogic
 			Parmas = new Dictionary<string, Object>();
 
 
-			(Parmas as Dictionary<string, Object>).Add("userId", LHUser.instance.UserId);
+			Parmas.Add("userId", LHUser.instance.UserId);
 
 			// With no channels given, the request defaults to channels 0 and 101.
 			if (channels != null && channels.Count > 0)
 			{
-				(Parmas as Dictionary<string, Object>).Add("channel", channels);
+				Parmas.Add("channel", channels);
 			}
 			else
 			{
-				(Parmas as Dictionary<string, Object>).Add("channel", new List<int> { 0, 101 });
+				Parmas.Add("channel", new List<int> { 0, 101 });
 
 			}
 			if (appIds != null && appIds.Count > 0)
 			{
-				(Parmas as Dictionary<string, Object>).Add("appId", appIds);
+				Parmas.Add("appId", appIds);
 			}
 
 
@@ -44,39 +44,39 @@ namespace LHAbstractLogic
 			Parmas = new Dictionary<string, Object>();
 
 
-			(Parmas as Dictionary<string, Object>).Add("userId", LHUser.instance.UserId);
-			(Parmas as Dictionary<string, Object>).Add("channel", new List<int> { 0, 101 });
+			Parmas.Add("userId", LHUser.instance.UserId);
+			Parmas.Add("channel", new List<int> { 0, 101 });
 			if (!String.IsNullOrEmpty(option))
 			{
-				(Parmas as Dictionary<string, Object>).Add("option", option);
+				Parmas.Add("option", option);
 
 			}
 			if (!String.IsNullOrEmpty(homeId))
 			{
-				(Parmas as Dictionary<string, Object>).Add("homeId", homeId);
+				Parmas.Add("homeId", homeId);
 
 			}
 			if (rooms != null && rooms.Count > 0)
 			{
-				(Parmas as Dictionary<string, Object>).Add("position", rooms);
+				Parmas.Add("position", rooms);
 
 			}
 			if (categorys != null && categorys.Count > 0)
 			{
-				(Parmas as Dictionary<string, Object>).Add("category", categorys);
+				Parmas.Add("category", categorys);
 
 			}
 			if (appIds != null && appIds.Count > 0)
 			{
-				(Parmas as Dictionary<string, Object>).Add("appId", appIds);
+				Parmas.Add("appId", appIds);
 
 			}
 			// The paging range is sent only when startCount < endCount. Equal or reversed bounds
 			// request no paging.
 			if (startCount < endCount)
 			{
-				(Parmas as Dictionary<string, Object>).Add("startCount", startCount);
-				(Parmas as Dictionary<string, Object>).Add("endCount", endCount);
+				Parmas.Add("startCount", startCount);
+				Parmas.Add("endCount", endCount);
 
 			}
 

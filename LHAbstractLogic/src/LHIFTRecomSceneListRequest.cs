@@ -14,8 +14,8 @@ namespace LHAbstractLogic
 			Parmas = new Dictionary<string, Object>();
 
 
-			(Parmas as Dictionary<string, Object>).Add("userId", LHUser.instance.UserId);
-			(Parmas as Dictionary<string, Object>).Add("appName", LHSystemInfo.AppName());
+			Parmas.Add("userId", LHUser.instance.UserId);
+			Parmas.Add("appName", LHSystemInfo.AppName());
 
 			this.BuildBaseRequest();
 		}

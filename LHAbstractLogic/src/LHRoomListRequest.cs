@@ -16,8 +16,8 @@ namespace LHAbstractLogic
 			// scopes the query to one home.
 			Api = "/position/query/home";
 			Parmas = new Dictionary<string, Object>();
-			(Parmas as Dictionary<string, Object>).Add("userId", LHUser.instance.UserId);
-			(Parmas as Dictionary<string, Object>).Add("homeId", homeId);
+			Parmas.Add("userId", LHUser.instance.UserId);
+			Parmas.Add("homeId", homeId);
             this.BuildBaseRequest();
 		}
 	}
