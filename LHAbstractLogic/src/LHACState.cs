@@ -498,10 +498,10 @@ namespace LHAbstractLogic
                 Power = Convert.ToInt32(tempHex);
                 // Mode and speed are only taken from the reply while the unit is on. Mode is only
                 // accepted when it is heat or cool; any other value keeps the old mode.
-                if (power == 1)
+                if (power == AC_POWER_ON)
                 {
                     Int32 modeInt = Convert.ToInt32(modeHex);
-                    if (modeInt == 0 || modeInt == 1)
+                    if (modeInt == AC_MODE_HEAT || modeInt == AC_MODE_COOL)
                     {
                         Mode = modeInt;
                     }
@@ -513,7 +513,7 @@ namespace LHAbstractLogic
                 ActualWindSpeed = Convert.ToInt32(actualSpeedHex, 2);
                 // Forced to AC_DEAL_STATE, so every later command builder takes the stateful
                 // branch.
-                status_type = 2;
+                status_type = AC_DEAL_STATE;
             }
             catch (Exception e)
             {

@@ -220,7 +220,7 @@ namespace LHAbstractLogic
 		{
 			switch(brandID)
 			{
-			case 182:
+			case LHACState.MEDIA_BRAND_ID:
 				LHRemoteItem lg1 = new LHRemoteItem ();
 				lg1.remoteID = LHACState.MEDIA_SELF_CODE_1;
 				lg1.type = LHACState.AC_DEAL_STATE;
@@ -231,37 +231,37 @@ namespace LHAbstractLogic
 				remotes.Add (lg1);
 				remotes.Add (lg2);
 				break;
-			case 97:
+			case LHACState.GREE_BRAND_ID:
 				LHRemoteItem gre = new LHRemoteItem ();
 				gre.remoteID = LHACState.GREE_SELF_CODE_1;
 				gre.type = LHACState.AC_DEAL_STATE;
 				remotes.Add (gre);
 				break;
-			case 37:
+			case LHACState.HAIRE_BRAND_ID:
 				LHRemoteItem hai = new LHRemoteItem ();
 				hai.remoteID = LHACState.HAIRE_SELF_CODE_1;
 				hai.type = LHACState.AC_DEAL_STATE;
 				remotes.Add (hai);
 				break;
-			case 202:
+			case LHACState.PANASONIC_BRAND_ID:
 				LHRemoteItem pan = new LHRemoteItem ();
 				pan.remoteID = LHACState.PANASONIC_SELF_CODE_1;
 				pan.type = LHACState.AC_DEAL_STATE;
 				remotes.Add (pan);
 				break;
-			case 2782:
+			case LHACState.MITSUBISHI_ELECTRIC_BRAND_ID:
 				LHRemoteItem mit = new LHRemoteItem ();
 				mit.remoteID = LHACState.MITSUBISHI_SELF_CODE_1;
 				mit.type = LHACState.AC_DEAL_STATE;
 				remotes.Add (mit);
 				break;
-			case 197:
+			case LHACState.CHIGO_BRAND_ID:
 				LHRemoteItem chi = new LHRemoteItem ();
 				chi.remoteID = LHACState.CHIGO_SELF_CODE_1;
 				chi.type = LHACState.AC_DEAL_STATE;
 				remotes.Add (chi);
 				break;
-			case 192:
+			case LHACState.AUX_BRAND_ID:
 				LHRemoteItem aux = new LHRemoteItem ();
 				aux.remoteID = LHACState.AUX_SELF_CODE_1;
 				aux.type = LHACState.AC_DEAL_STATE;

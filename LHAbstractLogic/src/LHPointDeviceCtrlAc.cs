@@ -21,18 +21,18 @@ namespace LHAbstractLogic
 
 
         /// <summary>
-        /// Every point here ends in the fixed property number 85, not a named property constant, so
-        /// a change to the property constants does not move these ids.
+        /// Every point here ends in the present-value property (85), so the ids differ only in
+        /// their instance numbers.
         /// </summary>
         public static readonly String OBJECT_MO_CLUSTER_bind_ht_cfg_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + 
-			"." + bind_ht_cfg + "." + Convert.ToString(85);
+			"." + bind_ht_cfg + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
 
         public static readonly String OBJECT_MO_CLUSTER_ac_status_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + 
-			"." + ac_state + "." + Convert.ToString(85);
+			"." + ac_state + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         public static readonly String OBJECT_MO_CLUSTER_press_status_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + 
-			"." + press_state + "." + Convert.ToString(85);
+			"." + press_state + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         /// <summary>
         /// "bind_ht_cfg" and "ac_state" are written as literals, while press state uses the shared

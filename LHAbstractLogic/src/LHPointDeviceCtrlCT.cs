@@ -20,19 +20,19 @@ namespace LHAbstractLogic
         /// For example, this evaluates to "8.0.2009".
         /// </summary>
         public readonly static string OBJECT_BINARY_PV_STATE_PROP_PRESENT_VALUE
-			= Convert.ToString(8) + "." + 0 + "." + Convert.ToString(2009);
+			= Convert.ToString(ApolloPointBaseType.PointBaseType_Device) + "." + 0 + "." + Convert.ToString(2009);
 
         public readonly static string OBJECT_BINARY_POWER_STATUS_PROP_PRESENT_VALUE
-            = Convert.ToString(4) + "." + power_status + "." + Convert.ToString(85);
+            = Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + power_status + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         /// <summary>
         /// Evaluates to "14.1.85"; colour temperature is "14.2.85" and power is "4.1.85".
         /// </summary>
         public readonly static string OBJECT_BINARY_LIGHT_LEVEL_PROP_PRESENT_VALUE
-            = Convert.ToString(14) + "." + light_level + "." + Convert.ToString(85);
+            = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + light_level + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         public readonly static string OBJECT_BINARY_COLOUR_TEMPERATURE_PROP_PRESENT_VALUE
-            = Convert.ToString(14) + "." + colour_temperature + "." + Convert.ToString(85);
+            = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + colour_temperature + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
 		public LHPointDeviceCtrlCT() : base() { }
 

@@ -23,12 +23,12 @@ namespace LHAbstractLogic
         /// Point ids take the form type.instance.property. For example, power_status_0 gives
         /// "4.1.85" and channel_0_level gives "14.1.85".
         /// </summary>
-        public static readonly string OBJECT_BINARY_OUTPUT_0_PROP_PRESENT_VALUE = Convert.ToString(4) + "." + power_status_0 + "." + Convert.ToString(85);
-        public static readonly string OBJECT_BINARY_OUTPUT_1_PROP_PRESENT_VALUE = Convert.ToString(4) + "." + power_status_1 + "." + Convert.ToString(85);
-		public static readonly string OBJECT_BINARY_OUTPUT_2_PROP_PRESENT_VALUE = Convert.ToString(4) + "." + power_status_2 + "." + Convert.ToString(85);
-		public static readonly string OBJECT_MO_CLUSTER_0_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + channel_0_level + "." + Convert.ToString(85);
-		public static readonly string OBJECT_MO_CLUSTER_1_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + channel_1_level + "." + Convert.ToString(85);
-		public static readonly string OBJECT_MO_CLUSTER_2_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + channel_2_level + "." + Convert.ToString(85);
+        public static readonly string OBJECT_BINARY_OUTPUT_0_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + power_status_0 + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public static readonly string OBJECT_BINARY_OUTPUT_1_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + power_status_1 + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_BINARY_OUTPUT_2_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + power_status_2 + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MO_CLUSTER_0_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + channel_0_level + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MO_CLUSTER_1_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + channel_1_level + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MO_CLUSTER_2_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + channel_2_level + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
         
         /// <summary>
         /// Unknown names fall through to the base point table. Attribute names must match the

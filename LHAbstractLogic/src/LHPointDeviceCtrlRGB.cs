@@ -17,13 +17,13 @@ namespace LHAbstractLogic
 		//	只能[监听其属性改变]
 
 		//	客户端单个指令
-		public static readonly string OBJECT_BINARY_RGB_STATE_PROP_PRESENT_VALUE = System.Convert.ToString(8) + "." + 0 + "." + 2009;			//客户端，用于更新灯ui状态
-		public static readonly string OBJECT_BINARY_OUTPUT_0_PROP_PRESENT_VALUE = System.Convert.ToString(4) + "." + power_status + "." + System.Convert.ToString(85);
-		public static readonly string OBJECT_BINARY_OUTPUT_1_PROP_PRESENT_VALUE = System.Convert.ToString(14) + "." + light_level + "." + System.Convert.ToString(85);
+		public static readonly string OBJECT_BINARY_RGB_STATE_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_Device) + "." + 0 + "." + 2009;			//客户端，用于更新灯ui状态
+		public static readonly string OBJECT_BINARY_OUTPUT_0_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + power_status + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_BINARY_OUTPUT_1_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + light_level + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 		/// <summary>
 		/// Gives "14.2.85". It differs from the light_level code only in the middle part.
 		/// </summary>
-		public static readonly string OBJECT_MO_CLUSTER_1_PROP_PRESENT_VALUE = System.Convert.ToString(14) + "." + light_rgb + "." + System.Convert.ToString(85);
+		public static readonly string OBJECT_MO_CLUSTER_1_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + light_rgb + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
 
 		public LHPointDeviceCtrlRGB()

@@ -21,28 +21,28 @@ namespace LHAbstractLogic
 		/// Built with Convert.ToString and concatenation, so the result is "13.15.85"; the other
 		/// OBJECT_MULTI_STATE fields follow the same three-part pattern.
 		/// </summary>
-		public static readonly string OBJECT_MULTI_STATE_open_door_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + 15 + "." + Convert.ToString (85);
+		public static readonly string OBJECT_MULTI_STATE_open_door_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + 15 + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
 		public static readonly string spk_vol = "1";
 		public static readonly string PswWrongTimes = "psw_wrong_times";
 		public static readonly string CardWrongTimes = "card_wrong_times";
 		public static readonly string FingerWrongTimes = "finger_wrong_times";
 		public static readonly string OpenDoor = "open_door";
-		public static readonly string OBJECT_MULTI_STATE_psw_wrong_times_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + 3 + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_finger_wrong_times_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + 4 + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_card_wrong_times_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + 2 + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_create_user_id_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + create_user_id + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_all_user_id_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + all_user_id + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_delete_user_id_PROP_PRESENT_VALUE = Convert.ToString(13) + "." + delete_user_id + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_en_remote_PROP_PRESENT_VALUE = Convert.ToString(4) + "." + en_romete + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_remote_reg_PROP_PRESENT_VALUE = Convert.ToString(3) + "." + remote_reg + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_trg_report_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + trg_report + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_reg_psw_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + reg_psw + "." + Convert.ToString (85);
-		public static readonly string OBJECT_MULTI_STATE_apk_vol_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + spk_vol + "." + Convert.ToString (85);
+		public static readonly string OBJECT_MULTI_STATE_psw_wrong_times_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + 3 + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_finger_wrong_times_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + 4 + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_card_wrong_times_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + 2 + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_create_user_id_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + create_user_id + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_all_user_id_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + all_user_id + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_delete_user_id_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + delete_user_id + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_en_remote_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + en_romete + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_remote_reg_PROP_PRESENT_VALUE = Convert.ToString(LHPointBase.OBJECT_BINARY_INPUT) + "." + remote_reg + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_trg_report_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + trg_report + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_reg_psw_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + reg_psw + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_MULTI_STATE_apk_vol_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + spk_vol + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
 		/// <summary>
 		/// Reuses remote_reg ("2") as the instance, giving "14.2.85" for spk_lang, distinct from
 		/// remote_reg's "3.2.85" because the object part differs.
 		/// </summary>
-		public static readonly string OBJECT_MULTI_STATE_apk_lang_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + remote_reg + "." + Convert.ToString (85);
+		public static readonly string OBJECT_MULTI_STATE_apk_lang_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + remote_reg + "." + Convert.ToString (ApolloProperty.PROP_PRESENT_VALUE);
 
 
 		public LHPointDeviceDoor ()

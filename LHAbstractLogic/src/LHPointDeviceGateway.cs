@@ -305,70 +305,70 @@ namespace LHAbstractLogic
         public static string Url = "12";
 
         //按钮类
-        public readonly static string OBJECT_AO_press_state_PROP_PRESENT_VALUE = Convert.ToString(13)+"."+Alarm+"."+Convert.ToString(85);
+        public readonly static string OBJECT_AO_press_state_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input)+"."+Alarm+"."+Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         //系统音量
-        public readonly static string OBJECT_MO_CLUSTER_system_volume_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + system_volume + "." + Convert.ToString(85);
+        public readonly static string OBJECT_MO_CLUSTER_system_volume_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + system_volume + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         //报警铃声
-        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + Alarm + "." + Convert.ToString(85);
+        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Alarm + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
         /// <summary>
         /// The property suffixes follow a shared pattern: 85 is the present value, 1000 the volume,
         /// 111 the status flags, 113 the time delay and 1006 the brightness. For example, Alarm
         /// volume is "14" + "." + "1" + "." + "1000", which gives "14.1.1000".
         /// </summary>
-        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_VOLUME = Convert.ToString(14) + "." + Alarm + "." + Convert.ToString(1000);
-        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + Alarm + "." + Convert.ToString(111);
-        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_TIME_DELAY = Convert.ToString(14) + "." + Alarm + "." + Convert.ToString(113);
+        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_VOLUME = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Alarm + "." + Convert.ToString(1000);
+        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Alarm + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_Alarm_PROP_TIME_DELAY = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Alarm + "." + Convert.ToString(113);
 
 
         //门铃铃声
-        public readonly static string OBJECT_MO_CLUSTER_Doorbell_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + Doorbell + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_Doorbell_PROP_VOLUME = Convert.ToString(14) + "." + Doorbell + "." + Convert.ToString(1000);
-        public readonly static string OBJECT_MO_CLUSTER_Doorbell_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + Doorbell + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_Doorbell_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Doorbell + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_Doorbell_PROP_VOLUME = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Doorbell + "." + Convert.ToString(1000);
+        public readonly static string OBJECT_MO_CLUSTER_Doorbell_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Doorbell + "." + Convert.ToString(111);
 
         //系统铃声
-        public readonly static string OBJECT_MO_CLUSTER_Music_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + Music + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_Music_PROP_VOLUME = Convert.ToString(14) + "." + Music + "." + Convert.ToString(1000);
-        public readonly static string OBJECT_MO_CLUSTER_Music_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + Music + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_Music_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Music + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_Music_PROP_VOLUME = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Music + "." + Convert.ToString(1000);
+        public readonly static string OBJECT_MO_CLUSTER_Music_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Music + "." + Convert.ToString(111);
 
 
         //照度
-        public readonly static string OBJECT_AI_CLUSTER_illumination_PROP_PRESENT_VALUE = Convert.ToString(12) + "." + illumination + "." + Convert.ToString(85);
+        public readonly static string OBJECT_AI_CLUSTER_illumination_PROP_PRESENT_VALUE = Convert.ToString(12) + "." + illumination + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         //警号
-        public readonly static string OBJECT_MO_CLUSTER_linkage_alarm_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + linkage_alarm + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_linkage_alarm_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + linkage_alarm + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_linkage_alarm_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + linkage_alarm + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_linkage_alarm_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + linkage_alarm + "." + Convert.ToString(111);
 
         //收音机
-        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + FM + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_VOLUME = Convert.ToString(14) + "." + FM + "." + Convert.ToString(1000);
-        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + FM + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + FM + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_VOLUME = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + FM + "." + Convert.ToString(1000);
+        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + FM + "." + Convert.ToString(111);
         /// <summary>
         /// The FM play URL uses cluster Url ("12") instead of FM ("4"), which gives "14.12.85".
         /// </summary>
-        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_PLAY_URL = Convert.ToString(14) + "." + Url + "." + Convert.ToString(85);
+        public readonly static string OBJECT_MO_CLUSTER_FM_PROP_PLAY_URL = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Url + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         //时钟
-        public readonly static string OBJECT_MO_CLUSTER_Clock_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + Clock + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_Clock_PROP_VOLUME = Convert.ToString(14) + "." + Clock + "." + Convert.ToString(1000);
-        public readonly static string OBJECT_MO_CLUSTER_Clock_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + Clock + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_Clock_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Clock + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_Clock_PROP_VOLUME = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Clock + "." + Convert.ToString(1000);
+        public readonly static string OBJECT_MO_CLUSTER_Clock_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + Clock + "." + Convert.ToString(111);
 
         //布防撤防
-        public readonly static string OBJECT_MO_CLUSTER_arming_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + arming + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_arming_PROP_TIME_DELAY = Convert.ToString(14) + "." + arming + "." + Convert.ToString(113);
-        public readonly static string OBJECT_MO_CLUSTER_arming_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + arming + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_arming_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + arming + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_arming_PROP_TIME_DELAY = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + arming + "." + Convert.ToString(113);
+        public readonly static string OBJECT_MO_CLUSTER_arming_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + arming + "." + Convert.ToString(111);
 
         //走廊灯
-        public readonly static string OBJECT_MO_CLUSTER_corridor_light_PROP_PRESENT_VALUE = Convert.ToString(14) + "." + corridor_light + "." + Convert.ToString(85);
-        public readonly static string OBJECT_MO_CLUSTER_corridor_light_PROP_STATUS_FLAGS = Convert.ToString(14) + "." + corridor_light + "." + Convert.ToString(111);
+        public readonly static string OBJECT_MO_CLUSTER_corridor_light_PROP_PRESENT_VALUE = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + corridor_light + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+        public readonly static string OBJECT_MO_CLUSTER_corridor_light_PROP_STATUS_FLAGS = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + corridor_light + "." + Convert.ToString(111);
         /// <summary>
         /// Corridor light brightness is the only point using property 1006.
         /// </summary>
-        public readonly static string OBJECT_MO_CLUSTER_corridor_light_PROP_BRIGHT = Convert.ToString(14) + "." + corridor_light + "." + Convert.ToString(1006);
+        public readonly static string OBJECT_MO_CLUSTER_corridor_light_PROP_BRIGHT = Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + corridor_light + "." + Convert.ToString(1006);
 
         //有人通过传感器
-        public readonly static string OBJECT_SOMEONE_IN_SENSOR_someone_in_PROP_PRESENT_VALUE = Convert.ToString(410) + "." + someone_in + "." + Convert.ToString(85);
+        public readonly static string OBJECT_SOMEONE_IN_SENSOR_someone_in_PROP_PRESENT_VALUE = Convert.ToString(410) + "." + someone_in + "." + Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         //网关的zigbee信道
         public readonly static string OBJECT_ZIGBEE_CHANNEL = "8.0.2024";

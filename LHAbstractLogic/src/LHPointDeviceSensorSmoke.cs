@@ -14,10 +14,10 @@ namespace LHAbstractLogic
 		public static readonly string want_read = "1";
 		public static readonly string write_info = "1";
 
-		public static readonly string OBJECT_MULTI_STATE_INPUT_PROP_PRESENT_VALUE = System.Convert.ToString(13) + "." + alarm + "." + System.Convert.ToString(85);
-		public static readonly string OBJECT_READ_INFO_PROP_PRESENT_VALUE = System.Convert.ToString(13) + "." + read_info + "." + System.Convert.ToString(85);
-		public static readonly string OBJECT_WANT_READ_PROP_PRESENT_VALUE = System.Convert.ToString(4) + "." + want_read + "." + System.Convert.ToString(85);
-		public static readonly string OBJECT_WRITE_INFO_PROP_PRESENT_VALUE = System.Convert.ToString(14) + "." + write_info + "." + System.Convert.ToString(85);
+		public static readonly string OBJECT_MULTI_STATE_INPUT_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + alarm + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_READ_INFO_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_Multi_State_Input) + "." + read_info + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_WANT_READ_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_Binary_Output) + "." + want_read + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
+		public static readonly string OBJECT_WRITE_INFO_PROP_PRESENT_VALUE = System.Convert.ToString(ApolloPointBaseType.PointBaseType_MO_Cluster) + "." + write_info + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
 		public LHPointDeviceSensorSmoke()
 		{

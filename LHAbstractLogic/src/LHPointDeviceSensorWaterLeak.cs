@@ -11,7 +11,7 @@ namespace LHAbstractLogic
 		/// <summary>
 		/// Gives "3.1.85".
 		/// </summary>
-		public static readonly string OBJECT_BINARY_INPUT_PROP_PRESENT_VALUE = System.Convert.ToString(3) + "." + status + "." + System.Convert.ToString(85);
+		public static readonly string OBJECT_BINARY_INPUT_PROP_PRESENT_VALUE = System.Convert.ToString(LHPointBase.OBJECT_BINARY_INPUT) + "." + status + "." + System.Convert.ToString(ApolloProperty.PROP_PRESENT_VALUE);
 
         public LHPointDeviceSensorWaterLeak()
         {
