@@ -83,7 +83,7 @@ namespace LHAbstractLogic
 			//get home for device cache key by current position
 			try{
 			var homeList = LHPositionCache.GetHomeListCache();
-				if (position != null && position.PositionType == 0) {
+				if (position != null && position.PositionType == LHPosition.PType.Position_Home) {
 					primaryHome = position;
 					if (position != null) {
 						foreach (var home in homeList)
@@ -176,7 +176,7 @@ namespace LHAbstractLogic
 							// Entries without "model" are skipped, because the model string picks
 							// the concrete device class built from the raw dictionary.
 							if (item.ContainsKey("model")) {
-                              if (position.PositionType == 0 || position.DeviceIds.Contains((string)did)) {
+                              if (position.PositionType == LHPosition.PType.Position_Home || position.DeviceIds.Contains((string)did)) {
 									var deviceType = LHDeviceBase.GetSpecificDeviceByModel((string)item["model"]);
 									var _type = Activator.CreateInstance(deviceType, new object[] { item });
 									if (_type != null) {
