@@ -414,8 +414,7 @@ namespace LHAbstractLogic
 
                 // Temperature is the only field read as hex; the setter then clamps it to 17..30.
                 Temp = Convert.ToInt32(hexString.Substring(4, 2), 16);
-                Int32 stt = Convert.ToInt32(hexString.Substring(7, 1));
-                status_type = stt;
+                status_type = Convert.ToInt32(hexString.Substring(7, 1));
             }
             catch (Exception e)
             {

@@ -59,8 +59,7 @@ namespace LHAbstractLogic
 		{
             try
             {
-                Dictionary<string, object> result = LHJsonParser.JsonObjectToObject<Dictionary<string, object>>(resultObj["result"]);
-                return result;
+                return LHJsonParser.JsonObjectToObject<Dictionary<string, object>>(resultObj["result"]);
             }
             catch (Exception)
             {

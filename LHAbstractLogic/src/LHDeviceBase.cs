@@ -673,9 +673,8 @@ namespace LHAbstractLogic
             };
         }
 
-        void subscribeAttrHelper (bool isSubscribe, Dictionary<string, object> pload, Action<Dictionary<string, object>, Exception> completionHandler = null, int subscribeType = 0)
+        void subscribeAttrHelper (bool isSubscribe, Dictionary<string, object> payload, Action<Dictionary<string, object>, Exception> completionHandler = null, int subscribeType = 0)
         {
-            var payload = pload;
             var clientId = LHPushInfo.Instance.ClientId;
             if (clientId == null) {
                 completionHandler?.Invoke (null, new Exception("client id is null"));

@@ -68,9 +68,8 @@ public class LHDeviceDoor:LHDeviceBase
         /// </summary>
         public void FetchSpkStatus(Action completeAction = null)
         {
-            LHDeviceDoor theSelf = this;
             List<string> args = new List<string>(){spkVol, spkLang};
-            theSelf.FetchStatus(args, (Dictionary<string, object> rst, Exception exp)=>
+            this.FetchStatus(args, (Dictionary<string, object> rst, Exception exp)=>
             {
                 if (exp == null){
                     if (rst.ContainsKey(spkVol)){

@@ -12,8 +12,7 @@ namespace LHAbstractLogic
         public static Dictionary<String, Object> DeviceRegisterProxyResponse(Dictionary<string, Object> resultObj)
         {
 			// Throws if the reply has no "result" key. Only the contents of "result" are returned.
-			var result = LHJsonParser.JsonObjectToObject<Dictionary<String, Object>>(resultObj["result"]);
-			return result;
+			return LHJsonParser.JsonObjectToObject<Dictionary<String, Object>>(resultObj["result"]);
         }
 	}
 }

@@ -149,9 +149,7 @@ namespace LHAbstractLogic
 
 		public void FetchStatus(LHDeviceBase device, Action<Exception> completion = null)
 		{
-			var property = FmProperty;
-
-			device.FetchStatus(property, (rlt, err) => {
+			device.FetchStatus(FmProperty, (rlt, err) => {
 				if (err == null)
 				{
 					// Fields are updated only on success; the callback receives the error either

@@ -29,8 +29,7 @@ namespace LHAbstractLogic
             // lookups are static. Renaming FetchPointByAttributeName in any table class breaks
             // this string. The result is cast to string, so the target must return a string or
             // null.
-            string result = (string)(Xamarin.Forms.DependencyService.Get<ILHAdapterTypeGetMethod>().LHGetMethod(null, type, "FetchPointByAttributeName", new object[] { attr }));
-            return result;
+            return (string)(Xamarin.Forms.DependencyService.Get<ILHAdapterTypeGetMethod>().LHGetMethod(null, type, "FetchPointByAttributeName", new object[] { attr }));
         }
 
         /// <summary>
@@ -43,8 +42,7 @@ namespace LHAbstractLogic
             Type type = LHPointDeviceBase.FetchPointDeviceType(device); 
             // Same reflective dispatch as above. The method name here must match the static
             // FetchAttributeNameByPoint on every table type.
-            string result = (string)(Xamarin.Forms.DependencyService.Get<ILHAdapterTypeGetMethod>().LHGetMethod(null, type, "FetchAttributeNameByPoint", new object[] { point }));
-            return result;
+            return (string)(Xamarin.Forms.DependencyService.Get<ILHAdapterTypeGetMethod>().LHGetMethod(null, type, "FetchAttributeNameByPoint", new object[] { point }));
         }
     }
 }

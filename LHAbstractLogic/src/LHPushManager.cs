@@ -75,8 +75,7 @@ namespace LHAbstractLogic
 		/// </summary>
 		public static void SubscribeAttr(SegmentType segmentType, List<string> attrs, Action<Dictionary<string, object>> completionHandler) {
 			Dictionary<string, object> payload = buildSubscribePayload(attrs);
-			string clientId = LHPushInfo.Instance.ClientId;
-			payload.Add("clientId", clientId);
+			payload.Add("clientId", LHPushInfo.Instance.ClientId);
 
 			string pushType = fetchSegment(segmentType);
 			payload.Add("pushType", pushType);
@@ -101,8 +100,7 @@ namespace LHAbstractLogic
 		/// </summary>
 		public static void UnSubscribeAttr(SegmentType segmentType, List<string> attrs) {
 			Dictionary<string, object> payload = buildSubscribePayload(attrs);
-			string clientId = LHPushInfo.Instance.ClientId;
-			payload.Add("clientId", clientId);
+			payload.Add("clientId", LHPushInfo.Instance.ClientId);
 
 			string pushType = fetchSegment(segmentType);
 			payload.Add("pushType", pushType);
@@ -229,8 +227,7 @@ namespace LHAbstractLogic
 		/// </summary>
 		/// <param name="callBack">Call back.</param>
 		public static void SubscribeGetClientId(Action<object> callBack){
-			var segment  = fetchSegment(SegmentType.Get_Client_Id);
-			LHNotificationManager.Instance.RegisterSegment(segment,callBack);
+			LHNotificationManager.Instance.RegisterSegment(fetchSegment(SegmentType.Get_Client_Id),callBack);
 		}
 
 		/// <summary>

@@ -38,8 +38,7 @@ namespace LHAbstractLogic
 		public static List<LHServiceType> FetchServiceTypesCache()
 		{
 			if (LHStoreWithText.IsFileExist (ServiceTypeFileName)) {
-				List<LHServiceType> stypes = LHStoreWithText.LoadText<List<LHServiceType>> (ServiceTypeFileName);
-				return stypes;
+				return LHStoreWithText.LoadText<List<LHServiceType>> (ServiceTypeFileName);
 			}
 			return null;
 		}

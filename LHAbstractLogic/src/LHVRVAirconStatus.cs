@@ -223,9 +223,7 @@ namespace LHAbstractLogic
 
 			// Any nonzero top nibble counts as on. For example, 0x10000000 gives 1, so power is
 			// on.
-			var result = (Convert.ToInt32((state & 4026531840) >> 28) == 0 ? false : true);
-
-			isPowerOn = result;
+			isPowerOn = (Convert.ToInt32((state & 4026531840) >> 28) == 0 ? false : true);
 
 			return isPowerOn;
 		}
@@ -248,9 +246,7 @@ namespace LHAbstractLogic
 
 			// The mask keeps bits 24-27 in place, unshifted, so the result compares directly
 			// against the MODE_* constants.
-			var result = state & 251658240;
-
-			mode = result;
+			mode = state & 251658240;
 
 			return mode;
 		}
@@ -295,9 +291,7 @@ namespace LHAbstractLogic
 			}
 
 			// Bits 20-23 unshifted, comparable with the SPEED_* constants.
-			var result = state & 15728640;
-
-			windSpeed = result;
+			windSpeed = state & 15728640;
 
 			return windSpeed;
 		}
