@@ -426,10 +426,10 @@ namespace LHAbstractLogic
         {
             // Subscription is keyed by this device's did only, so events for other gateways are
             // not delivered here.
-            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Progress;
+            var segmentType = LHPushManager.SegmentType.Music_Upload_Progress;
             List<string> dids = new List<string>();
             dids.Add(did);
-            LHPushManager.SubscribeAttr((LHPushManager.SegmentType)segmentType, dids, (response) =>
+            LHPushManager.SubscribeAttr(segmentType, dids, (response) =>
             {
                 var dicDid = LHValidation.ToString(response, "did");
                 var strId = LHValidation.ToString(response, "musicId");
@@ -447,10 +447,10 @@ namespace LHAbstractLogic
         {
             // Must use the same segment type and did as the matching subscribe call, or the
             // subscription stays active.
-            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Progress;
+            var segmentType = LHPushManager.SegmentType.Music_Upload_Progress;
             List<string> dids = new List<string>();
             dids.Add(did);
-            LHPushManager.UnSubscribeAttr((LHPushManager.SegmentType)segmentType, dids);
+            LHPushManager.UnSubscribeAttr(segmentType, dids);
         }
 
         /// <summary>
@@ -459,10 +459,10 @@ namespace LHAbstractLogic
         /// <param name="compleAction">Comple action.</param>
         public void SubscribeMusicResult(Action<string, string, int> compleAction)
         {
-            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Result;
+            var segmentType = LHPushManager.SegmentType.Music_Upload_Result;
             List<string> dids = new List<string>();
             dids.Add(did);
-            LHPushManager.SubscribeAttr((LHPushManager.SegmentType)segmentType, dids, (response) =>
+            LHPushManager.SubscribeAttr(segmentType, dids, (response) =>
             {
                 var responseDid = LHValidation.ToString(response, "did");
                 var responseId = LHValidation.ToString(response, "musicId");
@@ -478,10 +478,10 @@ namespace LHAbstractLogic
         /// </summary>
         public void UnSubscribeMusicResult()
         {
-            int segmentType = (int)LHPushManager.SegmentType.Music_Upload_Result;
+            var segmentType = LHPushManager.SegmentType.Music_Upload_Result;
             List<string> dids = new List<string>();
             dids.Add(did);
-            LHPushManager.UnSubscribeAttr((LHPushManager.SegmentType)segmentType, dids);
+            LHPushManager.UnSubscribeAttr(segmentType, dids);
         }
 
         /// <summary>
