@@ -92,12 +92,12 @@ namespace LHAbstractLogic
 		public        void          ServiceControl(string attr, string attrValue, Action<Exception> completion = null,
 		                                      Action<string> warningTips = null, int deleyTime = 1200)
 		{
-			var at = new Dictionary<string, object>() { { "attr", attr }, { "value", attrValue } };
+			var attrEntry = new Dictionary<string, object>() { { "attr", attr }, { "value", attrValue } };
 
-			var atss = new Dictionary<string, object>() { { "attrs", new List<object>() { at } }, { "sid", ServiceId } };
+			var serviceEntry = new Dictionary<string, object>() { { "attrs", new List<object>() { attrEntry } }, { "sid", ServiceId } };
 			var attribute = new Dictionary<string, object>()
 			{
-				{ "userId", LHUser.instance.UserId }, { "data", new List<object>() { atss } }
+				{ "userId", LHUser.instance.UserId }, { "data", new List<object>() { serviceEntry } }
 			};
 
 			// The completion is called exactly once: with the write error, or with null after the
@@ -295,8 +295,8 @@ namespace LHAbstractLogic
                                     else if (attr.Equals("showLevel") &&
                                         tmpService.ServiceType.Access == "r")
                                     {
-                                        var value1 = LHValidation.ToInt(body, "value");
-                                        tmpService.ShowLevel = (LHServiceInfoLevel)value1;
+                                        var level = LHValidation.ToInt(body, "value");
+                                        tmpService.ShowLevel = (LHServiceInfoLevel)level;
                                         tmpService.SubscribeCallBack?.Invoke(tmpService);
                                     }
                                 }
@@ -378,10 +378,10 @@ namespace LHAbstractLogic
                 List<LHServiceLog> resLog = new List<LHServiceLog>();
                 if (resultObj != null && resultObj.ContainsKey("result"))
                 {
-                    var body1 = resultObj["result"].JsonObjectToObject<List<Dictionary<string, object>>>();
-                    if (body1 != null)
+                    var bodies = resultObj["result"].JsonObjectToObject<List<Dictionary<string, object>>>();
+                    if (bodies != null)
                     {
-                        foreach (var body in body1)
+                        foreach (var body in bodies)
                         {
                             LHServiceLog log = new LHServiceLog(body);
                             // Entries with an empty value are dropped, so the list may be shorter
@@ -409,11 +409,11 @@ namespace LHAbstractLogic
 	            Dictionary<string, List<LHServiceSimpleLog>> currentLogDic = new Dictionary<string, List<LHServiceSimpleLog>>();
                 if (resultObj != null && resultObj.ContainsKey("result"))
                 {
-                    var body1 = resultObj["result"].JsonObjectToObject<List<Dictionary<string, object>>>();
+                    var bodies = resultObj["result"].JsonObjectToObject<List<Dictionary<string, object>>>();
 
-                    if (body1 != null)
+                    if (bodies != null)
                     {
-                        foreach (var body in body1)
+                        foreach (var body in bodies)
                         {
                             List<LHServiceSimpleLog> logs = new List<LHServiceSimpleLog>();
                             var attr = "";
@@ -524,9 +524,9 @@ namespace LHAbstractLogic
 		/// </summary>
 		public LHBaseService Clone()
 		{
-            var att = (LHBaseService)this.MemberwiseClone();
-            att.ServiceType = ServiceType?.Clone();
-            return att;
+            var clone = (LHBaseService)this.MemberwiseClone();
+            clone.ServiceType = ServiceType?.Clone();
+            return clone;
 		}
     }
 }

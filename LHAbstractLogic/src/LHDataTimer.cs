@@ -231,15 +231,15 @@ namespace LHAbstractLogic
 			// (compared as HHmm, e.g. 0930 >= 0905) it is dated tomorrow, otherwise today. The
 			// check uses local time and overwrites BeginDay and BeginMonth on every read.
 			if (BeginWeek == null) {
-				DateTime now1 = DateTime.Now;
-				string nowTime1 = now1.Hour.ToString ("D2") + now1.Minute.ToString ("D2");
-				string beginTime1 = BeginHour.ToString ("D2") + BeginMinute.ToString ("D2");
-				if (Convert.ToInt32 (nowTime1) >= Convert.ToInt32 (beginTime1)) {
-					BeginMonth = now1.AddDays (1).Month;
-					BeginDay = now1.AddDays (1).Day;
+				DateTime now = DateTime.Now;
+				string nowTime = now.Hour.ToString ("D2") + now.Minute.ToString ("D2");
+				string beginTime = BeginHour.ToString ("D2") + BeginMinute.ToString ("D2");
+				if (Convert.ToInt32 (nowTime) >= Convert.ToInt32 (beginTime)) {
+					BeginMonth = now.AddDays (1).Month;
+					BeginDay = now.AddDays (1).Day;
 				} else {
-					BeginMonth = now1.Month;
-					BeginDay = now1.Day;
+					BeginMonth = now.Month;
+					BeginDay = now.Day;
 				}
 			}
 			// A day or month of 0 or less is written as "*".

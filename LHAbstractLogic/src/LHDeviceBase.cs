@@ -543,12 +543,12 @@ namespace LHAbstractLogic
 			var i = 0;
 			var items = new List<Dictionary<string,object>> ();
 			foreach (var device in devices) {
-				var tmpminiArr = new Dictionary<string, object> ();
+				var deviceItem = new Dictionary<string, object> ();
 				var tmpdict = attrsList [i];
 				i++;
 				object opt;
 				tmpdict.TryGetValue (device.did, out opt);
-				tmpminiArr.Add ("did", device.did);
+				deviceItem.Add ("did", device.did);
 				var opArr = new List<string> ();
 				// A device missing from its attrsList entry leaves opt null, and this cast then
 				// throws.
@@ -556,8 +556,8 @@ namespace LHAbstractLogic
 					var point = LHPointMap.FetchPointByAttributeName (op, device);
 					opArr.Add (point);
 				}
-				tmpminiArr.Add ("option", opArr);
-				items.Add (tmpminiArr);
+				deviceItem.Add ("option", opArr);
+				items.Add (deviceItem);
 			}
 			tmpDict.Add ("items",items);
 			return tmpDict;

@@ -103,22 +103,22 @@ namespace LHAbstractLogic
 					}
 				}
 
-				foreach (var item1 in list)
+				foreach (var group in list)
 				{
-					var list1 = new List<string>();
-					foreach (var item2 in deviceList)
+					var groupModels = new List<string>();
+					foreach (var device in deviceList)
 					{
-						var model = item2.model;
+						var model = device.model;
 						// Membership is by substring, so each distinct model string is listed once
 						// per group.
-						if (!model.Contains(item1) || list1.Contains(model))
+						if (!model.Contains(group) || groupModels.Contains(model))
 						{
 							continue;
 						}
 
 						// Keeps plug gateways out of the plug group and roll curtains out of every
 						// group except their own.
-						if (item1 == LHDeviceModelInfo.LHPlugModel)
+						if (group == LHDeviceModelInfo.LHPlugModel)
 						{
 							if (model.Contains(LHDeviceModelInfo.LHPlugGateway))
 							{
@@ -127,16 +127,16 @@ namespace LHAbstractLogic
 						}
 						else
 						{
-							if (model.Contains(LHDeviceModelInfo.LHRollCurtainModel) && (!item1.Contains(LHDeviceModelInfo.LHRollCurtainModel)))
+							if (model.Contains(LHDeviceModelInfo.LHRollCurtainModel) && (!group.Contains(LHDeviceModelInfo.LHRollCurtainModel)))
 							{
 								continue;
 							}
 						}
 
-						list1.Add(model);
+						groupModels.Add(model);
 					}
 
-					var key = LHDeviceModelInfo.GetTypeNameByModel(item1);
+					var key = LHDeviceModelInfo.GetTypeNameByModel(group);
 					// Groups without a display type name are dropped.
 					if (string.IsNullOrEmpty(key))
 					{
@@ -145,13 +145,13 @@ namespace LHAbstractLogic
 
 					if (!dic.ContainsKey(key))
 					{
-						dic.Add(key, list1);
+						dic.Add(key, groupModels);
 					}
 					else
 					{
 						// Different groups can map to the same type name, so their model lists are
 						// merged under one key.
-						dic[key].AddRange(list1);
+						dic[key].AddRange(groupModels);
 					}
 				}
 			}
@@ -222,13 +222,13 @@ namespace LHAbstractLogic
 			}
 
 			var dic = new Dictionary<string, Dictionary<string, string>>();
-			foreach (var item0 in list)
+			foreach (var group in list)
 			{
-				var dic1 = new Dictionary<string, string>();
+				var groupDevices = new Dictionary<string, string>();
 				foreach (var item in deviceList)
 				{
 					var model = item.model;
-					if (item0 == LHDeviceModelInfo.LHPlugModel)
+					if (group == LHDeviceModelInfo.LHPlugModel)
 					{
 						if (model.Contains(LHDeviceModelInfo.LHPlugGateway))
 						{
@@ -237,7 +237,7 @@ namespace LHAbstractLogic
 					}
 					else
 					{
-						if (model.Contains(LHDeviceModelInfo.LHRollCurtainModel) && (!item0.Contains(LHDeviceModelInfo.LHRollCurtainModel)))
+						if (model.Contains(LHDeviceModelInfo.LHRollCurtainModel) && (!group.Contains(LHDeviceModelInfo.LHRollCurtainModel)))
 						{
 							continue;
 						}
@@ -252,18 +252,18 @@ namespace LHAbstractLogic
 
 					// Keyed by did, so each device appears at most once per group; names are not
 					// deduplicated.
-					if (model.Contains(item0) == true && !dic1.ContainsKey(item.did))
+					if (model.Contains(group) == true && !groupDevices.ContainsKey(item.did))
 					{
-						dic1.Add(item.did, item.name);
+						groupDevices.Add(item.did, item.name);
 					}
 				}
 
-				var key = LHDeviceModelInfo.GetTypeNameByModel(item0);
+				var key = LHDeviceModelInfo.GetTypeNameByModel(group);
 
 				// When two groups share a type name, only the first group's devices are kept.
 				if (!string.IsNullOrEmpty(key) && !dic.ContainsKey(key))
 				{
-					dic.Add(key, dic1);
+					dic.Add(key, groupDevices);
 				}
 			}
 

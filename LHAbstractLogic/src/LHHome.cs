@@ -103,8 +103,8 @@ namespace LHAbstractLogic
             rawData.TryGetValue("sceneIdList", out object sceneList);
             if (sceneList != null)
             {
-                var ids2 = LHJsonParser.JsonObjectToObject<List<string>>(sceneList);
-                SceneIds.AddRange(ids2);
+                var ids = LHJsonParser.JsonObjectToObject<List<string>>(sceneList);
+                SceneIds.AddRange(ids);
             }
             SceneCount = SceneIds.Count;
         }

@@ -89,8 +89,8 @@ namespace LHAbstractLogic
         public int ToBusinessType(Dictionary<string, object> dicObj, string key)
         {
             if (dicObj == null) return 0;
-            dicObj.TryGetValue(key, out var ttt);
-            switch (Convert.ToString(ttt))
+            dicObj.TryGetValue(key, out var rawType);
+            switch (Convert.ToString(rawType))
             {
                 case "volume":
                     return 1;

@@ -29,15 +29,15 @@ namespace LHAbstractLogic
 			}
 
 			// The trailing comma yields an empty last element, so 15 dids split into 16 parts.
-			string[] ss = allNewDevice.Split(',');
-			if (ss.Length>DeviceCount)
+			string[] dids = allNewDevice.Split(',');
+			if (dids.Length>DeviceCount)
 			{
 				allNewDevice = "";
 				// Keeps the last DeviceCount - 1 parts, i.e. the newest 14 dids plus the empty
 				// tail; with 16 parts it starts at index 2, dropping the two oldest.
-				for (int i = ss.Length - DeviceCount + 1; i < ss.Length; i++)
+				for (int i = dids.Length - DeviceCount + 1; i < dids.Length; i++)
 				{
-					allNewDevice = allNewDevice + ss[i] + ",";
+					allNewDevice = allNewDevice + dids[i] + ",";
 				}
 			}
 			LHPreferencesHelper.SetStringValue(NewAddDeviceDidKey, allNewDevice);
@@ -50,18 +50,18 @@ namespace LHAbstractLogic
 		/// <param name="did">Did.</param>
 		public static bool removeNewDeviceByDid(string did)
 		{
-			var ss = getNewAddDeviceDid();
-			var newArr = ss.Split(',');
+			var allNewDevice = getNewAddDeviceDid();
+			var dids = allNewDevice.Split(',');
 			var isNewDevice = false;
-			ss = "";
-			foreach (var temp in newArr)
+			allNewDevice = "";
+			foreach (var storedDid in dids)
 			{
 				// Exact comparison here, unlike the substring test in isNewAddDevice.
-				if (!did.Equals(temp))
+				if (!did.Equals(storedDid))
 				{
 					// The empty tail element is re-added too, so each removal appends an extra
 					// trailing comma.
-					ss= ss + temp + ",";
+					allNewDevice= allNewDevice + storedDid + ",";
 				}
 				else
 				{
@@ -69,7 +69,7 @@ namespace LHAbstractLogic
 				}
 			}
 
-			LHPreferencesHelper.SetStringValue(NewAddDeviceDidKey, ss);
+			LHPreferencesHelper.SetStringValue(NewAddDeviceDidKey, allNewDevice);
 			return isNewDevice;
 		}
 
@@ -91,9 +91,9 @@ namespace LHAbstractLogic
 		{
 			bool isNewAdd = false;
 
-			var temp = getNewAddDeviceDid();
+			var allNewDevice = getNewAddDeviceDid();
 			// Substring match, so a did that is part of a stored did also reports true.
-			if (temp.Contains(did))
+			if (allNewDevice.Contains(did))
 			{
 				isNewAdd = true;
 			}

@@ -156,8 +156,8 @@ namespace LHAbstractLogic
             Attrs = new List<LHAttributeType>();
             // Every entry in "attrs" becomes an LHAttributeType; Clone relies on Attrs never being
             // null, which holds only for types built here.
-            var aarr = rawObj.ToList<Dictionary<string, object>>("attrs");
-            foreach (var attr in aarr)
+            var rawAttrs = rawObj.ToList<Dictionary<string, object>>("attrs");
+            foreach (var attr in rawAttrs)
             {
                 var att = new LHAttributeType(attr);
                 Attrs.Add(att);

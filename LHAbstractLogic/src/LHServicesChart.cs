@@ -123,9 +123,9 @@ namespace LHAbstractLogic
 
                     var serviceIdArr = new List<string>();
 
-                    foreach (var sss in serviceIds)
+                    foreach (var serviceId in serviceIds)
                     {
-                        serviceIdArr.Add(sss);
+                        serviceIdArr.Add(serviceId);
                     }
 
                     addBlockPar.Add("blockIds", serviceIdArr);

@@ -75,16 +75,16 @@ namespace LHAbstractLogic
                 Email = (string)userInfo["email"];
                 PhoneNum = (string)userInfo["phoneNum"];
                 UserName = String.IsNullOrEmpty((string)userInfo["userName"]) ? String.IsNullOrEmpty(PhoneNum) ? Email : PhoneNum : (string)userInfo["userName"];
-                string nki = (string)userInfo["nickName"];
-                if (String.IsNullOrEmpty(nki))
+                string nickName = (string)userInfo["nickName"];
+                if (String.IsNullOrEmpty(nickName))
                 {
-                    nki = (string)userInfo["wechatNickName"];
+                    nickName = (string)userInfo["wechatNickName"];
                 }
-                if (String.IsNullOrEmpty(nki))
+                if (String.IsNullOrEmpty(nickName))
                 {
-                    nki = (string)userInfo["facebookNickName"];
+                    nickName = (string)userInfo["facebookNickName"];
                 }
-                NickName = nki;
+                NickName = nickName;
                 RealName = NickName;
                 string aurl = (string)userInfo["avatarUrl"];
                 string wurl = (string)userInfo["wechatPhotoUrl"];
@@ -273,10 +273,10 @@ namespace LHAbstractLogic
         public void RequestBindOtherAccount(ILHThirdUser user, ILHAccount account, string password, Action<Exception> completionHandler)
         {
             var uri = "/user/bind/account";
-            Dictionary<string, object> dic1 = user.GetAuthPayload();
-            Dictionary<string, object> dic2 = account.GetAccountPayload();
-            Dictionary<string, object> dic = new Dictionary<string, object>(dic1);
-            foreach (var kvp in dic2)
+            Dictionary<string, object> authPayload = user.GetAuthPayload();
+            Dictionary<string, object> accountPayload = account.GetAccountPayload();
+            Dictionary<string, object> dic = new Dictionary<string, object>(authPayload);
+            foreach (var kvp in accountPayload)
             {
                 dic.Add(kvp.Key, kvp.Value);
             }

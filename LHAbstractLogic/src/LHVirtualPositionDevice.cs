@@ -81,10 +81,10 @@ namespace LHAbstractLogic
 				{
                     Dictionary<string, object> result = rlt.toDic("result").toDic(did);
                     var ids1 = result.ToList<string>("1") ?? new List<string>();
-                    var idsN1 = result.ToList<string>("0") ?? new List<string>();
+                    var ids0 = result.ToList<string>("0") ?? new List<string>();
 					if (completion != null)
 					{
-                        completion(ids1, idsN1, err);
+                        completion(ids1, ids0, err);
 					}
 				}
             });
