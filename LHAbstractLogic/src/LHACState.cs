@@ -483,7 +483,7 @@ namespace LHAbstractLogic
                 {
                     return;
                 }
-                String tempHex = hexString.Substring(0, 1);
+                String powerHex = hexString.Substring(0, 1);
                 String modeHex = hexString.Substring(1, 1);
                 String speedHex = hexString.Substring(2, 1);
                 String setTempHex = hexString.Substring(4, 2);
@@ -494,7 +494,7 @@ namespace LHAbstractLogic
                 String actualTempHex = binaryString.Substring(24, 6);
                 String actualSpeedHex = binaryString.Substring(30, 2);
 
-                Power = Convert.ToInt32(tempHex);
+                Power = Convert.ToInt32(powerHex);
                 // Mode and speed are only taken from the reply while the unit is on. Mode is only
                 // accepted when it is heat or cool; any other value keeps the old mode.
                 if (power == AC_POWER_ON)

@@ -102,7 +102,7 @@ namespace LHAbstractLogic
 
 			// The completion is called exactly once: with the write error, or with null after the
 			// re-read.
-			async void LHHttp(Dictionary<string, object> result, Exception error)
+			async void OnWriteResponse(Dictionary<string, object> result, Exception error)
 			{
 	            if (error != null)
 	            {
@@ -128,7 +128,7 @@ namespace LHAbstractLogic
                 });
 			}
 			
-			LHNetworkManager.SendRequestUI(new LHCommonRequest(ServiceWriteAPI,attribute), LHHttp);
+			LHNetworkManager.SendRequestUI(new LHCommonRequest(ServiceWriteAPI,attribute), OnWriteResponse);
 
 		}
 

@@ -63,7 +63,7 @@ namespace LHAbstractLogic
 		public static void FetchDeviceTimerTemplates(LHDeviceBase device){
 			List<string> modelTypeList = new List<string> ();
 			modelTypeList.Add (device.model);
-			LHIFTTTRequestManager.instance.FetchCerternApplications (modelTypeList, (List<LHIFTApplication> applications, Exception LHSysErrorManager) => {
+			LHIFTTTRequestManager.instance.FetchCerternApplications (modelTypeList, (List<LHIFTApplication> applications, Exception error) => {
 
 			});
 		}
@@ -259,8 +259,8 @@ namespace LHAbstractLogic
 			if (EndWeek == null) {
 				DateTime now = DateTime.Now;
 				string nowTime = now.Hour.ToString ("D2") + now.Minute.ToString ("D2");
-				string beginTime = EndHour.ToString ("D2") + EndMinute.ToString ("D2");
-				if (Convert.ToInt32 (nowTime) >= Convert.ToInt32 (beginTime)) {
+				string endTime = EndHour.ToString ("D2") + EndMinute.ToString ("D2");
+				if (Convert.ToInt32 (nowTime) >= Convert.ToInt32 (endTime)) {
 					EndMonth = now.AddDays (1).Month;
 					EndDay = now.AddDays (1).Day;
 				} else {

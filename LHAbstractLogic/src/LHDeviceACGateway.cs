@@ -221,15 +221,15 @@ namespace LHAbstractLogic
 			switch(brandID)
 			{
 			case LHACState.MEDIA_BRAND_ID:
-				LHRemoteItem lg1 = new LHRemoteItem ();
-				lg1.remoteID = LHACState.MEDIA_SELF_CODE_1;
-				lg1.type = LHACState.AC_DEAL_STATE;
+				LHRemoteItem media1 = new LHRemoteItem ();
+				media1.remoteID = LHACState.MEDIA_SELF_CODE_1;
+				media1.type = LHACState.AC_DEAL_STATE;
 
-				LHRemoteItem lg2 = new LHRemoteItem ();
-				lg2.remoteID = LHACState.MEDIA_SELF_CODE_2;
-				lg2.type = LHACState.AC_DEAL_STATE;
-				remotes.Add (lg1);
-				remotes.Add (lg2);
+				LHRemoteItem media2 = new LHRemoteItem ();
+				media2.remoteID = LHACState.MEDIA_SELF_CODE_2;
+				media2.type = LHACState.AC_DEAL_STATE;
+				remotes.Add (media1);
+				remotes.Add (media2);
 				break;
 			case LHACState.GREE_BRAND_ID:
 				LHRemoteItem gre = new LHRemoteItem ();

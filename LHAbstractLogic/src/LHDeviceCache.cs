@@ -178,9 +178,9 @@ namespace LHAbstractLogic
 							if (item.ContainsKey("model")) {
                               if (position.PositionType == LHPosition.PType.Position_Home || position.DeviceIds.Contains((string)did)) {
 									var deviceType = LHDeviceBase.GetSpecificDeviceByModel((string)item["model"]);
-									var _type = Activator.CreateInstance(deviceType, new object[] { item });
-									if (_type != null) {
-										devices.Add((LHDeviceBase)_type);
+									var device = Activator.CreateInstance(deviceType, new object[] { item });
+									if (device != null) {
+										devices.Add((LHDeviceBase)device);
 									}
 								}
 							}
@@ -223,11 +223,11 @@ namespace LHAbstractLogic
 			deviceRawData = LHStoreWithText.LoadText<List<Dictionary<string, object>>> (filePath);
 			deviceRawData = deviceRawData ?? new List<Dictionary<string, object>> ();
 			//priortiy get the same id 
-			var u = deviceRawData.Find (obj => LHValidation.ToString(obj, "did") == LHValidation.ToString(rawDevice, "did"));
-			if (u != null) {
-				var index = deviceRawData.IndexOf (u);
+			var cachedDevice = deviceRawData.Find (obj => LHValidation.ToString(obj, "did") == LHValidation.ToString(rawDevice, "did"));
+			if (cachedDevice != null) {
+				var index = deviceRawData.IndexOf (cachedDevice);
 				//remove historial device
-				deviceRawData.Remove (u);
+				deviceRawData.Remove (cachedDevice);
 				//insert deive at the index
 				deviceRawData.Insert (index, rawDevice);
 			} else {
@@ -252,10 +252,10 @@ namespace LHAbstractLogic
 			deviceRawData = LHStoreWithText.LoadText<List<Dictionary<string, object>>> (filePath);
 			deviceRawData = deviceRawData ?? new List<Dictionary<string, object>> ();
 			//priortiy get the same id 
-			var u = deviceRawData.Find (obj => LHValidation.ToString(obj, "did") == LHValidation.ToString(rawDevice, "did"));
-			if (u != null && deviceRawData.Contains(u)) {
+			var cachedDevice = deviceRawData.Find (obj => LHValidation.ToString(obj, "did") == LHValidation.ToString(rawDevice, "did"));
+			if (cachedDevice != null && deviceRawData.Contains(cachedDevice)) {
 				//remove historial device
-				deviceRawData.Remove (u);
+				deviceRawData.Remove (cachedDevice);
 			} 
 			LHStoreWithText.SaveText<List<Dictionary<string, object>>> (filePath, deviceRawData);
 		}

@@ -74,10 +74,10 @@ namespace LHAbstractLogic
 			base.FetchStatus(attrNames, completionHandler);
 		}
 
-		public void ControlPowerStatus(int CorridorStatus, Action<Dictionary<string, object>, Exception> completionHandler)
+		public void ControlPowerStatus(int powerStatus, Action<Dictionary<string, object>, Exception> completionHandler)
 		{
 			// Power on/off is sent under the attribute "power_status".
-			SendCommand("power_status", CorridorStatus, completionHandler);
+			SendCommand("power_status", powerStatus, completionHandler);
 		}
 
 		public void ControlColourTemp(int ctValue, Action<Dictionary<string, object>, Exception> completionHandler)

@@ -61,10 +61,10 @@ namespace LHAbstractLogic
 		/// Builds the attribute name from channelNum without a range check, so 3 yields
 		/// "power_status_3", which this class does not define.
 		/// </summary>
-		public void ControlPowerStatus(int channelNum, int CorridorStatus, Action<Dictionary<string, object>, Exception> completionHandler)
+		public void ControlPowerStatus(int channelNum, int powerStatus, Action<Dictionary<string, object>, Exception> completionHandler)
 		{
 			string attr = "power_status_" + channelNum.ToString();
-			SendCommand(attr, CorridorStatus, completionHandler, null);
+			SendCommand(attr, powerStatus, completionHandler, null);
 		}
 
 		/// <summary>

@@ -40,9 +40,9 @@ namespace LHAbstractLogic
 		/// <summary>
 		/// userId is accepted but not sent, and the value goes straight to lock_status.
 		/// </summary>
-		public void ControlDoorLockState(int cmdstr, Action<Dictionary<string, object>, Exception> completionHandler, string userId=null)
+		public void ControlDoorLockState(int cmdValue, Action<Dictionary<string, object>, Exception> completionHandler, string userId=null)
 		{
-			SendCommand("lock_status", cmdstr, completionHandler, null);
+			SendCommand("lock_status", cmdValue, completionHandler, null);
 		}
 
 		/// <summary>

@@ -73,9 +73,9 @@ namespace LHAbstractLogic
         /// <summary>
         /// The value is sent as given under "power_status". No range check is made here.
         /// </summary>
-        public void ControlPowerStatus(int CorridorStatus, Action<Dictionary<string, object>, Exception> completionHandler)
+        public void ControlPowerStatus(int powerStatus, Action<Dictionary<string, object>, Exception> completionHandler)
         {
-            SendCommand("power_status", CorridorStatus, completionHandler);
+            SendCommand("power_status", powerStatus, completionHandler);
         }
 
         public void ControlLightRGB( int rgbValue, Action<Dictionary<string, object>, Exception> completionHandler)

@@ -30,10 +30,10 @@ namespace LHAbstractLogic
             {
                 if (error == null)
                 {
-                    var ids = LHJsonParser.JsonObjectToObject<System.Collections.Generic.List<Dictionary<string, object>>>(resultObj["result"]);
+                    var firmwares = LHJsonParser.JsonObjectToObject<System.Collections.Generic.List<Dictionary<string, object>>>(resultObj["result"]);
 
                     // A null or empty list both yield false.
-                    LHUser.instance.IsFirmwareUpdate = (ids?.Count > 0);
+                    LHUser.instance.IsFirmwareUpdate = (firmwares?.Count > 0);
 
                 }
 				else
@@ -66,8 +66,8 @@ namespace LHAbstractLogic
 				
 				if (error == null)
 				{
-					var ids = LHJsonParser.JsonObjectToObject<Dictionary<string, object>>(resultObj["result"]);
-                    if (completionHandler != null) completionHandler(ids, null);
+					var firmwareInfo = LHJsonParser.JsonObjectToObject<Dictionary<string, object>>(resultObj["result"]);
+                    if (completionHandler != null) completionHandler(firmwareInfo, null);
 				}
 				else
 				{
@@ -98,8 +98,8 @@ namespace LHAbstractLogic
 
 				if (error == null)
 				{
-					var ids = LHValidation.ToInt(resultObj, "code");
-                    if (completionHandler != null) completionHandler(ids,null);
+					var code = LHValidation.ToInt(resultObj, "code");
+                    if (completionHandler != null) completionHandler(code,null);
 				}
 				else
 				{

@@ -13,7 +13,7 @@ namespace LHAbstractLogic
         /// Backing field for relation. A group holds one relation that is shared by all of its
         /// linkages.
         /// </summary>
-        private LHIFTLinkage.ConditionsRelation rlt;
+        private LHIFTLinkage.ConditionsRelation relationValue;
 
         public LHIFTLinkageGroup()
         {
@@ -68,17 +68,17 @@ namespace LHAbstractLogic
         {
             get
             {
-                return rlt;
+                return relationValue;
             }
             // Assigning the relation pushes it down to every linkage that is already present,
             // which keeps the group and its children in agreement. A null linkages list makes this
             // throw.
             set
             {
-                rlt = value;
+                relationValue = value;
                 foreach (LHIFTLinkage linkage in linkages)
                 {
-                    linkage.relation = rlt;
+                    linkage.relation = relationValue;
                 }
             }
         }

@@ -68,8 +68,8 @@ namespace LHAbstractLogic
                     {
                         // A parse failure is passed to completion as the error instead of being
                         // thrown from the callback.
-                        var deviceDistion = LHJsonParser.JsonObjectToObject<Dictionary<String, object>>(result["result"]);
-                        completion.Invoke(deviceDistion, null); 
+                        var sceneDetail = LHJsonParser.JsonObjectToObject<Dictionary<String, object>>(result["result"]);
+                        completion.Invoke(sceneDetail, null); 
                     }
                     catch (Exception e)
                     {

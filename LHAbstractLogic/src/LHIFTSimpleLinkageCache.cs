@@ -31,19 +31,19 @@ namespace LHAbstractLogic
         {
 			// A null positionId gives an empty path segment, "/SimpleLinkage/<user>//...".
 			var fileAdd = "/SimpleLinkage/" + LHUser.instance.UserId + "/" + positionId + "/LHIFTSimpleLinkageGroupList";
-            List<LHIFTSimpleLinkageGroup> linkageListString = null;
+            List<LHIFTSimpleLinkageGroup> linkageGroups = null;
 			if (LHStoreWithText.IsFileExist(fileAdd))
 			{
-				linkageListString = LHStoreWithText.LoadText<List<LHIFTSimpleLinkageGroup>>(fileAdd);
+				linkageGroups = LHStoreWithText.LoadText<List<LHIFTSimpleLinkageGroup>>(fileAdd);
 			}
             // A missing file, an unreadable file or an empty list all return a new empty list,
             // never null.
-            if (linkageListString == null || linkageListString?.Count == 0)
+            if (linkageGroups == null || linkageGroups?.Count == 0)
             {
                 return new List<LHIFTSimpleLinkageGroup>();
             }
 
-            return linkageListString;
+            return linkageGroups;
         }
 	
 

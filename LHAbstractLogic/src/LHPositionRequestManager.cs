@@ -164,7 +164,7 @@ namespace LHAbstractLogic
 		/// <param name="positionType">Position type.</param>
 		/// <param name="completion">Completion.</param>
 		public static void ChangeScenePosition (string sceneId, string positionId, string positionType, Action<Exception> completion) {
-			string scenceParId = "/position/scene/set/assign";
+			string api = "/position/scene/set/assign";
 			Dictionary<string, object> para = new Dictionary<string, object>();
 			// As with devices, the current user id is sent with each scene move.
 			para.Add ("userId",LHUser.instance.UserId);
@@ -172,7 +172,7 @@ namespace LHAbstractLogic
 			para.Add ("positionId",positionId);
 			para.Add ("positionType",positionType);
 
-			LHNetworkManager.SendRequestUI (new LHCommonRequest (scenceParId,para),(result,error)=>{
+			LHNetworkManager.SendRequestUI (new LHCommonRequest (api,para),(result,error)=>{
 				completion?.Invoke (error);
 			});
 		}

@@ -479,9 +479,9 @@ namespace LHAbstractLogic
 
 		public void NextWindSpeed(Action<LHVRVAirconStatus, Exception> handler = null)
 		{
-			var mode = GetWindSpeedFromUInt(_currentUint32State);
+			var speed = GetWindSpeedFromUInt(_currentUint32State);
 
-			int index = SPEED_LIST.IndexOf(mode);
+			int index = SPEED_LIST.IndexOf(speed);
 			// Same stepping as NextMode: an unknown speed becomes low, and auto wraps to low.
 			index = index + 1;
 			if (index < 0)
@@ -492,9 +492,9 @@ namespace LHAbstractLogic
 			{
 				index = index % SPEED_LIST.Count();
 			}
-			var nextModeUint = SPEED_LIST[index];
+			var nextSpeedUint = SPEED_LIST[index];
 
-			ChangeWindSpeed(nextModeUint, handler);
+			ChangeWindSpeed(nextSpeedUint, handler);
 		}
 		#endregion
 		#region 温度
