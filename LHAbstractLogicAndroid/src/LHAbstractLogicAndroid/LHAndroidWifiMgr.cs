@@ -50,8 +50,8 @@ namespace LHAbstractLogicAndroid
             // StartScan returns before the scan finishes, so ScanResults holds the previous scan,
             // which may be empty or out of date.
             wifiManager.StartScan();
-            var Configurations = wifiManager.ScanResults;
-            foreach (var item in Configurations)
+            var scanResults = wifiManager.ScanResults;
+            foreach (var item in scanResults)
             {
                 // Matching is by substring, so any SSID that contains the base name matches. The
                 // method returns after the first match.
@@ -165,12 +165,12 @@ namespace LHAbstractLogicAndroid
             {
                 WifiManager wm = WifiManager.FromContext(Application.Context);
                 //判断是为网关的wifi
-                var wcgID = wm.ConfiguredNetworks;
-                if (wcgID == null)
+                var configuredNetworks = wm.ConfiguredNetworks;
+                if (configuredNetworks == null)
                 {
                     return;
                 }
-                foreach (WifiConfiguration item in wcgID)
+                foreach (WifiConfiguration item in configuredNetworks)
                 {
                     // Configured SSIDs carry surrounding quotes, so gatewayId must include them to
                     // match.
