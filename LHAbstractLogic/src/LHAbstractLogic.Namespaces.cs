@@ -1,4 +1,4 @@
-// Namespaces under LHAbstractLogic that other parts import (the names of an older layout of this
+// Namespaces under LHAbstractLogic that other projects import (the names of an older layout of this
 // library); the types those files use from here live in LHAbstractLogic itself. A namespace is
 // seen by another assembly only through a type in it, hence the markers.
 namespace LHAbstractLogic.LHDB { internal static class NamespaceMarker { } }

@@ -94,7 +94,7 @@ namespace LHAbstractLogic
 			AT_WARTERHEATER_SET_STATE, AT_WARTERHEATER_LEAVE_HOME, AT_WARTERHEATER_LEAVE_HOME_STATE,
 			CO230, CO2Level, ChannelStatus, ColorfulStatus, CoverCurve, FanSpeed, Formaldehyde, HeatLevel, MultiSwitch,
 			MultipleStatus, MultipleValue, Noise, PMFirst, SceneFlag, SnapStatus, SwitchNumber, WindSpeed,
-			On = on_off, OnOff = on_off, Sleep = curtain_status, OpenAll = curtain_status, Power = fm_status, KeyState = corridor_light_status, // 008 sends AttributeName[0], [9], [37], [38] for these
+			On = on_off, OnOff = on_off, Sleep = curtain_status, OpenAll = curtain_status, Power = fm_status, KeyState = corridor_light_status, // CynoRen sends AttributeName[0], [9], [37], [38] for these
 			ACSwitch = ac_state, ACState = ac_state, AT_ACPARTNER_STATE = ac_state, Status = switch_status, SwitchStatus = switch_status, AT_SWITCH = switch_status,
 			AT_POWER = power_state, IFTAlarmSwitch = alarm_status, AT_MOTORCONTROL_STATE = curtain_status,
 			BRIGHTNESS = brightness_level, LightBrightness = brightness_level, LightTemp = colour_temperature,

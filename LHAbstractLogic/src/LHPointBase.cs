@@ -1,5 +1,5 @@
 // Point id parts ("type.instance.property") that the LHPointDevice* tables build their ids from,
-// under the three names those tables use; the numbers are those of the literal ids in this part
+// under the three names those tables use; the numbers are those of the literal ids in this library
 // (0.x.85, 4.x.85, 8.0.20xx, 13.x.85, 14.x.85) and of the cloud's data.
 namespace LHAbstractLogic
 {

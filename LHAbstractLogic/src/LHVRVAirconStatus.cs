@@ -28,7 +28,7 @@ namespace LHAbstractLogic
 		public static readonly uint ALL_RESET = 18881104;
 		#endregion
 
-		#region мод
+		#region Mode
 
 		/// <summary>
 		/// Each *_RESET mask keeps every bit except one field, so OR-ing in a new field value
