@@ -87,13 +87,13 @@ namespace LHAbstractLogic
         /// </summary>
         public void InsertAll<T>(List<T> items)
         {
-            var task = this.dbCn.DataBase.InsertAllAsync(items);
+            this.dbCn.DataBase.InsertAllAsync(items);
 
         }
 
         public void Insert<T>(List<T> item)
         {
-            var t = this.dbCn.DataBase.InsertAllAsync(item);
+            this.dbCn.DataBase.InsertAllAsync(item);
 
         }
 
@@ -102,17 +102,17 @@ namespace LHAbstractLogic
         /// </summary>
         public void UpdateItemAsync<T>(T item)
         {
-            var OK = this.dbCn.DataBase.UpdateAsync(item);
+            this.dbCn.DataBase.UpdateAsync(item);
         }
 
         public void UpdateAllItemsAsync<T>(List<T> items)
         {
-            var OK = this.dbCn.DataBase.UpdateAllAsync(items);
+            this.dbCn.DataBase.UpdateAllAsync(items);
         }
 
         public void DeleteItemAsync<T>(T item)
         {
-            var OK = this.dbCn.DataBase.DeleteAsync(item);
+            this.dbCn.DataBase.DeleteAsync(item);
         }
     }
 }

@@ -59,8 +59,7 @@ namespace LHAbstractLogicAndroid
                 {
                     LHWifiAdmin mWifiAdmin = new LHWifiAdmin(Application.Context);
                     mWifiAdmin.OpenWifi();
-                    WifiConfiguration wifiConfiguration = mWifiAdmin.CreateNoPasswordWifiInfo(item.Ssid);
-                    mWifiAdmin.AddNetwork(wifiConfiguration);
+                    mWifiAdmin.AddNetwork(mWifiAdmin.CreateNoPasswordWifiInfo(item.Ssid));
                     mWifiAdmin.SaveConfig();
 
                     ConnectivityManager Manager = (ConnectivityManager)Application.Context.GetSystemService(Context.ConnectivityService);
@@ -197,8 +196,7 @@ namespace LHAbstractLogicAndroid
         public void connectGateway(string ssid)
         {
             LHWifiAdmin mWifiAdmin = new LHWifiAdmin(Application.Context);
-            WifiConfiguration wifiConfiguration = mWifiAdmin.CreateNoPasswordWifiInfo(ssid);
-            mWifiAdmin.AddNetwork(wifiConfiguration);
+            mWifiAdmin.AddNetwork(mWifiAdmin.CreateNoPasswordWifiInfo(ssid));
         }
 
         public string currentWifiSSID()
@@ -240,8 +238,7 @@ namespace LHAbstractLogicAndroid
                 if (existItem == null)
                 {
                     string security = LHWifiAdmin.GetWifiSecurity(scanResult);
-                    LHWifiSimpleInfo wifiItem = new LHWifiSimpleInfo(scanResult.Ssid, security);
-                    result.Add(wifiItem);
+                    result.Add(new LHWifiSimpleInfo(scanResult.Ssid, security));
                 }
             }
 

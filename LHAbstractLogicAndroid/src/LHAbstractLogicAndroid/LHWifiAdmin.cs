@@ -245,7 +245,7 @@ namespace LHAbstractLogicAndroid
             // AddNetwork returns -1 on failure, and EnableNetwork then reports false, which is
             // ignored.
             int netId = mWifiManager.AddNetwork(wcg);
-            bool b = mWifiManager.EnableNetwork(netId, true);
+            mWifiManager.EnableNetwork(netId, true);
         }
 
         // 重新连接网络
