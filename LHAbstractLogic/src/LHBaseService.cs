@@ -141,18 +141,18 @@ namespace LHAbstractLogic
 			var services = tmp;
 			if (services == null)
 				return;
-			SendQuery(attribute, services, (sv, err) =>
+			SendQuery(attribute, services, (readServices, err) =>
 			{
-                if (sv != null && err == null)
+                if (readServices != null && err == null)
                 {
-                    var am = sv.Find((LHBaseService obj) =>
+                    var readService = readServices.Find((LHBaseService obj) =>
                     {
                         return (obj.ServiceId == ServiceId);
                     });
                     // The read returns clones, so the fresh values only reach this instance by
-                    // taking the clone's ServiceType; am is null when the service had no
+                    // taking the clone's ServiceType; readService is null when the service had no
                     // ServiceType and so was left out of the request.
-                    ServiceType = am.ServiceType;
+                    ServiceType = readService.ServiceType;
                 }
 				completion?.Invoke(err == null, this);
 			});
