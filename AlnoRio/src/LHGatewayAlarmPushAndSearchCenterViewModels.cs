@@ -227,7 +227,7 @@ namespace AlnoRio
 								(from i in new List<LHSearchServiceList>
 								 {
 									 cellRanked
-								 } select i as LHSearchServiceList)
+								 } select i)
 							);
 							// An empty group switches the page to its empty background. Any
 							// results switch it back to the data background.

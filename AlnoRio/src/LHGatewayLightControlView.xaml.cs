@@ -149,7 +149,7 @@ namespace AlnoRio
             // Brightness goes in the top byte and colour in the low 24 bits. For example,
             // brightness 50 with colour 0xFF0000 gives 0x32FF0000. Brightness stays at or below
             // 100 (0x64), so the packed int stays positive.
-            int result = (int)(newRgbVaValue + (newBrightValue << 24));
+            int result = newRgbVaValue + (newBrightValue << 24);
             return result;
         }
         #region
@@ -186,7 +186,7 @@ namespace AlnoRio
             var blue = ((color) & 0xFF);
             var alph = (color >> 24);
             var tempColor = Color.FromRgba((double)red, (double)green, (double)blue, (double)alph);
-            oldRgbValue = (int)color - (alph << 24);
+            oldRgbValue = color - (alph << 24);
             oldBrightValue = (int)(tempColor.A * 100);
         }
         #endregion

@@ -147,10 +147,10 @@ namespace AlnoRio
             BindingContext = this.viewModel = new LHMainViewModel(this, isAddFavourite);
             RebuildSubView();
             
-            (MainPageView as LHMainPageView).MainPage = this;
-            (MainPageView as LHMainPageView).InfoDataList = new List<LHGridItemData>();
-            (MainPageView as LHMainPageView).CtrlDataList = new List<LHGridItemData>();
-            mainPageView = (MainPageView as LHMainPageView);
+            MainPageView.MainPage = this;
+            MainPageView.InfoDataList = new List<LHGridItemData>();
+            MainPageView.CtrlDataList = new List<LHGridItemData>();
+            mainPageView = MainPageView;
             
             // The add-favourite page starts in edit mode, fills the whole screen, and clears the
             // "favTemp" block cache so blocks picked earlier are not carried over.

@@ -171,7 +171,7 @@ namespace AlnoRio
             }
 
             // The clamp above leaves temp non-negative, so the uint conversion cannot overflow.
-            _status.ChangeTemp((uint)Convert.ToUInt32(temp), async (st, e) =>
+            _status.ChangeTemp(Convert.ToUInt32(temp), async (st, e) =>
             {
                 if (e != null)
                 {

@@ -22,7 +22,7 @@ namespace AlnoRio
 		public LHUserForgetPwdPage()
 		{
 			InitializeComponent();
-			((Button)NetxBtn).TextColor = LHAppConstants.LHLightBlackColor;
+			NetxBtn.TextColor = LHAppConstants.LHLightBlackColor;
 			this.BindingContext = viewModel = new LHUserForgetPwdViewModel(this);
 			SetCountryTips();
 		}

@@ -199,7 +199,7 @@ namespace AlnoRio
 
         public void recoverCustomBar()
         {
-            var curPage = ((App.TabMainPage) as TabbedPage).CurrentPage;
+            var curPage = App.TabMainPage.CurrentPage;
             var customBar = curPage as BelroTor.LHCustomNaviBarPage;
             if (customBar!=null)
             {

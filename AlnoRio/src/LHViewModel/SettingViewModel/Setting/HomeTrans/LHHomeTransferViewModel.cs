@@ -35,9 +35,9 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
                 selectIndex = this.homePicker.GetSelectIndex(0);
                 // The index is checked against the list before the label is updated, so a
                 // cancelled or out-of-range pick leaves the label as it was.
-                if((int)selectIndex >= 0 && (int)selectIndex < data.Count)
+                if(selectIndex >= 0 && selectIndex < data.Count)
                 {
-                    currentPage.UpdateHomeLabel(data[(int)selectIndex]);
+                    currentPage.UpdateHomeLabel(data[selectIndex]);
                 }
             };
 
