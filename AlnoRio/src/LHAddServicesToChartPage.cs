@@ -249,8 +249,7 @@ namespace AlnoRio
         public static Dictionary<string, object> LoadFavoriteCache()
         {
             var path = "/LHFavoriteCache/" + LHUser.instance.UserId + "/FavoriteCache";
-            var dict = LHStoreWithText.LoadText<Dictionary<string, object>>(path);
-            return dict;
+            return LHStoreWithText.LoadText<Dictionary<string, object>>(path);
         }
 
         public static bool GetIsFavoritePanel()

@@ -149,8 +149,7 @@ namespace AlnoRio
             // Brightness goes in the top byte and colour in the low 24 bits. For example,
             // brightness 50 with colour 0xFF0000 gives 0x32FF0000. Brightness stays at or below
             // 100 (0x64), so the packed int stays positive.
-            int result = newRgbVaValue + (newBrightValue << 24);
-            return result;
+            return newRgbVaValue + (newBrightValue << 24);
         }
         #region
         public void updateStatus()
@@ -194,8 +193,7 @@ namespace AlnoRio
 
         public void UpdateSourceImage()
         {
-            var temp = lightControlViewModel.IconName;
-            lightSwitchImage.Source = ImageSource.FromFile(temp);
+            lightSwitchImage.Source = ImageSource.FromFile(lightControlViewModel.IconName);
         }
         #endregion
 

@@ -690,8 +690,7 @@ namespace AlnoRio
                 json.Add(attr.Attr, items);
             }
 
-            string freshScriptData = $"H5Invoke('{jsFunction}',{ToScriptArgument(LHJsonParser.DictionayToJsonString(json))})";
-            return freshScriptData;
+            return $"H5Invoke('{jsFunction}',{ToScriptArgument(LHJsonParser.DictionayToJsonString(json))})";
         }
 
         /// <summary>

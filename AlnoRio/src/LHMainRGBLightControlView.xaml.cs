@@ -229,8 +229,7 @@ namespace AlnoRio
         public void UpdateSourceImage()
         {
            
-            string iconName = rgbLightViewModel.IconName;
-            lightSwitchImage.Source = ImageSource.FromFile(iconName);
+            lightSwitchImage.Source = ImageSource.FromFile(rgbLightViewModel.IconName);
         }
 
         private void OnChangeLightState(object sender, EventArgs e)

@@ -16,9 +16,6 @@ namespace AlnoRio
 			// A default off icon is set before the type checks, so unmatched types and a null
 			// ServiceType still return with an icon name.
 			service.ShowIconName = service.IconId + "_off";
-			LHBaseService service2 = service;
-			string text = service2.IconId;
-			service2.ShowIconName = text + "_off";
 			LHServiceType serviceType = service?.ServiceType;
 
 			// The branches from ST_RELAYSTATE onward dereference ServiceType.type directly. They

@@ -110,8 +110,7 @@ namespace AlnoRio
         {
             if (string.IsNullOrWhiteSpace(LHUser.instance.Email))
             {
-                LHUserEmailBindPage a = new LHUserEmailBindPage();
-                this.Navigation.PushAsync(a);
+                this.Navigation.PushAsync(new LHUserEmailBindPage());
             }
             else
             {
