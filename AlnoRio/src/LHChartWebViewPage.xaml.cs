@@ -78,11 +78,11 @@ namespace AlnoRio
 						}
 						if (dict.ContainsKey("dateType"))
 						{
-							var obj1 = dict["dateType"].ToString();
+							var dateTypeText = dict["dateType"].ToString();
 							int type;
 							// If the value cannot be parsed, type stays 0 and the period becomes
 							// day.
-							int.TryParse(obj1, out type);
+							int.TryParse(dateTypeText, out type);
 							if (type == 0)
 							{
 								dateType = QueryDateType.dayType;

@@ -106,9 +106,9 @@ namespace AlnoRio
             CurrentServiceLists.Add(SensorGroupList);
             // Music services are pulled out before the control filter runs, so they appear only
             // once, at the end of the control group.
-            List<LHBaseService> LHBaseService1 = LHBaseServiceList.FindAll(obj => obj.ServiceType != null && obj.ServiceType.type == LHServiceType.SType.ThirdPartyMusic);
+            List<LHBaseService> MusicBaseList = LHBaseServiceList.FindAll(obj => obj.ServiceType != null && obj.ServiceType.type == LHServiceType.SType.ThirdPartyMusic);
             var temLHBaseServices = new List<LHEditService>();
-            foreach (var objDD in LHBaseService1)
+            foreach (var objDD in MusicBaseList)
             {
                 var temService = new LHEditService(objDD, false ,false);
                 temLHBaseServices.Add(temService);
