@@ -99,13 +99,13 @@ namespace AlnoRio
             if (Device.RuntimePlatform == Device.iOS)
             {
                 // Margins are set per screen width; iOS widths below 375 keep the layout defaults.
-                if ((int)LHAppConstants.ScreenWidth == 375)
+                if ((int)LHAppConstants.ScreenWidth == LHAppConstants.iPhone6_Width)
                 {
                     lightSwitchImage.Margin = new Thickness(0, 15, 0, 0);
                     colorLayout.Margin = new Thickness(30, 40, 30, 0);
                     brightLayout.Margin = new Thickness(30, 45, 30, 0); //整体下移+5
                 }
-                else if (LHAppConstants.ScreenWidth > 375)
+                else if (LHAppConstants.ScreenWidth > LHAppConstants.iPhone6_Width)
                 {
                     lightSwitchImage.Margin = new Thickness(0, 20, 0, 0);
                     colorLayout.Margin = new Thickness(30, 50, 30, 0);

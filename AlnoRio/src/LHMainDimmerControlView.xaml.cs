@@ -93,11 +93,11 @@ namespace AlnoRio
 			}
 			else if (Device.RuntimePlatform == Device.iOS)
 			{
-				if ((int)LHAppConstants.ScreenWidth == 375)
+				if ((int)LHAppConstants.ScreenWidth == LHAppConstants.iPhone6_Width)
 				{
 					this.brightLayout.Margin = new Thickness(30, 45, 30, 0);
 				}
-				else if (LHAppConstants.ScreenWidth > 375)
+				else if (LHAppConstants.ScreenWidth > LHAppConstants.iPhone6_Width)
 				{
 					this.brightLayout.Margin = new Thickness(30, 50, 30, 0);
 				}

@@ -126,13 +126,13 @@ namespace AlnoRio
             }
             if (Device.OS == TargetPlatform.iOS)
             {
-                if ((int)LHAppConstants.ScreenWidth == 375)
+                if ((int)LHAppConstants.ScreenWidth == LHAppConstants.iPhone6_Width)
                 {
                     lightSwitchImage.Margin = new Thickness(0, 15, 0, 0);
                     colorLayout.Margin = new Thickness(0, 40, 0, 0);
                     brightLayout.Margin = new Thickness(30, 45, 30, 0);
                 }
-                else if (LHAppConstants.ScreenWidth > 375 )
+                else if (LHAppConstants.ScreenWidth > LHAppConstants.iPhone6_Width)
                {
                     lightSwitchImage.Margin = new Thickness(0, 20, 0, 0);
                     colorLayout.Margin = new Thickness(0, 50, 0, 0);
