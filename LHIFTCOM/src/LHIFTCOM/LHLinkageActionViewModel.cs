@@ -129,9 +129,9 @@ namespace LHIFTCOM
             {
                 if (HasACStatusAction != null)
                 {
-                    // status_type 1 or 2 means a working state exists; any other value hides that
+                    // AC_STATE or AC_DEAL_STATE means a working state exists; any other value hides that
                     // action.
-                    HasACStatusAction?.Invoke(cache.status_type == 1 || cache.status_type == 2);
+                    HasACStatusAction?.Invoke(cache.status_type == LHACState.AC_STATE || cache.status_type == LHACState.AC_DEAL_STATE);
 
                 }
             }
