@@ -59,7 +59,7 @@ namespace AlnoRio
 				LHTellavioFmLibManager.Instance.GetRadiosByIds(new List<long> { fmStatus.nFmId }, (rst) => {
 					if (rst.Count > 0)
 					{
-						var data = rst.ConvertAll(_ => { return _; }).First();
+						var data = rst.First();
 						fmStatus.ImgUrl = data.ImgUrlLarge;
 						fmStatus.RadioName = data.RadioName;
 						fmStatus.ProgramName = data.ProgramName;
