@@ -36,9 +36,9 @@ namespace LHAbstractLogic
             switch (type_index)
             {
                 case LHAttributeType.AType.temperature_value:
-                    // Unlike humidity and pressure, an empty temperature value is not guarded
-                    // before conversion.
-                    AttrValue = (((int)Convert.ToDouble(AttrValue))/100f).ToString ();
+                    if (!string.IsNullOrWhiteSpace (AttrValue)) {
+                        AttrValue = (((int)Convert.ToDouble(AttrValue))/100f).ToString ();
+                    }
                     break;
                 case LHAttributeType.AType.humidity_value:
                     if (!string.IsNullOrWhiteSpace (AttrValue)) {
@@ -163,7 +163,9 @@ namespace LHAbstractLogic
 			switch (type_index)
 			{
 				case LHAttributeType.AType.temperature_value:
+					if (!String.IsNullOrWhiteSpace (AttrValue)) {
                         AttrValue = (Convert.ToInt32 (AttrValue)/100f).ToString ();
+					}
 				break;
 				case LHAttributeType.AType.humidity_value:
 					if (!String.IsNullOrWhiteSpace (AttrValue)) {
