@@ -16,18 +16,33 @@ namespace LHAbstractLogic
         /// </summary>
         public static readonly string fileNameDB = "LHDB";
 
+        static LHLinkageGroupDBManager instance;
+
         /// <summary>
-        /// Built on first use of the class. The user id at that moment fixes the file, so a later
-        /// user change reuses the same database.
+        /// Built on first use, and again whenever the signed-in user has changed since, so each
+        /// user's data goes to that user's file.
         /// </summary>
-        public static readonly LHLinkageGroupDBManager Instance = new LHLinkageGroupDBManager();
+        public static LHLinkageGroupDBManager Instance
+        {
+            get
+            {
+                if (instance == null || instance.userId != LHUser.instance.UserId)
+                {
+                    instance = new LHLinkageGroupDBManager();
+                }
+                return instance;
+            }
+        }
 
         public readonly LHStoreWithSQLite<LHLinkageGroupDB> dbCn;
 
+        readonly string userId;
+
         private LHLinkageGroupDBManager()
         {
+            userId = LHUser.instance.UserId;
             // For example, user id "42" gives the file "LHDB42". A null id gives just "LHDB".
-            string filepath = fileNameDB + LHUser.instance.UserId;
+            string filepath = fileNameDB + userId;
             this.dbCn = new LHStoreWithSQLite<LHLinkageGroupDB>(filepath);
             // Every table is created synchronously with Wait, so the constructor blocks until all
             // six tables exist.
