@@ -295,7 +295,7 @@ namespace CynoRen
             var posDeviceList = new List<LHPositionDevice>();
 
             var homeList = LHPositionCache.GetHomeListCache();
-            // With no cached homes the completion is never called.
+            // With no cached homes the completion gets the empty list.
             if (homeList != null && homeList.Count > 0)
             {
                 LHHome currentHome = homeList.Find((LHHome obj) => { return obj.HomeId.Equals(placdId); });
@@ -312,9 +312,9 @@ namespace CynoRen
                     }
 
                 }
-
-                completion(posDeviceList, null);
             }
+
+            completion(posDeviceList, null);
         }
 
         /// <summary>
