@@ -78,15 +78,15 @@ namespace CynoRen
                 this.historySerachCache.Add(key);
                 LHFmRadioCache.SaveSearchHistorys(historySerachCache);
             }
-            // The callback runs when results arrive; Refreshing(false) is marshalled to the UI
-            // thread because the callback thread is not guaranteed.
+            // The callback runs when results arrive; the list update and Refreshing(false) are
+            // marshalled to the UI thread because the callback thread is not guaranteed.
             LHTellavioFmLibManager.Instance.GetSearchRadioDatas(key, async rst =>
             {
                 await LHTips.instance.OnClose();
-                CurrentRadios = rst;
-                UpdateSearchData();
                 LHThread2UIHandler.HandleAction(() =>
                 {
+                    CurrentRadios = rst;
+                    UpdateSearchData();
                     currentPage.Refreshing(false);
                 });
             }, 1);
