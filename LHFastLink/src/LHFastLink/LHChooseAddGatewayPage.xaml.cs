@@ -35,6 +35,7 @@ namespace LHFastLink
 			// no names.
 			if (wifiList == null || wifiList.Count == 0) {
 				IsEmpty = true;
+				return;
 			}
 
 			foreach (string item in wifiList) {
@@ -76,6 +77,9 @@ namespace LHFastLink
 
 			DependencyService.Get<ILHWifiMgr>().init();//IWifiMgr中表明，需要在搜索之前调用init()方法
 			List<string> wifiList =DependencyService.Get<ILHWifiMgr>().scanWifi("");
+			if (wifiList == null) {
+				return;
+			}
 
 			foreach (string item in wifiList) {
 				LHSearchGateway device = new LHSearchGateway ();
