@@ -89,10 +89,14 @@ namespace LHIFTCOM
                  await LHTips.instance.OnClose();
                  
 
+                if (err != null)
+                {
+                    await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.loading_failed, 2, true);
+                    return;
+                }
+
                 List<LHVirtualMusicList> DataWithHeaders = new List<LHVirtualMusicList>();
 
-                // The callback reads "result" without checking err, so it relies on a successful
-                // response.
                 List<Dictionary<string, object>> customMusicRlt = LHJsonParser.JsonObjectToObject<List<Dictionary<string,object>>>(arg1["result"]);
                 DataSource.Clear();
                 foreach (Dictionary<string, object> x in customMusicRlt)
@@ -280,8 +284,9 @@ namespace LHIFTCOM
 
         public void changeVolume()
         {
-            // The slider's float value is truncated to an int before being stored as text.
-            VolumeParam.value = Convert.ToString((int)sliderValue);
+            // The slider's float value is truncated to an int before being stored as text, in the
+            // volume parameter that VolumeParam takes once the list has loaded.
+            paramVolume.value = Convert.ToString((int)sliderValue);
          }
 
         public void updateVolume(int progressNum)
