@@ -68,7 +68,7 @@ namespace WelveTro
 
             var orgs = new List<Dictionary<string, object>>();
             //组装数据
-            foreach (var item in currentService?.ServiceType?.IconIds)
+            foreach (var item in currentService?.ServiceType?.IconIds ?? new List<Dictionary<string, object>>())
             {
                 var dics = LHValidation.ToList<Dictionary<string, object>>(item, "iconIdInfos");
                 orgs.AddRange(dics);
@@ -110,10 +110,15 @@ namespace WelveTro
             await LHTips.instance.ShowLoading(BelroTorLangCode.Instance.updating);
             try
             {
-                // The page only updates its state inside the callback, so a failed update leaves
-                // IconId unchanged; the flag is not checked.
+                // The page only updates its state inside the callback, and only when the update
+                // succeeded, so a failed update leaves IconId unchanged and the page open.
                 currentService.UpdateInfo(SelectIcon, "", async (bool falg) =>
                 {
+                    if (!falg)
+                    {
+                        await LHTips.instance.ShowFailed(BelroTorLangCode.Instance.modify_failed, 2, true);
+                        return;
+                    }
                     currentService.IconId = SelectIcon;
                     // The local IconId is set before the callback and the refresh message so
                     // listeners read the new icon.
