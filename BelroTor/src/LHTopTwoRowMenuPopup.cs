@@ -343,8 +343,8 @@ namespace BelroTor
         }
 
         /// <summary>
-        /// Each grouped entry's cell is added to both sections. The checked entry is shown by its
-        /// action icon.
+        /// Each grouped entry's cell is added to the left section, and to the right one once that is
+        /// built. The checked entry is shown by its action icon.
         /// </summary>
         void rebuildGroupedTable()
         {
@@ -379,7 +379,7 @@ namespace BelroTor
                     index++;
                     leftTableSection.Add(cell);
 
-                    rightTableSection.Add(cell);
+                    rightTableSection?.Add(cell);
                 }
 
             }
