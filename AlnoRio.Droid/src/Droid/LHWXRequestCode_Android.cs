@@ -15,10 +15,10 @@ namespace AlnoRio.Droid
         private const int SendAuthType = 1;
 
         /// <summary>
-        /// Held weakly so the registered callback does not keep its owner alive. If the callback
-        /// has been collected, the response is dropped.
+        /// Held strongly: the registered callback is often a lambda that nothing else holds, and it
+        /// must outlive the trip to the WeChat app.
         /// </summary>
-        public static WeakReference<Action<Dictionary<string ,object>,Exception>> MWXResponseHandler;
+        public static Action<Dictionary<string ,object>,Exception> MWXResponseHandler;
         public LHWXRequestCode_Android()
         {
         }
@@ -55,7 +55,7 @@ namespace AlnoRio.Droid
 
         public void OnWXResponse(Action<Dictionary<string, object>, Exception> completionHandler)
         {
-            MWXResponseHandler = new WeakReference<Action<Dictionary<string, object>, Exception>>(completionHandler);
+            MWXResponseHandler = completionHandler;
         }
 
         /// <summary>
@@ -69,14 +69,10 @@ namespace AlnoRio.Droid
             {
                 if (resp.Type == SendAuthType)
                 {
-                    Action<Dictionary<string, object>, Exception> completionHandler;
                     SendAuth.Resp response = (SendAuth.Resp)resp;
                     Dictionary<string, object> resultDict = new Dictionary<string, object>();
                     resultDict.Add("CODE", response.Code);
-                    if (MWXResponseHandler.TryGetTarget(out completionHandler))
-                    {
-                        completionHandler(resultDict, null);
-                    }
+                    MWXResponseHandler(resultDict, null);
                 }
 
             }
