@@ -200,10 +200,9 @@ namespace LHAbstractLogic
 							LHRemoteItem item = new LHRemoteItem (LHJsonParser.JsonObjectToObject<Dictionary<string,object>> (remote));
 							remoteList.Add (item);
 						}
-						// If the call succeeds but has no result field, the handler is never
-						// invoked.
-						completionHandler (remoteList,null);
 					}
+					// A success with no result field still hands on the built-in remotes.
+					completionHandler (remoteList,null);
 				}
 				else
 				{
