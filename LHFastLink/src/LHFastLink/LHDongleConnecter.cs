@@ -27,8 +27,8 @@ namespace LHFastLink
 				Dictionary<string, object> responseObj = LHJsonParser.JsonStringToDictionary(responseJsonStr);
 				// Sender address and port are merged into the parsed reply so LHSearchDevice can
 				// keep them for the later register callback.
-				responseObj.Add("address", responseAddress);
-				responseObj.Add("port", responsePort);
+				responseObj?.Add("address", responseAddress);
+				responseObj?.Add("port", responsePort);
 
 				if (responseObj == null || responseObj.Equals(""))
 				{
