@@ -107,11 +107,10 @@ namespace LHPositionCOM
 			await LHTipsWithAction.instance.ShowTipsWithInput(
 				BelroTorLangCode.Instance.rename,
 				room.Name, (obj) => {
-					// A blank name leaves the room unchanged; otherwise the room is updated in
-					// place before the view model is told.
+					// A blank name leaves the room unchanged; otherwise the view model renames the
+					// room in place, keeping its old name to restore if the update fails.
 					if (obj.Length > 0)
 					{
-						room.Name = obj;
 						viewModel.RenameRoom(obj,room);
 					}
 				},
