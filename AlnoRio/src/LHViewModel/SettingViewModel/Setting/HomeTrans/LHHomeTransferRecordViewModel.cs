@@ -157,9 +157,8 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
                         tempList.Remove(sendData);
                     }
 
-                    // Checked before RecordData is replaced below, so it reflects the previous
-                    // contents.
-                    currentPage.SetRecordListViewIsEmpty(this.RecordData.Count == 0);
+                    // Reflects the groups that RecordData is given below.
+                    currentPage.SetRecordListViewIsEmpty(tempList.Count == 0);
 
                     // Every page is shown; only a full page advances the window, a short page just
                     // disables loading more.
