@@ -119,7 +119,8 @@ namespace LHAbstractLogic
 
         public static void FetchRoomsForUI(LHHome home, Action<List<LHRoom>, Exception> completion = null)
         {
-            // The completion runs on success and on failure; a failed request passes its error on.
+            // The completion runs on success and on failure; a failed request passes its error on,
+            // and an answer without the home an error of its own.
             LHPositionRequestManager.FetchRoomListUI(home.HomeId, (LHHome resultHome, Exception error) =>
             {
                 if (error == null)
@@ -137,7 +138,7 @@ namespace LHAbstractLogic
                     }
                     else
                     {
-                        completion?.Invoke(null, error);
+                        completion?.Invoke(null, new Exception("no data"));
                     }
 
                 }
