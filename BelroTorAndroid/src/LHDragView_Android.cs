@@ -41,10 +41,9 @@ namespace BelroTorAndroid
 
                 var lv = new LHDraggableListView_Android(Context);
 
-                // Items is static and is set before the adapter is built, so every adapter shares
-                // the list assigned last.
-                LHDraggableListViewAdapter.Items = datas;
+                // Each adapter keeps its own element's list.
                 var adapter = new LHDraggableListViewAdapter(Context as Activity);
+                adapter.Items = datas;
 
 
                 // The element's actions are read when each event fires, so actions assigned later

@@ -12,7 +12,7 @@ using BelroTor;
 namespace BelroTorAndroid
 {
     /// <summary>
-    /// List adapter over the static Items list, whose rows can be swapped while dragging or deleted
+    /// List adapter over its Items list, whose rows can be swapped while dragging or deleted
     /// by tapping their icon; both changes are reported back through the actions.
     /// </summary>
     public class LHDraggableListViewAdapter : BaseAdapter
@@ -28,10 +28,9 @@ namespace BelroTorAndroid
         public Action<int> DeleteDataAction;
 
         /// <summary>
-        /// Static, so every adapter instance shares one list; it must be set before Count or
-        /// GetView run.
+        /// This adapter's own list; it must be set before Count or GetView run.
         /// </summary>
-        public static List<object> Items { get; set; }
+        public List<object> Items { get; set; }
 
         public LHDraggableListViewAdapter(Activity context)
         {
