@@ -175,6 +175,18 @@ namespace AlnoRio.Tests
                 var search = host.Invoke(() => nav.CurrentPage);
                 LHSearchDevice found = null;
                 Assert.True(host.WaitFor(() => (found = ((LHAddDongleDeviceViewModel)search.BindingContext).DeviceList.FirstOrDefault(d => d.Mac == dongle.Mac)) != null, wait), Shown());
+
+                // A reply on the app's own UDP port that carries nothing is told as no response
+                using (var tips = new TipsHeard(host))
+                using (var udp = new System.Net.Sockets.UdpClient())
+                {
+                    var receiver = typeof(LorlaRia.LHUdpManager).GetField("_MUDPServer", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(LorlaRia.LHUdpManager.Instance);
+                    var socket = (System.Net.Sockets.UdpClient)typeof(Sockets.Plugin.UdpSocketBase).GetField("Client", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(receiver);
+                    var nothing = LorlaRia.LHSecurity.AES_DefaultEncrypt("null");
+                    udp.Send(nothing, nothing.Length, new IPEndPoint(IPAddress.Loopback, ((IPEndPoint)socket.Client.LocalEndPoint).Port));
+                    Assert.True(host.WaitFor(() => tips.Said("no response"), wait), Shown() + string.Concat(host.Errors.Select(e => "\n" + e.GetType().Name + ": " + e.Message)));
+                }
+                TestPlatform.TipsClosed();
                 Touches.TapRow(host.Invoke(() => search.FindByName<LHBaseListView>("SearchList")), found.Name);
 
                 // The dongle joins the cloud for this user, whose push brings the app back to its tabs; the device list holds it

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using CynoRen;
+using LHAbstractLogic;
 using Xunit;
 
 namespace AlnoRio.Tests
@@ -14,6 +16,22 @@ namespace AlnoRio.Tests
         public void SmokeGasSensitivityIsTheThirdHexDigitOfTheDeviceValue(string value, LHSmokeGasSensitivityData.Sensitivity_Type expected)
         {
             Assert.Equal(expected, LHSmokeGasDeviceManager.ConvertNumToSensivity(value));
+        }
+
+        [Fact]
+        public void PositionDevicesWithNoHomesCachedAnswerAnEmptyList()
+        {
+            TestPlatform.SignedIn();
+            List<LHPositionDevice> answer = null;
+            TestPlatform.Host.Invoke(() =>
+            {
+                var homes = LHPositionCache.GetHomeListCache();
+                LHPositionCache.SetHomeListCache(new List<LHHome>());
+                try { LHPositionDevice.FetchPositionDevices("home.1001", new List<LHDeviceBase>(), (list, error) => answer = list); }
+                finally { LHPositionCache.SetHomeListCache(homes); }
+            });
+            Assert.NotNull(answer);
+            Assert.Empty(answer);
         }
     }
 }
