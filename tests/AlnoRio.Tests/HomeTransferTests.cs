@@ -125,6 +125,7 @@ namespace AlnoRio.Tests
                 var records = host.Invoke(() => recordPage.FindByName<LHBaseListView>("RecordListView"));
                 Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(records).OfType<LHRecordCell>().Any(c => ((LHRecordDataViewModel)c.BindingContext).Status == 0
                     && Tree(c.View).OfType<Label>().Any(l => l.Text == "Gift house (" + tcode + ")"))), wait), host.Describe());
+                Assert.False(host.Invoke(() => records.IsEmptyList));
 
                 // The other account gets the push, opens the receive page, types the code: the home is theirs
                 SignInAsOther();

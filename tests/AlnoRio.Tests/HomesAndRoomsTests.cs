@@ -3,6 +3,7 @@ using System.Linq;
 using BelroTor;
 using LHPositionCOM;
 using Newtonsoft.Json.Linq;
+using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
 
@@ -62,11 +63,34 @@ namespace AlnoRio.Tests
             Assert.True(host.WaitFor(() => Room("Living room") != null && Room("Bedroom") != null && !roomsVm.IsBusy, wait));
             host.Invoke(() => roomsVm.AddNewRoom("home.1001", "Study"));
             Assert.True(host.WaitFor(() => CloudRooms().Contains("Study") && Room("Study") != null, wait), host.Describe());
+            TestPlatform.TipsClosed();
+            using var tips = new TipsHeard(host);
+            // Renamed from its row's menu to another room's name: the cloud refuses it and the room keeps its name
+            host.Invoke(() => { var cell = SearchWidgetWatchTests.Rows(nav.CurrentPage.FindByName<LHBaseListView>("RoomListView")).OfType<LHTextActionCell>().Single(c => c.Title == "Study"); cell.NotifyClicked(cell); });
+            Assert.True(host.WaitFor(() => host.Invoke(() => PopupNavigation.PopupStack.LastOrDefault() is LHBottomPopMenu), wait), host.Describe());
+            Touches.Tap(host.Invoke(() => DevicePages.Tree(PopupNavigation.PopupStack.Last()).OfType<ContentView>().First(v => v.GestureRecognizers.Any() && DevicePages.Tree(v).OfType<Label>().Any(l => l.Text == BelroTorLangCode.Instance.rename))));
+            DevicePages.Input("Bedroom");
+            Assert.True(host.WaitFor(() => tips.Said(DevicePages.Text("LHAbstractLogic", "LHAbstractLogic.LHAbstractLogicResources", "sys_error_703")), wait), host.Describe());
+            Assert.Equal("Study", host.Invoke(() => Room("Study").RealRoom.Name));
+            TestPlatform.TipsClosed();
             host.Invoke(() => roomsVm.RenameRoom("Den", Room("Study").RealRoom));
             Assert.True(host.WaitFor(() => CloudRooms().Contains("Den") && Room("Den") != null, wait));
             host.Invoke(() => roomsVm.DeleteRoom(Room("Den").RealRoom));
             Assert.True(host.WaitFor(() => !CloudRooms().Contains("Den") && Room("Den") == null, wait));
             Assert.Equal(2, CloudRooms().Length);
+
+            // Refreshed while the cloud's answer holds no such home: the page says it has no data
+            var routes = (System.Collections.IDictionary)typeof(AiotCloud.CloudServer).GetField("routes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(app.Cloud);
+            var query = ((Func<AiotCloud.Call, JToken> handler, bool, string))routes["/position/query/home"];
+            app.Cloud.Route("/position/query/home", c => c.Str("homeId") == "home.1001" ? new JArray() : query.handler(c));
+            try
+            {
+                TestPlatform.TipsClosed();
+                host.Invoke(() => ((LHRoomListPage)nav.CurrentPage).OnRefresh());
+                Assert.True(host.WaitFor(() => tips.Said("no data") && !roomsVm.IsBusy, wait), host.Describe());
+            }
+            finally { routes["/position/query/home"] = query; }
+            TestPlatform.TipsClosed();
 
             host.Invoke(() => nav.PopToRootAsync());
             Assert.Empty(host.Errors);
