@@ -78,9 +78,25 @@ namespace AlnoRio.Tests
             List<LHTextActionCell> Gree() => app.Host.Invoke(() => SearchWidgetWatchTests.Rows(brandList).OfType<LHTextActionCell>().Where(c => c.Title == "Gree").ToList());
             Touches.TapItem(brandList, app.Host.Invoke(() => Gree().Last().BindingContext));
             Assert.True(app.Host.WaitFor(() => Gree().Last().ActionIcon == "ld_0.png", wait), app.Host.Describe());
-            Click(brands, BelroTorLangCode.Instance.Confirm);
-            Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), app.Host.Describe());
-            Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
+            void Confirm()
+            {
+                Click(brands, BelroTorLangCode.Instance.Confirm);
+                Assert.True(app.Host.WaitFor(() => app.Host.Invoke(() => PopupNavigation.PopupStack.Any(p => Tree(p).OfType<Button>().Any(b => b.Text == R("Device_Page_AcMatch_Can_Show")))), wait), app.Host.Describe());
+                Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
+            }
+            // The IR service answers without remotes (no result): the app's own remote alone is offered
+            var plain = (Dictionary<string, Func<AiotCloud.Call, Newtonsoft.Json.Linq.JToken>>)typeof(AiotCloud.CloudServer).GetField("plainRoutes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(app.Cloud);
+            var remotes = plain["/api/v1/ir/brandici/"];
+            app.Cloud.RoutePlain("/api/v1/ir/brandici/", c => throw new AiotCloud.CloudError(AiotCloud.CloudServer.Forbidden, "no remotes"));
+            try
+            {
+                Confirm();
+                Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/1"));
+                TipsClosed();
+                Back();
+            }
+            finally { app.Cloud.RoutePlain("/api/v1/ir/brandici/", remotes); }
+            Confirm();
             // The brand's remotes: the app's own one first, then the IR service's (seed: 9701, 9702, 9703)
             var match = Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/4"));
             var remoteId = app.Host.Invoke(() => match.FindByName<Label>("RemoteIdLabel"));

@@ -54,5 +54,23 @@ namespace AlnoRio.Tests
             }
             finally { Set("4.1.85", "0"); }
         }
+
+        [Fact]
+        public void LinkageDatabaseIsTheSignedInUsersFile()
+        {
+            TestPlatform.SignedIn();
+            var user = LHUser.instance.UserId;
+            string File(string userId) => TestPlatform.Host.Invoke(() =>
+            {
+                LHUser.instance.UserId = userId;
+                return System.IO.Path.GetFileName(LHLinkageGroupDBManager.Instance.dbCn.DataBase.DatabasePath);
+            });
+            try
+            {
+                Assert.Equal("LHDBu.1001.db3", File("u.1001"));
+                Assert.Equal("LHDBu.1002.db3", File("u.1002"));
+            }
+            finally { TestPlatform.Host.Invoke(() => LHUser.instance.UserId = user); }
+        }
     }
 }

@@ -140,7 +140,17 @@ namespace AlnoRio.Tests
             var chart = Shown<LHChartWebViewPage>();
             JObject Cloud() { lock (app.Cloud.State) return app.Cloud.List("services").Cast<JObject>().FirstOrDefault(s => (string)s["name"] == "Climate"); }
             Assert.NotNull(Cloud());
-            var script = AskWebView(chart, DataRequest);
+            // The cloud's latest temperature entry has no value
+            var empty = new JObject { ["attr"] = "0.1.85", ["value"] = "", ["time"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds() };
+            lock (app.Cloud.State) ((JArray)app.Cloud.State["deviceData"]["dev.ht001"]["history"]).Add(empty);
+            string script;
+            try
+            {
+                script = AskWebView(chart, DataRequest);
+                // The week's chart: the entry without a value is charted without one
+                Assert.Matches("\"temperature_value\":\\[\\{\"updateDate\"", AskWebView(chart, DataRequest.Replace("\"dateType\":0", "\"dateType\":1")));
+            }
+            finally { lock (app.Cloud.State) empty.Remove(); }
             // The history of each service, temperatures in degrees
             Assert.StartsWith("H5Invoke('showData'", script);
             Assert.Contains("{\"value\":\"1\",", script.Substring(script.IndexOf("motion_status")));
