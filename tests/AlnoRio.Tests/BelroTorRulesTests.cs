@@ -1,4 +1,7 @@
+using System.Collections.Generic;
+using System.Linq;
 using BelroTor;
+using Xamarin.Forms;
 using Xunit;
 
 namespace AlnoRio.Tests
@@ -15,6 +18,19 @@ namespace AlnoRio.Tests
         public void MinutesShowAsHoursAndMinutes(string minutes, string expected)
         {
             Assert.Equal(expected, CommonUtils.FormatTime(minutes));
+        }
+
+        [Fact]
+        public void AGroupedMenuFillsItsLeftTable()
+        {
+            TestPlatform.Start();
+            var titles = TestPlatform.Host.Invoke(() =>
+            {
+                var popup = new LHTopTwoRowMenuPopup(300, 0);
+                popup.GroupDataSource = new List<LHMutiMenuData> { new LHMutiMenuData("Rooms") { new LHMenuData { Title = "Kitchen" } } };
+                return DevicePages.Tree(popup).OfType<TableView>().SelectMany(t => t.Root.SelectMany(s => s)).OfType<LHTextActionCell>().Select(c => c.Title).ToList();
+            });
+            Assert.Equal(new[] { "Kitchen" }, titles);
         }
     }
 }
