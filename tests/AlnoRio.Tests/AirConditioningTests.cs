@@ -85,17 +85,13 @@ namespace AlnoRio.Tests
                 Click(app.Host.Invoke(() => PopupNavigation.PopupStack.Last()), R("Device_Page_AcMatch_Can_Show"));
             }
             // The IR service answers without remotes (no result): the app's own remote alone is offered
-            var plain = (Dictionary<string, Func<AiotCloud.Call, Newtonsoft.Json.Linq.JToken>>)typeof(AiotCloud.CloudServer).GetField("plainRoutes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(app.Cloud);
-            var remotes = plain["/api/v1/ir/brandici/"];
-            app.Cloud.RoutePlain("/api/v1/ir/brandici/", c => throw new AiotCloud.CloudError(AiotCloud.CloudServer.Forbidden, "no remotes"));
-            try
+            TestPlatform.WithRoute("/api/v1/ir/brandici/", _ => c => throw new AiotCloud.CloudError(AiotCloud.CloudServer.Forbidden, "no remotes"), () =>
             {
                 Confirm();
                 Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/1"));
                 TipsClosed();
                 Back();
-            }
-            finally { app.Cloud.RoutePlain("/api/v1/ir/brandici/", remotes); }
+            }, plain: true);
             Confirm();
             // The brand's remotes: the app's own one first, then the IR service's (seed: 9701, 9702, 9703)
             var match = Shown<LHACPartnerMatchNewPage>(p => ((LHACManualMatchNewViewModel)p.BindingContext).SumSchemeNumber.StartsWith("/4"));

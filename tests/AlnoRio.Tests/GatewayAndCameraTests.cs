@@ -148,20 +148,20 @@ namespace AlnoRio.Tests
             Assert.Equal(names[0], host.Invoke(() => vm.DataSource[0][1].Title));
 
             // The tone list refused by the cloud: OK tapped before its answer keeps the page open; then the page says the list failed
-            var routes = (System.Collections.IDictionary)typeof(AiotCloud.CloudServer).GetField("routes", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(app.Cloud);
-            var query = routes["/dev/music/query"];
             var answer = new System.Threading.ManualResetEventSlim();
-            app.Cloud.Route("/dev/music/query", c => { answer.Wait(Wait); throw new AiotCloud.CloudError(AiotCloud.CloudServer.NoPermission, "refused"); });
             try
             {
-                Home();
-                var refused = Ringtones(gateway);
-                Touches.TapBarItem(refused, 0);
-                Assert.Same(refused, Nav.CurrentPage);
-                answer.Set();
-                Assert.True(Says(BelroTorLangCode.Instance.loading_failed), host.Describe());
+                TestPlatform.WithRoute("/dev/music/query", _ => c => { answer.Wait(Wait); throw new AiotCloud.CloudError(AiotCloud.CloudServer.NoPermission, "refused"); }, () =>
+                {
+                    Home();
+                    var refused = Ringtones(gateway);
+                    Touches.TapBarItem(refused, 0);
+                    Assert.Same(refused, Nav.CurrentPage);
+                    answer.Set();
+                    Assert.True(Says(BelroTorLangCode.Instance.loading_failed), host.Describe());
+                });
             }
-            finally { answer.Set(); routes["/dev/music/query"] = query; }
+            finally { answer.Set(); }
 
             // The radio search: the gateway page's FM row, its add row, the add page's search icon
             TestPlatform.WithoutSignInPage(() =>

@@ -80,16 +80,12 @@ namespace AlnoRio.Tests
             Assert.Equal(2, CloudRooms().Length);
 
             // Refreshed while the cloud's answer holds no such home: the page says it has no data
-            var routes = (System.Collections.IDictionary)typeof(AiotCloud.CloudServer).GetField("routes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(app.Cloud);
-            var query = ((Func<AiotCloud.Call, JToken> handler, bool, string))routes["/position/query/home"];
-            app.Cloud.Route("/position/query/home", c => c.Str("homeId") == "home.1001" ? new JArray() : query.handler(c));
-            try
+            TestPlatform.WithRoute("/position/query/home", query => c => c.Str("homeId") == "home.1001" ? new JArray() : query(c), () =>
             {
                 TestPlatform.TipsClosed();
                 host.Invoke(() => ((LHRoomListPage)nav.CurrentPage).OnRefresh());
                 Assert.True(host.WaitFor(() => tips.Said("no data") && !roomsVm.IsBusy, wait), host.Describe());
-            }
-            finally { routes["/position/query/home"] = query; }
+            });
             TestPlatform.TipsClosed();
 
             host.Invoke(() => nav.PopToRootAsync());

@@ -56,18 +56,14 @@ namespace AlnoRio.Tests
             Assert.NotNull(app.Host.Invoke(() => ((LHServiceSettingViewModel)page.BindingContext).ServiceIconList));
 
             // Saved while the cloud refuses the change: the app says so and the page stays
-            var routes = (System.Collections.IDictionary)typeof(AiotCloud.CloudServer).GetField("routes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(app.Cloud);
-            var update = routes["/service/service/update"];
-            app.Cloud.Route("/service/service/update", c => throw new AiotCloud.CloudError(AiotCloud.CloudServer.NoPermission, "no such service"));
-            try
+            TestPlatform.WithRoute("/service/service/update", _ => c => throw new AiotCloud.CloudError(AiotCloud.CloudServer.NoPermission, "no such service"), () =>
             {
                 TestPlatform.TipsClosed();
                 using var tips = new TipsHeard(app.Host);
                 Touches.TapBarItem(page, 0);
                 Assert.True(app.Host.WaitFor(() => tips.Said(BelroTorLangCode.Instance.modify_failed), wait), app.Host.Describe());
                 Assert.Same(page, Nav.CurrentPage);
-            }
-            finally { routes["/service/service/update"] = update; }
+            });
             TestPlatform.TipsClosed();
             Assert.Empty(app.Host.Errors);
         });

@@ -58,6 +58,23 @@ namespace AlnoRio.Tests
             return value;
         }
 
+        /// <summary>Runs a test while the cloud answers api (a plain URL's prefix when plain) with the handler made from its
+        /// own one; its own is put back afterwards.</summary>
+        public static void WithRoute(string api, Func<Func<Call, Newtonsoft.Json.Linq.JToken>, Func<Call, Newtonsoft.Json.Linq.JToken>> handler, Action test, bool plain = false)
+        {
+            var table = (System.Collections.IDictionary)typeof(CloudServer).GetField(plain ? "plainRoutes" : "routes", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(Cloud);
+            var own = table[api];
+            if (plain)
+                Cloud.RoutePlain(api, handler((Func<Call, Newtonsoft.Json.Linq.JToken>)own));
+            else
+            {
+                var (ownHandler, open, key) = ((Func<Call, Newtonsoft.Json.Linq.JToken>, bool, string))own;
+                Cloud.Route(api, handler(ownHandler), open, key);
+            }
+            try { test(); }
+            finally { table[api] = own; }
+        }
+
         /// <summary>For tests that need DependencyService and pages: the app has started.</summary>
         public static void EnsureForms() => Start();
 
