@@ -78,12 +78,13 @@ namespace CynoRenAndroid
         }
 
         /// <summary>
-        /// Copies SDK radio objects into the app's own item type, keeping their order. A null list
-        /// fails in the foreach, which happens when the result is not of the expected type.
+        /// Copies SDK radio objects into the app's own item type, keeping their order. A null list,
+        /// from a failed request or a result not of the expected type, gives an empty list.
         /// </summary>
         List<LHFmRadioItemData> TransToRadioItemDatas(IList<Com.Rennerio.Ting.Android.Opensdk.Model.Live.Radio.Radio> radios)
         {
             var rstDatas = new List<LHFmRadioItemData>();
+            if (radios != null)
             foreach (var radio in radios)
             {
                 var itemData = new LHFmRadioItemData
@@ -103,12 +104,13 @@ namespace CynoRenAndroid
 
         public void GetRadioProvinces(Action<List<LHRadioProvince>> completeAction)
         {
-            // Fails with a null reference if the result is not a ProvinceList.
+            // A failed request or a result that is not a ProvinceList gives an empty list.
             CommonRequest.GetProvinces(null, new CateCallBack(rst =>
             {
 
                 var rstDatas = new List<LHRadioProvince>();
                 var provinceList = rst as ProvinceList;
+                if (provinceList != null)
                 foreach (var province in provinceList.GetProvinceList())
                 {
                     var itemData = new LHRadioProvince
@@ -128,6 +130,7 @@ namespace CynoRenAndroid
             {
                 var rstDatas = new List<LHRadioCategory>();
                 var categoryList = rst as RadioCategoryList;
+                if (categoryList != null)
                 foreach (var category in categoryList.RadioCategories)
                 {
                     var itemData = new LHRadioCategory
@@ -231,11 +234,11 @@ namespace CynoRenAndroid
 		}
 
 		/// <summary>
-		/// Errors are swallowed, so on failure the caller's completion action never runs.
+		/// On failure the callback runs with no result, so the caller's completion action still runs.
 		/// </summary>
 		public void OnError(int p0, string p1)
 		{
-
+			callBack?.Invoke(null);
 		}
 
 		public void OnSuccess(Java.Lang.Object p0)
