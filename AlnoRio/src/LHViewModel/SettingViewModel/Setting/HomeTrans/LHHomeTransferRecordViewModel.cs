@@ -145,16 +145,24 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
                     SetSeplineProperty(recData);
                     SetSeplineProperty(sendData);
 
-                    // Empty groups are dropped so no empty header shows; they are not re-added on
-                    // later loads.
+                    // Empty groups are dropped so no empty header shows; a later load that fills one
+                    // puts it back in its place.
                     if (recData.Count <= 0)
                     {
                         tempList.Remove(recData);
+                    }
+                    else if (!tempList.Contains(recData))
+                    {
+                        tempList.Insert(0, recData);
                     }
 
                     if (sendData.Count <= 0)
                     {
                         tempList.Remove(sendData);
+                    }
+                    else if (!tempList.Contains(sendData))
+                    {
+                        tempList.Add(sendData);
                     }
 
                     // Reflects the groups that RecordData is given below.
