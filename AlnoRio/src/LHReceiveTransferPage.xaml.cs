@@ -39,8 +39,8 @@ namespace AlnoRio
 
 
         /// <summary>
-        /// Runs after the view model has been asked to reject, so the caller sees a refusal only
-        /// once it has been sent.
+        /// Runs once the cloud has taken the refusal, so the caller sees a refusal only once it
+        /// has been made.
         /// </summary>
         public System.Action RejectAction;
 
@@ -207,8 +207,6 @@ namespace AlnoRio
         private void BtnRefuseOnClicked(object sender, System.EventArgs eventArgs)
         {
             viewModel.RejectReceive();
-
-            RejectAction?.Invoke();
         }
 
         public override async void OnBack()

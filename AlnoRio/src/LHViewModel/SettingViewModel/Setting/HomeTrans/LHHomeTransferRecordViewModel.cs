@@ -57,9 +57,17 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
                 if (data.IsRec)
                 {
                     var page = new LHReceiveTransferPage(data.PositionId,data.Owner,data.HomeName,data.DeviceCount,data.ImgUrl);//IsModel=false
-                    // Rejecting reloads the list through GetListData when the receive page calls
-                    // back.
-                    page.RejectAction = GetListData;
+                    // Rejecting reloads the list from its first page through GetListData when the
+                    // receive page calls back.
+                    page.RejectAction = () =>
+                    {
+                        startCnt = 0;
+                        endCnt = INTERVAL_COUNT;
+                        recData.Clear();
+                        sendData.Clear();
+                        currentPage.CanLoadMore = true;
+                        GetListData();
+                    };
                     await currentPage.Navigation.PushAsync(page);
                 }
                 else

@@ -101,6 +101,7 @@ namespace AlnoRio.LHViewModel.SettingViewModel.Setting.HomeTrans
                 if (error is null)
                 {
                     currentPage.OnBack();
+                    currentPage.RejectAction?.Invoke();
                 }
             });
         }
