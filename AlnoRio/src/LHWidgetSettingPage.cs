@@ -117,12 +117,13 @@ namespace AlnoRio
 
 			await LHTips.instance.ShowLoading(PrisalinResources.saving, true);
 
-			// The loading tip is closed first whatever the result, then the page pops only on
-			// success; on failure the user stays to retry.
+			// The loading tip is closed first whatever the result, then on success the list goes to
+			// the local cache and the widget and the page pops; on failure the user stays to retry.
 			this.viewModel.UploadUserWidgetConfigToCloud( async obj => {
 				await LHTips.instance.OnClose();
 				if(obj)
 				{
+					this.viewModel.saveShowWidgetBaseServiceList();
 					await this.Navigation.PopAsync();
 				}
 				else
