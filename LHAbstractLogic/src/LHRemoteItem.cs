@@ -31,9 +31,10 @@ namespace LHAbstractLogic
         public Dictionary<String, Object> JsonObject()
         {
             var jsonObj = new Dictionary<String, Object>();
-            // Writes the stored type, not the original, so a round trip shifts types 1..3.
+            // Writes the device type that the stored one was read from (0..2 back to 1..3), so a
+            // round trip keeps it.
             jsonObj.Add("id", remoteID);
-            jsonObj.Add("type", type);
+            jsonObj.Add("type", type < 3 ? type + 1 : type);
             return jsonObj;
         }
     }
