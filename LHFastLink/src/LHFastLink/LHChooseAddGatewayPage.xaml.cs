@@ -31,8 +31,7 @@ namespace LHFastLink
 
 			DependencyService.Get<ILHWifiMgr>().init();//IWifiMgr中表明，需要在搜索之前调用init()方法
 			List<string> wifiList =DependencyService.Get<ILHWifiMgr>().scanWifi("");
-			// IsEmpty is only ever set to true, and only here, when the first scan returns null or
-			// no names.
+			// IsEmpty is set when the first scan returns null or no names, and again on each rescan.
 			if (wifiList == null || wifiList.Count == 0) {
 				IsEmpty = true;
 				return;
@@ -77,6 +76,7 @@ namespace LHFastLink
 
 			DependencyService.Get<ILHWifiMgr>().init();//IWifiMgr中表明，需要在搜索之前调用init()方法
 			List<string> wifiList =DependencyService.Get<ILHWifiMgr>().scanWifi("");
+			IsEmpty = wifiList == null || wifiList.Count == 0;
 			if (wifiList == null) {
 				return;
 			}
