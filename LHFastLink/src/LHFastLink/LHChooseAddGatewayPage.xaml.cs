@@ -98,7 +98,7 @@ namespace LHFastLink
 		LHChooseAddGatewayPageViewModel viewModel;
 		LHGatewayType gatewayType;
 
-		public Action<LHSearchGateway> ItemSelected { get; set; }
+		public Action<LHSearchGateway> ItemSelected { get { return viewModel.ItemSelected; } set { viewModel.ItemSelected = value; } }
 
 		public LHChooseAddGatewayPage(string celltype)
 		{
