@@ -146,6 +146,7 @@ namespace LHFastLink
 			viewModel.initDevice ();
 			// The empty title follows IsEmpty as it stands after the rescan.
 			this.NoDeviceTitle.IsVisible = viewModel.IsEmpty;
+			StopRefresh ();
 		}
 
 		/*
