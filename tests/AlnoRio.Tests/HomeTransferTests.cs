@@ -213,6 +213,24 @@ namespace AlnoRio.Tests
                 Press(receive, Text("Home_Transfer_Refused"));
                 Assert.True(host.WaitFor(() => { lock (app.Cloud.State) return (int)Transfer(second)["status"] == -1; }, wait), host.Describe());
                 lock (app.Cloud.State) Assert.NotEqual(-1, (int)Transfer(first)["status"]);
+
+                // The first home, which still waits, opened from the records and refused there: the records show it refused, in one row
+                Assert.True(host.WaitFor(() => !Nav.NavigationStack.Contains(receive), wait), host.Describe());
+                DevicePages.Tap(host.Invoke(() => App.TabMainPage.userCenter.FindByName<Cell>("SettingCell")));
+                var settings = DevicePages.Shown<LHSettingPage>();
+                DevicePages.Tap(host.Invoke(() => settings.FindByName<Cell>("homeReplace")));
+                var send = DevicePages.Shown<LHHomeTransferPage>();
+                host.Invoke(() => Touches.TapBarItem(send, 0));
+                var recordPage = DevicePages.Shown<LHHomeTransferRecordPage>();
+                var records = host.Invoke(() => recordPage.FindByName<LHBaseListView>("RecordListView"));
+                List<LHRecordDataViewModel> LakeHut() => host.Invoke(() => SearchWidgetWatchTests.Rows(records).Select(c => c.BindingContext).OfType<LHRecordDataViewModel>().Where(r => r.HomeName == "Lake hut").ToList());
+                Assert.True(host.WaitFor(() => LakeHut().Count == 1, wait), host.Describe());
+                Touches.TapItem(records, o => o is LHRecordDataViewModel r && r.HomeName == "Lake hut");
+                LHReceiveTransferPage fromRecords = null;
+                Assert.True(host.WaitFor(() => (fromRecords = Nav.NavigationStack.LastOrDefault() as LHReceiveTransferPage) != null, wait), host.Describe());
+                Press(fromRecords, Text("Home_Transfer_Refused"));
+                Assert.True(host.WaitFor(() => LakeHut() is var rows && rows.Count == 1 && rows[0].Status == -1, wait), host.Describe());
+                lock (app.Cloud.State) Assert.Equal(-1, (int)Transfer(first)["status"]);
                 Assert.Empty(host.Errors);
             }
             finally

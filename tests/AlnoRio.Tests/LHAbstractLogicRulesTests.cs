@@ -72,5 +72,16 @@ namespace AlnoRio.Tests
             }
             finally { TestPlatform.Host.Invoke(() => LHUser.instance.UserId = user); }
         }
+
+        [Fact]
+        public void RemoteItemKeepsItsTypeThroughItsJson()
+        {
+            foreach (var deviceType in new[] { 1, 2, 3, 5 })
+            {
+                var item = new LHRemoteItem(new Dictionary<string, object> { { "id", 7 }, { "type", deviceType } });
+                var again = new LHRemoteItem(item.JsonObject());
+                Assert.Equal((item.remoteID, item.type), (again.remoteID, again.type));
+            }
+        }
     }
 }

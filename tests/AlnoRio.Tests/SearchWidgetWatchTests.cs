@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using BelroTor;
+using LHAbstractLogic;
 using Newtonsoft.Json.Linq;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
@@ -119,6 +120,7 @@ namespace AlnoRio.Tests
                 Assert.True(host.WaitFor(() => host.Invoke(() => nav.CurrentPage == widget && widget.FindByName<LHGridCollectionView>("GridView").Children.Any(c => (c.BindingContext as LHWidgetService)?.ServiceId == "svc.ht001")), wait), host.Describe());
                 host.Invoke(() => Touches.TapBarItem(widget, 0));
                 Assert.True(host.WaitFor(() => CloudConfig("WidgetKey").SequenceEqual(new[] { "svc.ht001" }) && host.Invoke(() => nav.CurrentPage != widget), wait), host.Describe());
+                Assert.Equal(new[] { "svc.ht001" }, LHServiceCache.FetchShowWidgetServicesCache().Select(s => s.ServiceId));
                 var again = host.Invoke(() => new LHWidgetSettingPage());
                 Assert.True(host.WaitFor(() => host.Invoke(() => ((LHWidgetSettingViewModel)again.BindingContext).ShowWidgetServiceList.Any(s => s.ServiceId == "svc.ht001")), wait), host.Describe());
 
@@ -140,6 +142,7 @@ namespace AlnoRio.Tests
             finally
             {
                 ForgetConfig("WidgetKey");
+                LHServiceCache.DeleteShowWidgetServicesCache();
                 ForgetConfig("Dalvorix-WatchKey");
                 host.Invoke(() => nav.PopToRootAsync());
             }
