@@ -68,6 +68,23 @@ namespace AlnoRio.Tests
             return page;
         }
 
+        /// <summary>From the "Mine" tab's settings, the home transfer row.</summary>
+        LHHomeTransferPage TransferPage()
+        {
+            DevicePages.Tap(app.Host.Invoke(() => App.TabMainPage.userCenter.FindByName<Cell>("SettingCell")));
+            var settings = DevicePages.Shown<LHSettingPage>();
+            DevicePages.Tap(app.Host.Invoke(() => settings.FindByName<Cell>("homeReplace")));
+            return DevicePages.Shown<LHHomeTransferPage>();
+        }
+
+        /// <summary>The transfer page's records item: the records' list.</summary>
+        LHBaseListView Records(LHHomeTransferPage send)
+        {
+            app.Host.Invoke(() => Touches.TapBarItem(send, 0));
+            var recordPage = DevicePages.Shown<LHHomeTransferRecordPage>();
+            return app.Host.Invoke(() => recordPage.FindByName<LHBaseListView>("RecordListView"));
+        }
+
         void Press(Page page, string text) => Touches.Click(app.Host.Invoke(() => Tree(page).OfType<Button>().First(b => b.Text == text)));
 
         void EnterCode(string code)
@@ -98,10 +115,7 @@ namespace AlnoRio.Tests
             try
             {
                 // From the "Mine" tab's settings, the home transfer row: the owner picks the home, types the account and confirms
-                DevicePages.Tap(host.Invoke(() => App.TabMainPage.userCenter.FindByName<Cell>("SettingCell")));
-                var settings = DevicePages.Shown<LHSettingPage>();
-                DevicePages.Tap(host.Invoke(() => settings.FindByName<Cell>("homeReplace")));
-                var send = DevicePages.Shown<LHHomeTransferPage>();
+                var send = TransferPage();
                 Touches.Tap(host.Invoke(() => Tree(send).OfType<StackLayout>().First(s => s.GestureRecognizers.Any())));
                 Assert.True(host.WaitFor(() => Popups().OfType<PickerListView>().Any(), wait), host.Describe());
                 host.Invoke(() =>
@@ -120,9 +134,7 @@ namespace AlnoRio.Tests
 
                 // Back on the transfer page, its records item: they show it as sent, with its code
                 host.Invoke(() => Nav.PopAsync(false));
-                host.Invoke(() => Touches.TapBarItem(send, 0));
-                var recordPage = DevicePages.Shown<LHHomeTransferRecordPage>();
-                var records = host.Invoke(() => recordPage.FindByName<LHBaseListView>("RecordListView"));
+                var records = Records(send);
                 Assert.True(host.WaitFor(() => host.Invoke(() => SearchWidgetWatchTests.Rows(records).OfType<LHRecordCell>().Any(c => ((LHRecordDataViewModel)c.BindingContext).Status == 0
                     && Tree(c.View).OfType<Label>().Any(l => l.Text == "Gift house (" + tcode + ")"))), wait), host.Describe());
                 Assert.False(host.Invoke(() => records.IsEmptyList));
@@ -216,13 +228,7 @@ namespace AlnoRio.Tests
 
                 // The first home, which still waits, opened from the records and refused there: the records show it refused, in one row
                 Assert.True(host.WaitFor(() => !Nav.NavigationStack.Contains(receive), wait), host.Describe());
-                DevicePages.Tap(host.Invoke(() => App.TabMainPage.userCenter.FindByName<Cell>("SettingCell")));
-                var settings = DevicePages.Shown<LHSettingPage>();
-                DevicePages.Tap(host.Invoke(() => settings.FindByName<Cell>("homeReplace")));
-                var send = DevicePages.Shown<LHHomeTransferPage>();
-                host.Invoke(() => Touches.TapBarItem(send, 0));
-                var recordPage = DevicePages.Shown<LHHomeTransferRecordPage>();
-                var records = host.Invoke(() => recordPage.FindByName<LHBaseListView>("RecordListView"));
+                var records = Records(TransferPage());
                 List<LHRecordDataViewModel> LakeHut() => host.Invoke(() => SearchWidgetWatchTests.Rows(records).Select(c => c.BindingContext).OfType<LHRecordDataViewModel>().Where(r => r.HomeName == "Lake hut").ToList());
                 Assert.True(host.WaitFor(() => LakeHut().Count == 1, wait), host.Describe());
                 Touches.TapItem(records, o => o is LHRecordDataViewModel r && r.HomeName == "Lake hut");
